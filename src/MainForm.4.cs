@@ -1,0 +1,547 @@
+using System.Drawing;
+using System.Windows.Forms;
+using Infragistics.Win;
+using Infragistics.Win.UltraWinGrid;
+
+namespace CardioData
+{
+    public partial class MainForm : System.Windows.Forms.Form
+    {
+        /// <summary>
+        /// Each grid gets its own Appearance objects; pages start off-screen at -10000.
+        /// </summary>
+        private void InitializeComponentPart10()
+        {
+            Infragistics.Win.Appearance appearance204 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance205 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance206 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance207 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance208 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance209 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance210 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance211 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance212 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance213 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance214 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance215 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance216 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance217 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance218 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance219 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance220 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance221 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance222 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance223 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance224 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance225 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance226 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance227 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance228 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance229 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance230 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance231 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance232 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance233 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance234 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance235 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance236 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance237 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance238 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance239 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance240 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance241 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance242 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance243 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance244 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance245 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance246 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance247 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance248 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance249 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance250 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance251 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance252 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance253 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance254 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance255 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance256 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance257 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance258 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance259 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance260 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance261 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance262 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance263 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance264 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance265 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance266 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance267 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance268 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance269 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance270 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance271 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance272 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance273 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance274 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance275 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance276 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance277 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance278 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance279 = new Infragistics.Win.Appearance();
+
+            //
+            // ugPneumoniki
+            //
+            this.ugPneumoniki.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.False;
+            this.ugPneumoniki.DisplayLayout.Override.RowSizing = Infragistics.Win.UltraWinGrid.RowSizing.AutoFree;
+            appearance204.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.ugPneumoniki.DisplayLayout.Override.TemplateAddRowAppearance = appearance204;
+            this.ugPneumoniki.DisplayLayout.ScrollBounds = ScrollBounds.ScrollToFill;
+            this.ugPneumoniki.DisplayLayout.ScrollStyle = ScrollStyle.Immediate;
+            this.ugPneumoniki.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ugPneumoniki.Location = new System.Drawing.Point(0, 0);
+            this.ugPneumoniki.Name = "ugPneumoniki";
+            this.ugPneumoniki.Size = new System.Drawing.Size(491, 478);
+            this.ugPneumoniki.TabIndex = 4;
+            this.ugPneumoniki.Text = "ultraGrid1";
+            //
+            // ultraTabPageControl54
+            //
+            this.ultraTabPageControl54.Controls.Add(this.ugTriglixina);
+            this.ultraTabPageControl54.Location = new System.Drawing.Point(-10000, -10000);
+            this.ultraTabPageControl54.Name = "ultraTabPageControl54";
+            this.ultraTabPageControl54.Size = new System.Drawing.Size(491, 478);
+            //
+            // ugTriglixina
+            //
+            appearance205.BackColor = System.Drawing.SystemColors.Window;
+            appearance205.BorderColor = System.Drawing.SystemColors.InactiveCaption;
+            this.ugTriglixina.DisplayLayout.Appearance = appearance205;
+            this.ugTriglixina.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ExtendLastColumn;
+            this.ugTriglixina.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            this.ugTriglixina.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
+            appearance206.BackColor = System.Drawing.SystemColors.ActiveBorder;
+            appearance206.BackColor2 = System.Drawing.SystemColors.ControlDark;
+            appearance206.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            appearance206.BorderColor = System.Drawing.SystemColors.Window;
+            this.ugTriglixina.DisplayLayout.GroupByBox.Appearance = appearance206;
+            appearance207.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.ugTriglixina.DisplayLayout.GroupByBox.BandLabelAppearance = appearance207;
+            this.ugTriglixina.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.ugTriglixina.DisplayLayout.GroupByBox.Hidden = true;
+            appearance208.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            appearance208.BackColor2 = System.Drawing.SystemColors.Control;
+            appearance208.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
+            appearance208.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.ugTriglixina.DisplayLayout.GroupByBox.PromptAppearance = appearance208;
+            this.ugTriglixina.DisplayLayout.MaxColScrollRegions = 1;
+            this.ugTriglixina.DisplayLayout.MaxRowScrollRegions = 1;
+            appearance209.BackColor = System.Drawing.SystemColors.Window;
+            appearance209.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.ugTriglixina.DisplayLayout.Override.ActiveCellAppearance = appearance209;
+            appearance210.BackColor = System.Drawing.SystemColors.Highlight;
+            appearance210.ForeColor = System.Drawing.SystemColors.HighlightText;
+            this.ugTriglixina.DisplayLayout.Override.ActiveRowAppearance = appearance210;
+            this.ugTriglixina.DisplayLayout.Override.BorderStyleCell = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.ugTriglixina.DisplayLayout.Override.BorderStyleRow = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance211.BackColor = System.Drawing.SystemColors.Window;
+            this.ugTriglixina.DisplayLayout.Override.CardAreaAppearance = appearance211;
+            appearance212.BorderColor = System.Drawing.Color.Silver;
+            appearance212.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
+            this.ugTriglixina.DisplayLayout.Override.CellAppearance = appearance212;
+            this.ugTriglixina.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.CellSelect;
+            this.ugTriglixina.DisplayLayout.Override.CellMultiLine = Infragistics.Win.DefaultableBoolean.True;
+            this.ugTriglixina.DisplayLayout.Override.CellPadding = 0;
+            appearance213.BackColor = System.Drawing.SystemColors.Control;
+            appearance213.BackColor2 = System.Drawing.SystemColors.ControlDark;
+            appearance213.BackGradientAlignment = Infragistics.Win.GradientAlignment.Element;
+            appearance213.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
+            appearance213.BorderColor = System.Drawing.SystemColors.Window;
+            this.ugTriglixina.DisplayLayout.Override.GroupByRowAppearance = appearance213;
+            appearance214.TextHAlignAsString = "Left";
+            this.ugTriglixina.DisplayLayout.Override.HeaderAppearance = appearance214;
+            this.ugTriglixina.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
+            this.ugTriglixina.DisplayLayout.Override.HeaderStyle = Infragistics.Win.HeaderStyle.WindowsXPCommand;
+            appearance215.BackColor = System.Drawing.Color.WhiteSmoke;
+            appearance215.BackColor2 = System.Drawing.Color.WhiteSmoke;
+            this.ugTriglixina.DisplayLayout.Override.RowAlternateAppearance = appearance215;
+            appearance216.BackColor = System.Drawing.SystemColors.Window;
+            appearance216.BorderColor = System.Drawing.Color.Silver;
+            this.ugTriglixina.DisplayLayout.Override.RowAppearance = appearance216;
+            this.ugTriglixina.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.False;
+            this.ugTriglixina.DisplayLayout.Override.RowSizing = Infragistics.Win.UltraWinGrid.RowSizing.AutoFree;
+            appearance217.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.ugTriglixina.DisplayLayout.Override.TemplateAddRowAppearance = appearance217;
+            this.ugTriglixina.DisplayLayout.ScrollBounds = ScrollBounds.ScrollToFill;
+            this.ugTriglixina.DisplayLayout.ScrollStyle = ScrollStyle.Immediate;
+            this.ugTriglixina.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ugTriglixina.Location = new System.Drawing.Point(0, 0);
+            this.ugTriglixina.Name = "ugTriglixina";
+            this.ugTriglixina.Size = new System.Drawing.Size(491, 478);
+            this.ugTriglixina.TabIndex = 4;
+            this.ugTriglixina.Text = "ultraGrid1";
+            //
+            // ultraTabPageControl55
+            //
+            this.ultraTabPageControl55.Controls.Add(this.ugTDIPlagiouRV);
+            this.ultraTabPageControl55.Location = new System.Drawing.Point(-10000, -10000);
+            this.ultraTabPageControl55.Name = "ultraTabPageControl55";
+            this.ultraTabPageControl55.Size = new System.Drawing.Size(491, 478);
+            //
+            // ugTDIPlagiouRV
+            //
+            appearance218.BackColor = System.Drawing.SystemColors.Window;
+            appearance218.BorderColor = System.Drawing.SystemColors.InactiveCaption;
+            this.ugTDIPlagiouRV.DisplayLayout.Appearance = appearance218;
+            this.ugTDIPlagiouRV.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ExtendLastColumn;
+            this.ugTDIPlagiouRV.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            this.ugTDIPlagiouRV.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
+            appearance219.BackColor = System.Drawing.SystemColors.ActiveBorder;
+            appearance219.BackColor2 = System.Drawing.SystemColors.ControlDark;
+            appearance219.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            appearance219.BorderColor = System.Drawing.SystemColors.Window;
+            this.ugTDIPlagiouRV.DisplayLayout.GroupByBox.Appearance = appearance219;
+            appearance220.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.ugTDIPlagiouRV.DisplayLayout.GroupByBox.BandLabelAppearance = appearance220;
+            this.ugTDIPlagiouRV.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.ugTDIPlagiouRV.DisplayLayout.GroupByBox.Hidden = true;
+            appearance221.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            appearance221.BackColor2 = System.Drawing.SystemColors.Control;
+            appearance221.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
+            appearance221.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.ugTDIPlagiouRV.DisplayLayout.GroupByBox.PromptAppearance = appearance221;
+            this.ugTDIPlagiouRV.DisplayLayout.MaxColScrollRegions = 1;
+            this.ugTDIPlagiouRV.DisplayLayout.MaxRowScrollRegions = 1;
+            appearance222.BackColor = System.Drawing.SystemColors.Window;
+            appearance222.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.ugTDIPlagiouRV.DisplayLayout.Override.ActiveCellAppearance = appearance222;
+            appearance223.BackColor = System.Drawing.SystemColors.Highlight;
+            appearance223.ForeColor = System.Drawing.SystemColors.HighlightText;
+            this.ugTDIPlagiouRV.DisplayLayout.Override.ActiveRowAppearance = appearance223;
+            this.ugTDIPlagiouRV.DisplayLayout.Override.BorderStyleCell = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.ugTDIPlagiouRV.DisplayLayout.Override.BorderStyleRow = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance224.BackColor = System.Drawing.SystemColors.Window;
+            this.ugTDIPlagiouRV.DisplayLayout.Override.CardAreaAppearance = appearance224;
+            appearance225.BorderColor = System.Drawing.Color.Silver;
+            appearance225.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
+            this.ugTDIPlagiouRV.DisplayLayout.Override.CellAppearance = appearance225;
+            this.ugTDIPlagiouRV.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.CellSelect;
+            this.ugTDIPlagiouRV.DisplayLayout.Override.CellMultiLine = Infragistics.Win.DefaultableBoolean.True;
+            this.ugTDIPlagiouRV.DisplayLayout.Override.CellPadding = 0;
+            appearance226.BackColor = System.Drawing.SystemColors.Control;
+            appearance226.BackColor2 = System.Drawing.SystemColors.ControlDark;
+            appearance226.BackGradientAlignment = Infragistics.Win.GradientAlignment.Element;
+            appearance226.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
+            appearance226.BorderColor = System.Drawing.SystemColors.Window;
+            this.ugTDIPlagiouRV.DisplayLayout.Override.GroupByRowAppearance = appearance226;
+            appearance227.TextHAlignAsString = "Left";
+            this.ugTDIPlagiouRV.DisplayLayout.Override.HeaderAppearance = appearance227;
+            this.ugTDIPlagiouRV.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
+            this.ugTDIPlagiouRV.DisplayLayout.Override.HeaderStyle = Infragistics.Win.HeaderStyle.WindowsXPCommand;
+            appearance228.BackColor = System.Drawing.Color.WhiteSmoke;
+            appearance228.BackColor2 = System.Drawing.Color.WhiteSmoke;
+            this.ugTDIPlagiouRV.DisplayLayout.Override.RowAlternateAppearance = appearance228;
+            appearance229.BackColor = System.Drawing.SystemColors.Window;
+            appearance229.BorderColor = System.Drawing.Color.Silver;
+            this.ugTDIPlagiouRV.DisplayLayout.Override.RowAppearance = appearance229;
+            this.ugTDIPlagiouRV.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.False;
+            this.ugTDIPlagiouRV.DisplayLayout.Override.RowSizing = Infragistics.Win.UltraWinGrid.RowSizing.AutoFree;
+            appearance230.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.ugTDIPlagiouRV.DisplayLayout.Override.TemplateAddRowAppearance = appearance230;
+            this.ugTDIPlagiouRV.DisplayLayout.ScrollBounds = ScrollBounds.ScrollToFill;
+            this.ugTDIPlagiouRV.DisplayLayout.ScrollStyle = ScrollStyle.Immediate;
+            this.ugTDIPlagiouRV.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ugTDIPlagiouRV.Location = new System.Drawing.Point(0, 0);
+            this.ugTDIPlagiouRV.Name = "ugTDIPlagiouRV";
+            this.ugTDIPlagiouRV.Size = new System.Drawing.Size(491, 478);
+            this.ugTDIPlagiouRV.TabIndex = 4;
+            this.ugTDIPlagiouRV.Text = "ultraGrid1";
+            //
+            // ultraTabPageControl56
+            //
+            this.ultraTabPageControl56.Controls.Add(this.ugTDIMKDLV);
+            this.ultraTabPageControl56.Location = new System.Drawing.Point(-10000, -10000);
+            this.ultraTabPageControl56.Name = "ultraTabPageControl56";
+            this.ultraTabPageControl56.Size = new System.Drawing.Size(491, 478);
+            //
+            // ugTDIMKDLV
+            //
+            appearance231.BackColor = System.Drawing.SystemColors.Window;
+            appearance231.BorderColor = System.Drawing.SystemColors.InactiveCaption;
+            this.ugTDIMKDLV.DisplayLayout.Appearance = appearance231;
+            this.ugTDIMKDLV.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ExtendLastColumn;
+            this.ugTDIMKDLV.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            this.ugTDIMKDLV.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
+            appearance232.BackColor = System.Drawing.SystemColors.ActiveBorder;
+            appearance232.BackColor2 = System.Drawing.SystemColors.ControlDark;
+            appearance232.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            appearance232.BorderColor = System.Drawing.SystemColors.Window;
+            this.ugTDIMKDLV.DisplayLayout.GroupByBox.Appearance = appearance232;
+            appearance233.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.ugTDIMKDLV.DisplayLayout.GroupByBox.BandLabelAppearance = appearance233;
+            this.ugTDIMKDLV.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.ugTDIMKDLV.DisplayLayout.GroupByBox.Hidden = true;
+            appearance234.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            appearance234.BackColor2 = System.Drawing.SystemColors.Control;
+            appearance234.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
+            appearance234.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.ugTDIMKDLV.DisplayLayout.GroupByBox.PromptAppearance = appearance234;
+            this.ugTDIMKDLV.DisplayLayout.MaxColScrollRegions = 1;
+            this.ugTDIMKDLV.DisplayLayout.MaxRowScrollRegions = 1;
+            appearance235.BackColor = System.Drawing.SystemColors.Window;
+            appearance235.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.ugTDIMKDLV.DisplayLayout.Override.ActiveCellAppearance = appearance235;
+            appearance236.BackColor = System.Drawing.SystemColors.Highlight;
+            appearance236.ForeColor = System.Drawing.SystemColors.HighlightText;
+            this.ugTDIMKDLV.DisplayLayout.Override.ActiveRowAppearance = appearance236;
+            this.ugTDIMKDLV.DisplayLayout.Override.BorderStyleCell = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.ugTDIMKDLV.DisplayLayout.Override.BorderStyleRow = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance237.BackColor = System.Drawing.SystemColors.Window;
+            this.ugTDIMKDLV.DisplayLayout.Override.CardAreaAppearance = appearance237;
+            appearance238.BorderColor = System.Drawing.Color.Silver;
+            appearance238.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
+            this.ugTDIMKDLV.DisplayLayout.Override.CellAppearance = appearance238;
+            this.ugTDIMKDLV.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.CellSelect;
+            this.ugTDIMKDLV.DisplayLayout.Override.CellMultiLine = Infragistics.Win.DefaultableBoolean.True;
+            this.ugTDIMKDLV.DisplayLayout.Override.CellPadding = 0;
+            appearance239.BackColor = System.Drawing.SystemColors.Control;
+            appearance239.BackColor2 = System.Drawing.SystemColors.ControlDark;
+            appearance239.BackGradientAlignment = Infragistics.Win.GradientAlignment.Element;
+            appearance239.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
+            appearance239.BorderColor = System.Drawing.SystemColors.Window;
+            this.ugTDIMKDLV.DisplayLayout.Override.GroupByRowAppearance = appearance239;
+            appearance240.TextHAlignAsString = "Left";
+            this.ugTDIMKDLV.DisplayLayout.Override.HeaderAppearance = appearance240;
+            this.ugTDIMKDLV.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
+            this.ugTDIMKDLV.DisplayLayout.Override.HeaderStyle = Infragistics.Win.HeaderStyle.WindowsXPCommand;
+            appearance241.BackColor = System.Drawing.Color.WhiteSmoke;
+            appearance241.BackColor2 = System.Drawing.Color.WhiteSmoke;
+            this.ugTDIMKDLV.DisplayLayout.Override.RowAlternateAppearance = appearance241;
+            appearance242.BackColor = System.Drawing.SystemColors.Window;
+            appearance242.BorderColor = System.Drawing.Color.Silver;
+            this.ugTDIMKDLV.DisplayLayout.Override.RowAppearance = appearance242;
+            this.ugTDIMKDLV.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.False;
+            this.ugTDIMKDLV.DisplayLayout.Override.RowSizing = Infragistics.Win.UltraWinGrid.RowSizing.AutoFree;
+            appearance243.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.ugTDIMKDLV.DisplayLayout.Override.TemplateAddRowAppearance = appearance243;
+            this.ugTDIMKDLV.DisplayLayout.ScrollBounds = ScrollBounds.ScrollToFill;
+            this.ugTDIMKDLV.DisplayLayout.ScrollStyle = ScrollStyle.Immediate;
+            this.ugTDIMKDLV.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ugTDIMKDLV.Location = new System.Drawing.Point(0, 0);
+            this.ugTDIMKDLV.Name = "ugTDIMKDLV";
+            this.ugTDIMKDLV.Size = new System.Drawing.Size(491, 478);
+            this.ugTDIMKDLV.TabIndex = 4;
+            this.ugTDIMKDLV.Text = "ultraGrid1";
+            //
+            // ultraTabPageControl57
+            //
+            this.ultraTabPageControl57.Controls.Add(this.ugTDIPlagiouLV);
+            this.ultraTabPageControl57.Location = new System.Drawing.Point(-10000, -10000);
+            this.ultraTabPageControl57.Name = "ultraTabPageControl57";
+            this.ultraTabPageControl57.Size = new System.Drawing.Size(491, 478);
+            //
+            // ugTDIPlagiouLV
+            //
+            appearance244.BackColor = System.Drawing.SystemColors.Window;
+            appearance244.BorderColor = System.Drawing.SystemColors.InactiveCaption;
+            this.ugTDIPlagiouLV.DisplayLayout.Appearance = appearance244;
+            this.ugTDIPlagiouLV.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ExtendLastColumn;
+            this.ugTDIPlagiouLV.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            this.ugTDIPlagiouLV.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
+            appearance245.BackColor = System.Drawing.SystemColors.ActiveBorder;
+            appearance245.BackColor2 = System.Drawing.SystemColors.ControlDark;
+            appearance245.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            appearance245.BorderColor = System.Drawing.SystemColors.Window;
+            this.ugTDIPlagiouLV.DisplayLayout.GroupByBox.Appearance = appearance245;
+            appearance246.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.ugTDIPlagiouLV.DisplayLayout.GroupByBox.BandLabelAppearance = appearance246;
+            this.ugTDIPlagiouLV.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.ugTDIPlagiouLV.DisplayLayout.GroupByBox.Hidden = true;
+            appearance247.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            appearance247.BackColor2 = System.Drawing.SystemColors.Control;
+            appearance247.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
+            appearance247.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.ugTDIPlagiouLV.DisplayLayout.GroupByBox.PromptAppearance = appearance247;
+            this.ugTDIPlagiouLV.DisplayLayout.MaxColScrollRegions = 1;
+            this.ugTDIPlagiouLV.DisplayLayout.MaxRowScrollRegions = 1;
+            appearance248.BackColor = System.Drawing.SystemColors.Window;
+            appearance248.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.ugTDIPlagiouLV.DisplayLayout.Override.ActiveCellAppearance = appearance248;
+            appearance249.BackColor = System.Drawing.SystemColors.Highlight;
+            appearance249.ForeColor = System.Drawing.SystemColors.HighlightText;
+            this.ugTDIPlagiouLV.DisplayLayout.Override.ActiveRowAppearance = appearance249;
+            this.ugTDIPlagiouLV.DisplayLayout.Override.BorderStyleCell = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.ugTDIPlagiouLV.DisplayLayout.Override.BorderStyleRow = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance250.BackColor = System.Drawing.SystemColors.Window;
+            this.ugTDIPlagiouLV.DisplayLayout.Override.CardAreaAppearance = appearance250;
+            appearance251.BorderColor = System.Drawing.Color.Silver;
+            appearance251.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
+            this.ugTDIPlagiouLV.DisplayLayout.Override.CellAppearance = appearance251;
+            this.ugTDIPlagiouLV.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.CellSelect;
+            this.ugTDIPlagiouLV.DisplayLayout.Override.CellMultiLine = Infragistics.Win.DefaultableBoolean.True;
+            this.ugTDIPlagiouLV.DisplayLayout.Override.CellPadding = 0;
+            appearance252.BackColor = System.Drawing.SystemColors.Control;
+            appearance252.BackColor2 = System.Drawing.SystemColors.ControlDark;
+            appearance252.BackGradientAlignment = Infragistics.Win.GradientAlignment.Element;
+            appearance252.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
+            appearance252.BorderColor = System.Drawing.SystemColors.Window;
+            this.ugTDIPlagiouLV.DisplayLayout.Override.GroupByRowAppearance = appearance252;
+            appearance253.TextHAlignAsString = "Left";
+            this.ugTDIPlagiouLV.DisplayLayout.Override.HeaderAppearance = appearance253;
+            this.ugTDIPlagiouLV.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
+            this.ugTDIPlagiouLV.DisplayLayout.Override.HeaderStyle = Infragistics.Win.HeaderStyle.WindowsXPCommand;
+            appearance254.BackColor = System.Drawing.Color.WhiteSmoke;
+            appearance254.BackColor2 = System.Drawing.Color.WhiteSmoke;
+            this.ugTDIPlagiouLV.DisplayLayout.Override.RowAlternateAppearance = appearance254;
+            appearance255.BackColor = System.Drawing.SystemColors.Window;
+            appearance255.BorderColor = System.Drawing.Color.Silver;
+            this.ugTDIPlagiouLV.DisplayLayout.Override.RowAppearance = appearance255;
+            this.ugTDIPlagiouLV.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.False;
+            this.ugTDIPlagiouLV.DisplayLayout.Override.RowSizing = Infragistics.Win.UltraWinGrid.RowSizing.AutoFree;
+            appearance256.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.ugTDIPlagiouLV.DisplayLayout.Override.TemplateAddRowAppearance = appearance256;
+            this.ugTDIPlagiouLV.DisplayLayout.ScrollBounds = ScrollBounds.ScrollToFill;
+            this.ugTDIPlagiouLV.DisplayLayout.ScrollStyle = ScrollStyle.Immediate;
+            this.ugTDIPlagiouLV.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ugTDIPlagiouLV.Location = new System.Drawing.Point(0, 0);
+            this.ugTDIPlagiouLV.Name = "ugTDIPlagiouLV";
+            this.ugTDIPlagiouLV.Size = new System.Drawing.Size(491, 478);
+            this.ugTDIPlagiouLV.TabIndex = 4;
+            this.ugTDIPlagiouLV.Text = "ultraGrid1";
+            //
+            // ultraTabPageControl58
+            //
+            this.ultraTabPageControl58.Controls.Add(this.ugTDIProsthiouLV);
+            this.ultraTabPageControl58.Location = new System.Drawing.Point(-10000, -10000);
+            this.ultraTabPageControl58.Name = "ultraTabPageControl58";
+            this.ultraTabPageControl58.Size = new System.Drawing.Size(491, 478);
+            //
+            // ugTDIProsthiouLV
+            //
+            appearance257.BackColor = System.Drawing.SystemColors.Window;
+            appearance257.BorderColor = System.Drawing.SystemColors.InactiveCaption;
+            this.ugTDIProsthiouLV.DisplayLayout.Appearance = appearance257;
+            this.ugTDIProsthiouLV.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ExtendLastColumn;
+            this.ugTDIProsthiouLV.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            this.ugTDIProsthiouLV.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
+            appearance258.BackColor = System.Drawing.SystemColors.ActiveBorder;
+            appearance258.BackColor2 = System.Drawing.SystemColors.ControlDark;
+            appearance258.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            appearance258.BorderColor = System.Drawing.SystemColors.Window;
+            this.ugTDIProsthiouLV.DisplayLayout.GroupByBox.Appearance = appearance258;
+            appearance259.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.ugTDIProsthiouLV.DisplayLayout.GroupByBox.BandLabelAppearance = appearance259;
+            this.ugTDIProsthiouLV.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.ugTDIProsthiouLV.DisplayLayout.GroupByBox.Hidden = true;
+            appearance260.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            appearance260.BackColor2 = System.Drawing.SystemColors.Control;
+            appearance260.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
+            appearance260.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.ugTDIProsthiouLV.DisplayLayout.GroupByBox.PromptAppearance = appearance260;
+            this.ugTDIProsthiouLV.DisplayLayout.MaxColScrollRegions = 1;
+            this.ugTDIProsthiouLV.DisplayLayout.MaxRowScrollRegions = 1;
+            appearance261.BackColor = System.Drawing.SystemColors.Window;
+            appearance261.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.ugTDIProsthiouLV.DisplayLayout.Override.ActiveCellAppearance = appearance261;
+            appearance262.BackColor = System.Drawing.SystemColors.Highlight;
+            appearance262.ForeColor = System.Drawing.SystemColors.HighlightText;
+            this.ugTDIProsthiouLV.DisplayLayout.Override.ActiveRowAppearance = appearance262;
+            this.ugTDIProsthiouLV.DisplayLayout.Override.BorderStyleCell = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.ugTDIProsthiouLV.DisplayLayout.Override.BorderStyleRow = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance263.BackColor = System.Drawing.SystemColors.Window;
+            this.ugTDIProsthiouLV.DisplayLayout.Override.CardAreaAppearance = appearance263;
+            appearance264.BorderColor = System.Drawing.Color.Silver;
+            appearance264.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
+            this.ugTDIProsthiouLV.DisplayLayout.Override.CellAppearance = appearance264;
+            this.ugTDIProsthiouLV.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.CellSelect;
+            this.ugTDIProsthiouLV.DisplayLayout.Override.CellMultiLine = Infragistics.Win.DefaultableBoolean.True;
+            this.ugTDIProsthiouLV.DisplayLayout.Override.CellPadding = 0;
+            appearance265.BackColor = System.Drawing.SystemColors.Control;
+            appearance265.BackColor2 = System.Drawing.SystemColors.ControlDark;
+            appearance265.BackGradientAlignment = Infragistics.Win.GradientAlignment.Element;
+            appearance265.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
+            appearance265.BorderColor = System.Drawing.SystemColors.Window;
+            this.ugTDIProsthiouLV.DisplayLayout.Override.GroupByRowAppearance = appearance265;
+            appearance266.TextHAlignAsString = "Left";
+            this.ugTDIProsthiouLV.DisplayLayout.Override.HeaderAppearance = appearance266;
+            this.ugTDIProsthiouLV.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
+            this.ugTDIProsthiouLV.DisplayLayout.Override.HeaderStyle = Infragistics.Win.HeaderStyle.WindowsXPCommand;
+            appearance267.BackColor = System.Drawing.Color.WhiteSmoke;
+            appearance267.BackColor2 = System.Drawing.Color.WhiteSmoke;
+            this.ugTDIProsthiouLV.DisplayLayout.Override.RowAlternateAppearance = appearance267;
+            appearance268.BackColor = System.Drawing.SystemColors.Window;
+            appearance268.BorderColor = System.Drawing.Color.Silver;
+            this.ugTDIProsthiouLV.DisplayLayout.Override.RowAppearance = appearance268;
+            this.ugTDIProsthiouLV.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.False;
+            this.ugTDIProsthiouLV.DisplayLayout.Override.RowSizing = Infragistics.Win.UltraWinGrid.RowSizing.AutoFree;
+            appearance269.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.ugTDIProsthiouLV.DisplayLayout.Override.TemplateAddRowAppearance = appearance269;
+            this.ugTDIProsthiouLV.DisplayLayout.ScrollBounds = ScrollBounds.ScrollToFill;
+            this.ugTDIProsthiouLV.DisplayLayout.ScrollStyle = ScrollStyle.Immediate;
+            this.ugTDIProsthiouLV.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ugTDIProsthiouLV.Location = new System.Drawing.Point(0, 0);
+            this.ugTDIProsthiouLV.Name = "ugTDIProsthiouLV";
+            this.ugTDIProsthiouLV.Size = new System.Drawing.Size(491, 478);
+            this.ugTDIProsthiouLV.TabIndex = 4;
+            this.ugTDIProsthiouLV.Text = "ultraGrid1";
+            //
+            // ultraTabPageControl59
+            //
+            this.ultraTabPageControl59.Controls.Add(this.ugTDIOpisthiouLV);
+            this.ultraTabPageControl59.Location = new System.Drawing.Point(-10000, -10000);
+            this.ultraTabPageControl59.Name = "ultraTabPageControl59";
+            this.ultraTabPageControl59.Size = new System.Drawing.Size(491, 478);
+            //
+            // ugTDIOpisthiouLV
+            //
+            appearance270.BackColor = System.Drawing.SystemColors.Window;
+            appearance270.BorderColor = System.Drawing.SystemColors.InactiveCaption;
+            this.ugTDIOpisthiouLV.DisplayLayout.Appearance = appearance270;
+            this.ugTDIOpisthiouLV.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ExtendLastColumn;
+            this.ugTDIOpisthiouLV.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            this.ugTDIOpisthiouLV.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
+            appearance271.BackColor = System.Drawing.SystemColors.ActiveBorder;
+            appearance271.BackColor2 = System.Drawing.SystemColors.ControlDark;
+            appearance271.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            appearance271.BorderColor = System.Drawing.SystemColors.Window;
+            this.ugTDIOpisthiouLV.DisplayLayout.GroupByBox.Appearance = appearance271;
+            appearance272.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.ugTDIOpisthiouLV.DisplayLayout.GroupByBox.BandLabelAppearance = appearance272;
+            this.ugTDIOpisthiouLV.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.ugTDIOpisthiouLV.DisplayLayout.GroupByBox.Hidden = true;
+            appearance273.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            appearance273.BackColor2 = System.Drawing.SystemColors.Control;
+            appearance273.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
+            appearance273.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.ugTDIOpisthiouLV.DisplayLayout.GroupByBox.PromptAppearance = appearance273;
+            this.ugTDIOpisthiouLV.DisplayLayout.MaxColScrollRegions = 1;
+            this.ugTDIOpisthiouLV.DisplayLayout.MaxRowScrollRegions = 1;
+            appearance274.BackColor = System.Drawing.SystemColors.Window;
+            appearance274.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.ugTDIOpisthiouLV.DisplayLayout.Override.ActiveCellAppearance = appearance274;
+            appearance275.BackColor = System.Drawing.SystemColors.Highlight;
+            appearance275.ForeColor = System.Drawing.SystemColors.HighlightText;
+            this.ugTDIOpisthiouLV.DisplayLayout.Override.ActiveRowAppearance = appearance275;
+            this.ugTDIOpisthiouLV.DisplayLayout.Override.BorderStyleCell = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.ugTDIOpisthiouLV.DisplayLayout.Override.BorderStyleRow = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance276.BackColor = System.Drawing.SystemColors.Window;
+            this.ugTDIOpisthiouLV.DisplayLayout.Override.CardAreaAppearance = appearance276;
+            appearance277.BorderColor = System.Drawing.Color.Silver;
+            appearance277.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
+            this.ugTDIOpisthiouLV.DisplayLayout.Override.CellAppearance = appearance277;
+            this.ugTDIOpisthiouLV.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.CellSelect;
+            this.ugTDIOpisthiouLV.DisplayLayout.Override.CellMultiLine = Infragistics.Win.DefaultableBoolean.True;
+            this.ugTDIOpisthiouLV.DisplayLayout.Override.CellPadding = 0;
+            appearance278.BackColor = System.Drawing.SystemColors.Control;
+            appearance278.BackColor2 = System.Drawing.SystemColors.ControlDark;
+            appearance278.BackGradientAlignment = Infragistics.Win.GradientAlignment.Element;
+            appearance278.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
+            appearance278.BorderColor = System.Drawing.SystemColors.Window;
+            this.ugTDIOpisthiouLV.DisplayLayout.Override.GroupByRowAppearance = appearance278;
+            appearance279.TextHAlignAsString = "Left";
+            this.ugTDIOpisthiouLV.DisplayLayout.Override.HeaderAppearance = appearance279;
+            this.ugTDIOpisthiouLV.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
+            this.ugTDIOpisthiouLV.DisplayLayout.Override.HeaderStyle = Infragistics.Win.HeaderStyle.WindowsXPCommand;
+        }
+    }
+}

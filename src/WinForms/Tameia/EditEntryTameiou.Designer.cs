@@ -1,0 +1,457 @@
+namespace CardioData.WinForms.Tameia
+{
+    partial class EditEntryTameiou
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl1;
+        private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox2;
+        private Infragistics.Win.UltraWinTree.UltraTree ultraTreeEntryType;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel2;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditorNewEntryName;
+        private Infragistics.Win.Misc.UltraButton ultraButtonInsert;
+        private Infragistics.Win.Misc.UltraButton ultraButtonCancel;
+        private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox1;
+        private Infragistics.Win.UltraWinTree.UltraTree ultraTreeSelectedTypeEntries;
+        private Infragistics.Win.Misc.UltraButton ultraButtonDelete;
+        private Infragistics.Win.UltraWinTabControl.UltraTabControl ultraTabControl1;
+        private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage1;
+        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl2;
+        private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox3;
+        private Infragistics.Win.UltraWinTree.UltraTree ultraTreeRecordsCategories;
+        private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox4;
+        private Infragistics.Win.UltraWinTree.UltraTree ultraTreeRecordsOfCategory;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel3;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditorFullText;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel1;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditorTitle;
+        private Infragistics.Win.Misc.UltraButton ultraButtonDeleteRecord;
+        private Infragistics.Win.Misc.UltraButton ultraButtonUpdateRecord;
+        private Infragistics.Win.Misc.UltraButton ultraButtonCancel2;
+        public bool changed = false;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinTree.Override _override1 = new Infragistics.Win.UltraWinTree.Override();
+            Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinTree.Override _override2 = new Infragistics.Win.UltraWinTree.Override();
+            Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance10 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance11 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance12 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinTree.Override _override3 = new Infragistics.Win.UltraWinTree.Override();
+            Infragistics.Win.Appearance appearance13 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinTree.Override _override4 = new Infragistics.Win.UltraWinTree.Override();
+            Infragistics.Win.Appearance appearance14 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinTabControl.UltraTab ultraTab1 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+            Infragistics.Win.UltraWinTabControl.UltraTab ultraTab2 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(EditEntryTameiou));
+            this.ultraTabPageControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.ultraGroupBox2 = new Infragistics.Win.Misc.UltraGroupBox();
+            this.ultraTreeEntryType = new Infragistics.Win.UltraWinTree.UltraTree();
+            this.ultraButtonDelete = new Infragistics.Win.Misc.UltraButton();
+            this.ultraGroupBox1 = new Infragistics.Win.Misc.UltraGroupBox();
+            this.ultraTreeSelectedTypeEntries = new Infragistics.Win.UltraWinTree.UltraTree();
+            this.ultraButtonInsert = new Infragistics.Win.Misc.UltraButton();
+            this.ultraButtonCancel = new Infragistics.Win.Misc.UltraButton();
+            this.ultraTextEditorNewEntryName = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraTabPageControl2 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.ultraButtonDeleteRecord = new Infragistics.Win.Misc.UltraButton();
+            this.ultraButtonUpdateRecord = new Infragistics.Win.Misc.UltraButton();
+            this.ultraButtonCancel2 = new Infragistics.Win.Misc.UltraButton();
+            this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraTextEditorFullText = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraTextEditorTitle = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraGroupBox4 = new Infragistics.Win.Misc.UltraGroupBox();
+            this.ultraTreeRecordsOfCategory = new Infragistics.Win.UltraWinTree.UltraTree();
+            this.ultraGroupBox3 = new Infragistics.Win.Misc.UltraGroupBox();
+            this.ultraTreeRecordsCategories = new Infragistics.Win.UltraWinTree.UltraTree();
+            this.ultraTabControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
+            this.ultraTabSharedControlsPage1 = new Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage();
+            this.ultraTabPageControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox2)).BeginInit();
+            this.ultraGroupBox2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraTreeEntryType)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox1)).BeginInit();
+            this.ultraGroupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraTreeSelectedTypeEntries)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraTextEditorNewEntryName)).BeginInit();
+            this.ultraTabPageControl2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraTextEditorFullText)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraTextEditorTitle)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox4)).BeginInit();
+            this.ultraGroupBox4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraTreeRecordsOfCategory)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox3)).BeginInit();
+            this.ultraGroupBox3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraTreeRecordsCategories)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraTabControl1)).BeginInit();
+            this.ultraTabControl1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // ultraTabPageControl1
+            // 
+            this.ultraTabPageControl1.Controls.Add(this.ultraGroupBox2);
+            this.ultraTabPageControl1.Controls.Add(this.ultraButtonDelete);
+            this.ultraTabPageControl1.Controls.Add(this.ultraGroupBox1);
+            this.ultraTabPageControl1.Controls.Add(this.ultraButtonInsert);
+            this.ultraTabPageControl1.Controls.Add(this.ultraButtonCancel);
+            this.ultraTabPageControl1.Controls.Add(this.ultraTextEditorNewEntryName);
+            this.ultraTabPageControl1.Controls.Add(this.ultraLabel2);
+            this.ultraTabPageControl1.Location = new System.Drawing.Point(1, 23);
+            this.ultraTabPageControl1.Name = "ultraTabPageControl1";
+            this.ultraTabPageControl1.Size = new System.Drawing.Size(714, 489);
+            // 
+            // ultraGroupBox2
+            // 
+            appearance3.BackColor = System.Drawing.Color.Transparent;
+            appearance3.BackColor2 = System.Drawing.Color.Transparent;
+            this.ultraGroupBox2.ContentAreaAppearance = appearance3;
+            this.ultraGroupBox2.Controls.Add(this.ultraTreeEntryType);
+            this.ultraGroupBox2.Location = new System.Drawing.Point(3, 3);
+            this.ultraGroupBox2.Name = "ultraGroupBox2";
+            this.ultraGroupBox2.Size = new System.Drawing.Size(335, 483);
+            this.ultraGroupBox2.TabIndex = 11;
+            this.ultraGroupBox2.Text = "Επιλέξτε την κατηγορία της εγγραφής";
+            this.ultraGroupBox2.ViewStyle = Infragistics.Win.Misc.GroupBoxViewStyle.Office2003;
+            // 
+            // ultraTreeEntryType
+            // 
+            this.ultraTreeEntryType.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ultraTreeEntryType.Location = new System.Drawing.Point(3, 17);
+            this.ultraTreeEntryType.Name = "ultraTreeEntryType";
+            _override1.NodeStyle = Infragistics.Win.UltraWinTree.NodeStyle.CheckBox;
+            this.ultraTreeEntryType.Override = _override1;
+            this.ultraTreeEntryType.ScrollBounds = Infragistics.Win.UltraWinTree.ScrollBounds.ScrollToFill;
+            this.ultraTreeEntryType.Size = new System.Drawing.Size(329, 463);
+            this.ultraTreeEntryType.TabIndex = 0;
+            this.ultraTreeEntryType.BeforeSelect += new Infragistics.Win.UltraWinTree.BeforeNodeSelectEventHandler(this.ultraTreeEntryType_BeforeSelect);
+            this.ultraTreeEntryType.AfterCheck += new Infragistics.Win.UltraWinTree.AfterNodeChangedEventHandler(this.ultraTreeEntryType_AfterCheck);
+            // 
+            // ultraButtonDelete
+            // 
+            appearance4.Image = global::CardioData.Properties.Resources.Delete16;
+            appearance4.ImageHAlign = Infragistics.Win.HAlign.Right;
+            this.ultraButtonDelete.Appearance = appearance4;
+            this.ultraButtonDelete.Location = new System.Drawing.Point(344, 451);
+            this.ultraButtonDelete.Name = "ultraButtonDelete";
+            this.ultraButtonDelete.Size = new System.Drawing.Size(106, 35);
+            this.ultraButtonDelete.TabIndex = 19;
+            this.ultraButtonDelete.Text = "Διαγραφή";
+            this.ultraButtonDelete.Click += new System.EventHandler(this.ultraButtonDelete_Click);
+            // 
+            // ultraGroupBox1
+            // 
+            appearance5.BackColor = System.Drawing.Color.Transparent;
+            appearance5.BackColor2 = System.Drawing.Color.Transparent;
+            this.ultraGroupBox1.ContentAreaAppearance = appearance5;
+            this.ultraGroupBox1.Controls.Add(this.ultraTreeSelectedTypeEntries);
+            this.ultraGroupBox1.Location = new System.Drawing.Point(344, 3);
+            this.ultraGroupBox1.Name = "ultraGroupBox1";
+            this.ultraGroupBox1.Size = new System.Drawing.Size(367, 391);
+            this.ultraGroupBox1.TabIndex = 18;
+            this.ultraGroupBox1.Text = "Καταχωρημένες εγγραφές της επιλεγμένης κατηγορίας";
+            this.ultraGroupBox1.ViewStyle = Infragistics.Win.Misc.GroupBoxViewStyle.Office2003;
+            // 
+            // ultraTreeSelectedTypeEntries
+            // 
+            this.ultraTreeSelectedTypeEntries.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ultraTreeSelectedTypeEntries.Location = new System.Drawing.Point(3, 17);
+            this.ultraTreeSelectedTypeEntries.Name = "ultraTreeSelectedTypeEntries";
+            _override2.NodeStyle = Infragistics.Win.UltraWinTree.NodeStyle.CheckBox;
+            this.ultraTreeSelectedTypeEntries.Override = _override2;
+            this.ultraTreeSelectedTypeEntries.ScrollBounds = Infragistics.Win.UltraWinTree.ScrollBounds.ScrollToFill;
+            this.ultraTreeSelectedTypeEntries.Size = new System.Drawing.Size(361, 371);
+            this.ultraTreeSelectedTypeEntries.TabIndex = 0;
+            this.ultraTreeSelectedTypeEntries.BeforeSelect += new Infragistics.Win.UltraWinTree.BeforeNodeSelectEventHandler(this.ultraTreeSelectedTypeEntries_BeforeSelect);
+            this.ultraTreeSelectedTypeEntries.AfterCheck += new Infragistics.Win.UltraWinTree.AfterNodeChangedEventHandler(this.ultraTreeSelectedTypeEntries_AfterCheck);
+            // 
+            // ultraButtonInsert
+            // 
+            this.ultraButtonInsert.Location = new System.Drawing.Point(485, 451);
+            this.ultraButtonInsert.Name = "ultraButtonInsert";
+            this.ultraButtonInsert.Size = new System.Drawing.Size(112, 35);
+            this.ultraButtonInsert.TabIndex = 17;
+            this.ultraButtonInsert.Text = "Ενημέρωση";
+            this.ultraButtonInsert.Click += new System.EventHandler(this.ultraButtonInsert_Click);
+            // 
+            // ultraButtonCancel
+            // 
+            this.ultraButtonCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.ultraButtonCancel.Location = new System.Drawing.Point(603, 451);
+            this.ultraButtonCancel.Name = "ultraButtonCancel";
+            this.ultraButtonCancel.Size = new System.Drawing.Size(108, 35);
+            this.ultraButtonCancel.TabIndex = 16;
+            this.ultraButtonCancel.Text = "Κλείσιμο";
+            // 
+            // ultraTextEditorNewEntryName
+            // 
+            this.ultraTextEditorNewEntryName.Location = new System.Drawing.Point(344, 423);
+            this.ultraTextEditorNewEntryName.Name = "ultraTextEditorNewEntryName";
+            this.ultraTextEditorNewEntryName.Size = new System.Drawing.Size(367, 22);
+            this.ultraTextEditorNewEntryName.TabIndex = 13;
+            // 
+            // ultraLabel2
+            // 
+            appearance8.BackColor = System.Drawing.Color.Transparent;
+            appearance8.BackColor2 = System.Drawing.Color.Transparent;
+            appearance8.TextHAlignAsString = "Left";
+            appearance8.TextVAlignAsString = "Middle";
+            this.ultraLabel2.Appearance = appearance8;
+            this.ultraLabel2.Location = new System.Drawing.Point(344, 400);
+            this.ultraLabel2.Name = "ultraLabel2";
+            this.ultraLabel2.Size = new System.Drawing.Size(172, 17);
+            this.ultraLabel2.TabIndex = 12;
+            this.ultraLabel2.Text = "Ονομασία εγγραφής";
+            // 
+            // ultraTabPageControl2
+            // 
+            this.ultraTabPageControl2.Controls.Add(this.ultraButtonDeleteRecord);
+            this.ultraTabPageControl2.Controls.Add(this.ultraButtonUpdateRecord);
+            this.ultraTabPageControl2.Controls.Add(this.ultraButtonCancel2);
+            this.ultraTabPageControl2.Controls.Add(this.ultraLabel3);
+            this.ultraTabPageControl2.Controls.Add(this.ultraTextEditorFullText);
+            this.ultraTabPageControl2.Controls.Add(this.ultraLabel1);
+            this.ultraTabPageControl2.Controls.Add(this.ultraTextEditorTitle);
+            this.ultraTabPageControl2.Controls.Add(this.ultraGroupBox4);
+            this.ultraTabPageControl2.Controls.Add(this.ultraGroupBox3);
+            this.ultraTabPageControl2.Location = new System.Drawing.Point(-10000, -10000);
+            this.ultraTabPageControl2.Name = "ultraTabPageControl2";
+            this.ultraTabPageControl2.Size = new System.Drawing.Size(714, 489);
+            // 
+            // ultraButtonDeleteRecord
+            // 
+            appearance9.Image = global::CardioData.Properties.Resources.Delete16;
+            appearance9.ImageHAlign = Infragistics.Win.HAlign.Right;
+            this.ultraButtonDeleteRecord.Appearance = appearance9;
+            this.ultraButtonDeleteRecord.Location = new System.Drawing.Point(344, 451);
+            this.ultraButtonDeleteRecord.Name = "ultraButtonDeleteRecord";
+            this.ultraButtonDeleteRecord.Size = new System.Drawing.Size(106, 35);
+            this.ultraButtonDeleteRecord.TabIndex = 32;
+            this.ultraButtonDeleteRecord.Text = "Διαγραφή";
+            this.ultraButtonDeleteRecord.Click += new System.EventHandler(this.ultraButtonDeleteRecord_Click);
+            // 
+            // ultraButtonUpdateRecord
+            // 
+            this.ultraButtonUpdateRecord.Location = new System.Drawing.Point(485, 451);
+            this.ultraButtonUpdateRecord.Name = "ultraButtonUpdateRecord";
+            this.ultraButtonUpdateRecord.Size = new System.Drawing.Size(112, 35);
+            this.ultraButtonUpdateRecord.TabIndex = 31;
+            this.ultraButtonUpdateRecord.Text = "Ενημέρωση";
+            this.ultraButtonUpdateRecord.Click += new System.EventHandler(this.ultraButtonUpdateRecord_Click);
+            // 
+            // ultraButtonCancel2
+            // 
+            this.ultraButtonCancel2.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.ultraButtonCancel2.Location = new System.Drawing.Point(603, 451);
+            this.ultraButtonCancel2.Name = "ultraButtonCancel2";
+            this.ultraButtonCancel2.Size = new System.Drawing.Size(108, 35);
+            this.ultraButtonCancel2.TabIndex = 30;
+            this.ultraButtonCancel2.Text = "Κλείσιμο";
+            // 
+            // ultraLabel3
+            // 
+            appearance10.BackColor = System.Drawing.Color.Transparent;
+            appearance10.BackColor2 = System.Drawing.Color.Transparent;
+            appearance10.TextHAlignAsString = "Left";
+            appearance10.TextVAlignAsString = "Middle";
+            this.ultraLabel3.Appearance = appearance10;
+            this.ultraLabel3.Location = new System.Drawing.Point(344, 341);
+            this.ultraLabel3.Name = "ultraLabel3";
+            this.ultraLabel3.Size = new System.Drawing.Size(132, 17);
+            this.ultraLabel3.TabIndex = 28;
+            this.ultraLabel3.Text = "Κείμενο";
+            // 
+            // ultraTextEditorFullText
+            // 
+            this.ultraTextEditorFullText.AcceptsReturn = true;
+            this.ultraTextEditorFullText.Location = new System.Drawing.Point(344, 358);
+            this.ultraTextEditorFullText.Multiline = true;
+            this.ultraTextEditorFullText.Name = "ultraTextEditorFullText";
+            this.ultraTextEditorFullText.Scrollbars = System.Windows.Forms.ScrollBars.Vertical;
+            this.ultraTextEditorFullText.Size = new System.Drawing.Size(367, 87);
+            this.ultraTextEditorFullText.TabIndex = 29;
+            // 
+            // ultraLabel1
+            // 
+            appearance11.BackColor = System.Drawing.Color.Transparent;
+            appearance11.BackColor2 = System.Drawing.Color.Transparent;
+            appearance11.TextHAlignAsString = "Left";
+            appearance11.TextVAlignAsString = "Middle";
+            this.ultraLabel1.Appearance = appearance11;
+            this.ultraLabel1.Location = new System.Drawing.Point(344, 296);
+            this.ultraLabel1.Name = "ultraLabel1";
+            this.ultraLabel1.Size = new System.Drawing.Size(132, 17);
+            this.ultraLabel1.TabIndex = 26;
+            this.ultraLabel1.Text = "Τίτλος";
+            // 
+            // ultraTextEditorTitle
+            // 
+            this.ultraTextEditorTitle.Location = new System.Drawing.Point(344, 313);
+            this.ultraTextEditorTitle.Name = "ultraTextEditorTitle";
+            this.ultraTextEditorTitle.Size = new System.Drawing.Size(367, 22);
+            this.ultraTextEditorTitle.TabIndex = 27;
+            // 
+            // ultraGroupBox4
+            // 
+            appearance12.BackColor = System.Drawing.Color.Transparent;
+            appearance12.BackColor2 = System.Drawing.Color.Transparent;
+            this.ultraGroupBox4.ContentAreaAppearance = appearance12;
+            this.ultraGroupBox4.Controls.Add(this.ultraTreeRecordsOfCategory);
+            this.ultraGroupBox4.Location = new System.Drawing.Point(344, 3);
+            this.ultraGroupBox4.Name = "ultraGroupBox4";
+            this.ultraGroupBox4.Size = new System.Drawing.Size(367, 287);
+            this.ultraGroupBox4.TabIndex = 20;
+            this.ultraGroupBox4.Text = "Καταχωρήσεις της επιλεγμένης κατηγορίας";
+            this.ultraGroupBox4.ViewStyle = Infragistics.Win.Misc.GroupBoxViewStyle.Office2003;
+            // 
+            // ultraTreeRecordsOfCategory
+            // 
+            this.ultraTreeRecordsOfCategory.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ultraTreeRecordsOfCategory.Location = new System.Drawing.Point(3, 17);
+            this.ultraTreeRecordsOfCategory.Name = "ultraTreeRecordsOfCategory";
+            _override3.NodeStyle = Infragistics.Win.UltraWinTree.NodeStyle.CheckBox;
+            this.ultraTreeRecordsOfCategory.Override = _override3;
+            this.ultraTreeRecordsOfCategory.ScrollBounds = Infragistics.Win.UltraWinTree.ScrollBounds.ScrollToFill;
+            this.ultraTreeRecordsOfCategory.Size = new System.Drawing.Size(361, 267);
+            this.ultraTreeRecordsOfCategory.TabIndex = 0;
+            this.ultraTreeRecordsOfCategory.BeforeSelect += new Infragistics.Win.UltraWinTree.BeforeNodeSelectEventHandler(this.ultraTreeRecordsOfCategory_BeforeSelect);
+            this.ultraTreeRecordsOfCategory.AfterCheck += new Infragistics.Win.UltraWinTree.AfterNodeChangedEventHandler(this.ultraTreeRecordsOfCategory_AfterCheck);
+            // 
+            // ultraGroupBox3
+            // 
+            appearance13.BackColor = System.Drawing.Color.Transparent;
+            appearance13.BackColor2 = System.Drawing.Color.Transparent;
+            this.ultraGroupBox3.ContentAreaAppearance = appearance13;
+            this.ultraGroupBox3.Controls.Add(this.ultraTreeRecordsCategories);
+            this.ultraGroupBox3.Location = new System.Drawing.Point(3, 3);
+            this.ultraGroupBox3.Name = "ultraGroupBox3";
+            this.ultraGroupBox3.Size = new System.Drawing.Size(335, 483);
+            this.ultraGroupBox3.TabIndex = 13;
+            this.ultraGroupBox3.Text = "Επιλέξτε το τύπο καταχωρήσεων";
+            this.ultraGroupBox3.ViewStyle = Infragistics.Win.Misc.GroupBoxViewStyle.Office2003;
+            // 
+            // ultraTreeRecordsCategories
+            // 
+            this.ultraTreeRecordsCategories.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ultraTreeRecordsCategories.Location = new System.Drawing.Point(3, 17);
+            this.ultraTreeRecordsCategories.Name = "ultraTreeRecordsCategories";
+            _override4.NodeStyle = Infragistics.Win.UltraWinTree.NodeStyle.CheckBox;
+            this.ultraTreeRecordsCategories.Override = _override4;
+            this.ultraTreeRecordsCategories.ScrollBounds = Infragistics.Win.UltraWinTree.ScrollBounds.ScrollToFill;
+            this.ultraTreeRecordsCategories.Size = new System.Drawing.Size(329, 463);
+            this.ultraTreeRecordsCategories.TabIndex = 0;
+            this.ultraTreeRecordsCategories.BeforeSelect += new Infragistics.Win.UltraWinTree.BeforeNodeSelectEventHandler(this.ultraTreeRecordsCategories_BeforeSelect);
+            this.ultraTreeRecordsCategories.AfterCheck += new Infragistics.Win.UltraWinTree.AfterNodeChangedEventHandler(this.ultraTreeRecordsCategories_AfterCheck);
+            // 
+            // ultraTabControl1
+            // 
+            appearance14.BackColor = System.Drawing.Color.SeaShell;
+            appearance14.BackColor2 = System.Drawing.Color.Moccasin;
+            this.ultraTabControl1.ActiveTabAppearance = appearance14;
+            this.ultraTabControl1.Controls.Add(this.ultraTabSharedControlsPage1);
+            this.ultraTabControl1.Controls.Add(this.ultraTabPageControl1);
+            this.ultraTabControl1.Controls.Add(this.ultraTabPageControl2);
+            this.ultraTabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ultraTabControl1.Location = new System.Drawing.Point(0, 0);
+            this.ultraTabControl1.Name = "ultraTabControl1";
+            this.ultraTabControl1.SharedControlsPage = this.ultraTabSharedControlsPage1;
+            this.ultraTabControl1.Size = new System.Drawing.Size(718, 515);
+            this.ultraTabControl1.TabIndex = 20;
+            ultraTab1.TabPage = this.ultraTabPageControl1;
+            ultraTab1.Text = "Συνηθισμένες";
+            ultraTab2.TabPage = this.ultraTabPageControl2;
+            ultraTab2.Text = "Εγγραφές καταχώρησης";
+            ultraTab2.Visible = false;
+            this.ultraTabControl1.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] {
+            ultraTab1,
+            ultraTab2});
+            // 
+            // ultraTabSharedControlsPage1
+            // 
+            this.ultraTabSharedControlsPage1.Location = new System.Drawing.Point(-10000, -10000);
+            this.ultraTabSharedControlsPage1.Name = "ultraTabSharedControlsPage1";
+            this.ultraTabSharedControlsPage1.Size = new System.Drawing.Size(714, 489);
+            // 
+            // EditEntryTameiou
+            // 
+            this.AcceptButton = this.ultraButtonInsert;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.AliceBlue;
+            this.CancelButton = this.ultraButtonCancel;
+            this.ClientSize = new System.Drawing.Size(718, 515);
+            this.Controls.Add(this.ultraTabControl1);
+            this.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(161)));
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Name = "EditEntryTameiou";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Επεξεργασία καταχωρημένων εγγραφών";
+            this.Load += new System.EventHandler(this.InsertNewEntry_Load);
+            this.ultraTabPageControl1.ResumeLayout(false);
+            this.ultraTabPageControl1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox2)).EndInit();
+            this.ultraGroupBox2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.ultraTreeEntryType)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox1)).EndInit();
+            this.ultraGroupBox1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.ultraTreeSelectedTypeEntries)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraTextEditorNewEntryName)).EndInit();
+            this.ultraTabPageControl2.ResumeLayout(false);
+            this.ultraTabPageControl2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraTextEditorFullText)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraTextEditorTitle)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox4)).EndInit();
+            this.ultraGroupBox4.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.ultraTreeRecordsOfCategory)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox3)).EndInit();
+            this.ultraGroupBox3.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.ultraTreeRecordsCategories)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraTabControl1)).EndInit();
+            this.ultraTabControl1.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Data.DataSet ds = new System.Data.DataSet();
+        private System.Data.SqlClient.SqlDataAdapter sqlda = new System.Data.SqlClient.SqlDataAdapter();
+        private System.Data.SqlClient.SqlCommandBuilder sqlcb = new System.Data.SqlClient.SqlCommandBuilder();
+        private System.Data.SqlServerCe.SqlCeDataAdapter sqlCeda = new System.Data.SqlServerCe.SqlCeDataAdapter();
+        private System.Data.SqlServerCe.SqlCeCommandBuilder sqlCecb = new System.Data.SqlServerCe.SqlCeCommandBuilder();
+        private System.Data.OleDb.OleDbDataAdapter oleda = new System.Data.OleDb.OleDbDataAdapter();
+        private System.Data.OleDb.OleDbCommandBuilder olecb = new System.Data.OleDb.OleDbCommandBuilder();
+        private int selectedentryId = -1;
+        private int selectedrecordId = -1;
+    }
+}
