@@ -1,0 +1,282 @@
+// Stands in for System.Data.SqlServerCe.SqlCeDataReader: reads SQLite rows and gives each
+// column the .NET type its declared SQL Server type has under Compact (int -> Int32, ids
+// included; bit -> Boolean; datetime -> DateTime; float -> Double; nvarchar/ntext -> String;
+// image -> byte[]).
+using System;
+using System.Collections;
+using System.Data;
+using System.Data.Common;
+using System.Globalization;
+using Mono.Data.Sqlite;
+
+namespace System.Data.SqlServerCe
+{
+    public sealed class SqlCeDataReader : DbDataReader
+    {
+        private enum Kind { Other, Int32, Int64, Bool, DateTime, Double, Decimal, String, Bytes }
+
+        private readonly SqliteDataReader inner;
+        private readonly SqliteCommand command;
+        private readonly SqlCeConnection connection;
+        private readonly bool closeConnection;
+        private Kind[] kinds;
+
+        internal SqlCeDataReader(SqliteDataReader inner, SqliteCommand command, SqlCeConnection connection, bool closeConnection)
+        {
+            this.inner = inner;
+            this.command = command;
+            this.connection = connection;
+            this.closeConnection = closeConnection;
+        }
+
+        private Kind KindOf(int i)
+        {
+            if (kinds == null || kinds.Length != inner.FieldCount)
+            {
+                kinds = new Kind[inner.FieldCount];
+                for (int k = 0; k < kinds.Length; k++)
+                    kinds[k] = Classify(inner.GetDataTypeName(k), inner.GetFieldType(k));
+            }
+            return kinds[i];
+        }
+
+        private static Kind Classify(string declared, Type innerType)
+        {
+            string t = (declared ?? "").ToLowerInvariant().Replace("[", "").Replace("]", "");
+            int paren = t.IndexOf('(');
+            if (paren >= 0)
+                t = t.Substring(0, paren);
+            t = t.Trim();
+            if (t.Length == 0)
+            {
+                // an expression (count(*), max(ID), @@identity ...)
+                if (innerType == typeof(long))
+                    return Kind.Int32;
+                return Kind.Other;
+            }
+            if (t.Contains("bigint")) return Kind.Int64;
+            if (t.Contains("int")) return Kind.Int32;
+            if (t == "bit" || t == "bool" || t == "boolean") return Kind.Bool;
+            if (t.Contains("date") || t == "time") return Kind.DateTime;
+            if (t == "float" || t == "real" || t.StartsWith("double")) return Kind.Double;
+            if (t == "money" || t == "numeric" || t == "decimal") return Kind.Decimal;
+            if (t.Contains("char") || t.Contains("text") || t == "uniqueidentifier") return Kind.String;
+            if (t == "image" || t.Contains("binary") || t == "blob") return Kind.Bytes;
+            return Kind.Other;
+        }
+
+        private static Type TypeOf(Kind k)
+        {
+            switch (k)
+            {
+                case Kind.Int32: return typeof(int);
+                case Kind.Int64: return typeof(long);
+                case Kind.Bool: return typeof(bool);
+                case Kind.DateTime: return typeof(DateTime);
+                case Kind.Double: return typeof(double);
+                case Kind.Decimal: return typeof(decimal);
+                case Kind.String: return typeof(string);
+                case Kind.Bytes: return typeof(byte[]);
+            }
+            return null;
+        }
+
+        private string RawString(int i)
+        {
+            try
+            {
+                return inner.GetString(i);
+            }
+            catch (InvalidCastException)
+            {
+                return null;
+            }
+        }
+
+        public override object GetValue(int i)
+        {
+            if (inner.IsDBNull(i))
+                return DBNull.Value;
+            Kind k = KindOf(i);
+            switch (k)
+            {
+                case Kind.Bool:
+                    {
+                        object v = inner.GetValue(i);
+                        if (v is bool && (bool)v)
+                            return true;
+                        // a text value ('True', '1') reads as false through SQLite's own path
+                        string s = RawString(i);
+                        if (s == null)
+                            return v is bool ? v : Convert.ToBoolean(v, CultureInfo.InvariantCulture);
+                        s = s.Trim();
+                        double d;
+                        if (double.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out d))
+                            return d != 0;
+                        return string.Equals(s, "true", StringComparison.OrdinalIgnoreCase);
+                    }
+                case Kind.DateTime:
+                    {
+                        try
+                        {
+                            object v = inner.GetValue(i);
+                            if (v is DateTime)
+                                return v;
+                        }
+                        catch (FormatException)
+                        {
+                        }
+                        string s = RawString(i);
+                        if (s != null)
+                            return SqlCeDialect.ParseDate(s);
+                        return Convert.ToDateTime(inner.GetValue(i), CultureInfo.InvariantCulture);
+                    }
+                case Kind.Int32:
+                case Kind.Int64:
+                case Kind.Double:
+                case Kind.Decimal:
+                    {
+                        object v;
+                        try
+                        {
+                            v = inner.GetValue(i);
+                        }
+                        catch (FormatException)
+                        {
+                            v = RawString(i);
+                        }
+                        catch (InvalidCastException)
+                        {
+                            v = RawString(i);
+                        }
+                        if (v is string && ((string)v).Trim().Length == 0)
+                            return DBNull.Value;
+                        return Convert.ChangeType(v, TypeOf(k), CultureInfo.InvariantCulture);
+                    }
+                case Kind.String:
+                    {
+                        object v = inner.GetValue(i);
+                        return v as string ?? Convert.ToString(v, CultureInfo.InvariantCulture);
+                    }
+                case Kind.Bytes:
+                    {
+                        object v = inner.GetValue(i);
+                        if (v is string)
+                            return System.Text.Encoding.UTF8.GetBytes((string)v);
+                        return v;
+                    }
+            }
+            return inner.GetValue(i);
+        }
+
+        public override Type GetFieldType(int i)
+        {
+            return TypeOf(KindOf(i)) ?? inner.GetFieldType(i);
+        }
+
+        public override string GetDataTypeName(int i)
+        {
+            return inner.GetDataTypeName(i);
+        }
+
+        public override DataTable GetSchemaTable()
+        {
+            DataTable schema = inner.GetSchemaTable();
+            if (schema == null)
+                return null;
+            schema = schema.Copy();
+            DataColumn dataType = schema.Columns["DataType"];
+            if (dataType != null)
+            {
+                dataType.ReadOnly = false;
+                for (int i = 0; i < schema.Rows.Count && i < FieldCount; i++)
+                    schema.Rows[i][dataType] = GetFieldType(i);
+            }
+            return schema;
+        }
+
+        public override int GetValues(object[] values)
+        {
+            int n = Math.Min(values.Length, FieldCount);
+            for (int i = 0; i < n; i++)
+                values[i] = GetValue(i);
+            return n;
+        }
+
+        public override bool IsDBNull(int i) { return GetValue(i) == DBNull.Value; }
+        public override object this[int ordinal] { get { return GetValue(ordinal); } }
+        public override object this[string name] { get { return GetValue(GetOrdinal(name)); } }
+        public override int FieldCount { get { return inner.FieldCount; } }
+        public override int Depth { get { return 0; } }
+        public override bool HasRows { get { return inner.HasRows; } }
+        public override bool IsClosed { get { return inner.IsClosed; } }
+        public override int RecordsAffected { get { return inner.RecordsAffected; } }
+        public override string GetName(int i) { return inner.GetName(i); }
+        public override int GetOrdinal(string name) { return inner.GetOrdinal(name); }
+
+        public override bool Read()
+        {
+            return inner.Read();
+        }
+
+        public override bool NextResult()
+        {
+            kinds = null;
+            return inner.NextResult();
+        }
+
+        public override void Close()
+        {
+            if (!inner.IsClosed)
+                inner.Close();
+            command.Dispose();
+            if (closeConnection && connection != null)
+                connection.Close();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                Close();
+            base.Dispose(disposing);
+        }
+
+        public override bool GetBoolean(int i) { return Convert.ToBoolean(GetValue(i), CultureInfo.InvariantCulture); }
+        public override byte GetByte(int i) { return Convert.ToByte(GetValue(i), CultureInfo.InvariantCulture); }
+        public override char GetChar(int i) { return Convert.ToChar(GetValue(i), CultureInfo.InvariantCulture); }
+        public override DateTime GetDateTime(int i) { return Convert.ToDateTime(GetValue(i), CultureInfo.InvariantCulture); }
+        public override decimal GetDecimal(int i) { return Convert.ToDecimal(GetValue(i), CultureInfo.InvariantCulture); }
+        public override double GetDouble(int i) { return Convert.ToDouble(GetValue(i), CultureInfo.InvariantCulture); }
+        public override float GetFloat(int i) { return Convert.ToSingle(GetValue(i), CultureInfo.InvariantCulture); }
+        public override Guid GetGuid(int i) { object v = GetValue(i); return v is Guid ? (Guid)v : new Guid(Convert.ToString(v)); }
+        public override short GetInt16(int i) { return Convert.ToInt16(GetValue(i), CultureInfo.InvariantCulture); }
+        public override int GetInt32(int i) { return Convert.ToInt32(GetValue(i), CultureInfo.InvariantCulture); }
+        public override long GetInt64(int i) { return Convert.ToInt64(GetValue(i), CultureInfo.InvariantCulture); }
+        public override string GetString(int i) { return Convert.ToString(GetValue(i), CultureInfo.InvariantCulture); }
+
+        public override long GetBytes(int i, long fieldOffset, byte[] buffer, int bufferOffset, int length)
+        {
+            byte[] data = (byte[])GetValue(i);
+            if (buffer == null)
+                return data.Length;
+            int n = (int)Math.Max(0, Math.Min(length, data.Length - fieldOffset));
+            Array.Copy(data, fieldOffset, buffer, bufferOffset, n);
+            return n;
+        }
+
+        public override long GetChars(int i, long fieldOffset, char[] buffer, int bufferOffset, int length)
+        {
+            string data = GetString(i);
+            if (buffer == null)
+                return data.Length;
+            int n = (int)Math.Max(0, Math.Min(length, data.Length - fieldOffset));
+            data.CopyTo((int)fieldOffset, buffer, bufferOffset, n);
+            return n;
+        }
+
+        public override IEnumerator GetEnumerator()
+        {
+            return new DbEnumerator(this);
+        }
+    }
+}
