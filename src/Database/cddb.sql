@@ -234,7 +234,7 @@ create table [ExaminationsTbl] (
     [OPSIMA_DurationUnder] float,
     [OPSIMA_Remarks] ntext,
     [DiagnosiIDs] nvarchar(255),
-    [Diagnosi] int,
+    [Diagnosi] ntext,
     [AppUserID] int,
     [HLEKTRO_SR] int,
     [HOLTER_AP_Day_S] float,
@@ -391,11 +391,11 @@ create table [OAEE_PraxisTbl] (
     [DocID] int,
     [PatientID] int,
     [ArithmosParapemptikou] nvarchar(255),
-    [OlikoPoso] money,
+    [OlikoPoso] float,
     [ArithmosDeltiouParoxis] nvarchar(255),
     [DeltioDate] datetime,
-    [PosoSymmetoxis] money,
-    [AitoumenoPoso] money,
+    [PosoSymmetoxis] float,
+    [AitoumenoPoso] float,
     [PraxiID] ntext
 );
 
