@@ -793,15 +793,5 @@ namespace CardioData {
                 this[this.tableOPADAitisiTBL.amountColumn] = global::System.Convert.DBNull;
             }
         }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class VALRONIAAitisiTBLRow : global::System.Data.DataRow {
-            
-            private VALRONIAAitisiTBLDataTable tableVALRONIAAitisiTBL;
-            
-        }
     }
 }

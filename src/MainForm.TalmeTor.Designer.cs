@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 
-namespace TalmeTor
+namespace CardioData
 {
     public partial class MainForm : Form
     {

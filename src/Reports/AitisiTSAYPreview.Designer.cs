@@ -1,4 +1,4 @@
-namespace TalmeTor.Reports
+namespace CardioData.Reports
 {
     partial class AitisiTSAYPreview
     {

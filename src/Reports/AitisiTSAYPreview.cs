@@ -7,7 +7,7 @@ using System.Data.SqlClient;
 using System.Data.SqlServerCe;
 
 
-namespace TalmeTor.Reports
+namespace CardioData.Reports
 {
     public partial class AitisiTSAYPreview : Form
     {

@@ -1,10 +1,10 @@
 using System;
 using System.Windows.Forms;
-using TalmeTor.Classes;
+using CardioData.Classes;
 using DeployLX.Licensing.v3;
 
 
-namespace TalmeTor.WinForms
+namespace CardioData.WinForms
 {
     /// <summary>
     /// Περί...

@@ -7,8 +7,8 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using System.Data.SqlClient;
 using System.Drawing.Drawing2D;
-using TalmeTor;
-using TalmeTor.WinForms;
+using CardioData;
+using CardioData.WinForms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
@@ -19,7 +19,7 @@ using System.Data.SqlServerCe;
 using System.Data.OleDb;
 using Infragistics.Win.UltraWinTabControl;
 
-namespace TalmeTor.WinForms
+namespace CardioData.WinForms
 {
 	public partial class AppSettings : System.Windows.Forms.Form
 	{

@@ -8,7 +8,7 @@ using System.Data.OleDb;
 using System.Data.SqlServerCe;
 using Infragistics.Win;
 
-namespace TalmeTor.WinForms
+namespace CardioData.WinForms
 {
     public partial class InsertNewEntry : Form
     {

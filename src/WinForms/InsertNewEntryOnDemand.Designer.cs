@@ -1,4 +1,4 @@
-namespace TalmeTor.WinForms
+namespace CardioData.WinForms
 {
     partial class InsertNewEntryOnDemand
     {

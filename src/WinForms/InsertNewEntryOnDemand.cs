@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Data.SqlServerCe;
 
-namespace TalmeTor.WinForms
+namespace CardioData.WinForms
 {
 	public partial class InsertNewEntryOnDemand : System.Windows.Forms.Form
 	{

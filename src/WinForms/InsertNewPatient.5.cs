@@ -117,11 +117,6 @@ namespace CardioData.WinForms
             ugEmfragmata.DisplayLayout.Rows[e.Cell.Row.Index].Delete(false);
         }
 
-        Infragistics.Win.UltraWinEditors.UltraComboEditor[] emfragmaCombos;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor[] emfragmaEntopisiCombos;
-        Infragistics.Win.UltraWinEditors.UltraDateTimeEditor[] emfragmaDateTimePickers;
-        Label[] emfragmaLabels;
-
         /// <summary>
         /// Rebuilds the per-infarct row of controls: label, date, type and location. Row i sits at
         /// y = 3 + 36 * i, so the third row (i = 2) is at y = 75. Every call clears the panel and

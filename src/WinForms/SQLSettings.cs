@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 
-namespace TalmeTor.WinForms
+namespace CardioData.WinForms
 {
     /// <summary>
     /// Edits, tests and saves the SQL login settings, and loads and runs SQL script files.
@@ -133,7 +133,7 @@ namespace TalmeTor.WinForms
             // 
             // ubCheckSqlSettings
             // 
-            appearance2.Image = global::TalmeTor.Properties.Resources.DatabaseCheck32;
+            appearance2.Image = global::CardioData.Properties.Resources.DatabaseCheck32;
             appearance2.ImageHAlign = Infragistics.Win.HAlign.Left;
             this.ubCheckSqlSettings.Appearance = appearance2;
             this.ubCheckSqlSettings.ImageSize = new System.Drawing.Size(32, 32);
@@ -283,7 +283,7 @@ namespace TalmeTor.WinForms
             // 
             // pbStatus
             // 
-            this.pbStatus.Image = global::TalmeTor.Properties.Resources.Error32;
+            this.pbStatus.Image = global::CardioData.Properties.Resources.Error32;
             this.pbStatus.Location = new System.Drawing.Point(20, 556);
             this.pbStatus.Name = "pbStatus";
             this.pbStatus.Size = new System.Drawing.Size(33, 46);
@@ -392,15 +392,15 @@ namespace TalmeTor.WinForms
         {
             // Setting each Text raises its ValueChanged handler, so the connection string is
             // rebuilt on every assignment before the explicit rebuild below.
-            uteDataSource.Text = global::TalmeTor.Properties.Settings.Default.SQLDataSource;
-            uteDataBaseName.Text = global::TalmeTor.Properties.Settings.Default.SQLDataBase;
-            uteLoginName.Text = global::TalmeTor.Properties.Settings.Default.SQLUserLoginID;
-            uteLoginPassword.Text = global::TalmeTor.Properties.Settings.Default.SQLUserPassword;
+            uteDataSource.Text = global::CardioData.Properties.Settings.Default.SQLDataSource;
+            uteDataBaseName.Text = global::CardioData.Properties.Settings.Default.SQLDataBase;
+            uteLoginName.Text = global::CardioData.Properties.Settings.Default.SQLUserLoginID;
+            uteLoginPassword.Text = global::CardioData.Properties.Settings.Default.SQLUserPassword;
             uteConnectionString.Text = ProduceSqlConnectionString();
             UpdateLabelAndPictureBox();
 
             // This is the connection string that will be used for the executions of the SQL scripts
-            string connStr = "Data Source=" + global::TalmeTor.Properties.Settings.Default.SQLDataSource + ";Integrated Security=True";
+            string connStr = "Data Source=" + global::CardioData.Properties.Settings.Default.SQLDataSource + ";Integrated Security=True";
             // Built once, when the dialog loads. It uses Windows authentication and only the saved
             // data source, with no catalog. Edits typed here, and settings saved here, do not
             // reach scripts until the dialog is reopened.
@@ -411,15 +411,15 @@ namespace TalmeTor.WinForms
         {
             // The status reflects the persisted SQLSettingsAreSet flag, not the values currently
             // typed in the fields.
-            if (global::TalmeTor.Properties.Settings.Default.SQLSettingsAreSet)
+            if (global::CardioData.Properties.Settings.Default.SQLSettingsAreSet)
             {
-                pbStatus.Image = global::TalmeTor.Properties.Resources.OK32;
+                pbStatus.Image = global::CardioData.Properties.Resources.OK32;
                 ulStatus.Text = "Οι ρυθμίσεις είναι εντάξει";
                 ulStatus.Appearance.ForeColor = Color.Green;
             }
             else
             {
-                pbStatus.Image = global::TalmeTor.Properties.Resources.Error32;
+                pbStatus.Image = global::CardioData.Properties.Resources.Error32;
                 ulStatus.Text = "Οι ρυθμίσεις δεν είναι εντάξει";
                 ulStatus.Appearance.ForeColor = Color.Red;
             }
@@ -507,27 +507,27 @@ namespace TalmeTor.WinForms
                 {
                     // On this path SQLSettingsAreSet keeps its previous value, so the status shows
                     // whatever an earlier save recorded.
-                    global::TalmeTor.Properties.Settings.Default.SQLDataBase = uteDataBaseName.Text;
-                    global::TalmeTor.Properties.Settings.Default.SQLDataSource = uteDataSource.Text;
-                    global::TalmeTor.Properties.Settings.Default.SQLUserLoginID = uteLoginName.Text;
-                    global::TalmeTor.Properties.Settings.Default.SQLUserPassword = uteLoginPassword.Text;
-                    global::TalmeTor.Properties.Settings.Default.Save();
+                    global::CardioData.Properties.Settings.Default.SQLDataBase = uteDataBaseName.Text;
+                    global::CardioData.Properties.Settings.Default.SQLDataSource = uteDataSource.Text;
+                    global::CardioData.Properties.Settings.Default.SQLUserLoginID = uteLoginName.Text;
+                    global::CardioData.Properties.Settings.Default.SQLUserPassword = uteLoginPassword.Text;
+                    global::CardioData.Properties.Settings.Default.Save();
                     // Save persists first and Reload rereads the stored values, so the refresh
                     // below sees what was just saved.
-                    global::TalmeTor.Properties.Settings.Default.Reload();
+                    global::CardioData.Properties.Settings.Default.Reload();
                     Program.RefreshSQLConnectionString();
                     UpdateLabelAndPictureBox();
                 }
             }
             else
             {
-                global::TalmeTor.Properties.Settings.Default.SQLDataBase = uteDataBaseName.Text;
-                global::TalmeTor.Properties.Settings.Default.SQLDataSource = uteDataSource.Text;
-                global::TalmeTor.Properties.Settings.Default.SQLUserLoginID = uteLoginName.Text;
-                global::TalmeTor.Properties.Settings.Default.SQLUserPassword = uteLoginPassword.Text;
-                global::TalmeTor.Properties.Settings.Default.SQLSettingsAreSet = true;
-                global::TalmeTor.Properties.Settings.Default.Save();
-                global::TalmeTor.Properties.Settings.Default.Reload();
+                global::CardioData.Properties.Settings.Default.SQLDataBase = uteDataBaseName.Text;
+                global::CardioData.Properties.Settings.Default.SQLDataSource = uteDataSource.Text;
+                global::CardioData.Properties.Settings.Default.SQLUserLoginID = uteLoginName.Text;
+                global::CardioData.Properties.Settings.Default.SQLUserPassword = uteLoginPassword.Text;
+                global::CardioData.Properties.Settings.Default.SQLSettingsAreSet = true;
+                global::CardioData.Properties.Settings.Default.Save();
+                global::CardioData.Properties.Settings.Default.Reload();
                 Program.RefreshSQLConnectionString();
                 UpdateLabelAndPictureBox();
             }

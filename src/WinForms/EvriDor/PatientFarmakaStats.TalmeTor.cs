@@ -4,10 +4,10 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinSchedule;
-using TalmeTor.WinForms;
+using CardioData.WinForms;
 using TalmeTor.WinForms.Export;
 
-namespace TalmeTor.WinForms.EvriDor
+namespace CardioData.WinForms.EvriDor
 {
 	public partial class PatientFarmakaStats : System.Windows.Forms.Form
 	{

@@ -1,4 +1,4 @@
-namespace TalmeTor.WinForms.EvriDor {
+namespace CardioData.WinForms.EvriDor {
     #region Using Directives
 
     using System;

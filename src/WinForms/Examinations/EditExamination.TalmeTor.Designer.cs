@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace TalmeTor.WinForms.Examinations
+namespace CardioData.WinForms.Examinations
 {
     public partial class EditExamination
     {
@@ -90,7 +90,7 @@ namespace TalmeTor.WinForms.Examinations
             Infragistics.Win.Appearance appearance62 = new Infragistics.Win.Appearance();
             appearance62.BackColorDisabled = System.Drawing.Color.Transparent;
             appearance62.BackColorDisabled2 = System.Drawing.Color.Transparent;
-            appearance62.Image = global::TalmeTor.Properties.Resources.MessageBalloon24;
+            appearance62.Image = global::CardioData.Properties.Resources.MessageBalloon24;
             appearance62.ImageHAlign = Infragistics.Win.HAlign.Center;
             appearance62.ImageVAlign = Infragistics.Win.VAlign.Middle;
             editorButton16.Appearance = appearance62;
@@ -101,7 +101,7 @@ namespace TalmeTor.WinForms.Examinations
             Infragistics.Win.Appearance appearance38 = new Infragistics.Win.Appearance();
             appearance38.BackColorDisabled = System.Drawing.Color.Transparent;
             appearance38.BackColorDisabled2 = System.Drawing.Color.Transparent;
-            appearance38.Image = global::TalmeTor.Properties.Resources.Paperclip32;
+            appearance38.Image = global::CardioData.Properties.Resources.Paperclip32;
             appearance38.ImageHAlign = Infragistics.Win.HAlign.Center;
             appearance38.ImageVAlign = Infragistics.Win.VAlign.Middle;
             editorButton17.Appearance = appearance38;
@@ -216,7 +216,7 @@ namespace TalmeTor.WinForms.Examinations
             Infragistics.Win.Appearance appearance72 = new Infragistics.Win.Appearance();
             appearance72.BackColorDisabled = System.Drawing.Color.Transparent;
             appearance72.BackColorDisabled2 = System.Drawing.Color.Transparent;
-            appearance72.Image = global::TalmeTor.Properties.Resources.MessageBalloon24;
+            appearance72.Image = global::CardioData.Properties.Resources.MessageBalloon24;
             appearance72.ImageHAlign = Infragistics.Win.HAlign.Center;
             appearance72.ImageVAlign = Infragistics.Win.VAlign.Middle;
             editorButton18.Appearance = appearance72;
@@ -227,7 +227,7 @@ namespace TalmeTor.WinForms.Examinations
             Infragistics.Win.Appearance appearance74 = new Infragistics.Win.Appearance();
             appearance74.BackColorDisabled = System.Drawing.Color.Transparent;
             appearance74.BackColorDisabled2 = System.Drawing.Color.Transparent;
-            appearance74.Image = global::TalmeTor.Properties.Resources.Paperclip32;
+            appearance74.Image = global::CardioData.Properties.Resources.Paperclip32;
             appearance74.ImageHAlign = Infragistics.Win.HAlign.Center;
             appearance74.ImageVAlign = Infragistics.Win.VAlign.Middle;
             editorButton19.Appearance = appearance74;
@@ -360,63 +360,63 @@ namespace TalmeTor.WinForms.Examinations
             this.utcAntikeimenikiExetasi.TabOrientation = Infragistics.Win.UltraWinTabs.TabOrientation.RightTop;
             Infragistics.Win.UltraWinTabControl.UltraTab ultraTab1 = new Infragistics.Win.UltraWinTabControl.UltraTab();
             Infragistics.Win.Appearance appearance84 = new Infragistics.Win.Appearance();
-            appearance84.Image = global::TalmeTor.Properties.Resources.Bed48;
+            appearance84.Image = global::CardioData.Properties.Resources.Bed48;
             ultraTab1.Appearance = appearance84;
             ultraTab1.Key = "ParousaNosos";
             ultraTab1.TabPage = this.ultraTabPageControl4;
             ultraTab1.Text = "Παρούσα Νόσος";
             Infragistics.Win.UltraWinTabControl.UltraTab ultraTab2 = new Infragistics.Win.UltraWinTabControl.UltraTab();
             Infragistics.Win.Appearance appearance85 = new Infragistics.Win.Appearance();
-            appearance85.Image = global::TalmeTor.Properties.Resources.InjuredMan48;
+            appearance85.Image = global::CardioData.Properties.Resources.InjuredMan48;
             ultraTab2.Appearance = appearance85;
             ultraTab2.Key = "GenikiEmfanisi";
             ultraTab2.TabPage = this.ultraTabPageControl5;
             ultraTab2.Text = "Γενική εμφάνιση";
             Infragistics.Win.UltraWinTabControl.UltraTab ultraTab3 = new Infragistics.Win.UltraWinTabControl.UltraTab();
             Infragistics.Win.Appearance appearance86 = new Infragistics.Win.Appearance();
-            appearance86.Image = global::TalmeTor.Properties.Resources.BoneMeasurement48;
+            appearance86.Image = global::CardioData.Properties.Resources.BoneMeasurement48;
             ultraTab3.Appearance = appearance86;
             ultraTab3.Key = "Swmatometrika";
             ultraTab3.TabPage = this.ultraTabPageControl6;
             ultraTab3.Text = "Σωματομετρικά";
             Infragistics.Win.UltraWinTabControl.UltraTab ultraTab4 = new Infragistics.Win.UltraWinTabControl.UltraTab();
             Infragistics.Win.Appearance appearance87 = new Infragistics.Win.Appearance();
-            appearance87.Image = global::TalmeTor.Properties.Resources.Stethoscope48;
+            appearance87.Image = global::CardioData.Properties.Resources.Stethoscope48;
             ultraTab4.Appearance = appearance87;
             ultraTab4.Key = "ArtiriakosSfygmos";
             ultraTab4.TabPage = this.ultraTabPageControl7;
             ultraTab4.Text = "Αρτηριακός σφυγμός";
             Infragistics.Win.UltraWinTabControl.UltraTab ultraTab5 = new Infragistics.Win.UltraWinTabControl.UltraTab();
             Infragistics.Win.Appearance appearance88 = new Infragistics.Win.Appearance();
-            appearance88.Image = global::TalmeTor.Properties.Resources.PhysicalExamination48;
+            appearance88.Image = global::CardioData.Properties.Resources.PhysicalExamination48;
             ultraTab5.Appearance = appearance88;
             ultraTab5.Key = "ArtiriakiPiesi";
             ultraTab5.TabPage = this.ultraTabPageControl8;
             ultraTab5.Text = "Αρτηριακή πίεση";
             Infragistics.Win.UltraWinTabControl.UltraTab ultraTab6 = new Infragistics.Win.UltraWinTabControl.UltraTab();
             Infragistics.Win.Appearance appearance89 = new Infragistics.Win.Appearance();
-            appearance89.Image = global::TalmeTor.Properties.Resources.Arm48;
+            appearance89.Image = global::CardioData.Properties.Resources.Arm48;
             ultraTab6.Appearance = appearance89;
             ultraTab6.Key = "Derma-Akra-Oidima";
             ultraTab6.TabPage = this.ultraTabPageControl9;
             ultraTab6.Text = "Δέρμα - Άκρα - Οίδημα";
             Infragistics.Win.UltraWinTabControl.UltraTab ultraTab7 = new Infragistics.Win.UltraWinTabControl.UltraTab();
             Infragistics.Win.Appearance appearance90 = new Infragistics.Win.Appearance();
-            appearance90.Image = global::TalmeTor.Properties.Resources.Lungs48;
+            appearance90.Image = global::CardioData.Properties.Resources.Lungs48;
             ultraTab7.Appearance = appearance90;
             ultraTab7.Key = "Anapneustiko";
             ultraTab7.TabPage = this.ultraTabPageControl10;
             ultraTab7.Text = "Αναπνευστικό";
             Infragistics.Win.UltraWinTabControl.UltraTab ultraTab8 = new Infragistics.Win.UltraWinTabControl.UltraTab();
             Infragistics.Win.Appearance appearance91 = new Infragistics.Win.Appearance();
-            appearance91.Image = global::TalmeTor.Properties.Resources.heartexam48;
+            appearance91.Image = global::CardioData.Properties.Resources.heartexam48;
             ultraTab8.Appearance = appearance91;
             ultraTab8.Key = "KardiakiExetasi";
             ultraTab8.TabPage = this.ultraTabPageControl11;
             ultraTab8.Text = "Καρδιακή εξέταση";
             Infragistics.Win.UltraWinTabControl.UltraTab ultraTab9 = new Infragistics.Win.UltraWinTabControl.UltraTab();
             Infragistics.Win.Appearance appearance92 = new Infragistics.Win.Appearance();
-            appearance92.Image = global::TalmeTor.Properties.Resources.koilia48;
+            appearance92.Image = global::CardioData.Properties.Resources.koilia48;
             ultraTab9.Appearance = appearance92;
             ultraTab9.Key = "Koilia";
             ultraTab9.TabPage = this.ultraTabPageControl12;
@@ -482,63 +482,63 @@ namespace TalmeTor.WinForms.Examinations
             this.utcParaklinikesExetaseis.TabOrientation = Infragistics.Win.UltraWinTabs.TabOrientation.RightTop;
             Infragistics.Win.UltraWinTabControl.UltraTab ultraTab10 = new Infragistics.Win.UltraWinTabControl.UltraTab();
             Infragistics.Win.Appearance appearance96 = new Infragistics.Win.Appearance();
-            appearance96.Image = global::TalmeTor.Properties.Resources.EKGChart48;
+            appearance96.Image = global::CardioData.Properties.Resources.EKGChart48;
             ultraTab10.Appearance = appearance96;
             ultraTab10.Key = "Hlektrokardiografima";
             ultraTab10.TabPage = this.ultraTabPageControl13;
             ultraTab10.Text = "Ηλεκτροκαρδιογράφημα";
             Infragistics.Win.UltraWinTabControl.UltraTab ultraTab11 = new Infragistics.Win.UltraWinTabControl.UltraTab();
             Infragistics.Win.Appearance appearance97 = new Infragistics.Win.Appearance();
-            appearance97.Image = global::TalmeTor.Properties.Resources.X_Ray48;
+            appearance97.Image = global::CardioData.Properties.Resources.X_Ray48;
             ultraTab11.Appearance = appearance97;
             ultraTab11.Key = "Aktinografia";
             ultraTab11.TabPage = this.ultraTabPageControl14;
             ultraTab11.Text = "Ακτινογραφία θώρακος";
             Infragistics.Win.UltraWinTabControl.UltraTab ultraTab12 = new Infragistics.Win.UltraWinTabControl.UltraTab();
             Infragistics.Win.Appearance appearance98 = new Infragistics.Win.Appearance();
-            appearance98.Image = global::TalmeTor.Properties.Resources.Search48;
+            appearance98.Image = global::CardioData.Properties.Resources.Search48;
             ultraTab12.Appearance = appearance98;
             ultraTab12.Key = "AAI";
             ultraTab12.TabPage = this.ultraTabPageControl15;
             ultraTab12.Text = "Αναζήτηση αναστρέψιμης ισχαιμίας";
             Infragistics.Win.UltraWinTabControl.UltraTab ultraTab13 = new Infragistics.Win.UltraWinTabControl.UltraTab();
             Infragistics.Win.Appearance appearance99 = new Infragistics.Win.Appearance();
-            appearance99.Image = global::TalmeTor.Properties.Resources.holter48;
+            appearance99.Image = global::CardioData.Properties.Resources.holter48;
             ultraTab13.Appearance = appearance99;
             ultraTab13.Key = "Holter";
             ultraTab13.TabPage = this.ultraTabPageControl21;
             ultraTab13.Text = "Holter πίεσης";
             Infragistics.Win.UltraWinTabControl.UltraTab ultraTab14 = new Infragistics.Win.UltraWinTabControl.UltraTab();
             Infragistics.Win.Appearance appearance100 = new Infragistics.Win.Appearance();
-            appearance100.Image = global::TalmeTor.Properties.Resources.EKGChartRefresh48;
+            appearance100.Image = global::CardioData.Properties.Resources.EKGChartRefresh48;
             ultraTab14.Appearance = appearance100;
             ultraTab14.Key = "24WRH_EKG";
             ultraTab14.TabPage = this.ultraTabPageControl16;
             ultraTab14.Text = "24ωρη καταγραφή Η.Κ.Γ.";
             Infragistics.Win.UltraWinTabControl.UltraTab ultraTab15 = new Infragistics.Win.UltraWinTabControl.UltraTab();
             Infragistics.Win.Appearance appearance101 = new Infragistics.Win.Appearance();
-            appearance101.Image = global::TalmeTor.Properties.Resources.PlasticGloves48;
+            appearance101.Image = global::CardioData.Properties.Resources.PlasticGloves48;
             ultraTab15.Appearance = appearance101;
             ultraTab15.Key = "DexiosKathetiriasmos";
             ultraTab15.TabPage = this.ultraTabPageControl17;
             ultraTab15.Text = "Δεξιός καθετηριασμός";
             Infragistics.Win.UltraWinTabControl.UltraTab ultraTab16 = new Infragistics.Win.UltraWinTabControl.UltraTab();
             Infragistics.Win.Appearance appearance102 = new Infragistics.Win.Appearance();
-            appearance102.Image = global::TalmeTor.Properties.Resources.Needle48;
+            appearance102.Image = global::CardioData.Properties.Resources.Needle48;
             ultraTab16.Appearance = appearance102;
             ultraTab16.Key = "Spirometrisi";
             ultraTab16.TabPage = this.ultraTabPageControl18;
             ultraTab16.Text = "Σπιρομέτρηση";
             Infragistics.Win.UltraWinTabControl.UltraTab ultraTab17 = new Infragistics.Win.UltraWinTabControl.UltraTab();
             Infragistics.Win.Appearance appearance103 = new Infragistics.Win.Appearance();
-            appearance103.Image = global::TalmeTor.Properties.Resources.radioactive48;
+            appearance103.Image = global::CardioData.Properties.Resources.radioactive48;
             ultraTab17.Appearance = appearance103;
             ultraTab17.Key = "Radioisotopiki";
             ultraTab17.TabPage = this.ultraTabPageControl19;
             ultraTab17.Text = "Ραδιοϊσοτοπική κοιλιογραφία";
             Infragistics.Win.UltraWinTabControl.UltraTab ultraTab18 = new Infragistics.Win.UltraWinTabControl.UltraTab();
             Infragistics.Win.Appearance appearance104 = new Infragistics.Win.Appearance();
-            appearance104.Image = global::TalmeTor.Properties.Resources.X_RayMachine48;
+            appearance104.Image = global::CardioData.Properties.Resources.X_RayMachine48;
             ultraTab18.Appearance = appearance104;
             ultraTab18.Key = "OpsimaDynamika";
             ultraTab18.TabPage = this.ultraTabPageControl20;
@@ -565,7 +565,7 @@ namespace TalmeTor.WinForms.Examinations
             // 
             this.ubInsert.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             Infragistics.Win.Appearance appearance105 = new Infragistics.Win.Appearance();
-            appearance105.Image = global::TalmeTor.Properties.Resources.DiagnosisEdit32;
+            appearance105.Image = global::CardioData.Properties.Resources.DiagnosisEdit32;
             appearance105.ImageHAlign = Infragistics.Win.HAlign.Right;
             this.ubInsert.Appearance = appearance105;
             this.ubInsert.ImageSize = new System.Drawing.Size(32, 32);
@@ -580,7 +580,7 @@ namespace TalmeTor.WinForms.Examinations
             // 
             this.ubCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             Infragistics.Win.Appearance appearance106 = new Infragistics.Win.Appearance();
-            appearance106.Image = global::TalmeTor.Properties.Resources.Delete32;
+            appearance106.Image = global::CardioData.Properties.Resources.Delete32;
             appearance106.ImageHAlign = Infragistics.Win.HAlign.Right;
             this.ubCancel.Appearance = appearance106;
             this.ubCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
@@ -620,7 +620,7 @@ namespace TalmeTor.WinForms.Examinations
             Infragistics.Win.Appearance appearance109 = new Infragistics.Win.Appearance();
             appearance109.BackColorDisabled = System.Drawing.Color.Transparent;
             appearance109.BackColorDisabled2 = System.Drawing.Color.Transparent;
-            appearance109.Image = global::TalmeTor.Properties.Resources.Information32;
+            appearance109.Image = global::CardioData.Properties.Resources.Information32;
             appearance109.ImageVAlign = Infragistics.Win.VAlign.Top;
             this.ulAppointmentDetails.Appearance = appearance109;
             this.ulAppointmentDetails.Enabled = false;
@@ -634,7 +634,7 @@ namespace TalmeTor.WinForms.Examinations
             // ubInsertNewAppointment
             // 
             Infragistics.Win.Appearance appearance110 = new Infragistics.Win.Appearance();
-            appearance110.Image = global::TalmeTor.Properties.Resources.Calendar_Add32;
+            appearance110.Image = global::CardioData.Properties.Resources.Calendar_Add32;
             appearance110.ImageHAlign = Infragistics.Win.HAlign.Right;
             this.ubInsertNewAppointment.Appearance = appearance110;
             this.ubInsertNewAppointment.Enabled = false;
@@ -694,7 +694,7 @@ namespace TalmeTor.WinForms.Examinations
             Infragistics.Win.Appearance appearance114 = new Infragistics.Win.Appearance();
             appearance114.BackColorDisabled = System.Drawing.Color.Transparent;
             appearance114.BackColorDisabled2 = System.Drawing.Color.Transparent;
-            appearance114.Image = global::TalmeTor.Properties.Resources.MessageBalloon24;
+            appearance114.Image = global::CardioData.Properties.Resources.MessageBalloon24;
             appearance114.ImageHAlign = Infragistics.Win.HAlign.Center;
             appearance114.ImageVAlign = Infragistics.Win.VAlign.Middle;
             editorButton20.Appearance = appearance114;
@@ -705,7 +705,7 @@ namespace TalmeTor.WinForms.Examinations
             Infragistics.Win.Appearance appearance65375 = new Infragistics.Win.Appearance();
             appearance65375.BackColorDisabled = System.Drawing.Color.Transparent;
             appearance65375.BackColorDisabled2 = System.Drawing.Color.Transparent;
-            appearance65375.Image = global::TalmeTor.Properties.Resources.Paperclip32;
+            appearance65375.Image = global::CardioData.Properties.Resources.Paperclip32;
             appearance65375.ImageHAlign = Infragistics.Win.HAlign.Center;
             appearance65375.ImageVAlign = Infragistics.Win.VAlign.Middle;
             editorButton2154.Appearance = appearance65375;

@@ -10,10 +10,10 @@ using System.Data.SqlClient;
 using System.Data.SqlServerCe;
 using System.Data.OleDb;
 using TalmeTor.Messages;
-using TalmeTor.WinForms.Examinations;
+using CardioData.WinForms.Examinations;
 using DevExpress.XtraReports.UI;
 
-namespace TalmeTor.WinForms.Examinations
+namespace CardioData.WinForms.Examinations
 {
     public partial class EditField : Form
     {

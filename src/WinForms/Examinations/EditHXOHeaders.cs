@@ -1,4 +1,4 @@
-namespace TalmeTor.WinForms.Examinations
+namespace CardioData.WinForms.Examinations
 {
   #region Using directives
   #region Using directives
@@ -9,7 +9,7 @@ namespace TalmeTor.WinForms.Examinations
   using System.Windows.Forms;
   using Infragistics.Win.UltraWinGrid;
   using System.Data.SqlServerCe;
-  using TalmeTor.Properties;
+  using CardioData.Properties;
   #endregion
   #endregion
 

@@ -11,9 +11,9 @@ using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinEditors;
 using TalmeTor.WinForms.BaseForms;
 using TalmeTorModel;
-using TalmeTor.WinForms;
+using CardioData.WinForms;
 
-namespace TalmeTor.WinForms.Examinations
+namespace CardioData.WinForms.Examinations
 {
     public partial class EditHxokardiografiki : System.Windows.Forms.Form
     {

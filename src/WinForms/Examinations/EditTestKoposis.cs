@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
-namespace TalmeTor.WinForms.Examinations
+namespace CardioData.WinForms.Examinations
 {
     /// <summary>
     /// Edits one saved stress test, found by selectedExaminationID. On save the whole record goes

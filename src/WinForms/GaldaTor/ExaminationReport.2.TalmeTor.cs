@@ -6,12 +6,12 @@ using System.Drawing.Imaging;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 
-using TalmeTor.Classes;
+using CardioData.Classes;
 using Infragistics.Win.Printing;
 
 #endregion // Using Directives
 
-namespace TalmeTor.WinForms.GaldaTor
+namespace CardioData.WinForms.GaldaTor
 {
 	public partial class ExaminationReport : System.Windows.Forms.Form
 	{

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using TalmeTor.DBControl;
 using TalmeTor.WinForms.Common;
 using TalmeTor.WinForms.Common.CommonData;
-using TalmeTor.WinForms.GaldaTor;
+using CardioData.WinForms.GaldaTor;
 using TalmeTor.WinForms.Misc;
 using TalmeTor.WinForms.Reports;
 using DevExpress.XtraPrinting;
@@ -20,7 +20,7 @@ using Infragistics.UltraChart.Shared.Styles;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 
-namespace TalmeTor.WinForms.GaldaTor
+namespace CardioData.WinForms.GaldaTor
 {
     public partial class ExaminationReport : Form
     {

@@ -1,4 +1,4 @@
-namespace TalmeTor.WinForms.Tameia
+namespace CardioData.WinForms.Tameia
 {
     partial class TameiaStringSettings
     {

@@ -16,7 +16,7 @@ using TalmeTor.WinForms.ReportDecl;
 using Microsoft.Reporting.WinForms;
 
 
-namespace TalmeTor.WinForms.Tameia
+namespace CardioData.WinForms.Tameia
 {
     public partial class ViewListOfIatrikesEpiskepsis2 : System.Windows.Forms.Form
     {

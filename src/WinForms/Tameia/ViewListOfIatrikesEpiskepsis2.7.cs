@@ -33,11 +33,8 @@ namespace CardioData.WinForms.Tameia
 /// Form that lists medical visits; the Format*Grid methods lay out the grids printed through
 /// ultraGridPrintDocument1 for fund submission and agreement lists.
 /// </summary>
-public class ViewListOfIatrikesEpiskepsis2 : Form
+public partial class ViewListOfIatrikesEpiskepsis2 : Form
 {
-    private Infragistics.Win.UltraWinGrid.UltraGridPrintDocument
-        ultraGridPrintDocument1;
-
     /// <summary>
     /// Lays out the seven-column band 0 for the submission list. Columns are addressed by index, so
     /// the grid's data source must supply at least seven columns in this order, or the indexer

@@ -1,12 +1,12 @@
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using TalmeTor.Properties;
+using CardioData.Properties;
 using Infragistics.Win.UltraWinGrid;
 using TalmeTor.BLL;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 
-namespace TalmeTor.WinForms.Tameia
+namespace CardioData.WinForms.Tameia
 {
     public partial class ViewListOfIatrikesEpiskepsis2 : Form
     {

@@ -4,8 +4,6 @@ namespace CardioData.WinForms.Tameia
 {
     public partial class ViewListOfIatrikesPraxeis2 : Form
     {
-        private Infragistics.Win.UltraWinGrid.UltraGridPrintDocument ultraGridPrintDocument1;
-
         private void FormatTaisytGrid(Infragistics.Win.UltraWinGrid.UltraGrid grid)
         {
             grid.DisplayLayout.Bands[0].ColHeaderLines = 2;

@@ -8,7 +8,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Printing;
 
-namespace TalmeTor.WinForms.Tameia
+namespace CardioData.WinForms.Tameia
 {
 	public partial class ViewSygentrotiko2 : System.Windows.Forms.Form
 	{

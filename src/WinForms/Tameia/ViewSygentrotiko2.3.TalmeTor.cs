@@ -3,7 +3,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 
 
-namespace TalmeTor.WinForms.Tameia
+namespace CardioData.WinForms.Tameia
 {
     public partial class ViewSygentrotiko2 : System.Windows.Forms.Form
     {

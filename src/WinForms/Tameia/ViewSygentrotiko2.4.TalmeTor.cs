@@ -13,24 +13,15 @@ using Infragistics.Win.Printing;
     #endregion	// Namespaces
 
 
-namespace TalmeTor.WinForms.Tameia
+namespace CardioData.WinForms.Tameia
 {
   /// <summary>
   /// This form shows the cash-desk summary in ultraGrid1 and prints it through
   /// ultraGridPrintDocument1. Each FormatGes method sets that form's grid and print document for
   /// one layout.
   /// </summary>
-  public class ViewSygentrotiko2 : System.Windows.Forms.Form
+  public partial class ViewSygentrotiko2 : System.Windows.Forms.Form
   {
-    /// <summary>
-    /// This is the grid the three format methods style row by row.
-    /// </summary>
-    private Infragistics.Win.UltraWinGrid.UltraGrid ultraGrid1;
-    /// <summary>
-    /// The format methods clear this print document's header and footer texts.
-    /// </summary>
-    UltraGridPrintDocument ultraGridPrintDocument1;
-
     /// <summary>
     /// The styling is tied to fixed row positions, so ultraGrid1 needs at least 22 rows (0 to 21)
     /// or the indexer throws. If the summary gains or loses a line, the index of each style has to

@@ -2,8 +2,8 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using DevExpress.XtraReports.UI;
-using TalmeTor.Classes;
-using TalmeTor.WinForms.Tameia;
+using CardioData.Classes;
+using CardioData.WinForms.Tameia;
 using TalmeTor.Classes.DataSetTableAdapters;
 using TalmeTor.Classes.DataSetTableAdaptersTableAdapters;
 using TalmeTor.Reports.Tameia;
@@ -11,7 +11,7 @@ using System.Drawing.Printing;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Printing;
 
-namespace TalmeTor.WinForms.Tameia
+namespace CardioData.WinForms.Tameia
 {
     public partial class ViewSygentrotiko2 : Form
     {

@@ -1,7 +1,7 @@
 using System.Data;
 using System.Data.SqlClient;
 
-namespace TalmeTor.WinForms.Tameia
+namespace CardioData.WinForms.Tameia
 {
 	public partial class ViewSygentrotiko2 : System.Windows.Forms.Form
 	{
