@@ -25,57 +25,6 @@ namespace CardioData {
         private Infragistics.Win.UltraWinGrid.UltraGrid ugKTHxo;
         private Infragistics.Win.UltraWinGrid.UltraGrid ugHxoRemarks;
 
-        private bool HXO_User3HasValues = false;
-
-        private bool HXO_RemarksHasValues = false;
-
-        public int spID;//the patient ID of the selected patient
-
-        //keeps track of empty rows on m-MODE
-        private System.Collections.Generic.List<bool> emptyRowsMMode2 = null;
-        //keeps track of empty rows on aneparkeies
-        private System.Collections.Generic.List<bool> emptyRowsAneparkeies = null;
-        //keeps track of empty rows on dexia kolia
-        private System.Collections.Generic.List<bool> emptyRowsDexiaKoilia = null;
-        //keeps track of empty rows on Aorti
-        private System.Collections.Generic.List<bool> emptyRowsAorti = null;
-        //keeps track of empty rows on MITRODIS
-        private System.Collections.Generic.List<bool> emptyRowsMitroeidis = null;
-        //keeps track of empty rows on oliki metatopisi
-        private System.Collections.Generic.List<bool> emptyRowsOlikiMetatopisi = null;
-        //keeps track of empty rows on metatopisi
-        private System.Collections.Generic.List<bool> emptyRowsMetatopisiA = null;
-        //keeps track of empty rows on pneumonikes fleves
-        private System.Collections.Generic.List<bool> emptyRowsPneumonikesFleves = null;
-        //keeps track of empty rows on pneumoniki
-        private System.Collections.Generic.List<bool> emptyRowsPneumoniki = null;
-        //keeps track of empty rows on triglixina
-        private System.Collections.Generic.List<bool> emptyRowsTrigloxina = null;
-        //keeps track of empty rows on TDI plagiou RV
-        private System.Collections.Generic.List<bool> emptyRowsTdiPlagiouRV = null;
-        //keeps track of empty rows on TDIMKDLV
-        private System.Collections.Generic.List<bool> emptyRowsTDIMKDLV = null;
-        //keeps track of empty rows on TDI plagiou LV
-        private System.Collections.Generic.List<bool> emptyRowsTDIPlagiouLV = null;
-        //keeps track of empty rows on TDI prosthiou LV
-        private System.Collections.Generic.List<bool> emptyRowsTDIProsthiouLV = null;
-        //keeps track of empty rows on TDI Opisthiou LV
-        private System.Collections.Generic.List<bool> emptyRowsTDIOpisthiouLV = null;
-        //keeps track of empty rows on arxi tou kolpou
-        private System.Collections.Generic.List<bool> emptyRowsArKolpos = null;
-        //keeps track of empty rows on other hxo
-        private System.Collections.Generic.List<bool> emptyRowsOtherHxo = null;
-        //keeps track of empty rows on kinites thesis
-        private System.Collections.Generic.List<bool> emptyRowsKTHxo = null;
-        //keeps track of empty rows on user1 hxo
-        private System.Collections.Generic.List<bool> emptyRowsUser1Hxo = null;
-        //keeps track of empty rows on user2 hxo
-        private System.Collections.Generic.List<bool> emptyRowsUser2Hxo = null;
-        //keeps track of empty rows on user3 hxo
-        private System.Collections.Generic.List<bool> emptyRowsUser3Hxo = null;
-        //keeps track of empty rows on remarks hxo
-        private System.Collections.Generic.List<bool> emptyRowsRemarksHxo = null;
-
         #region ----------------- FUNCTIONS ----------------
 
         private void LoadUser3HxoOnGrid(System.Data.DataSet dataset) {

@@ -17,7 +17,6 @@ namespace CardioData
 {
     partial class MainForm
     {
-        private Infragistics.Win.UltraWinTree.UltraTree utHxokardiografikes;
         private Infragistics.Win.UltraWinTabControl.UltraTabControl utcHxokardiografikes;
 
         private void ubPrintHxokardiografikes_Click(object sender, EventArgs e)
@@ -125,47 +124,6 @@ namespace CardioData
                 Functions.ShowCustomMessageBox(Program.NoPatientSelectedString);
             }
         }
-
-        private Infragistics.Win.UltraWinGrid.UltraGrid ugMMODE;
-        private Infragistics.Win.UltraWinGrid.UltraGrid ugAneparkeies;
-        private Infragistics.Win.UltraWinGrid.UltraGrid ugDexiaKoilia;
-        private Infragistics.Win.UltraWinGrid.UltraGrid ugAorti;
-        private Infragistics.Win.UltraWinGrid.UltraGrid ugMitroidis;
-        private Infragistics.Win.UltraWinGrid.UltraGrid ugOliki;
-        private Infragistics.Win.UltraWinGrid.UltraGrid ugMetatopisiA;
-        private Infragistics.Win.UltraWinGrid.UltraGrid ugPneumonikesFleves;
-        private Infragistics.Win.UltraWinGrid.UltraGrid ugPneumoniki;
-        private Infragistics.Win.UltraWinGrid.UltraGrid ugTriglixina;
-        private Infragistics.Win.UltraWinGrid.UltraGrid ugTDIPlagiouRV;
-        private Infragistics.Win.UltraWinGrid.UltraGrid ugTDIMKDLV;
-        private Infragistics.Win.UltraWinGrid.UltraGrid ugTDIPlagiouLV;
-        private Infragistics.Win.UltraWinGrid.UltraGrid ugTDIProsthiouLV;
-        private Infragistics.Win.UltraWinGrid.UltraGrid ugTDIOpisthiouLV;
-        private Infragistics.Win.UltraWinGrid.UltraGrid ugArKolpos;
-        private Infragistics.Win.UltraWinGrid.UltraGrid ugOtherHxo;
-        private Infragistics.Win.UltraWinGrid.UltraGrid ugHxoRemarks;
-        private DataRow spRow;
-        public int spID;
-        public Boolean spIsMale;
-
-        private List<Boolean> emptyRowsMMode2;
-        private List<Boolean> emptyRowsAneparkeies;
-        private List<Boolean> emptyRowsDexiaKoilia;
-        private List<Boolean> emptyRowsAorti;
-        private List<Boolean> emptyRowsMitroeidis;
-        private List<Boolean> emptyRowsOlikiMetatopisi;
-        private List<Boolean> emptyRowsMetatopisiA;
-        private List<Boolean> emptyRowsPneumonikesFleves;
-        private List<Boolean> emptyRowsPneumoniki;
-        private List<Boolean> emptyRowsTrigloxina;
-        private List<Boolean> emptyRowsTdiPlagiouRV;
-        private List<Boolean> emptyRowsTDIMKDLV;
-        private List<Boolean> emptyRowsTDIPlagiouLV;
-        private List<Boolean> emptyRowsTDIProsthiouLV;
-        private List<Boolean> emptyRowsTDIOpisthiouLV;
-        private List<Boolean> emptyRowsArKolpos;
-        private List<Boolean> emptyRowsOtherHxo;
-        private List<Boolean> emptyRowsRemarksHxo;
 
         private void ClearHxokardiografikesGrids()
         {

@@ -54,8 +54,6 @@ namespace CardioData
         #endregion
 
         
-        public  int spID;
-        public  string spImageFolder;
 
         private void upbOneImage_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
         {

@@ -29,9 +29,6 @@ namespace CardioData
         private DataTable tblPatientForSinopsi;
         private DataTable tblExamsForSinopsi;
 
-        public int spID = -1;
-
-        private DataSet dsCustomExams;
     
 
    

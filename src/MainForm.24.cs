@@ -6,15 +6,6 @@ namespace CardioData
 {
     partial class MainForm
     {
-        private Infragistics.Win.UltraWinEditors.UltraOptionSet uosHxokardiografikesWhatToShow;
-        private Infragistics.Win.UltraWinTree.UltraTree utHxokardiografikes;
-        private Infragistics.Win.UltraWinTabControl.UltraTabControl utcHxokardiografikes;
-
-        private Infragistics.Win.UltraWinGrid.UltraGrid ugMMODE;
-        private Infragistics.Win.UltraWinGrid.UltraGrid ugAneparkeies;
-        private Infragistics.Win.UltraWinGrid.UltraGrid ugDexiaKoilia;
-        private Infragistics.Win.UltraWinGrid.UltraGrid ugKTHxo;
-
         #region Booleans for checking if a tab has values
         bool HXO_mmode2HasValues = false;
         bool HXO_aneparkeiesHasValues = false;
@@ -38,13 +29,6 @@ namespace CardioData
         bool HXO_User2HasValues = false;
         bool HXO_User3HasValues = false;
         bool HXO_RemarksHasValues = false;
-        #endregion
-
-        #region Booleans for checking if rows of a grid are empty
-        List<bool> emptyRowsMMode2;
-        List<bool> emptyRowsAneparkeies;
-        List<bool> emptyRowsDexiaKoilia;
-        List<bool> emptyRowsKTHxo;
         #endregion
 
         /// <summary>

@@ -24,9 +24,6 @@ namespace CardioData
         private UltraOptionSet uosStefaniografiesWhatToShow;
         private UltraTree utStefaniografies;
         private UltraGrid ugStefaniografies;
-        public int spID;
-        List<DateTime> examDates;
-        List<bool> emptyRowsStefs;
 
         #region Important functions
         private void LoadStefaniografiesOnGrids()

@@ -875,8 +875,6 @@ namespace CardioData
 			this.printRunningPage = 0;
 		}
 
-		private UltraToolTipManager utooltipImages;
-
 		private UltraTree utExaminations;
 
 		private Panel panelOneImageOfExam;
@@ -897,24 +895,6 @@ namespace CardioData
 
 		private UltraOptionSet uosWhatToPrintForImagesOfExam;
 
-		private DataRow spRow;
-
-		public bool spImageFolderIsValid;
-
-		private int printImagesPerPage;
-
-		private int printImageCounter;
-
-		private int printActualImageCounter;
-
-		private int printRunningPage;
-
-		private int printNoOfPages;
-
-		private int printImagesRows;
-
-		private int printImagesCols;
-
 		private UltraCheckEditor[] imageCheckEditorsForExams;
 
 		private FileInfo[] imageFilesOfPatientForExams;
@@ -922,9 +902,5 @@ namespace CardioData
 		public bool spImageFolderForExamsIsValid;
 
 		private int spImageSlideShowCurrentIndexForExams;
-
-		public int spID;
-
-		public string spImageFolder;
 	}
 }

@@ -31,8 +31,6 @@ namespace CardioData
 {
     public partial class MainForm : Form
     {
-        public int spID, spTameioID;
-
         /// <summary>
         /// Inserting is handed to ProccedToInsertion; the button itself holds no other logic.
         /// </summary>
