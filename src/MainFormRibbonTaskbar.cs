@@ -238,7 +238,7 @@ namespace CardioData
 
                         // The patient list of the current letter is reloaded first, so imported
                         // patients appear in it.
-                        GeneralLetterButtonClick(this.selectedLetter);
+                        GeneralLetterButtonClick(this.sl);
 
                         // The selection is dropped, because the patient shown before the import
                         // may no longer match the data.
@@ -292,7 +292,7 @@ namespace CardioData
                     if (fromTameia.imported)
                     {
 
-                        GeneralLetterButtonClick(this.selectedLetter);
+                        GeneralLetterButtonClick(this.sl);
 
                         SetSelectedPatientPanel(false, "");
                         SetPatientsPanels();
@@ -358,8 +358,8 @@ namespace CardioData
                                 // The list is switched to the new patient's letter before the
                                 // patient is selected, so the node or group exists when it is
                                 // looked up.
-                                this.selectedLetter = insertNewPatientForm2.lastLetter;
-                                GeneralLetterButtonClick(this.selectedLetter);
+                                this.sl = insertNewPatientForm2.lastLetter;
+                                GeneralLetterButtonClick(this.sl);
 
                                 this.spID = insertNewPatientForm2.lastID;
 
@@ -1401,8 +1401,8 @@ namespace CardioData
                                 if (frmEditPatient.lastLetter != Program.LETTER.NO_SELECTION)
                                 {
 
-                                    this.selectedLetter = frmEditPatient.lastLetter;
-                                    GeneralLetterButtonClick(this.selectedLetter);
+                                    this.sl = frmEditPatient.lastLetter;
+                                    GeneralLetterButtonClick(this.sl);
 
                                     this.spID = frmEditPatient.patientID;
 
