@@ -17,18 +17,17 @@ namespace WIA
     /// <summary>A block of bytes, as the scanner hands over file data.</summary>
     public class Vector
     {
-        private readonly byte[] data;
+        // The callers read the bytes both as BinaryData and through get_BinaryData().
+        public readonly object BinaryData;
 
         public Vector(byte[] data)
         {
-            this.data = data;
+            BinaryData = data;
         }
-
-        public object BinaryData { get { return data; } }
 
         public object get_BinaryData()
         {
-            return data;
+            return BinaryData;
         }
     }
 
