@@ -50,7 +50,7 @@ namespace TalmeTor.WinForms
             // ultraButton1
             // 
             this.ultraButton1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            appearance1.Image = global::TalmeTor.Properties.Resources.OK24;
+            appearance1.Image = global::CardioData.Properties.Resources.OK24;
             appearance1.ImageHAlign = Infragistics.Win.HAlign.Right;
             appearance1.ImageVAlign = Infragistics.Win.VAlign.Middle;
             this.ultraButton1.Appearance = appearance1;
@@ -76,8 +76,8 @@ namespace TalmeTor.WinForms
             // pictureBox1
             // 
             this.pictureBox1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBox1.Image = global::TalmeTor.Properties.Resources.about;
-            this.pictureBox1.InitialImage = global::TalmeTor.Properties.Resources.about;
+            this.pictureBox1.Image = global::CardioData.Properties.Resources.about;
+            this.pictureBox1.InitialImage = global::CardioData.Properties.Resources.about;
             this.pictureBox1.Location = new System.Drawing.Point(12, 12);
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Size = new System.Drawing.Size(450, 336);

@@ -226,7 +226,7 @@ namespace TalmeTor.WinForms
             // 
             // ubMoveFarmaka
             // 
-            appearance21.Image = global::TalmeTor.Properties.Resources.Move_Next__Arrow__RedHover32;
+            appearance21.Image = global::CardioData.Properties.Resources.Move_Next__Arrow__RedHover32;
             appearance21.ImageHAlign = Infragistics.Win.HAlign.Right;
             this.ubMoveFarmaka.Appearance = appearance21;
             this.ubMoveFarmaka.ImageSize = new System.Drawing.Size(32, 32);
@@ -240,7 +240,7 @@ namespace TalmeTor.WinForms
             // ubCancel
             // 
             this.ubCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            appearance22.Image = global::TalmeTor.Properties.Resources.Cancel24;
+            appearance22.Image = global::CardioData.Properties.Resources.Cancel24;
             appearance22.ImageHAlign = Infragistics.Win.HAlign.Right;
             this.ubCancel.Appearance = appearance22;
             this.ubCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;

@@ -118,7 +118,7 @@ namespace TalmeTor.WinForms
             // 
             // ultraButtonInsert
             // 
-            appearance2.Image = global::TalmeTor.Properties.Resources.OK24;
+            appearance2.Image = global::CardioData.Properties.Resources.OK24;
             appearance2.ImageHAlign = Infragistics.Win.HAlign.Right;
             this.ultraButtonInsert.Appearance = appearance2;
             this.ultraButtonInsert.ImageSize = new System.Drawing.Size(24, 24);
@@ -153,7 +153,7 @@ namespace TalmeTor.WinForms
             // 
             // ultraButtonCancel
             // 
-            appearance4.Image = global::TalmeTor.Properties.Resources.Cancel24;
+            appearance4.Image = global::CardioData.Properties.Resources.Cancel24;
             appearance4.ImageHAlign = Infragistics.Win.HAlign.Right;
             this.ultraButtonCancel.Appearance = appearance4;
             this.ultraButtonCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
@@ -223,7 +223,7 @@ namespace TalmeTor.WinForms
             // 
             // ultraButtonInsertRecord
             // 
-            appearance7.Image = global::TalmeTor.Properties.Resources.OK24;
+            appearance7.Image = global::CardioData.Properties.Resources.OK24;
             appearance7.ImageHAlign = Infragistics.Win.HAlign.Right;
             appearance7.ImageVAlign = Infragistics.Win.VAlign.Middle;
             this.ultraButtonInsertRecord.Appearance = appearance7;
@@ -237,7 +237,7 @@ namespace TalmeTor.WinForms
             // 
             // ultraButtonCancel2
             // 
-            appearance8.Image = global::TalmeTor.Properties.Resources.Cancel24;
+            appearance8.Image = global::CardioData.Properties.Resources.Cancel24;
             appearance8.ImageHAlign = Infragistics.Win.HAlign.Right;
             appearance8.ImageVAlign = Infragistics.Win.VAlign.Middle;
             this.ultraButtonCancel2.Appearance = appearance8;

@@ -133,7 +133,7 @@ namespace TalmeTor.WinForms
             // 
             // ubCheckSqlSettings
             // 
-            appearance2.Image = global::TalmeTor.Properties.Resources.DatabaseCheck32;
+            appearance2.Image = global::CardioData.Properties.Resources.DatabaseCheck32;
             appearance2.ImageHAlign = Infragistics.Win.HAlign.Left;
             this.ubCheckSqlSettings.Appearance = appearance2;
             this.ubCheckSqlSettings.ImageSize = new System.Drawing.Size(32, 32);
@@ -283,7 +283,7 @@ namespace TalmeTor.WinForms
             // 
             // pbStatus
             // 
-            this.pbStatus.Image = global::TalmeTor.Properties.Resources.Error32;
+            this.pbStatus.Image = global::CardioData.Properties.Resources.Error32;
             this.pbStatus.Location = new System.Drawing.Point(20, 556);
             this.pbStatus.Name = "pbStatus";
             this.pbStatus.Size = new System.Drawing.Size(33, 46);
@@ -413,13 +413,13 @@ namespace TalmeTor.WinForms
             // typed in the fields.
             if (global::TalmeTor.Properties.Settings.Default.SQLSettingsAreSet)
             {
-                pbStatus.Image = global::TalmeTor.Properties.Resources.OK32;
+                pbStatus.Image = global::CardioData.Properties.Resources.OK32;
                 ulStatus.Text = "Οι ρυθμίσεις είναι εντάξει";
                 ulStatus.Appearance.ForeColor = Color.Green;
             }
             else
             {
-                pbStatus.Image = global::TalmeTor.Properties.Resources.Error32;
+                pbStatus.Image = global::CardioData.Properties.Resources.Error32;
                 ulStatus.Text = "Οι ρυθμίσεις δεν είναι εντάξει";
                 ulStatus.Appearance.ForeColor = Color.Red;
             }

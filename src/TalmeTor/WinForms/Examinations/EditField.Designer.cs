@@ -276,7 +276,7 @@ namespace TalmeTor.WinForms.Examinations
             // ubCancel
             // 
             this.ubCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            appearance9.Image = global::TalmeTor.Properties.Resources.Cancel24;
+            appearance9.Image = global::CardioData.Properties.Resources.Cancel24;
             appearance9.ImageHAlign = Infragistics.Win.HAlign.Center;
             appearance9.ImageVAlign = Infragistics.Win.VAlign.Bottom;
             this.ubCancel.Appearance = appearance9;
@@ -291,7 +291,7 @@ namespace TalmeTor.WinForms.Examinations
             // ubInsertNew
             // 
             this.ubInsertNew.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            appearance10.Image = global::TalmeTor.Properties.Resources.New_Edit24;
+            appearance10.Image = global::CardioData.Properties.Resources.New_Edit24;
             appearance10.ImageHAlign = Infragistics.Win.HAlign.Center;
             appearance10.ImageVAlign = Infragistics.Win.VAlign.Bottom;
             this.ubInsertNew.Appearance = appearance10;
@@ -306,7 +306,7 @@ namespace TalmeTor.WinForms.Examinations
             // ubDelete
             // 
             this.ubDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            appearance11.Image = global::TalmeTor.Properties.Resources.Delete24;
+            appearance11.Image = global::CardioData.Properties.Resources.Delete24;
             appearance11.ImageHAlign = Infragistics.Win.HAlign.Center;
             appearance11.ImageVAlign = Infragistics.Win.VAlign.Bottom;
             this.ubDelete.Appearance = appearance11;

@@ -39,7 +39,7 @@ namespace TalmeTor.WinForms.Examinations
       // ubEditHxoHeaders
       // 
       this.ubEditHxoHeaders.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-      appearance1.Image = global::TalmeTor.Properties.Resources.OK32;
+      appearance1.Image = global::CardioData.Properties.Resources.OK32;
       appearance1.ImageHAlign = Infragistics.Win.HAlign.Right;
       this.ubEditHxoHeaders.Appearance = appearance1;
       this.ubEditHxoHeaders.ImageSize = new System.Drawing.Size(32, 32);

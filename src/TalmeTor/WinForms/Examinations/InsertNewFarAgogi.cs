@@ -470,7 +470,7 @@ namespace TalmeTor.WinForms.Examinations
             // 
             // ubInsertNewFarmako
             // 
-            appearance26.Image = global::TalmeTor.Properties.Resources.PillBottleAdd24;
+            appearance26.Image = global::CardioData.Properties.Resources.PillBottleAdd24;
             appearance26.ImageHAlign = Infragistics.Win.HAlign.Right;
             this.ubInsertNewFarmako.Appearance = appearance26;
             this.ubInsertNewFarmako.ImageSize = new System.Drawing.Size(24, 24);
@@ -513,7 +513,7 @@ namespace TalmeTor.WinForms.Examinations
             // 
             // ubCancel
             // 
-            appearance28.Image = global::TalmeTor.Properties.Resources.Cancel32;
+            appearance28.Image = global::CardioData.Properties.Resources.Cancel32;
             appearance28.ImageHAlign = Infragistics.Win.HAlign.Right;
             this.ubCancel.Appearance = appearance28;
             this.ubCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
@@ -526,7 +526,7 @@ namespace TalmeTor.WinForms.Examinations
             // 
             // ubInsertAgogi
             // 
-            appearance29.Image = global::TalmeTor.Properties.Resources.TabletAdd32;
+            appearance29.Image = global::CardioData.Properties.Resources.TabletAdd32;
             appearance29.ImageHAlign = Infragistics.Win.HAlign.Right;
             this.ubInsertAgogi.Appearance = appearance29;
             this.ubInsertAgogi.ImageSize = new System.Drawing.Size(32, 32);
@@ -539,14 +539,14 @@ namespace TalmeTor.WinForms.Examinations
             // 
             // uteRemarks
             // 
-            appearance30.Image = global::TalmeTor.Properties.Resources.MessageBalloon24;
+            appearance30.Image = global::CardioData.Properties.Resources.MessageBalloon24;
             appearance30.ImageHAlign = Infragistics.Win.HAlign.Center;
             appearance30.ImageVAlign = Infragistics.Win.VAlign.Middle;
             editorButton1.Appearance = appearance30;
             editorButton1.Key = "tip";
             editorButton1.Width = 34;
             this.uteRemarks.ButtonsLeft.Add(editorButton1);
-            appearance31.Image = global::TalmeTor.Properties.Resources.Paperclip32;
+            appearance31.Image = global::CardioData.Properties.Resources.Paperclip32;
             appearance31.ImageHAlign = Infragistics.Win.HAlign.Center;
             appearance31.ImageVAlign = Infragistics.Win.VAlign.Middle;
             editorButton2.Appearance = appearance31;
@@ -575,14 +575,14 @@ namespace TalmeTor.WinForms.Examinations
             // 
             // uteSixnotita
             // 
-            appearance33.Image = global::TalmeTor.Properties.Resources.MessageBalloon24;
+            appearance33.Image = global::CardioData.Properties.Resources.MessageBalloon24;
             appearance33.ImageHAlign = Infragistics.Win.HAlign.Center;
             appearance33.ImageVAlign = Infragistics.Win.VAlign.Middle;
             editorButton3.Appearance = appearance33;
             editorButton3.Key = "tip";
             editorButton3.Width = 34;
             this.uteSixnotita.ButtonsLeft.Add(editorButton3);
-            appearance34.Image = global::TalmeTor.Properties.Resources.Paperclip32;
+            appearance34.Image = global::CardioData.Properties.Resources.Paperclip32;
             appearance34.ImageHAlign = Infragistics.Win.HAlign.Center;
             appearance34.ImageVAlign = Infragistics.Win.VAlign.Middle;
             editorButton4.Appearance = appearance34;
@@ -611,14 +611,14 @@ namespace TalmeTor.WinForms.Examinations
             // 
             // uteDosologia
             // 
-            appearance36.Image = global::TalmeTor.Properties.Resources.MessageBalloon24;
+            appearance36.Image = global::CardioData.Properties.Resources.MessageBalloon24;
             appearance36.ImageHAlign = Infragistics.Win.HAlign.Center;
             appearance36.ImageVAlign = Infragistics.Win.VAlign.Middle;
             editorButton5.Appearance = appearance36;
             editorButton5.Key = "tip";
             editorButton5.Width = 34;
             this.uteDosologia.ButtonsLeft.Add(editorButton5);
-            appearance37.Image = global::TalmeTor.Properties.Resources.Paperclip32;
+            appearance37.Image = global::CardioData.Properties.Resources.Paperclip32;
             appearance37.ImageHAlign = Infragistics.Win.HAlign.Center;
             appearance37.ImageVAlign = Infragistics.Win.VAlign.Middle;
             editorButton6.Appearance = appearance37;
@@ -667,7 +667,7 @@ namespace TalmeTor.WinForms.Examinations
             // 
             appearance40.FontData.SizeInPoints = 12F;
             appearance40.ForeColor = System.Drawing.Color.OrangeRed;
-            appearance40.Image = global::TalmeTor.Properties.Resources.Error48;
+            appearance40.Image = global::CardioData.Properties.Resources.Error48;
             appearance40.ImageHAlign = Infragistics.Win.HAlign.Left;
             appearance40.ImageVAlign = Infragistics.Win.VAlign.Middle;
             appearance40.TextHAlignAsString = "Center";

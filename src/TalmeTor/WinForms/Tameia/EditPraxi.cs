@@ -187,7 +187,7 @@ namespace TalmeTor.WinForms.Tameia
             // 
             // ultraComboEditorDiagnosiPraxis
             // 
-            appearance4.Image = global::TalmeTor.Properties.Resources.Add_Green16;
+            appearance4.Image = global::CardioData.Properties.Resources.Add_Green16;
             appearance4.ImageHAlign = Infragistics.Win.HAlign.Center;
             appearance4.ImageVAlign = Infragistics.Win.VAlign.Middle;
             editorButton1.Appearance = appearance4;
@@ -234,7 +234,7 @@ namespace TalmeTor.WinForms.Tameia
             // 
             // ultraButtonClose
             // 
-            appearance6.Image = global::TalmeTor.Properties.Resources.Cancel24;
+            appearance6.Image = global::CardioData.Properties.Resources.Cancel24;
             appearance6.ImageHAlign = Infragistics.Win.HAlign.Right;
             this.ultraButtonClose.Appearance = appearance6;
             this.ultraButtonClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
@@ -247,7 +247,7 @@ namespace TalmeTor.WinForms.Tameia
             // 
             // ultraButtonInsert
             // 
-            appearance7.Image = global::TalmeTor.Properties.Resources.New_Edit24;
+            appearance7.Image = global::CardioData.Properties.Resources.New_Edit24;
             appearance7.ImageHAlign = Infragistics.Win.HAlign.Right;
             this.ultraButtonInsert.Appearance = appearance7;
             this.ultraButtonInsert.ImageSize = new System.Drawing.Size(24, 24);

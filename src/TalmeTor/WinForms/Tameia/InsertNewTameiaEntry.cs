@@ -170,7 +170,7 @@ namespace TalmeTor.WinForms.Tameia {
             // 
             // ultraButtonInsert
             // 
-            appearance2.Image = global::TalmeTor.Properties.Resources.OK24;
+            appearance2.Image = global::CardioData.Properties.Resources.OK24;
             appearance2.ImageHAlign = Infragistics.Win.HAlign.Right;
             this.ultraButtonInsert.Appearance = appearance2;
             this.ultraButtonInsert.ImageSize = new System.Drawing.Size(24, 24);
@@ -205,7 +205,7 @@ namespace TalmeTor.WinForms.Tameia {
             // 
             // ultraButtonCancel
             // 
-            appearance4.Image = global::TalmeTor.Properties.Resources.Cancel24;
+            appearance4.Image = global::CardioData.Properties.Resources.Cancel24;
             appearance4.ImageHAlign = Infragistics.Win.HAlign.Right;
             this.ultraButtonCancel.Appearance = appearance4;
             this.ultraButtonCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
@@ -275,7 +275,7 @@ namespace TalmeTor.WinForms.Tameia {
             // 
             // ultraButtonInsertRecord
             // 
-            appearance7.Image = global::TalmeTor.Properties.Resources.OK24;
+            appearance7.Image = global::CardioData.Properties.Resources.OK24;
             appearance7.ImageHAlign = Infragistics.Win.HAlign.Right;
             appearance7.ImageVAlign = Infragistics.Win.VAlign.Middle;
             this.ultraButtonInsertRecord.Appearance = appearance7;
@@ -289,7 +289,7 @@ namespace TalmeTor.WinForms.Tameia {
             // 
             // ultraButtonCancel2
             // 
-            appearance8.Image = global::TalmeTor.Properties.Resources.Cancel24;
+            appearance8.Image = global::CardioData.Properties.Resources.Cancel24;
             appearance8.ImageHAlign = Infragistics.Win.HAlign.Right;
             appearance8.ImageVAlign = Infragistics.Win.VAlign.Middle;
             this.ultraButtonCancel2.Appearance = appearance8;

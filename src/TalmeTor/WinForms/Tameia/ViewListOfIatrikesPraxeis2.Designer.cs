@@ -203,7 +203,7 @@ namespace TalmeTor.WinForms.Tameia
             // ultraButtonCancel
             // 
             this.ultraButtonCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            appearance19.Image = global::TalmeTor.Properties.Resources.Cancel24;
+            appearance19.Image = global::CardioData.Properties.Resources.Cancel24;
             appearance19.ImageHAlign = Infragistics.Win.HAlign.Center;
             appearance19.TextHAlignAsString = "Center";
             this.ultraButtonCancel.Appearance = appearance19;
@@ -262,7 +262,7 @@ namespace TalmeTor.WinForms.Tameia
             // ultraButtonExportToExcel
             // 
             this.ultraButtonExportToExcel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            appearance16.Image = global::TalmeTor.Properties.Resources.Excel200724;
+            appearance16.Image = global::CardioData.Properties.Resources.Excel200724;
             appearance16.ImageHAlign = Infragistics.Win.HAlign.Center;
             this.ultraButtonExportToExcel.Appearance = appearance16;
             this.ultraButtonExportToExcel.ImageSize = new System.Drawing.Size(24, 24);
@@ -276,7 +276,7 @@ namespace TalmeTor.WinForms.Tameia
             // ultraButtonPrintPreview
             // 
             this.ultraButtonPrintPreview.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            appearance3.Image = global::TalmeTor.Properties.Resources.Printer24;
+            appearance3.Image = global::CardioData.Properties.Resources.Printer24;
             appearance3.ImageHAlign = Infragistics.Win.HAlign.Center;
             this.ultraButtonPrintPreview.Appearance = appearance3;
             this.ultraButtonPrintPreview.ImageSize = new System.Drawing.Size(24, 24);
