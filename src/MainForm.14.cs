@@ -7,7 +7,6 @@ using System.Data.Common;
 using Microsoft.Win32;
 using CardioData;
 using CardioData.Properties;
-using CardioData.ReportsPaging;
 
 using DeployLX.Licensing.v3;
 
@@ -22,7 +21,6 @@ using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinExplorerBar;
 using Infragistics.UltraChart.Shared.Events;
 
-using BusinessObjectsDS = CardioData.BusinessObjectsDS;
 
 using System.Data.OleDb;
 using System.Data.SqlClient;

@@ -15,11 +15,7 @@ using System.Data.SqlClient;
 using System.Data.SqlServerCe;
 using System.Drawing.Printing;
 using System.IO;
-using CardioData.Entities;
 using CardioData;
-using CardioData.ArxeiaYgeias;
-using CardioData.Parakolouthisi;
-using CardioData.ConstantValues.EntityListNames;
 
 
 namespace CardioData

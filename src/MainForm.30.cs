@@ -11,9 +11,7 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
 using CardioData.WinForms;
 using Infragistics.Win.UltraWinToolbars;
-using CardioData.WinForms.Receipts;
 using DevExpress.XtraReports.UI;
-using CardioData.WinForms.Administration;
 using CardioData.Reports;
 namespace CardioData
 {

@@ -27,8 +27,6 @@ using CardioData.WinForms;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 
-using UCGlobals = CardioData.Globals.UC;
-using BLLGlobals = CardioData.Globals.BLL;
 
 namespace CardioData
 {

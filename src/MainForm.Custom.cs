@@ -8,7 +8,6 @@ using System.Windows.Forms;
 
 using Microsoft.Win32;
 
-using CardioData.Programming;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

@@ -30,11 +30,9 @@ using Infragistics.Win.UltraWinStatusBar;
 using CardioData.WinForms;
 using CardioData.WinForms.DataBaseManagment;
 using CardioData.WinForms.GaldaTor;
-using CardioData.WinForms.GaldaTor.CardioReports;
 using CardioData.WinForms.GaldaTor.BlankReports;
 using CardioData.WinForms.Examinations;
 using CardioData.WinForms.InnAppointments;
-using CardioData.WinForms.KindOfAppointments;
 using CardioData.WinForms.EvriDor;
 using CardioData.WinForms.Tameia;
 

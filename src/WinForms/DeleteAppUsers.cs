@@ -5,7 +5,6 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Data.SqlServerCe;
 using Infragistics.Win.UltraWinTree;
-using CardioData.Types;
 
 namespace CardioData.WinForms
 {

@@ -5,7 +5,6 @@ namespace CardioData.WinForms
     using System.Drawing;
     using System.Windows.Forms;
     using CardioData;
-    using CardioData.DBControls;
     using Infragistics.Win;
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinEditors;

@@ -15,10 +15,6 @@ using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
-using CardioData.Settings;
-using CardioData.Functionality;
-using CardioData.Functionality.WinForms;
-using CardioData.Functionality.Forms;
 using CardioData.Reports;
 using Microsoft.Reporting.WinForms;
 

@@ -8,7 +8,6 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinEditors;
-using MyFunctions;
 
 
 namespace CardioData.WinForms

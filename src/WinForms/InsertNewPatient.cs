@@ -5,10 +5,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 
-using CardioData.Models;
-using CardioData.Controllers;
-using CardioData.WinForms.Modules;
-using CardioData.WinForms.Components;
 
 namespace CardioData.WinForms {
     public partial class InsertNewPatient : System.Windows.Forms.Form {

@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using CardioData.Forms;
 using CardioData.Properties;
 using System.IO;
 namespace CardioData.WinForms.DataBaseManagment

@@ -1,5 +1,3 @@
-using CardioData.WinForms.Handlers;
-using CardioData.WinForms.Reporting;
 
 namespace CardioData.WinForms.EvriDor
 {

@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinTree;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinSchedule;
 using CardioData.WinForms;
-using TalmeTor.WinForms.Export;
 
 namespace CardioData.WinForms.EvriDor
 {

@@ -4,12 +4,9 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Data;
 using Infragistics.Win.UltraWinToolTip;
-using CardioData.WinForms.Global;
 using Infragistics.Win.UltraWinTree;
-using CardioData.WinForms.IncrementDecrementAylakas;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinDataSource;
-using CardioData.WinForms.EditVals;
 
 
 

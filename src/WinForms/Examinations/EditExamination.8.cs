@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Data.SqlServerCe;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using CardioData.WinForms.Classes;
 
 namespace CardioData.WinForms.Examinations
 {

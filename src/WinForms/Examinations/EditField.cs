@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinDataSource;
 using System.Data.SqlClient;
 using System.Data.SqlServerCe;
 using System.Data.OleDb;
-using TalmeTor.Messages;
 using CardioData.WinForms.Examinations;
 using DevExpress.XtraReports.UI;
 

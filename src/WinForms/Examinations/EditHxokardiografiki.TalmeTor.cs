@@ -9,8 +9,6 @@ using System.Data.SqlServerCe;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinEditors;
-using TalmeTor.WinForms.BaseForms;
-using TalmeTorModel;
 using CardioData.WinForms;
 
 namespace CardioData.WinForms.Examinations

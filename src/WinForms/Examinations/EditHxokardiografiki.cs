@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using CardioBaseLib;
-using CardioDataLib;
 using System.ComponentModel;
 using System.Data;
 using System.Data.SqlServerCe;

@@ -15,7 +15,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using System.Drawing.Drawing2D;
 using System.Resources;
-using CardioData.WinForms.Patients;
 using System.Data.SqlTypes;
 using Microsoft.Win32;
 using Infragistics.Documents.Excel;

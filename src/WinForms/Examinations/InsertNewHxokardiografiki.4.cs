@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using CardioData.WinForms.Operational_Classes;
 
 #endregion
 

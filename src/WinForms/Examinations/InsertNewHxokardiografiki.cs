@@ -1,10 +1,8 @@
 using System.Drawing;
 using System.Windows.Forms;
 
-using CardioData.ExceptionHandling;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using CardioData.WinForms.Utils.Forms;
 
 namespace CardioData.WinForms.Examinations
 {

@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using System.Data.SqlServerCe;
 using CardioData.SelreRia;
-using CardioData.WinForms.Utils;
 
 namespace CardioData.WinForms.GaldaTor {
     public partial class AimatosReport2 : System.Windows.Forms.Form {

@@ -8,7 +8,6 @@ using System;
 using Infragistics.Documents.Report.Text;
 using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using CardioData.WinForms.MakePdf;
 
 using Infragistics.Win;
 using Infragistics.Win.Misc;
@@ -28,7 +27,6 @@ using Infragistics.Documents;
 using Infragistics.Win.UltraWinGrid.DocumentExport;
 using System.Drawing;
 using System.Windows.Forms;
-using App;
 
 #endregion
 

@@ -25,7 +25,6 @@ using Infragistics.Documents.Report.Table;
 using Infragistics.Documents.Report.Document;
 using Infragistics.Documents.Report.Layout;
 
-using CardioData.BusinessLogicLayer;
 using System.Diagnostics;
 
 using Microsoft.Reporting.WinForms;

@@ -18,8 +18,6 @@ using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.Printing;
 using DeployLX.Licensing.v3;
 using CardioData.WinForms;
-using CardioData.WinForms.Windows.Enums;
-using CardioData.WinForms.Tools;
 
 namespace CardioData.WinForms.GaldaTor
 {

@@ -7,8 +7,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using System.Drawing.Printing;
 using Infragistics.Win.Printing;
-using CardioData.WinForms.InnControls;
-using CardioData.WinForms.InnFunctions;
 using Infragistics.Documents.Report;
 using Infragistics.Documents.Report.Document;
 using Infragistics.Documents.Report.Section;

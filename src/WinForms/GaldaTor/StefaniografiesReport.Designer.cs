@@ -7,7 +7,6 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolbars;
 
-using CardioData.WinForms.InnControls;
 
 namespace CardioData.WinForms.GaldaTor
 {

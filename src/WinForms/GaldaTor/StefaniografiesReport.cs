@@ -22,7 +22,6 @@ using Infragistics.Documents.Report.Table;
 using Infragistics.Documents.Report.Grid;
 
 using CardioData;
-using CardioData.WinForms.InnControls;
 
 namespace CardioData.WinForms.GaldaTor
 {

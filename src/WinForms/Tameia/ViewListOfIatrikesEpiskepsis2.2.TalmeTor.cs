@@ -11,7 +11,6 @@ using Infragistics.Win.Printing;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinStatusBar;
-using TalmeTor.WinForms.ReportDecl;
 
 using Microsoft.Reporting.WinForms;
 

@@ -3,13 +3,11 @@ using System.Data.SqlServerCe;
 using Infragistics.Win.UltraWinGrid;
 using CardioData.WinForms;
 using Infragistics.Shared;
-using Utils;
 using System.Data.SqlClient;
 using System.Security.AccessControl;
 using System.Security.Permissions;
 using Infragistics.Excel;
 using Infragistics.Win.Printing;
-using Utils.Properties;
 using Infragistics.Shared.Serialization;
 
 namespace CardioData.WinForms.Tameia

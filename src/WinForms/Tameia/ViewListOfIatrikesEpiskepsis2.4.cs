@@ -1,14 +1,11 @@
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
-using CardioData.Enter;
-using CardioData.WinForms.Enter;
 using System.Data.Common;
 using System.Data.SqlServerCe;
 using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinExplorerBar;
 using System.Xml;
-using CardioData.Forms;
 using System.Security.Permissions;
 using CardioData.WinForms.Tameia;
 

@@ -3,9 +3,7 @@ namespace CardioData.WinForms.Tameia
     using System.Drawing.Printing;
     using System.Windows.Forms;
     using CardioData;
-    using CardioData.Data;
     using CardioData.Properties;
-    using CardioData.Xml;
     using Infragistics.Documents.Excel;
     using Infragistics.Win;
     using Infragistics.Win.Misc;

@@ -1,5 +1,4 @@
 using CardioData.Classes;
-using CardioData.Database;
 using Infragistics.Excel;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
@@ -7,7 +6,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using System.Windows.Forms;
 using CardioData.Classes;
-using CardioData.Database;
 using System.Drawing.Printing;
 using Infragistics.Win.UltraWinGrid.DocumentExport;
 using Infragistics.Win.UltraWinChart;

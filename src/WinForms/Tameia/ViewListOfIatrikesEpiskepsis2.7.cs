@@ -3,12 +3,8 @@
 using System.Windows.Forms;
 
 using CardioData.Classes;
-using CardioData.Classes.Reports;
 
 
-using CardioData.BL;
-using CardioData.DA.DAO;
-using CardioData.BL.Reports;
 using CardioData.Properties;
 using Microsoft.Reporting.WinForms;
 
@@ -16,13 +12,11 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Binding = System.Windows.Forms.Binding;
-using CardioData.DA.DataSets;
 using Infragistics.Win.UltraWinPrintPreview;
 using Infragistics.Documents.Excel;
 using Workbook=Infragistics.Documents.Excel.Workbook;
 using CardioData.WinForms.Tameia;
 using VisibilityType = Infragistics.Win.UltraWinToolbars.VisibilityType;
-using Convertor=CardioData.BL.Convertor;
 using Label = Infragistics.Win.Misc.UltraLabel;
 
 #endregion

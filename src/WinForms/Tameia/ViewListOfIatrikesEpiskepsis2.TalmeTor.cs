@@ -2,7 +2,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using CardioData.Properties;
 using Infragistics.Win.UltraWinGrid;
-using TalmeTor.BLL;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 

@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using Infragistics.Win.Printing;
 using Infragistics.Win.UltraWinGrid;
-using CardioData.BL.CollectionSystem;
-using CardioData.BL.CollectionSystem.Utilities;
 using CardioData.Properties;
 using CardioData.WinForms.Tameia;
 

@@ -20,7 +20,6 @@ using Infragistics.Win.Printing;
 using Infragistics.Excel;
 
 
-using TalmeTor.DAL;
 using System.Data.SqlServerCe;
 
 namespace CardioData.WinForms.Tameia

@@ -20,14 +20,7 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinGrid.DocumentExport;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
-using CardioData.EfClasses;
-using CardioData.SqlClasses;
-using CardioData.Helpers;
 using CardioData.Classes;
-using CardioData.WinForms.Helpers;
-using CardioData.WinForms.ChckFrms;
-using CardioData.WinForms.ViewForms;
-using CardioData.WinForms.Models.Validation;
 
 #endregion // Using Directives
 
