@@ -18,7 +18,6 @@ using Infragistics.Documents.Excel;
 using Microsoft.Win32;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win;
-using DevExpress.XtraEditors.Repository;
 using System.Xml.Xsl;
 using System.Xml.XPath;
 using System.Resources;

@@ -2,7 +2,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 
-using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 

@@ -9,12 +9,10 @@ using System.Data;
 //
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Parameters;
 //
 using System.Collections.Generic;
 using System.ComponentModel;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using System.Data;
 using DevExpress.XtraReports;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using DevExpress.XtraReports.UserDesigner;
 using DevExpress.XtraReports.UI;
 
 using Microsoft.Reporting.WinForms;

@@ -12,7 +12,6 @@ namespace CardioData.WinForms.GaldaTor
     using Infragistics.Win.UltraWinToolbars;
     using DevExpress.XtraReports;
     using DevExpress.XtraReports.UI;
-    using DevExpress.XtraReports.Parameters;
     using Infragistics.Win.Printing;
 
     public class TKReport : System.Windows.Forms.Form

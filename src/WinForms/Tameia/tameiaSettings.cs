@@ -4,7 +4,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using DevExpress.Data;
 
 using DevExpress.XtraPrinting;
 
