@@ -1,0 +1,29 @@
+// Stand-in for Infragistics.Win.AppStyling.StyleManager (Infragistics Windows Forms suite):
+// loads an application look file. Looks stay plain here: Load only notes the file and never
+// fails, whether the file exists or not.
+using System;
+using System.IO;
+
+namespace Infragistics.Win.AppStyling
+{
+    public static class StyleManager
+    {
+        /// <summary>The look file last asked for (null before any Load).</summary>
+        public static string LoadedFile { get; private set; }
+
+        public static bool Load(string fileName)
+        {
+            LoadedFile = fileName;
+            try { return fileName != null && File.Exists(fileName); }
+            catch (Exception) { return false; }
+        }
+
+        public static bool Load(Stream stream)
+        {
+            LoadedFile = null;
+            return stream != null;
+        }
+
+        public static void Reset() { LoadedFile = null; }
+    }
+}
