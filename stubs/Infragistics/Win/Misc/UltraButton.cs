@@ -1,0 +1,74 @@
+// Stand-in for Infragistics.Win.Misc.UltraButton (Infragistics Windows Forms suite): a
+// Windows Forms Button (Click, DialogResult, Enabled work as such) whose Appearance is handed on.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.Misc
+{
+    public class UltraButton : Button, ISupportInitialize
+    {
+        private AppearanceBase appearance;
+        private AppearanceBase hotTrackAppearance;
+        private AppearanceBase pressedAppearance;
+
+        public AppearanceBase Appearance
+        {
+            get
+            {
+                if (appearance == null) Appearance = new Infragistics.Win.Appearance();
+                return appearance;
+            }
+            set
+            {
+                AppearanceBase old = appearance;
+                appearance = value;
+                AppearanceHelper.Attach(this, old, value, OnAppearanceChanged);
+                ApplyOwnAppearance();
+            }
+        }
+
+        public AppearanceBase HotTrackAppearance
+        {
+            get { return hotTrackAppearance ?? (hotTrackAppearance = new Infragistics.Win.Appearance()); }
+            set { hotTrackAppearance = value; }
+        }
+
+        public AppearanceBase PressedAppearance
+        {
+            get { return pressedAppearance ?? (pressedAppearance = new Infragistics.Win.Appearance()); }
+            set { pressedAppearance = value; }
+        }
+
+        private void OnAppearanceChanged(object sender, EventArgs e)
+        {
+            AppearanceHelper.Apply(this, appearance);
+            ApplyOwnAppearance();
+        }
+
+        private void ApplyOwnAppearance()
+        {
+            if (appearance == null) return;
+            Image img = AppearanceHelper.ImageOf(appearance);
+            if (img != null)
+            {
+                Image = img;
+                ImageAlign = AppearanceHelper.ToContentAlignment(appearance.ImageHAlign, appearance.ImageVAlign, ContentAlignment.MiddleLeft);
+                TextImageRelation = TextImageRelation.ImageBeforeText;
+            }
+            TextAlign = AppearanceHelper.ToContentAlignment(appearance.TextHAlign, appearance.TextVAlign, TextAlign);
+        }
+
+        public Size ImageSize { get; set; }
+        public UIElementButtonStyle ButtonStyle { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
+        public bool ShowFocusRect { get; set; }
+        public DefaultableBoolean ShowOutline { get; set; }
+        public bool WrapText { get; set; }
+        public bool UseHotTracking { get; set; }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}
