@@ -17,6 +17,7 @@ namespace Infragistics.Win.UltraWinTree
         private readonly SelectedNodesCollection selectedNodes;
         private Infragistics.Win.Appearance appearance;
         private bool changingSelection;
+        private UltraTreeNode activeNode;
 
         public UltraTree()
         {
@@ -81,13 +82,29 @@ namespace Infragistics.Win.UltraWinTree
             get { return this.selectedNodes; }
         }
 
-        /// <summary>The node that has the focus (the TreeView's selected node).</summary>
+        /// <summary>The node that has the focus. Setting it moves the focus there without selecting it.</summary>
         public UltraTreeNode ActiveNode
         {
-            get { return this.SelectedNode as UltraTreeNode; }
+            get
+            {
+                if (this.activeNode != null && this.activeNode.TreeView == this)
+                {
+                    return this.activeNode;
+                }
+                return this.SelectedNode as UltraTreeNode;
+            }
             set
             {
-                this.SelectedNode = value;
+                this.activeNode = value;
+                this.changingSelection = true;
+                try
+                {
+                    this.SelectedNode = value;
+                }
+                finally
+                {
+                    this.changingSelection = false;
+                }
                 if (this.AfterActivate != null && value != null)
                 {
                     this.AfterActivate(this, new NodeEventArgs(value));
@@ -251,6 +268,7 @@ namespace Infragistics.Win.UltraWinTree
                 return;
             }
             UltraTreeNode node = e.Node as UltraTreeNode;
+            this.activeNode = node;
             this.ReplaceSelection(node == null ? new UltraTreeNode[0] : new UltraTreeNode[] { node });
             this.RaiseAfterSelect();
         }
