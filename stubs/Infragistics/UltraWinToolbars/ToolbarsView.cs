@@ -152,6 +152,12 @@ namespace Infragistics.Win.UltraWinToolbars
             }
         }
 
+        /// <summary>A menu bar item for a tool (a menu for a popup tool), for the preview dialog.</summary>
+        internal ToolStripItem CreateMenuStripItem(ToolBase tool)
+        {
+            return CreateItem(tool, true, 0);
+        }
+
         /// <summary>Makes the strip item for one tool instance (menu items when inMenu).</summary>
         private ToolStripItem CreateItem(ToolBase tool, bool inMenu, int depth)
         {
