@@ -32,7 +32,7 @@ namespace CardioData.Reports
             Microsoft.Reporting.WinForms.ReportDataSource reportDataSource1 = new Microsoft.Reporting.WinForms.ReportDataSource();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AitisiOAEEPreview));
             this.oPADAitisiTBLBindingSource2 = new System.Windows.Forms.BindingSource(this.components);
-            this.dataSet11 = new CardioData.Reports.CardioDataDS();
+            this.dataSet11 = new CardioData.CardioDataDS();
             this.oPADAitisiTBLBindingSource1 = new System.Windows.Forms.BindingSource(this.components);
             this.oPADAitisiTBLBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.reportViewer1 = new Microsoft.Reporting.WinForms.ReportViewer();
@@ -115,7 +115,7 @@ namespace CardioData.Reports
         #endregion
 
         private Microsoft.Reporting.WinForms.ReportViewer reportViewer1;
-        private Reports.CardioDataDS dataSet11;
+        private CardioDataDS dataSet11;
         private System.Windows.Forms.BindingSource dataSet11BindingSource;
         private System.Windows.Forms.BindingSource oPADAitisiTBLBindingSource;
         private System.Windows.Forms.BindingSource oPADAitisiTBLBindingSource1;

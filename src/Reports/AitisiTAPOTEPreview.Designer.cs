@@ -27,7 +27,7 @@ namespace CardioData.Reports {
             Microsoft.Reporting.WinForms.ReportDataSource reportDataSource1 = new Microsoft.Reporting.WinForms.ReportDataSource();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AitisiTAPOTEPreview));
             this.tAPOTEAitisiTBLBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.dataSet1 = new CardioData.Reports.CardioDataDS();
+            this.dataSet1 = new CardioData.CardioDataDS();
             this.reportViewer1 = new Microsoft.Reporting.WinForms.ReportViewer();
             this.tAPOTEAitisiTBLBindingSource1 = new System.Windows.Forms.BindingSource(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.tAPOTEAitisiTBLBindingSource)).BeginInit();

@@ -5,7 +5,7 @@ namespace TalmeTor.Reports
         private System.ComponentModel.IContainer components = null;
         private Microsoft.Reporting.WinForms.ReportViewer reportViewer1;
         private System.Windows.Forms.BindingSource tSAYAitisiTBLBindingSource;
-        private TalmeTorDS talmeTorDS;
+        private CardioDataDS talmeTorDS;
 
         protected override void Dispose(bool disposing)
         {
@@ -23,7 +23,7 @@ namespace TalmeTor.Reports
             Microsoft.Reporting.WinForms.ReportDataSource reportDataSource2 = new Microsoft.Reporting.WinForms.ReportDataSource();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AitisiTSAYPreview));
             this.reportViewer1 = new Microsoft.Reporting.WinForms.ReportViewer();
-            this.talmeTorDS = new TalmeTorDS();
+            this.talmeTorDS = new CardioDataDS();
             this.tSAYAitisiTBLBindingSource = new System.Windows.Forms.BindingSource(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.talmeTorDS)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tSAYAitisiTBLBindingSource)).BeginInit();

@@ -112,7 +112,7 @@ namespace TalmeTor.WinForms.Tameia
             Infragistics.Win.ValueListItem valueListItem6 = new Infragistics.Win.ValueListItem();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ViewListOfIatrikesPraxeis2));
             this.tAPOTEEpiskepseis2TBLBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.dataSet1 = new TalmeTorDS();
+            this.dataSet1 = new CardioDataDS();
             this.ultraButtonCancel = new Infragistics.Win.Misc.UltraButton();
             this.ultraGroupBox4 = new Infragistics.Win.Misc.UltraGroupBox();
             this.rvEpiskepseis = new Microsoft.Reporting.WinForms.ReportViewer();
