@@ -127,7 +127,7 @@ namespace CardioData
                 Program.EXAMINATIONS exam = (Program.EXAMINATIONS)row["FieldExamination"];
                 Program.HXOKARDIOGRAFIKH_CATEGORIES category = (Program.HXOKARDIOGRAFIKH_CATEGORIES)row["FieldCategory"];
 
-                if (exam == Program.EXAMINATIONS.HXOKARDIOGRAFIKES && category == Program.HXOKARDIOGRAFIKH_CATEGORIES.M_MODE)
+                if (exam == Program.EXAMINATIONS.HXOKARDIOGRAFIKES && category == Program.HXOKARDIOGRAFIKH_CATEGORIES.MMODE2)
                 {
                     System.Data.DataRow newRow = tbl.NewRow();
                     // Column 0 gets the display name, with the normal range appended in
@@ -174,7 +174,7 @@ namespace CardioData
                 Program.EXAMINATIONS exam = (Program.EXAMINATIONS)field["FieldExamination"];
                 Program.HXOKARDIOGRAFIKH_CATEGORIES category = (Program.HXOKARDIOGRAFIKH_CATEGORIES)field["FieldCategory"];
 
-                if (exam == Program.EXAMINATIONS.HXOKARDIOGRAFIKES && category == Program.HXOKARDIOGRAFIKH_CATEGORIES.M_MODE)
+                if (exam == Program.EXAMINATIONS.HXOKARDIOGRAFIKES && category == Program.HXOKARDIOGRAFIKH_CATEGORIES.MMODE2)
                 {
                     System.Data.DataRow newRow = tbl.NewRow();
 

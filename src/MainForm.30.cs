@@ -64,11 +64,11 @@ namespace CardioData
                             da.Fill(lDs, "agoges");
                             da = new OleDbDataAdapter("select * from " + Program.FarmakaTable_Name, Program.oleConn);
                             da.Fill(lDs, "farmaka");
-                            da = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)InnEntryLists.FarmakaCategories) + " order by EntryName", Program.oleConn);
+                            da = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY) + " order by EntryName", Program.oleConn);
                             da.Fill(lDs, "farmakacategories");
-                            da = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)InnEntryLists.FarmakaMorfes) + " order by EntryName", Program.oleConn);
+                            da = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI) + " order by EntryName", Program.oleConn);
                             da.Fill(lDs, "farmakamorfes");
-                            da = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)InnEntryLists.FarmakaSyskeuasies) + " order by EntryName", Program.oleConn);
+                            da = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_SYSKEUASIA) + " order by EntryName", Program.oleConn);
                             da.Fill(lDs, "farmakasyskeuasies");
                         }
                         else
@@ -78,11 +78,11 @@ namespace CardioData
                                 da.Fill(lDs, "agoges");
                                 da = new SqlDataAdapter("select * from " + Program.FarmakaTable_Name, Program.sqlConn);
                                 da.Fill(lDs, "farmaka");
-                                da = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)InnEntryLists.FarmakaCategories) + " order by EntryName", Program.sqlConn);
+                                da = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY) + " order by EntryName", Program.sqlConn);
                                 da.Fill(lDs, "farmakacategories");
-                                da = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)InnEntryLists.FarmakaMorfes) + " order by EntryName", Program.sqlConn);
+                                da = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI) + " order by EntryName", Program.sqlConn);
                                 da.Fill(lDs, "farmakamorfes");
-                                da = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)InnEntryLists.FarmakaSyskeuasies) + " order by EntryName", Program.sqlConn);
+                                da = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_SYSKEUASIA) + " order by EntryName", Program.sqlConn);
                                 da.Fill(lDs, "farmakasyskeuasies");
                             }
                             else
@@ -91,11 +91,11 @@ namespace CardioData
                                 da.Fill(lDs, "agoges");
                                 da = new SqlCeDataAdapter("select * from " + Program.FarmakaTable_Name, Program.sqlCeConn);
                                 da.Fill(lDs, "farmaka");
-                                da = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)InnEntryLists.FarmakaCategories) + " order by EntryName", Program.sqlCeConn);
+                                da = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY) + " order by EntryName", Program.sqlCeConn);
                                 da.Fill(lDs, "farmakacategories");
-                                da = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)InnEntryLists.FarmakaMorfes) + " order by EntryName", Program.sqlCeConn);
+                                da = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI) + " order by EntryName", Program.sqlCeConn);
                                 da.Fill(lDs, "farmakamorfes");
-                                da = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)InnEntryLists.FarmakaSyskeuasies) + " order by EntryName", Program.sqlCeConn);
+                                da = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_SYSKEUASIA) + " order by EntryName", Program.sqlCeConn);
                                 da.Fill(lDs, "farmakasyskeuasies");
                             }
 
@@ -197,11 +197,11 @@ namespace CardioData
                                 da.Fill(lDs2, "agoges");
                                 da = new OleDbDataAdapter("select * from " + Program.FarmakaTable_Name, Program.oleConn);
                                 da.Fill(lDs2, "farmaka");
-                                da = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)InnEntryLists.FarmakaCategories) + " order by EntryName", Program.oleConn);
+                                da = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY) + " order by EntryName", Program.oleConn);
                                 da.Fill(lDs2, "farmakacategories");
-                                da = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)InnEntryLists.FarmakaMorfes) + " order by EntryName", Program.oleConn);
+                                da = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI) + " order by EntryName", Program.oleConn);
                                 da.Fill(lDs2, "farmakamorfes");
-                                da = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)InnEntryLists.FarmakaSyskeuasies) + " order by EntryName", Program.oleConn);
+                                da = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_SYSKEUASIA) + " order by EntryName", Program.oleConn);
                                 da.Fill(lDs2, "farmakasyskeuasies");
                             }
                             else
@@ -211,11 +211,11 @@ namespace CardioData
                                     da.Fill(lDs2, "agoges");
                                     da = new SqlDataAdapter("select * from " + Program.FarmakaTable_Name, Program.sqlConn);
                                     da.Fill(lDs2, "farmaka");
-                                    da = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)InnEntryLists.FarmakaCategories) + " order by EntryName", Program.sqlConn);
+                                    da = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY) + " order by EntryName", Program.sqlConn);
                                     da.Fill(lDs2, "farmakacategories");
-                                    da = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)InnEntryLists.FarmakaMorfes) + " order by EntryName", Program.sqlConn);
+                                    da = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI) + " order by EntryName", Program.sqlConn);
                                     da.Fill(lDs2, "farmakamorfes");
-                                    da = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)InnEntryLists.FarmakaSyskeuasies) + " order by EntryName", Program.sqlConn);
+                                    da = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_SYSKEUASIA) + " order by EntryName", Program.sqlConn);
                                     da.Fill(lDs2, "farmakasyskeuasies");
                                 }
                                 else
@@ -224,11 +224,11 @@ namespace CardioData
                                     da.Fill(lDs2, "agoges");
                                     da = new SqlCeDataAdapter("select * from " + Program.FarmakaTable_Name, Program.sqlCeConn);
                                     da.Fill(lDs2, "farmaka");
-                                    da = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)InnEntryLists.FarmakaCategories) + " order by EntryName", Program.sqlCeConn);
+                                    da = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY) + " order by EntryName", Program.sqlCeConn);
                                     da.Fill(lDs2, "farmakacategories");
-                                    da = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)InnEntryLists.FarmakaMorfes) + " order by EntryName", Program.sqlCeConn);
+                                    da = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI) + " order by EntryName", Program.sqlCeConn);
                                     da.Fill(lDs2, "farmakamorfes");
-                                    da = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)InnEntryLists.FarmakaSyskeuasies) + " order by EntryName", Program.sqlCeConn);
+                                    da = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_SYSKEUASIA) + " order by EntryName", Program.sqlCeConn);
                                     da.Fill(lDs2, "farmakasyskeuasies");
                                 }
 
@@ -274,9 +274,9 @@ namespace CardioData
                     {
                         OleDbDataAdapter da = new OleDbDataAdapter("select * from " + Program.FarmakaTable_Name, Program.oleConn);
                         da.Fill(lDs, "farmaka");
-                        da = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)InnEntryLists.FarmakaMorfes) + " order by EntryName", Program.oleConn);
+                        da = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI) + " order by EntryName", Program.oleConn);
                         da.Fill(lDs, "farmakamorfes");
-                        da = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)InnEntryLists.FarmakaSyskeuasies) + " order by EntryName", Program.oleConn);
+                        da = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_SYSKEUASIA) + " order by EntryName", Program.oleConn);
                         da.Fill(lDs, "farmakasyskeuasies");
                     }
                     else
@@ -284,18 +284,18 @@ namespace CardioData
                         {
                             SqlDataAdapter da = new SqlDataAdapter("select * from " + Program.FarmakaTable_Name, Program.sqlConn);
                             da.Fill(lDs, "farmaka");
-                            da = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)InnEntryLists.FarmakaMorfes) + " order by EntryName", Program.sqlConn);
+                            da = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI) + " order by EntryName", Program.sqlConn);
                             da.Fill(lDs, "farmakamorfes");
-                            da = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)InnEntryLists.FarmakaSyskeuasies) + " order by EntryName", Program.sqlConn);
+                            da = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_SYSKEUASIA) + " order by EntryName", Program.sqlConn);
                             da.Fill(lDs, "farmakasyskeuasies");
                         }
                         else
                         {
                             SqlCeDataAdapter da = new SqlCeDataAdapter("select * from " + Program.FarmakaTable_Name, Program.sqlCeConn);
                             da.Fill(lDs, "farmaka");
-                            da = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)InnEntryLists.FarmakaMorfes) + " order by EntryName", Program.sqlCeConn);
+                            da = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI) + " order by EntryName", Program.sqlCeConn);
                             da.Fill(lDs, "farmakamorfes");
-                            da = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)InnEntryLists.FarmakaSyskeuasies) + " order by EntryName", Program.sqlCeConn);
+                            da = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_SYSKEUASIA) + " order by EntryName", Program.sqlCeConn);
                             da.Fill(lDs, "farmakasyskeuasies");
                         }
 

@@ -54,13 +54,13 @@ namespace CardioData
                         oleAdapter = new OleDbDataAdapter("select * from " + Program.FarmakaTable_Name, Program.oleConn);
                         oleAdapter.Fill(dataSet, "farmaka");
                         // οι κατηγορίες φαρμάκων
-				        oleAdapter = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name  + " where EntryType=" + ((int) Enums.EntryLists2Type.FarmakoCategory).ToString() + " order by EntryName", Program.oleConn);
+				        oleAdapter = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name  + " where EntryType=" + ((int) Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY).ToString() + " order by EntryName", Program.oleConn);
 				        oleAdapter.Fill(dataSet, "farmakacategories");
                         // οι μορφές φαρμάκων
-				        oleAdapter = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name  + " where EntryType=" + ((int) Enums.EntryLists2Type.FarmakoMorfi).ToString() + " order by EntryName", Program.oleConn);
+				        oleAdapter = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name  + " where EntryType=" + ((int) Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI).ToString() + " order by EntryName", Program.oleConn);
 				        oleAdapter.Fill(dataSet, "farmakamorfes");
                         // τα συσκευασίες φαρμάκων
-				        oleAdapter = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int) Enums.EntryLists2Type.FarmakoSyskeuasia).ToString() + " order by EntryName", Program.oleConn);
+				        oleAdapter = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int) Program.TYPE_OF_ENTRY_LISTS_2.FAR_SYSKEUASIA).ToString() + " order by EntryName", Program.oleConn);
 				        oleAdapter.Fill(dataSet, "farmakasyskeuasies");                        
                     }
                     else if (!Program.ApplicationIsOnCESQL) // αν δουλεύει η έκδοση του SQL
@@ -72,13 +72,13 @@ namespace CardioData
                         oleAdapter = new SqlDataAdapter("select * from " + Program.FarmakaTable_Name, Program.sqlConn);
                         oleAdapter.Fill(dataSet, "farmaka");
                         // οι κατηγορίες φαρμάκων
-				        oleAdapter = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name  + " where EntryType=" + ((int) Enums.EntryLists2Type.FarmakoCategory).ToString() + " order by EntryName", Program.sqlConn);
+				        oleAdapter = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name  + " where EntryType=" + ((int) Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY).ToString() + " order by EntryName", Program.sqlConn);
 				        oleAdapter.Fill(dataSet, "farmakacategories");
                         // οι μορφές φαρμάκων
-				        oleAdapter = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name  + " where EntryType=" + ((int) Enums.EntryLists2Type.FarmakoMorfi).ToString() + " order by EntryName", Program.sqlConn);
+				        oleAdapter = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name  + " where EntryType=" + ((int) Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI).ToString() + " order by EntryName", Program.sqlConn);
 				        oleAdapter.Fill(dataSet, "farmakamorfes");
                         // τα συσκευασίες φαρμάκων
-				        oleAdapter = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int) Enums.EntryLists2Type.FarmakoSyskeuasia).ToString() + " order by EntryName", Program.sqlConn);
+				        oleAdapter = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int) Program.TYPE_OF_ENTRY_LISTS_2.FAR_SYSKEUASIA).ToString() + " order by EntryName", Program.sqlConn);
 				        oleAdapter.Fill(dataSet, "farmakasyskeuasies");
                     }
                     else // αν δουλεύει η έκδοση του SQL CE
@@ -90,13 +90,13 @@ namespace CardioData
                         oleAdapter = new SqlCeDataAdapter("select * from " + Program.FarmakaTable_Name, Program.sqlCeConn);
                         oleAdapter.Fill(dataSet, "farmaka");
                         // οι κατηγορίες φαρμάκων
-				        oleAdapter = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name  + " where EntryType=" + ((int) Enums.EntryLists2Type.FarmakoCategory).ToString() + " order by EntryName", Program.sqlCeConn);
+				        oleAdapter = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name  + " where EntryType=" + ((int) Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY).ToString() + " order by EntryName", Program.sqlCeConn);
 				        oleAdapter.Fill(dataSet, "farmakacategories");
                         // οι μορφές φαρμάκων
-				        oleAdapter = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name  + " where EntryType=" + ((int) Enums.EntryLists2Type.FarmakoMorfi).ToString() + " order by EntryName", Program.sqlCeConn);
+				        oleAdapter = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name  + " where EntryType=" + ((int) Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI).ToString() + " order by EntryName", Program.sqlCeConn);
 				        oleAdapter.Fill(dataSet, "farmakamorfes");
                         // τα συσκευασίες φαρμάκων
-				        oleAdapter = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int) Enums.EntryLists2Type.FarmakoSyskeuasia).ToString() + " order by EntryName", Program.sqlCeConn);
+				        oleAdapter = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int) Program.TYPE_OF_ENTRY_LISTS_2.FAR_SYSKEUASIA).ToString() + " order by EntryName", Program.sqlCeConn);
 				        oleAdapter.Fill(dataSet, "farmakasyskeuasies");
                     }
 

@@ -95,7 +95,7 @@ namespace CardioData
 //FOR TameiaBasicEntries				
 
                     //diagnosis exetaseis
-                    sqlCommand = "select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)TameiaEntryTypes.DiagnosisExetasis).ToString()
+                    sqlCommand = "select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.DIAGNOSI_EXETASIS).ToString()
                         + " order by EntryName";
                     // The diagnosis and category entries are filtered only by EntryType and not by
                     // TameioID, so every fund gets the same lists.
@@ -103,14 +103,14 @@ namespace CardioData
                     adpTameia.Fill(dsAsfalistikaTameia, "diagnosisexetasis");
 
                     //diagnosis praxeis
-                    sqlCommand = "select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)TameiaEntryTypes.DiagnosisPraxis).ToString()
+                    sqlCommand = "select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.DIAGNOSI_PRAXIS).ToString()
                         + " order by EntryName";
                     adpTameia = new OleDbDataAdapter(sqlCommand, Program.oleConn);
                     adpTameia.Fill(dsAsfalistikaTameia, "diagnosispraxis");
 
 
                     //categories praxeis
-                    sqlCommand = "select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)TameiaEntryTypes.Categories_Praxeis).ToString()
+                    sqlCommand = "select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.KATIGORIA_PRAXIS).ToString()
                         + " order by EntryName";
                     adpTameia = new OleDbDataAdapter(sqlCommand, Program.oleConn);
                     adpTameia.Fill(dsAsfalistikaTameia, "catpraxewn");
@@ -136,19 +136,19 @@ namespace CardioData
 //FOR TameiaBasicEntries				
 
                     //diagnosis exetaseis
-                    sqlCommand = "select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)TameiaEntryTypes.DiagnosisExetasis).ToString()
+                    sqlCommand = "select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.DIAGNOSI_EXETASIS).ToString()
                         + " order by EntryName";
                     adpTameiaSql = new SqlDataAdapter(sqlCommand, Program.sqlConn);
                     adpTameiaSql.Fill(dsAsfalistikaTameia, "diagnosisexetasis");
 
                     //diagnosis praxeis
-                    sqlCommand = "select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)TameiaEntryTypes.DiagnosisPraxis).ToString()
+                    sqlCommand = "select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.DIAGNOSI_PRAXIS).ToString()
                         + " order by EntryName";
                     adpTameiaSql = new SqlDataAdapter(sqlCommand, Program.sqlConn);
                     adpTameiaSql.Fill(dsAsfalistikaTameia, "diagnosispraxis");
 
                     //categories praxeis
-                    sqlCommand = "select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)TameiaEntryTypes.Categories_Praxeis).ToString()
+                    sqlCommand = "select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.KATIGORIA_PRAXIS).ToString()
                         + " order by EntryName";
                     adpTameiaSql = new SqlDataAdapter(sqlCommand, Program.sqlConn);
                     adpTameiaSql.Fill(dsAsfalistikaTameia, "catpraxewn");
@@ -175,19 +175,19 @@ namespace CardioData
 //FOR TameiaBasicEntries				
 
                     //diagnosis exetaseis
-                    sqlCommand = "select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)TameiaEntryTypes.DiagnosisExetasis).ToString()
+                    sqlCommand = "select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.DIAGNOSI_EXETASIS).ToString()
                         + " order by EntryName";
                     adpTameiaCe = new SqlCeDataAdapter(sqlCommand, Program.sqlCeConn);
                     adpTameiaCe.Fill(dsAsfalistikaTameia, "diagnosisexetasis");
 
                     //diagnosis praxeis
-                    sqlCommand = "select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)TameiaEntryTypes.DiagnosisPraxis).ToString()
+                    sqlCommand = "select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.DIAGNOSI_PRAXIS).ToString()
                         + " order by EntryName";
                     adpTameiaCe = new SqlCeDataAdapter(sqlCommand, Program.sqlCeConn);
                     adpTameiaCe.Fill(dsAsfalistikaTameia, "diagnosispraxis");
 
                     //categories praxeis
-                    sqlCommand = "select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)TameiaEntryTypes.Categories_Praxeis).ToString()
+                    sqlCommand = "select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.KATIGORIA_PRAXIS).ToString()
                         + " order by EntryName";
                     adpTameiaCe = new SqlCeDataAdapter(sqlCommand, Program.sqlCeConn);
                     adpTameiaCe.Fill(dsAsfalistikaTameia, "catpraxewn");

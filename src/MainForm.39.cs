@@ -110,7 +110,7 @@ namespace CardioData
 
 
 
-                        catpraxewnAdapter = new OleDbDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.ENTRY_TYPES.IATRIKI_PRAXI).ToString() + " order by EntryName", Program.oleConn);
+                        catpraxewnAdapter = new OleDbDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.KATIGORIA_PRAXIS).ToString() + " order by EntryName", Program.oleConn);
                         catpraxewnAdapter.Fill(tameiaSet, "catpraxewn");
 
                         exetasisAdapter = new OleDbDataAdapter("select * from " + Program.ExetasisTable_Name, Program.oleConn);
@@ -145,7 +145,7 @@ namespace CardioData
 
 
 
-                            catpraxewnAdapterSQL = new SqlDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.ENTRY_TYPES.IATRIKI_PRAXI).ToString() + " order by EntryName", Program.sqlConn);
+                            catpraxewnAdapterSQL = new SqlDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.KATIGORIA_PRAXIS).ToString() + " order by EntryName", Program.sqlConn);
                             catpraxewnAdapterSQL.Fill(tameiaSet, "catpraxewn");
 
                             exetasisAdapterSQL = new SqlDataAdapter("select * from " + Program.ExetasisTable_Name, Program.sqlConn);
@@ -177,7 +177,7 @@ namespace CardioData
 
 
 
-                            catpraxewnAdapterCESQL = new SqlCeDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.ENTRY_TYPES.IATRIKI_PRAXI).ToString() + " order by EntryName", Program.sqlCeConn);
+                            catpraxewnAdapterCESQL = new SqlCeDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.KATIGORIA_PRAXIS).ToString() + " order by EntryName", Program.sqlCeConn);
                             catpraxewnAdapterCESQL.Fill(tameiaSet, "catpraxewn");
 
                             exetasisAdapterCESQL = new SqlCeDataAdapter("select * from " + Program.ExetasisTable_Name, Program.sqlCeConn);

@@ -384,7 +384,7 @@ namespace CardioData
                 oleAdapter.Fill(_dataSet, "praxeistameiou");
                 oleAdapter = new OleDbDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)(Program.TYPE_OF_TAMEIA_ENTRIES.DIAGNOSI_PRAXIS)).ToString() + " order by EntryName", Program.oleConn);
                 oleAdapter.Fill(_dataSet, "diagnosispraxis");
-                oleAdapter = new OleDbDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)(Program.TYPE_OF_TAMEIA_ENTRIES.CATEGORIES)).ToString() + " order by EntryName", Program.oleConn);
+                oleAdapter = new OleDbDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)(Program.TYPE_OF_TAMEIA_ENTRIES.KATIGORIA_PRAXIS)).ToString() + " order by EntryName", Program.oleConn);
                 oleAdapter.Fill(_dataSet, "catpraxewn");
 
             }
@@ -394,7 +394,7 @@ namespace CardioData
                 sqlAdapter.Fill(_dataSet, "praxeistameiou");
                 sqlAdapter = new SqlDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)(Program.TYPE_OF_TAMEIA_ENTRIES.DIAGNOSI_PRAXIS)).ToString() + " order by EntryName", Program.sqlConn);
                 sqlAdapter.Fill(_dataSet, "diagnosispraxis");
-                sqlAdapter = new SqlDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)(Program.TYPE_OF_TAMEIA_ENTRIES.CATEGORIES)).ToString() + " order by EntryName", Program.sqlConn);
+                sqlAdapter = new SqlDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)(Program.TYPE_OF_TAMEIA_ENTRIES.KATIGORIA_PRAXIS)).ToString() + " order by EntryName", Program.sqlConn);
                 sqlAdapter.Fill(_dataSet, "catpraxewn");
             }
             else
@@ -403,7 +403,7 @@ namespace CardioData
                 sqlCeAdapter.Fill(_dataSet, "praxeistameiou");
                 sqlCeAdapter = new SqlCeDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)(Program.TYPE_OF_TAMEIA_ENTRIES.DIAGNOSI_PRAXIS)).ToString() + " order by EntryName", Program.sqlCeConn);
                 sqlCeAdapter.Fill(_dataSet, "diagnosispraxis");
-                sqlCeAdapter = new SqlCeDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)(Program.TYPE_OF_TAMEIA_ENTRIES.CATEGORIES)).ToString() + " order by EntryName", Program.sqlCeConn);
+                sqlCeAdapter = new SqlCeDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)(Program.TYPE_OF_TAMEIA_ENTRIES.KATIGORIA_PRAXIS)).ToString() + " order by EntryName", Program.sqlCeConn);
                 sqlCeAdapter.Fill(_dataSet, "catpraxewn");
             }
             // The categories table gets its ID key before it is passed on, so rows can be looked

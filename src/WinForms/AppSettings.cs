@@ -259,9 +259,9 @@ namespace CardioData.WinForms
             // as text, its caption comes from HxokardiografikiCategories at that same index, and
             // its check box comes from that category's own setting. The parent has to exist before
             // the loop that follows, because that loop looks it up by key to attach the children.
-            utHxokardiografikesShow.Nodes.Add(((int)Program.HXO_CATEGORIES.MMODE).ToString(),
-                Program.HxokardiografikiCategories[(int)Program.HXO_CATEGORIES.MMODE]);
-            utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.MMODE).ToString()].CheckedState =
+            utHxokardiografikesShow.Nodes.Add(((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.MMODE2).ToString(),
+                Program.HxokardiografikiCategories[(int)Program.HXOKARDIOGRAFIKH_CATEGORIES.MMODE2]);
+            utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.MMODE2).ToString()].CheckedState =
                 (Properties.Settings.Default.HXO_ShowMmode) ? CheckState.Checked : CheckState.Unchecked;
 
             // The whole default-fields table is scanned once for each category. Only rows for the
@@ -270,17 +270,17 @@ namespace CardioData.WinForms
             foreach (System.Data.DataRow r in ds.Tables["defaultFields"].Rows)
             {
                 if (((int)r["FieldExamination"] == ((int)(Program.EXAMINATIONS.HXOKARDIOGRAFIKES))) &&
-                    ((int)r["FieldCategory"] == ((int)Program.HXO_CATEGORIES.MMODE)))
+                    ((int)r["FieldCategory"] == ((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.MMODE2)))
                 {
                     // Child keys are the negated row ID. For example, ID 7 becomes key "-7", while
                     // the category nodes use non-negative enum values such as "3". This keeps a
                     // field's key from matching a category's key, because both kinds of node live
                     // in the same tree.
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.MMODE).ToString()].Nodes.Add(
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.MMODE2).ToString()].Nodes.Add(
                         (-(int)r["ID"]).ToString(), (string)r["FieldClientName"]);
                     // The child is looked up under its parent with the same negated key that was
                     // just added, and its check box is set from ShowField.
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.MMODE).ToString()].
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.MMODE2).ToString()].
                         Nodes[(-(int)r["ID"]).ToString()].CheckedState =
                         ((bool)r["ShowField"]) ? CheckState.Checked : CheckState.Unchecked;
                 }
@@ -289,268 +289,268 @@ namespace CardioData.WinForms
             // From here on, every category follows the same pattern: add the parent node, set its
             // check state from its setting, then attach the matching rows. The parents are added
             // in this fixed sequence, which sets their display order in the tree.
-            utHxokardiografikesShow.Nodes.Add(((int)Program.HXO_CATEGORIES.ARITHMOSFAIRIKI_ANAPNEYSIS).ToString(),
-                Program.HxokardiografikiCategories[(int)Program.HXO_CATEGORIES.ARITHMOSFAIRIKI_ANAPNEYSIS]);
-            utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.ARITHMOSFAIRIKI_ANAPNEYSIS).ToString()].CheckedState =
+            utHxokardiografikesShow.Nodes.Add(((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.ANEPARKEIES).ToString(),
+                Program.HxokardiografikiCategories[(int)Program.HXOKARDIOGRAFIKH_CATEGORIES.ANEPARKEIES]);
+            utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.ANEPARKEIES).ToString()].CheckedState =
                 (Properties.Settings.Default.HXO_ShowAneparkeies) ? CheckState.Checked : CheckState.Unchecked;
 
             foreach (System.Data.DataRow r in ds.Tables["defaultFields"].Rows)
             {
                 if (((int)r["FieldExamination"] == ((int)(Program.EXAMINATIONS.HXOKARDIOGRAFIKES))) &&
-                    ((int)r["FieldCategory"] == ((int)Program.HXO_CATEGORIES.ARITHMOSFAIRIKI_ANAPNEYSIS)))
+                    ((int)r["FieldCategory"] == ((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.ANEPARKEIES)))
                 {
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.ARITHMOSFAIRIKI_ANAPNEYSIS).ToString()].Nodes.Add(
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.ANEPARKEIES).ToString()].Nodes.Add(
                         (-(int)r["ID"]).ToString(), (string)r["FieldClientName"]);
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.ARITHMOSFAIRIKI_ANAPNEYSIS).ToString()].
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.ANEPARKEIES).ToString()].
                         Nodes[(-(int)r["ID"]).ToString()].CheckedState =
                         ((bool)r["ShowField"]) ? CheckState.Checked : CheckState.Unchecked;
                 }
             }
 
-            utHxokardiografikesShow.Nodes.Add(((int)Program.HXO_CATEGORIES.DEXIA_KOILIA).ToString(),
-                Program.HxokardiografikiCategories[(int)Program.HXO_CATEGORIES.DEXIA_KOILIA]);
-            utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.DEXIA_KOILIA).ToString()].CheckedState =
+            utHxokardiografikesShow.Nodes.Add(((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.DEXIA_KOILIA).ToString(),
+                Program.HxokardiografikiCategories[(int)Program.HXOKARDIOGRAFIKH_CATEGORIES.DEXIA_KOILIA]);
+            utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.DEXIA_KOILIA).ToString()].CheckedState =
                 (Properties.Settings.Default.HXO_ShowDexiaKoilia) ? CheckState.Checked : CheckState.Unchecked;
 
             foreach (System.Data.DataRow r in ds.Tables["defaultFields"].Rows)
             {
                 if (((int)r["FieldExamination"] == ((int)(Program.EXAMINATIONS.HXOKARDIOGRAFIKES))) &&
-                    ((int)r["FieldCategory"] == ((int)Program.HXO_CATEGORIES.DEXIA_KOILIA)))
+                    ((int)r["FieldCategory"] == ((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.DEXIA_KOILIA)))
                 {
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.DEXIA_KOILIA).ToString()].Nodes.Add(
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.DEXIA_KOILIA).ToString()].Nodes.Add(
                         (-(int)r["ID"]).ToString(), (string)r["FieldClientName"]);
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.DEXIA_KOILIA).ToString()].
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.DEXIA_KOILIA).ToString()].
                         Nodes[(-(int)r["ID"]).ToString()].CheckedState =
                         ((bool)r["ShowField"]) ? CheckState.Checked : CheckState.Unchecked;
                 }
             }
 
-            utHxokardiografikesShow.Nodes.Add(((int)Program.HXO_CATEGORIES.AORTI).ToString(),
-                Program.HxokardiografikiCategories[(int)Program.HXO_CATEGORIES.AORTI]);
-            utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.AORTI).ToString()].CheckedState =
+            utHxokardiografikesShow.Nodes.Add(((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.AORTH).ToString(),
+                Program.HxokardiografikiCategories[(int)Program.HXOKARDIOGRAFIKH_CATEGORIES.AORTH]);
+            utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.AORTH).ToString()].CheckedState =
                 (Properties.Settings.Default.HXO_ShowAorti) ? CheckState.Checked : CheckState.Unchecked;
 
             foreach (System.Data.DataRow r in ds.Tables["defaultFields"].Rows)
             {
                 if (((int)r["FieldExamination"] == ((int)(Program.EXAMINATIONS.HXOKARDIOGRAFIKES))) &&
-                    ((int)r["FieldCategory"] == ((int)Program.HXO_CATEGORIES.AORTI)))
+                    ((int)r["FieldCategory"] == ((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.AORTH)))
                 {
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.AORTI).ToString()].Nodes.Add(
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.AORTH).ToString()].Nodes.Add(
                         (-(int)r["ID"]).ToString(), (string)r["FieldClientName"]);
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.AORTI).ToString()].
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.AORTH).ToString()].
                         Nodes[(-(int)r["ID"]).ToString()].CheckedState =
                         ((bool)r["ShowField"]) ? CheckState.Checked : CheckState.Unchecked;
                 }
             }
 
-            utHxokardiografikesShow.Nodes.Add(((int)Program.HXO_CATEGORIES.MITROEIDIS).ToString(),
-                Program.HxokardiografikiCategories[(int)Program.HXO_CATEGORIES.MITROEIDIS]);
-            utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.MITROEIDIS).ToString()].CheckedState =
+            utHxokardiografikesShow.Nodes.Add(((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.MITROEIDIS).ToString(),
+                Program.HxokardiografikiCategories[(int)Program.HXOKARDIOGRAFIKH_CATEGORIES.MITROEIDIS]);
+            utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.MITROEIDIS).ToString()].CheckedState =
                 (Properties.Settings.Default.HXO_ShowMitroidis) ? CheckState.Checked : CheckState.Unchecked;
 
             foreach (System.Data.DataRow r in ds.Tables["defaultFields"].Rows)
             {
                 if (((int)r["FieldExamination"] == ((int)(Program.EXAMINATIONS.HXOKARDIOGRAFIKES))) &&
-                    ((int)r["FieldCategory"] == ((int)Program.HXO_CATEGORIES.MITROEIDIS)))
+                    ((int)r["FieldCategory"] == ((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.MITROEIDIS)))
                 {
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.MITROEIDIS).ToString()].Nodes.Add(
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.MITROEIDIS).ToString()].Nodes.Add(
                         (-(int)r["ID"]).ToString(), (string)r["FieldClientName"]);
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.MITROEIDIS).ToString()].
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.MITROEIDIS).ToString()].
                         Nodes[(-(int)r["ID"]).ToString()].CheckedState =
                         ((bool)r["ShowField"]) ? CheckState.Checked : CheckState.Unchecked;
                 }
             }
 
-            utHxokardiografikesShow.Nodes.Add(((int)Program.HXO_CATEGORIES.OLIKI_METATOPISI).ToString(),
-                Program.HxokardiografikiCategories[(int)Program.HXO_CATEGORIES.OLIKI_METATOPISI]);
-            utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.OLIKI_METATOPISI).ToString()].CheckedState =
+            utHxokardiografikesShow.Nodes.Add(((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.OLIKH_METATOPISH).ToString(),
+                Program.HxokardiografikiCategories[(int)Program.HXOKARDIOGRAFIKH_CATEGORIES.OLIKH_METATOPISH]);
+            utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.OLIKH_METATOPISH).ToString()].CheckedState =
                 (Properties.Settings.Default.HXO_ShowOlikiMetatopisi) ? CheckState.Checked : CheckState.Unchecked;
 
             foreach (System.Data.DataRow r in ds.Tables["defaultFields"].Rows)
             {
                 if (((int)r["FieldExamination"] == ((int)(Program.EXAMINATIONS.HXOKARDIOGRAFIKES))) &&
-                    ((int)r["FieldCategory"] == ((int)Program.HXO_CATEGORIES.OLIKI_METATOPISI)))
+                    ((int)r["FieldCategory"] == ((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.OLIKH_METATOPISH)))
                 {
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.OLIKI_METATOPISI).ToString()].Nodes.Add(
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.OLIKH_METATOPISH).ToString()].Nodes.Add(
                         (-(int)r["ID"]).ToString(), (string)r["FieldClientName"]);
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.OLIKI_METATOPISI).ToString()].
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.OLIKH_METATOPISH).ToString()].
                         Nodes[(-(int)r["ID"]).ToString()].CheckedState =
                         ((bool)r["ShowField"]) ? CheckState.Checked : CheckState.Unchecked;
                 }
             }
 
-            utHxokardiografikesShow.Nodes.Add(((int)Program.HXO_CATEGORIES.METATOPSI_A).ToString(),
-                Program.HxokardiografikiCategories[(int)Program.HXO_CATEGORIES.METATOPSI_A]);
-            utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.METATOPSI_A).ToString()].CheckedState =
+            utHxokardiografikesShow.Nodes.Add(((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.METATOPISH_KYMATOS_A).ToString(),
+                Program.HxokardiografikiCategories[(int)Program.HXOKARDIOGRAFIKH_CATEGORIES.METATOPISH_KYMATOS_A]);
+            utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.METATOPISH_KYMATOS_A).ToString()].CheckedState =
                 (Properties.Settings.Default.HXO_ShowMetatopisiA) ? CheckState.Checked : CheckState.Unchecked;
 
             foreach (System.Data.DataRow r in ds.Tables["defaultFields"].Rows)
             {
                 if (((int)r["FieldExamination"] == ((int)(Program.EXAMINATIONS.HXOKARDIOGRAFIKES))) &&
-                    ((int)r["FieldCategory"] == ((int)Program.HXO_CATEGORIES.METATOPSI_A)))
+                    ((int)r["FieldCategory"] == ((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.METATOPISH_KYMATOS_A)))
                 {
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.METATOPSI_A).ToString()].Nodes.Add(
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.METATOPISH_KYMATOS_A).ToString()].Nodes.Add(
                         (-(int)r["ID"]).ToString(), (string)r["FieldClientName"]);
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.METATOPSI_A).ToString()].
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.METATOPISH_KYMATOS_A).ToString()].
                         Nodes[(-(int)r["ID"]).ToString()].CheckedState =
                         ((bool)r["ShowField"]) ? CheckState.Checked : CheckState.Unchecked;
                 }
             }
 
-            utHxokardiografikesShow.Nodes.Add(((int)Program.HXO_CATEGORIES.PLEVRIKES_IKES).ToString(),
-                Program.HxokardiografikiCategories[(int)Program.HXO_CATEGORIES.PLEVRIKES_IKES]);
+            utHxokardiografikesShow.Nodes.Add(((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.PNEYMONIKES_FLEVES).ToString(),
+                Program.HxokardiografikiCategories[(int)Program.HXOKARDIOGRAFIKH_CATEGORIES.PNEYMONIKES_FLEVES]);
             // The check state for this category node comes from the HXO_ShowPneumonikesFleves
             // setting.
-            utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.PLEVRIKES_IKES).ToString()].CheckedState =
+            utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.PNEYMONIKES_FLEVES).ToString()].CheckedState =
                 (Properties.Settings.Default.HXO_ShowPneumonikesFleves) ? CheckState.Checked : CheckState.Unchecked;
 
             foreach (System.Data.DataRow r in ds.Tables["defaultFields"].Rows)
             {
                 if (((int)r["FieldExamination"] == ((int)(Program.EXAMINATIONS.HXOKARDIOGRAFIKES))) &&
-                    ((int)r["FieldCategory"] == ((int)Program.HXO_CATEGORIES.PLEVRIKES_IKES)))
+                    ((int)r["FieldCategory"] == ((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.PNEYMONIKES_FLEVES)))
                 {
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.PLEVRIKES_IKES).ToString()].Nodes.Add(
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.PNEYMONIKES_FLEVES).ToString()].Nodes.Add(
                         (-(int)r["ID"]).ToString(), (string)r["FieldClientName"]);
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.PLEVRIKES_IKES).ToString()].
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.PNEYMONIKES_FLEVES).ToString()].
                         Nodes[(-(int)r["ID"]).ToString()].CheckedState =
                         ((bool)r["ShowField"]) ? CheckState.Checked : CheckState.Unchecked;
                 }
             }
 
-            utHxokardiografikesShow.Nodes.Add(((int)Program.HXO_CATEGORIES.PNEYMONIKI_LEITOURGIKOTITA).ToString(),
-                Program.HxokardiografikiCategories[(int)Program.HXO_CATEGORIES.PNEYMONIKI_LEITOURGIKOTITA]);
-            utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.PNEYMONIKI_LEITOURGIKOTITA).ToString()].CheckedState =
+            utHxokardiografikesShow.Nodes.Add(((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.PNEYMONIKH).ToString(),
+                Program.HxokardiografikiCategories[(int)Program.HXOKARDIOGRAFIKH_CATEGORIES.PNEYMONIKH]);
+            utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.PNEYMONIKH).ToString()].CheckedState =
                 (Properties.Settings.Default.HXO_ShowPneumoniki) ? CheckState.Checked : CheckState.Unchecked;
 
             foreach (System.Data.DataRow r in ds.Tables["defaultFields"].Rows)
             {
                 if (((int)r["FieldExamination"] == ((int)(Program.EXAMINATIONS.HXOKARDIOGRAFIKES))) &&
-                    ((int)r["FieldCategory"] == ((int)Program.HXO_CATEGORIES.PNEYMONIKI_LEITOURGIKOTITA)))
+                    ((int)r["FieldCategory"] == ((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.PNEYMONIKH)))
                 {
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.PNEYMONIKI_LEITOURGIKOTITA).ToString()].Nodes.Add(
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.PNEYMONIKH).ToString()].Nodes.Add(
                         (-(int)r["ID"]).ToString(), (string)r["FieldClientName"]);
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.PNEYMONIKI_LEITOURGIKOTITA).ToString()].
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.PNEYMONIKH).ToString()].
                         Nodes[(-(int)r["ID"]).ToString()].CheckedState =
                         ((bool)r["ShowField"]) ? CheckState.Checked : CheckState.Unchecked;
                 }
             }
          
-            utHxokardiografikesShow.Nodes.Add(((int)Program.HXO_CATEGORIES.TRIGLOXINES_DIAXYRISIS).ToString(),
-                Program.HxokardiografikiCategories[(int)Program.HXO_CATEGORIES.TRIGLOXINES_DIAXYRISIS]);
-            utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.TRIGLOXINES_DIAXYRISIS).ToString()].CheckedState =
+            utHxokardiografikesShow.Nodes.Add(((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TRIGLOXINA).ToString(),
+                Program.HxokardiografikiCategories[(int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TRIGLOXINA]);
+            utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TRIGLOXINA).ToString()].CheckedState =
                 (Properties.Settings.Default.HXO_ShowTrigloxina) ? CheckState.Checked : CheckState.Unchecked;
 
             foreach (System.Data.DataRow r in ds.Tables["defaultFields"].Rows)
             {
                 if (((int)r["FieldExamination"] == ((int)(Program.EXAMINATIONS.HXOKARDIOGRAFIKES))) &&
-                    ((int)r["FieldCategory"] == ((int)Program.HXO_CATEGORIES.TRIGLOXINES_DIAXYRISIS)))
+                    ((int)r["FieldCategory"] == ((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TRIGLOXINA)))
                 {
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.TRIGLOXINES_DIAXYRISIS).ToString()].Nodes.Add(
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TRIGLOXINA).ToString()].Nodes.Add(
                         (-(int)r["ID"]).ToString(), (string)r["FieldClientName"]);
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.TRIGLOXINES_DIAXYRISIS).ToString()].
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TRIGLOXINA).ToString()].
                         Nodes[(-(int)r["ID"]).ToString()].CheckedState =
                         ((bool)r["ShowField"]) ? CheckState.Checked : CheckState.Unchecked;
                 }
             }
-            utHxokardiografikesShow.Nodes.Add(((int)Program.HXO_CATEGORIES.TDI_PLAGIOU_DEXIOU_KOILIOU_RV).ToString(),
-                Program.HxokardiografikiCategories[(int)Program.HXO_CATEGORIES.TDI_PLAGIOU_DEXIOU_KOILIOU_RV]);
-            utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.TDI_PLAGIOU_DEXIOU_KOILIOU_RV).ToString()].CheckedState =
+            utHxokardiografikesShow.Nodes.Add(((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PLAGIOU_RV).ToString(),
+                Program.HxokardiografikiCategories[(int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PLAGIOU_RV]);
+            utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PLAGIOU_RV).ToString()].CheckedState =
                 (Properties.Settings.Default.HXO_ShowTdiPlagiouRV) ? CheckState.Checked : CheckState.Unchecked;
 
             foreach (System.Data.DataRow r in ds.Tables["defaultFields"].Rows)
             {
                 if (((int)r["FieldExamination"] == ((int)(Program.EXAMINATIONS.HXOKARDIOGRAFIKES))) &&
-                    ((int)r["FieldCategory"] == ((int)Program.HXO_CATEGORIES.TDI_PLAGIOU_DEXIOU_KOILIOU_RV)))
+                    ((int)r["FieldCategory"] == ((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PLAGIOU_RV)))
                 {
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.TDI_PLAGIOU_DEXIOU_KOILIOU_RV).ToString()].Nodes.Add(
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PLAGIOU_RV).ToString()].Nodes.Add(
                         (-(int)r["ID"]).ToString(), (string)r["FieldClientName"]);
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.TDI_PLAGIOU_DEXIOU_KOILIOU_RV).ToString()].
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PLAGIOU_RV).ToString()].
                         Nodes[(-(int)r["ID"]).ToString()].CheckedState =
                         ((bool)r["ShowField"]) ? CheckState.Checked : CheckState.Unchecked;
                 }
             }
-            utHxokardiografikesShow.Nodes.Add(((int)Program.HXO_CATEGORIES.TDI_MKD_AISTHISIAS_PROSAGOGIMOTITAS_LV).ToString(),
-                Program.HxokardiografikiCategories[(int)Program.HXO_CATEGORIES.TDI_MKD_AISTHISIAS_PROSAGOGIMOTITAS_LV]);
-            utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.TDI_MKD_AISTHISIAS_PROSAGOGIMOTITAS_LV).ToString()].CheckedState =
+            utHxokardiografikesShow.Nodes.Add(((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_MKD_LV).ToString(),
+                Program.HxokardiografikiCategories[(int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_MKD_LV]);
+            utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_MKD_LV).ToString()].CheckedState =
                 (Properties.Settings.Default.HXO_ShowTdiMkdLV) ? CheckState.Checked : CheckState.Unchecked;
 
             foreach (System.Data.DataRow r in ds.Tables["defaultFields"].Rows)
             {
                 if (((int)r["FieldExamination"] == ((int)(Program.EXAMINATIONS.HXOKARDIOGRAFIKES))) &&
-                    ((int)r["FieldCategory"] == ((int)Program.HXO_CATEGORIES.TDI_MKD_AISTHISIAS_PROSAGOGIMOTITAS_LV)))
+                    ((int)r["FieldCategory"] == ((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_MKD_LV)))
                 {
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.TDI_MKD_AISTHISIAS_PROSAGOGIMOTITAS_LV).ToString()].Nodes.Add(
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_MKD_LV).ToString()].Nodes.Add(
                         (-(int)r["ID"]).ToString(), (string)r["FieldClientName"]);
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.TDI_MKD_AISTHISIAS_PROSAGOGIMOTITAS_LV).ToString()].
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_MKD_LV).ToString()].
                         Nodes[(-(int)r["ID"]).ToString()].CheckedState =
                         ((bool)r["ShowField"]) ? CheckState.Checked : CheckState.Unchecked;
                 }
             }
-            utHxokardiografikesShow.Nodes.Add(((int)Program.HXO_CATEGORIES.TDI_PLAGIOU_AISTHISIAS_PROSAGOGIMOTITAS_LV).ToString(),
-                Program.HxokardiografikiCategories[(int)Program.HXO_CATEGORIES.TDI_PLAGIOU_AISTHISIAS_PROSAGOGIMOTITAS_LV]);
-            utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.TDI_PLAGIOU_AISTHISIAS_PROSAGOGIMOTITAS_LV).ToString()].CheckedState =
+            utHxokardiografikesShow.Nodes.Add(((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PLAGIOU_LV).ToString(),
+                Program.HxokardiografikiCategories[(int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PLAGIOU_LV]);
+            utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PLAGIOU_LV).ToString()].CheckedState =
                 (Properties.Settings.Default.HXO_ShowTdiPlagiouLV) ? CheckState.Checked : CheckState.Unchecked;
 
             foreach (System.Data.DataRow r in ds.Tables["defaultFields"].Rows)
             {
                 if (((int)r["FieldExamination"] == ((int)(Program.EXAMINATIONS.HXOKARDIOGRAFIKES))) &&
-                    ((int)r["FieldCategory"] == ((int)Program.HXO_CATEGORIES.TDI_PLAGIOU_AISTHISIAS_PROSAGOGIMOTITAS_LV)))
+                    ((int)r["FieldCategory"] == ((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PLAGIOU_LV)))
                 {
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.TDI_PLAGIOU_AISTHISIAS_PROSAGOGIMOTITAS_LV).ToString()].Nodes.Add(
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PLAGIOU_LV).ToString()].Nodes.Add(
                         (-(int)r["ID"]).ToString(), (string)r["FieldClientName"]);
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.TDI_PLAGIOU_AISTHISIAS_PROSAGOGIMOTITAS_LV).ToString()].
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PLAGIOU_LV).ToString()].
                         Nodes[(-(int)r["ID"]).ToString()].CheckedState =
                         ((bool)r["ShowField"]) ? CheckState.Checked : CheckState.Unchecked;
                 }
             }
 
-            utHxokardiografikesShow.Nodes.Add(((int)Program.HXO_CATEGORIES.TDI_EMPROSTHIAS_AISTHISIAS_PROSAGOGIMOTITAS_LV).ToString(),
-                Program.HxokardiografikiCategories[(int)Program.HXO_CATEGORIES.TDI_EMPROSTHIAS_AISTHISIAS_PROSAGOGIMOTITAS_LV]);
-            utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.TDI_EMPROSTHIAS_AISTHISIAS_PROSAGOGIMOTITAS_LV).ToString()].CheckedState =
+            utHxokardiografikesShow.Nodes.Add(((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PROSTHIOY_LV).ToString(),
+                Program.HxokardiografikiCategories[(int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PROSTHIOY_LV]);
+            utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PROSTHIOY_LV).ToString()].CheckedState =
                 (Properties.Settings.Default.HXO_ShowTdiEmprosthiouLV) ? CheckState.Checked : CheckState.Unchecked;
 
             foreach (System.Data.DataRow r in ds.Tables["defaultFields"].Rows)
             {
                 if (((int)r["FieldExamination"] == ((int)(Program.EXAMINATIONS.HXOKARDIOGRAFIKES))) &&
-                    ((int)r["FieldCategory"] == ((int)Program.HXO_CATEGORIES.TDI_EMPROSTHIAS_AISTHISIAS_PROSAGOGIMOTITAS_LV)))
+                    ((int)r["FieldCategory"] == ((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PROSTHIOY_LV)))
                 {
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.TDI_EMPROSTHIAS_AISTHISIAS_PROSAGOGIMOTITAS_LV).ToString()].Nodes.Add(
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PROSTHIOY_LV).ToString()].Nodes.Add(
                         (-(int)r["ID"]).ToString(), (string)r["FieldClientName"]);
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.TDI_EMPROSTHIAS_AISTHISIAS_PROSAGOGIMOTITAS_LV).ToString()].
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PROSTHIOY_LV).ToString()].
                         Nodes[(-(int)r["ID"]).ToString()].CheckedState =
                         ((bool)r["ShowField"]) ? CheckState.Checked : CheckState.Unchecked;
                 }
             }
-            utHxokardiografikesShow.Nodes.Add(((int)Program.HXO_CATEGORIES.TDI_OPISTHIAS_AISTHISIAS_PROSAGOGIMOTITAS_LV).ToString(),
-                Program.HxokardiografikiCategories[(int)Program.HXO_CATEGORIES.TDI_OPISTHIAS_AISTHISIAS_PROSAGOGIMOTITAS_LV]);
-            utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.TDI_OPISTHIAS_AISTHISIAS_PROSAGOGIMOTITAS_LV).ToString()].CheckedState =
+            utHxokardiografikesShow.Nodes.Add(((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_OPISTHIOY_LV).ToString(),
+                Program.HxokardiografikiCategories[(int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_OPISTHIOY_LV]);
+            utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_OPISTHIOY_LV).ToString()].CheckedState =
                 (Properties.Settings.Default.HXO_ShowTdiOpisthiouLV) ? CheckState.Checked : CheckState.Unchecked;
 
             foreach (System.Data.DataRow r in ds.Tables["defaultFields"].Rows)
             {
                 if (((int)r["FieldExamination"] == ((int)(Program.EXAMINATIONS.HXOKARDIOGRAFIKES))) &&
-                    ((int)r["FieldCategory"] == ((int)Program.HXO_CATEGORIES.TDI_OPISTHIAS_AISTHISIAS_PROSAGOGIMOTITAS_LV)))
+                    ((int)r["FieldCategory"] == ((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_OPISTHIOY_LV)))
                 {
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.TDI_OPISTHIAS_AISTHISIAS_PROSAGOGIMOTITAS_LV).ToString()].Nodes.Add(
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_OPISTHIOY_LV).ToString()].Nodes.Add(
                         (-(int)r["ID"]).ToString(), (string)r["FieldClientName"]);
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.TDI_OPISTHIAS_AISTHISIAS_PROSAGOGIMOTITAS_LV).ToString()].
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_OPISTHIOY_LV).ToString()].
                         Nodes[(-(int)r["ID"]).ToString()].CheckedState =
                         ((bool)r["ShowField"]) ? CheckState.Checked : CheckState.Unchecked;
                 }
             }
-            utHxokardiografikesShow.Nodes.Add(((int)Program.HXO_CATEGORIES.AR_KOLPOS_EISODOU_AVMOY).ToString(),
-                Program.HxokardiografikiCategories[(int)Program.HXO_CATEGORIES.AR_KOLPOS_EISODOU_AVMOY]);
-            utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.AR_KOLPOS_EISODOU_AVMOY).ToString()].CheckedState =
+            utHxokardiografikesShow.Nodes.Add(((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.AR_KOLPOS).ToString(),
+                Program.HxokardiografikiCategories[(int)Program.HXOKARDIOGRAFIKH_CATEGORIES.AR_KOLPOS]);
+            utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.AR_KOLPOS).ToString()].CheckedState =
                 (Properties.Settings.Default.HXO_ShowArKolpos) ? CheckState.Checked : CheckState.Unchecked;
 
             foreach (System.Data.DataRow r in ds.Tables["defaultFields"].Rows)
             {
                 if (((int)r["FieldExamination"] == ((int)(Program.EXAMINATIONS.HXOKARDIOGRAFIKES))) &&
-                    ((int)r["FieldCategory"] == ((int)Program.HXO_CATEGORIES.AR_KOLPOS_EISODOU_AVMOY)))
+                    ((int)r["FieldCategory"] == ((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.AR_KOLPOS)))
                 {
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.AR_KOLPOS_EISODOU_AVMOY).ToString()].Nodes.Add(
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.AR_KOLPOS).ToString()].Nodes.Add(
                         (-(int)r["ID"]).ToString(), (string)r["FieldClientName"]);
-                    utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.AR_KOLPOS_EISODOU_AVMOY).ToString()].
+                    utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.AR_KOLPOS).ToString()].
                         Nodes[(-(int)r["ID"]).ToString()].CheckedState =
                         ((bool)r["ShowField"]) ? CheckState.Checked : CheckState.Unchecked;
                 }
@@ -558,29 +558,29 @@ namespace CardioData.WinForms
 
             // The categories from here to the end of the tree get only a parent node with a
             // setting-based check box. No default-fields rows are attached to them.
-            utHxokardiografikesShow.Nodes.Add(((int)Program.HXO_CATEGORIES.ALLA).ToString(),
-                Program.HxokardiografikiCategories[(int)Program.HXO_CATEGORIES.ALLA]);
-            utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.ALLA).ToString()].CheckedState =
+            utHxokardiografikesShow.Nodes.Add(((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.OTHER).ToString(),
+                Program.HxokardiografikiCategories[(int)Program.HXOKARDIOGRAFIKH_CATEGORIES.OTHER]);
+            utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.OTHER).ToString()].CheckedState =
                 (Properties.Settings.Default.HXO_ShowOther) ? CheckState.Checked : CheckState.Unchecked;
 
-            utHxokardiografikesShow.Nodes.Add(((int)Program.HXO_CATEGORIES.CEUA_KINITIKOTITAS).ToString(),
-                Program.HxokardiografikiCategories[(int)Program.HXO_CATEGORIES.CEUA_KINITIKOTITAS]);
-            utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.CEUA_KINITIKOTITAS).ToString()].CheckedState =
+            utHxokardiografikesShow.Nodes.Add(((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.KINITIKOTHTA).ToString(),
+                Program.HxokardiografikiCategories[(int)Program.HXOKARDIOGRAFIKH_CATEGORIES.KINITIKOTHTA]);
+            utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.KINITIKOTHTA).ToString()].CheckedState =
                 (Properties.Settings.Default.HXO_ShowKinitikotita) ? CheckState.Checked : CheckState.Unchecked;
 
-            utHxokardiografikesShow.Nodes.Add(((int)Program.HXO_CATEGORIES.CEUA_1).ToString(),
-                Program.HxokardiografikiCategories[(int)Program.HXO_CATEGORIES.CEUA_1]);
-            utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.CEUA_1).ToString()].CheckedState =
+            utHxokardiografikesShow.Nodes.Add(((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.USER1).ToString(),
+                Program.HxokardiografikiCategories[(int)Program.HXOKARDIOGRAFIKH_CATEGORIES.USER1]);
+            utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.USER1).ToString()].CheckedState =
                 (Properties.Settings.Default.HXO_ShowUser1) ? CheckState.Checked : CheckState.Unchecked;
 
-            utHxokardiografikesShow.Nodes.Add(((int)Program.HXO_CATEGORIES.CEUA_2).ToString(),
-                Program.HxokardiografikiCategories[(int)Program.HXO_CATEGORIES.CEUA_2]);
-            utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.CEUA_2).ToString()].CheckedState =
+            utHxokardiografikesShow.Nodes.Add(((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.USER2).ToString(),
+                Program.HxokardiografikiCategories[(int)Program.HXOKARDIOGRAFIKH_CATEGORIES.USER2]);
+            utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.USER2).ToString()].CheckedState =
                 (Properties.Settings.Default.HXO_ShowUser2) ? CheckState.Checked : CheckState.Unchecked;
 
-            utHxokardiografikesShow.Nodes.Add(((int)Program.HXO_CATEGORIES.CEUA_3).ToString(),
-                Program.HxokardiografikiCategories[(int)Program.HXO_CATEGORIES.CEUA_3]);
-            utHxokardiografikesShow.Nodes[((int)Program.HXO_CATEGORIES.CEUA_3).ToString()].CheckedState =
+            utHxokardiografikesShow.Nodes.Add(((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.USER3).ToString(),
+                Program.HxokardiografikiCategories[(int)Program.HXOKARDIOGRAFIKH_CATEGORIES.USER3]);
+            utHxokardiografikesShow.Nodes[((int)Program.HXOKARDIOGRAFIKH_CATEGORIES.USER3).ToString()].CheckedState =
                 (Properties.Settings.Default.HXO_ShowUser3) ? CheckState.Checked : CheckState.Unchecked;
 
 

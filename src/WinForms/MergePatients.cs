@@ -238,7 +238,7 @@ namespace CardioData.WinForms
                 oleda.Fill(ds, "patients");
 
                 //Get subject types
-                oledaEntries = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)(EntryTypesEnum.EntryTypes.etAmesaAsfalismeno)).ToString() + " order by EntryName", Program.oleConn);
+                oledaEntries = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)(Program.TYPE_OF_ENTRY_LISTS.ASFALISTOIKOI_FOREIS)).ToString() + " order by EntryName", Program.oleConn);
                 // Holds only the entries of the etAmesaAsfalismeno type. A negative fund value
                 // whose entry is not here simply gets no suffix.
                 oledaEntries.Fill(ds, "nonTameia");
@@ -253,7 +253,7 @@ namespace CardioData.WinForms
                 sqlda.Fill(ds, "patients");
 
                 //Get subject types
-                sqldaEntries = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)(EntryTypesEnum.EntryTypes.etAmesaAsfalismeno)).ToString() + " order by EntryName", Program.sqlConn);
+                sqldaEntries = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)(Program.TYPE_OF_ENTRY_LISTS.ASFALISTOIKOI_FOREIS)).ToString() + " order by EntryName", Program.sqlConn);
                 sqldaEntries.Fill(ds, "nonTameia");
                 //Get tamia
                 sqldaEntries = new SqlDataAdapter("select * from " + Program.TameiaTable_Name + " order by ID", Program.sqlConn);
@@ -266,7 +266,7 @@ namespace CardioData.WinForms
                 sqlCeda.Fill(ds, "patients");
 
                 //Get subject types
-                sqlCedaEntries = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)(EntryTypesEnum.EntryTypes.etAmesaAsfalismeno)).ToString() + " order by EntryName", Program.sqlCeConn);
+                sqlCedaEntries = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)(Program.TYPE_OF_ENTRY_LISTS.ASFALISTOIKOI_FOREIS)).ToString() + " order by EntryName", Program.sqlCeConn);
                 sqlCedaEntries.Fill(ds, "nonTameia");
                 //Get tamia
                 sqlCedaEntries = new SqlCeDataAdapter("select * from " + Program.TameiaTable_Name + " order by ID", Program.sqlCeConn);
@@ -329,7 +329,7 @@ namespace CardioData.WinForms
                 }
 
                 //Παρουσίαση του ασθενή με το αντίστοιχο εικονίδιο (Άντρας-Γυναίκα)
-                if ((int)row["Sex"] == (int)((int)AuthynetisForma.DefineSubject.dsmale))
+                if ((int)row["Sex"] == (int)((int)Program.SEX.MALE))
                 {
                     node.Override.NodeAppearance.Image = Properties.Resources.MaleSign16;
                 }

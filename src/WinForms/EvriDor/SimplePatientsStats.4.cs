@@ -100,7 +100,7 @@ namespace CardioData.WinForms.EvriDor
 				// ordered by EntryName, so the categories filter never shows entries of other list
 				// types.
 				this.oledaFilters = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + 
-					((int)(ListsTypes2.Categories)).ToString() + " order by EntryName", Program.oleConn);
+					((int)(Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY)).ToString() + " order by EntryName", Program.oleConn);
 				this.oledaFilters.Fill(dsFilters, "categories");
 				this.oledaFilters = new OleDbDataAdapter("select * from " + Program.FarmakaTable_Name + " order by Name", Program.oleConn);
 				this.oledaFilters.Fill(dsFilters, "farmaka");
@@ -120,7 +120,7 @@ namespace CardioData.WinForms.EvriDor
 				this.sqldaFilters.Fill(dsFilters, "tameia");
 
 				this.sqldaFilters = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + 
-					((int)(ListsTypes2.Categories)).ToString() + " order by EntryName", Program.sqlConn);
+					((int)(Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY)).ToString() + " order by EntryName", Program.sqlConn);
 				this.sqldaFilters.Fill(dsFilters, "categories");
 				this.sqldaFilters = new SqlDataAdapter("select * from " + Program.FarmakaTable_Name + " order by Name", Program.sqlConn);
 				this.sqldaFilters.Fill(dsFilters, "farmaka");
@@ -140,7 +140,7 @@ namespace CardioData.WinForms.EvriDor
 				this.sqlCedaFilters.Fill(dsFilters, "tameia");
 
 				this.sqlCedaFilters = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + 
-					((int)(ListsTypes2.Categories)).ToString() + " order by EntryName", Program.sqlCeConn);
+					((int)(Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY)).ToString() + " order by EntryName", Program.sqlCeConn);
 				this.sqlCedaFilters.Fill(dsFilters, "categories");
 				this.sqlCedaFilters = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.FarmakaTable_Name + " order by Name", Program.sqlCeConn);
 				this.sqlCedaFilters.Fill(dsFilters, "farmaka");

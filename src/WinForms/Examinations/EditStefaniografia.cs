@@ -195,28 +195,28 @@ namespace CardioData.WinForms.Examinations
             {
                 // The query returns vessel entries, filtered by the Angeioplasty list type and
                 // sorted by name so the dropdown shows them alphabetically.
-                oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)CommonLists.Angeioplasty).ToString() + " order by EntryName", Program.oleConn);
+                oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.AGGEIA).ToString() + " order by EntryName", Program.oleConn);
                 oleda.Fill(ds, "aggeia");
 
                 // The adapter is replaced by one for the Stent list, and it fills a separate
                 // "stents" table.
-                oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)CommonLists.Stent).ToString() + " order by EntryName", Program.oleConn);
+                oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.STENT).ToString() + " order by EntryName", Program.oleConn);
                 oleda.Fill(ds, "stents");
             }
             else if (!Program.ApplicationIsOnCESQL)
             {
-                sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)CommonLists.Angeioplasty).ToString() + " order by EntryName", Program.sqlConn);
+                sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.AGGEIA).ToString() + " order by EntryName", Program.sqlConn);
                 sqlda.Fill(ds, "aggeia");
 
-                sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)CommonLists.Stent).ToString() + " order by EntryName", Program.sqlConn);
+                sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.STENT).ToString() + " order by EntryName", Program.sqlConn);
                 sqlda.Fill(ds, "stents");
             }
             else
             {
-                sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)CommonLists.Angeioplasty).ToString() + " order by EntryName", Program.sqlCeConn);
+                sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.AGGEIA).ToString() + " order by EntryName", Program.sqlCeConn);
                 sqlCeda.Fill(ds, "aggeia");
 
-                sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)CommonLists.Stent).ToString() + " order by EntryName", Program.sqlCeConn);
+                sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.STENT).ToString() + " order by EntryName", Program.sqlCeConn);
                 sqlCeda.Fill(ds, "stents");
             }
 

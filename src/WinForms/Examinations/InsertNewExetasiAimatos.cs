@@ -181,7 +181,7 @@ namespace CardioData.WinForms.Examinations
             #endregion
 
             foreach (DataRow row in ds.Tables["defaultFields"].Rows)
-                if ((int)row["FieldCategory"] == (int)Program.EXAMINATIONS_GROUPBOX_CATEGORIES.GENIKI_AIMATOS)
+                if ((int)row["FieldCategory"] == (int)Program.AIMATOS_CATEGORIES.GENIKH)
                 {
                     #region add row in table
 
@@ -218,7 +218,7 @@ namespace CardioData.WinForms.Examinations
                 }
 
             foreach (DataRow row in ds.Tables["extraFields"].Rows)
-                if ((int)row["FieldCategory"] == (int)Program.EXAMINATIONS_GROUPBOX_CATEGORIES.GENIKI_AIMATOS)
+                if ((int)row["FieldCategory"] == (int)Program.AIMATOS_CATEGORIES.GENIKH)
                 {
                     #region add row
 
@@ -323,7 +323,7 @@ namespace CardioData.WinForms.Examinations
             #endregion
 
             foreach (DataRow row in ds.Tables["defaultFields"].Rows)
-                if ((int)row["FieldCategory"] == (int)Program.EXAMINATIONS_GROUPBOX_CATEGORIES.LIPIDAIMIKO_PROFIL)
+                if ((int)row["FieldCategory"] == (int)Program.AIMATOS_CATEGORIES.LIPIDAIMIKO_PROFIL)
                 {
                     #region add row in table
 
@@ -356,7 +356,7 @@ namespace CardioData.WinForms.Examinations
                 }
 
             foreach (DataRow row in ds.Tables["extraFields"].Rows)
-                if ((int)row["FieldCategory"] == (int)Program.EXAMINATIONS_GROUPBOX_CATEGORIES.LIPIDAIMIKO_PROFIL)
+                if ((int)row["FieldCategory"] == (int)Program.AIMATOS_CATEGORIES.LIPIDAIMIKO_PROFIL)
                 {
                     #region add row
 
@@ -457,7 +457,7 @@ namespace CardioData.WinForms.Examinations
             #endregion
 
             foreach (DataRow row in ds.Tables["defaultFields"].Rows)
-                if ((int)row["FieldCategory"] == (int)Program.EXAMINATIONS_GROUPBOX_CATEGORIES.BIOXIMIKA)
+                if ((int)row["FieldCategory"] == (int)Program.AIMATOS_CATEGORIES.BIOXIMIKA)
                 {
                     #region add row in table
 
@@ -490,7 +490,7 @@ namespace CardioData.WinForms.Examinations
                 }
 
             foreach (DataRow row in ds.Tables["extraFields"].Rows)
-                if ((int)row["FieldCategory"] == (int)Program.EXAMINATIONS_GROUPBOX_CATEGORIES.BIOXIMIKA)
+                if ((int)row["FieldCategory"] == (int)Program.AIMATOS_CATEGORIES.BIOXIMIKA)
                 {
                     #region add row
 
@@ -590,7 +590,7 @@ namespace CardioData.WinForms.Examinations
             #endregion
 
             foreach (DataRow row in ds.Tables["defaultFields"].Rows)
-                if ((int)row["FieldCategory"] == (int)Program.EXAMINATIONS_GROUPBOX_CATEGORIES.PIKTIKOS_ELEGXOS)
+                if ((int)row["FieldCategory"] == (int)Program.AIMATOS_CATEGORIES.PIKTIKOS_ELEGXOS)
                 {
                     #region add row in table
 
@@ -623,7 +623,7 @@ namespace CardioData.WinForms.Examinations
                 }
 
             foreach (DataRow row in ds.Tables["extraFields"].Rows)
-                if ((int)row["FieldCategory"] == (int)Program.EXAMINATIONS_GROUPBOX_CATEGORIES.PIKTIKOS_ELEGXOS)
+                if ((int)row["FieldCategory"] == (int)Program.AIMATOS_CATEGORIES.PIKTIKOS_ELEGXOS)
                 {
                     #region add row
 
@@ -724,7 +724,7 @@ namespace CardioData.WinForms.Examinations
             #endregion
 
             foreach (DataRow row in ds.Tables["defaultFields"].Rows)
-                if ((int)row["FieldCategory"] == (int)Program.EXAMINATIONS_GROUPBOX_CATEGORIES.OTHER)
+                if ((int)row["FieldCategory"] == (int)Program.AIMATOS_CATEGORIES.ALLES)
                 {
                     #region add row in table
 
@@ -757,7 +757,7 @@ namespace CardioData.WinForms.Examinations
                 }
 
             foreach (DataRow row in ds.Tables["extraFields"].Rows)
-                if ((int)row["FieldCategory"] == (int)Program.EXAMINATIONS_GROUPBOX_CATEGORIES.OTHER)
+                if ((int)row["FieldCategory"] == (int)Program.AIMATOS_CATEGORIES.ALLES)
                 {
                     #region add row
 

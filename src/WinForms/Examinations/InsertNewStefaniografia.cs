@@ -183,7 +183,7 @@ namespace CardioData.WinForms.Examinations
                 oleda =
                     new OleDbDataAdapter(
                         "select * from " + Program.EntryListsTable_Name + " where EntryType=" +
-                        ((int) EntryListsType.ΑΓΓΕΙΟΓΡΑΦΙΕΣ_ΔΙΑΓΕΙΑΚΟΥ_ΕΛΕΓΧΟΥ) + " order by EntryName",
+                        ((int) Program.TYPE_OF_ENTRY_LISTS.AGGEIA) + " order by EntryName",
                         Program.oleConn);
                 // The table names "aggeia" and "stents" are the keys read back further down.
                 // Renaming one here without the other throws when dsLists.Tables returns null.
@@ -193,7 +193,7 @@ namespace CardioData.WinForms.Examinations
                 oleda =
                     new OleDbDataAdapter(
                         "select * from " + Program.EntryListsTable_Name + " where EntryType=" +
-                        ((int) EntryListsType.STENTS_DIAGEIAKOU_ELEGXOU) + " order by EntryName", Program.oleConn);
+                        ((int) Program.TYPE_OF_ENTRY_LISTS.STENT) + " order by EntryName", Program.oleConn);
                 oleda.Fill(dsLists, "stents");
             }
             else
@@ -203,13 +203,13 @@ namespace CardioData.WinForms.Examinations
                     sqlda =
                         new SqlDataAdapter(
                             "select * from " + Program.EntryListsTable_Name + " where EntryType=" +
-                            ((int) EntryListsType.ΑΓΓΕΙΟΓΡΑΦΙΕΣ_ΔΙΑΓΕΙΑΚΟΥ_ΕΛΕΓΧΟΥ) + " order by EntryName",
+                            ((int) Program.TYPE_OF_ENTRY_LISTS.AGGEIA) + " order by EntryName",
                             Program.sqlConn);
                     sqlda.Fill(dsLists, "aggeia");
                     sqlda =
                         new SqlDataAdapter(
                             "select * from " + Program.EntryListsTable_Name + " where EntryType=" +
-                            ((int) EntryListsType.STENTS_DIAGEIAKOU_ELEGXOU) + " order by EntryName",
+                            ((int) Program.TYPE_OF_ENTRY_LISTS.STENT) + " order by EntryName",
                             Program.sqlConn);
                     sqlda.Fill(dsLists, "stents");
                 }
@@ -218,13 +218,13 @@ namespace CardioData.WinForms.Examinations
                     sqlCeda =
                         new SqlCeDataAdapter(
                             "select * from " + Program.EntryListsTable_Name + " where EntryType=" +
-                            ((int) EntryListsType.ΑΓΓΕΙΟΓΡΑΦΙΕΣ_ΔΙΑΓΕΙΑΚΟΥ_ΕΛΕΓΧΟΥ) + " order by EntryName",
+                            ((int) Program.TYPE_OF_ENTRY_LISTS.AGGEIA) + " order by EntryName",
                             Program.sqlCeConn);
                     sqlCeda.Fill(dsLists, "aggeia");
                     sqlCeda =
                         new SqlCeDataAdapter(
                             "select * from " + Program.EntryListsTable_Name + " where EntryType=" +
-                            ((int) EntryListsType.STENTS_DIAGEIAKOU_ELEGXOU) + " order by EntryName",
+                            ((int) Program.TYPE_OF_ENTRY_LISTS.STENT) + " order by EntryName",
                             Program.sqlCeConn);
                     sqlCeda.Fill(dsLists, "stents");
                 }

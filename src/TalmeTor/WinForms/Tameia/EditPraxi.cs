@@ -305,7 +305,7 @@ namespace TalmeTor.WinForms.Tameia
                 oleda.Fill(ds, "praxistameiou");
                 oleda = new OleDbDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.DIAGNOSI_PRAXIS).ToString() + " order by EntryName", Program.oleConn);
                 oleda.Fill(ds, "diagnosis");
-                oleda = new OleDbDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.CATEGORY_PRAXEWN).ToString() + " order by EntryName", Program.oleConn);
+                oleda = new OleDbDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.KATIGORIA_PRAXIS).ToString() + " order by EntryName", Program.oleConn);
                 oleda.Fill(ds, "catpraxewn");
 
                 // Only the "praxis" table gets a command builder, because it is the only table
@@ -323,7 +323,7 @@ namespace TalmeTor.WinForms.Tameia
                     sqlda.Fill(ds, "praxistameiou");
                     sqlda = new SqlDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.DIAGNOSI_PRAXIS).ToString() + " order by EntryName", Program.sqlConn);
                     sqlda.Fill(ds, "diagnosis");
-                    sqlda = new SqlDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.CATEGORY_PRAXEWN).ToString() + " order by EntryName", Program.sqlConn);
+                    sqlda = new SqlDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.KATIGORIA_PRAXIS).ToString() + " order by EntryName", Program.sqlConn);
                     sqlda.Fill(ds, "catpraxewn");
 
                     sqlda = new SqlDataAdapter("select * from " + Program.IatrikesPraxeisExetasisTable_Name + " where ID=" + praxiID.ToString(), Program.sqlConn);
@@ -336,7 +336,7 @@ namespace TalmeTor.WinForms.Tameia
                     sqlCeda.Fill(ds, "praxistameiou");
                     sqlCeda = new SqlCeDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.DIAGNOSI_PRAXIS).ToString() + " order by EntryName", Program.sqlCeConn);
                     sqlCeda.Fill(ds, "diagnosis");
-                    sqlCeda = new SqlCeDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.CATEGORY_PRAXEWN).ToString() + " order by EntryName", Program.sqlCeConn);
+                    sqlCeda = new SqlCeDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.KATIGORIA_PRAXIS).ToString() + " order by EntryName", Program.sqlCeConn);
                     sqlCeda.Fill(ds, "catpraxewn");
 
                     sqlCeda = new SqlCeDataAdapter("select * from " + Program.IatrikesPraxeisExetasisTable_Name + " where ID=" + praxiID.ToString(), Program.sqlCeConn);
