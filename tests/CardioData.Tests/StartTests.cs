@@ -1,0 +1,64 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CardioData.WinForms;
+using Infragistics.Win.UltraWinToolbars;
+using Xunit;
+using static CardioData.Tests.TestSupport;
+
+namespace CardioData.Tests
+{
+    /// <summary>J-APP-START: Program.Main and the main window up to the licence refusal.</summary>
+    public class StartTests
+    {
+        [Fact]
+        public void MainFormBuildsTheWholeWindowThenMeetsTheLicenceRefusal()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+
+            UltraToolbarsManager toolbars = Get<UltraToolbarsManager>(form, "ultraToolbarsManager1");
+            Assert.True(toolbars.Tools.Exists("PrintAitisi"));
+            Assert.True(toolbars.Tools.Exists("InsertNewPatient"));
+            Assert.NotNull(Get<Infragistics.Win.UltraWinTree.UltraTree>(form, "utExaminations").Parent);
+            Assert.Contains(Get<Control>(form, "Form1_Fill_Panel"), form.Controls.Cast<Control>());
+        }
+
+        [Fact]
+        public void MainWithoutTheVersionsFileShowsTheMissingFilesMessage()
+        {
+            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "cdwvf.txt");
+            string aside = file + ".aside";
+            if (File.Exists(file)) File.Move(file, aside);
+            try
+            {
+                string shown = null;
+                Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
+                RunMain();
+                Assert.Contains("Λείπουν σημαντικά αρχεία", shown);
+            }
+            finally
+            {
+                if (File.Exists(aside)) File.Move(aside, file);
+            }
+        }
+
+        [Fact]
+        public void MainOnAnUnlistedSystemShowsTheFirstSupportedVersion()
+        {
+            // The program's folder lists the Windows versions it supports; this machine is not one of them.
+            Assert.DoesNotContain(Classes.OSInfo.Name, Program.WIN_VERSIONS);
+            int shown = -2;
+            Answer<OSNotSupported>(dialog => { shown = dialog.supportedWinVersion; dialog.Close(); });
+            RunMain();
+            Assert.Equal(0, shown);
+        }
+
+        private static void RunMain()
+        {
+            typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+        }
+    }
+}
