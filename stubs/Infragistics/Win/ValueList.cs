@@ -103,6 +103,14 @@ namespace Infragistics.Win
             return item;
         }
 
+        /// <summary>Adds an item whose shown text is the given object's text (e.g. a data row field).</summary>
+        public ValueListItem Add(object dataValue, object displayText)
+        {
+            ValueListItem item = new ValueListItem(dataValue, displayText == null || displayText is DBNull ? string.Empty : displayText.ToString());
+            Add(item);
+            return item;
+        }
+
         public ValueListItem Add(object dataValue)
         {
             ValueListItem item = new ValueListItem(dataValue);
