@@ -1,0 +1,48 @@
+// Stand-in for Infragistics.Win.UltraWinTabs enumerations (Infragistics Windows Forms suite):
+// TabLayoutStyle, TabOrientation, TextOrientation, TabCloseButtonVisibility. Tab looks kept only.
+namespace Infragistics.Win.UltraWinTabs
+{
+    public enum TabLayoutStyle
+    {
+        Default = 0,
+        SingleRowAutoSize,
+        SingleRowFixed,
+        SingleRowSizeToFit,
+        SingleRowCompressed,
+        SingleRowJustified,
+        MultiRowAutoSize,
+        MultiRowFixed,
+        MultiRowSizeToFit
+    }
+
+    public enum TabOrientation
+    {
+        Default = 0,
+        TopLeft,
+        TopRight,
+        BottomLeft,
+        BottomRight,
+        LeftTop,
+        LeftBottom,
+        RightTop,
+        RightBottom
+    }
+
+    public enum TextOrientation
+    {
+        Default = 0,
+        Horizontal,
+        VerticalLeftFacing,
+        VerticalRightFacing,
+        Vertical
+    }
+
+    public enum TabCloseButtonVisibility
+    {
+        Default = 0,
+        Never,
+        Always,
+        WhenSelected,
+        WhenSelectedOrHotTracked
+    }
+}
