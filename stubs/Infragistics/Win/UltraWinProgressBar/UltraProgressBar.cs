@@ -1,0 +1,54 @@
+// Stand-in for Infragistics.Win.UltraWinProgressBar.UltraProgressBar and ProgressBarStyle
+// (Infragistics Windows Forms suite): a Windows Forms ProgressBar; Value is kept within
+// Minimum..Maximum.
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinProgressBar
+{
+    public enum ProgressBarStyle
+    {
+        Default = 0,
+        Continuous,
+        Segmented,
+        SegmentedPartial
+    }
+
+    public class UltraProgressBar : ProgressBar, ISupportInitialize
+    {
+        private AppearanceBase appearance, fillAppearance;
+        private ProgressBarStyle style;
+
+        public new int Value
+        {
+            get { return base.Value; }
+            set { base.Value = Math.Max(Minimum, Math.Min(Maximum, value)); }
+        }
+
+        public new ProgressBarStyle Style
+        {
+            get { return style; }
+            set { style = value; base.Style = value == ProgressBarStyle.Continuous ? System.Windows.Forms.ProgressBarStyle.Continuous : System.Windows.Forms.ProgressBarStyle.Blocks; }
+        }
+
+        public AppearanceBase Appearance
+        {
+            get { return appearance ?? (appearance = new Infragistics.Win.Appearance()); }
+            set { appearance = value; }
+        }
+
+        public AppearanceBase FillAppearance
+        {
+            get { return fillAppearance ?? (fillAppearance = new Infragistics.Win.Appearance()); }
+            set { fillAppearance = value; }
+        }
+
+        public UIElementBorderStyle BorderStyle { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
+        public bool ShowText { get; set; }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}
