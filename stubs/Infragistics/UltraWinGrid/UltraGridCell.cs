@@ -43,13 +43,9 @@ namespace Infragistics.Win.UltraWinGrid
                 if (view != null)
                 {
                     DataRow row = view.Row;
-                    if (row.RowState == DataRowState.Deleted || row.RowState == DataRowState.Detached && row.Table == null)
-                    {
-                        return DBNull.Value;
-                    }
                     if (row.Table.Columns.Contains(property.Name))
                     {
-                        return row.HasVersion(DataRowVersion.Default) ? row[property.Name] : DBNull.Value;
+                        return row.RowState != DataRowState.Deleted && row.HasVersion(DataRowVersion.Default) ? row[property.Name] : DBNull.Value;
                     }
                 }
                 object value = property.GetValue(item);
