@@ -7,6 +7,7 @@ using Infragistics.Win.UltraWinTree;
 using Infragistics.Win;
 using DeployLX.Licensing.v3;
 using Infragistics.Win.UltraWinGrid;
+using SelectType = Infragistics.Win.UltraWinGrid.SelectType;
 using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;

@@ -25,6 +25,8 @@ using Infragistics.Win.UltraWinStatusBar;
 using DeployLX.Licensing.v3;
 using System.Xml.Serialization;
 using Infragistics.Win.UltraWinGrid;
+using ButtonDisplayStyle = Infragistics.Win.UltraWinGrid.ButtonDisplayStyle;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 

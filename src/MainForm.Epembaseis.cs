@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using Infragistics.Win.UltraWinGrid;
+using SelectType = Infragistics.Win.UltraWinGrid.SelectType;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Data.OleDb;

@@ -9,6 +9,7 @@ using System.Data;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinGrid;
+using SelectType = Infragistics.Win.UltraWinGrid.SelectType;
 using Infragistics.Win.UltraWinEditors;
 
 namespace CardioData

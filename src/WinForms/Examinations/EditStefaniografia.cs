@@ -8,6 +8,7 @@ using System.Data;
 using System.Data.SqlServerCe;
 using CardioData.Properties;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace CardioData.WinForms.Examinations
 {

@@ -9,6 +9,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using CardioData.Properties;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using System.Data.OleDb;
 
 #endregion

@@ -6,6 +6,8 @@ using System.Drawing;
 using System.Media;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
+using ButtonDisplayStyle = Infragistics.Win.UltraWinGrid.ButtonDisplayStyle;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win.UltraWinSchedule;
 using System.Data.OleDb;
 using System.Data.SqlClient;
