@@ -21,9 +21,19 @@ namespace Infragistics.Win.UltraWinGrid
             get { return this.bands.Count; }
         }
 
+        /// <summary>The band at that index; band 0 of a grid not bound yet is an empty band.</summary>
         public UltraGridBand this[int index]
         {
-            get { return this.bands[index]; }
+            get
+            {
+                if (index == 0 && this.bands.Count == 0)
+                {
+                    UltraGridBand empty = new UltraGridBand("Band 0", -1);
+                    empty.IsPlaceholder = true;
+                    this.Add(empty);
+                }
+                return this.bands[index];
+            }
         }
 
         public UltraGridBand this[string key]
@@ -90,6 +100,11 @@ namespace Infragistics.Win.UltraWinGrid
 
         public void Add(UltraGridBand band)
         {
+            List<UltraGridBand> bands = this.layout.Bands.List;
+            if (bands.Count == 1 && bands[0].IsPlaceholder && bands[0].Columns.Count == 0)
+            {
+                bands.Clear();
+            }
             this.layout.Bands.Add(band);
         }
     }

@@ -28,6 +28,9 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal int ParentIndex { get; set; }
 
+        /// <summary>Set for the empty band 0 a grid has before it is bound.</summary>
+        internal bool IsPlaceholder { get; set; }
+
         /// <summary>The child-list field of the parent band's rows this band shows (null for band 0).</summary>
         internal System.ComponentModel.PropertyDescriptor ParentProperty { get; set; }
 
