@@ -123,7 +123,7 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     value.ValueListItems.Changed += this.OnValueListChanged;
                 }
-                this.NotifyChanged();
+                this.NotifyDisplayChanged();
             }
         }
 
@@ -131,7 +131,7 @@ namespace Infragistics.Win.UltraWinGrid
         public string Format
         {
             get { return this.format; }
-            set { this.format = value; this.NotifyChanged(); }
+            set { this.format = value; this.NotifyDisplayChanged(); }
         }
 
         public IFormatProvider FormatInfo { get; set; }
@@ -165,7 +165,7 @@ namespace Infragistics.Win.UltraWinGrid
         public string NullText
         {
             get { return this.nullText; }
-            set { this.nullText = value; this.NotifyChanged(); }
+            set { this.nullText = value; this.NotifyDisplayChanged(); }
         }
 
         public Appearance CellAppearance
@@ -275,6 +275,15 @@ namespace Infragistics.Win.UltraWinGrid
             return Convert.ToString(value);
         }
 
+        /// <summary>Counts the changes that alter the text cells show (value list, format, null text).</summary>
+        internal int DisplayVersion { get; private set; }
+
+        private void NotifyDisplayChanged()
+        {
+            this.DisplayVersion++;
+            this.NotifyChanged();
+        }
+
         internal void NotifyChanged()
         {
             if (this.Band != null)
@@ -285,7 +294,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void OnValueListChanged(object sender, EventArgs e)
         {
-            this.NotifyChanged();
+            this.NotifyDisplayChanged();
         }
 
         public override string ToString()
