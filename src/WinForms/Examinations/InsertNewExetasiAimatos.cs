@@ -183,7 +183,7 @@ namespace CardioData.WinForms.Examinations
             #endregion
 
             foreach (DataRow row in ds.Tables["defaultFields"].Rows)
-                if ((int)row["FieldCategory"] == (int)Program.EXAMINATIONS_GROUPBOX_CATEGORIES.GENIKI_AIMATOS)
+                if ((int)row["FieldCategory"] == (int)Program.AIMATOS_CATEGORIES.GENIKH)
                 {
                     #region add row in table
 
@@ -220,7 +220,7 @@ namespace CardioData.WinForms.Examinations
                 }
 
             foreach (DataRow row in ds.Tables["extraFields"].Rows)
-                if ((int)row["FieldCategory"] == (int)Program.EXAMINATIONS_GROUPBOX_CATEGORIES.GENIKI_AIMATOS)
+                if ((int)row["FieldCategory"] == (int)Program.AIMATOS_CATEGORIES.GENIKH)
                 {
                     #region add row
 
@@ -325,7 +325,7 @@ namespace CardioData.WinForms.Examinations
             #endregion
 
             foreach (DataRow row in ds.Tables["defaultFields"].Rows)
-                if ((int)row["FieldCategory"] == (int)Program.EXAMINATIONS_GROUPBOX_CATEGORIES.LIPIDAIMIKO_PROFIL)
+                if ((int)row["FieldCategory"] == (int)Program.AIMATOS_CATEGORIES.LIPIDAIMIKO_PROFIL)
                 {
                     #region add row in table
 
@@ -358,7 +358,7 @@ namespace CardioData.WinForms.Examinations
                 }
 
             foreach (DataRow row in ds.Tables["extraFields"].Rows)
-                if ((int)row["FieldCategory"] == (int)Program.EXAMINATIONS_GROUPBOX_CATEGORIES.LIPIDAIMIKO_PROFIL)
+                if ((int)row["FieldCategory"] == (int)Program.AIMATOS_CATEGORIES.LIPIDAIMIKO_PROFIL)
                 {
                     #region add row
 
@@ -459,7 +459,7 @@ namespace CardioData.WinForms.Examinations
             #endregion
 
             foreach (DataRow row in ds.Tables["defaultFields"].Rows)
-                if ((int)row["FieldCategory"] == (int)Program.EXAMINATIONS_GROUPBOX_CATEGORIES.BIOXIMIKA)
+                if ((int)row["FieldCategory"] == (int)Program.AIMATOS_CATEGORIES.BIOXIMIKA)
                 {
                     #region add row in table
 
@@ -492,7 +492,7 @@ namespace CardioData.WinForms.Examinations
                 }
 
             foreach (DataRow row in ds.Tables["extraFields"].Rows)
-                if ((int)row["FieldCategory"] == (int)Program.EXAMINATIONS_GROUPBOX_CATEGORIES.BIOXIMIKA)
+                if ((int)row["FieldCategory"] == (int)Program.AIMATOS_CATEGORIES.BIOXIMIKA)
                 {
                     #region add row
 
@@ -592,7 +592,7 @@ namespace CardioData.WinForms.Examinations
             #endregion
 
             foreach (DataRow row in ds.Tables["defaultFields"].Rows)
-                if ((int)row["FieldCategory"] == (int)Program.EXAMINATIONS_GROUPBOX_CATEGORIES.PIKTIKOS_ELEGXOS)
+                if ((int)row["FieldCategory"] == (int)Program.AIMATOS_CATEGORIES.PIKTIKOS_ELEGXOS)
                 {
                     #region add row in table
 
@@ -625,7 +625,7 @@ namespace CardioData.WinForms.Examinations
                 }
 
             foreach (DataRow row in ds.Tables["extraFields"].Rows)
-                if ((int)row["FieldCategory"] == (int)Program.EXAMINATIONS_GROUPBOX_CATEGORIES.PIKTIKOS_ELEGXOS)
+                if ((int)row["FieldCategory"] == (int)Program.AIMATOS_CATEGORIES.PIKTIKOS_ELEGXOS)
                 {
                     #region add row
 
@@ -726,7 +726,7 @@ namespace CardioData.WinForms.Examinations
             #endregion
 
             foreach (DataRow row in ds.Tables["defaultFields"].Rows)
-                if ((int)row["FieldCategory"] == (int)Program.EXAMINATIONS_GROUPBOX_CATEGORIES.OTHER)
+                if ((int)row["FieldCategory"] == (int)Program.AIMATOS_CATEGORIES.ALLES)
                 {
                     #region add row in table
 
@@ -759,7 +759,7 @@ namespace CardioData.WinForms.Examinations
                 }
 
             foreach (DataRow row in ds.Tables["extraFields"].Rows)
-                if ((int)row["FieldCategory"] == (int)Program.EXAMINATIONS_GROUPBOX_CATEGORIES.OTHER)
+                if ((int)row["FieldCategory"] == (int)Program.AIMATOS_CATEGORIES.ALLES)
                 {
                     #region add row
 
