@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using CardioData.Properties;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace CardioData.WinForms.Examinations
 {
