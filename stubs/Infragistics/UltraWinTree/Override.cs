@@ -27,11 +27,23 @@ namespace Infragistics.Win.UltraWinTree
             {
                 if (this.nodeAppearance == null)
                 {
-                    this.nodeAppearance = new Infragistics.Win.Appearance();
+                    this.NodeAppearance = new Infragistics.Win.Appearance();
                 }
                 return this.nodeAppearance;
             }
-            set { this.nodeAppearance = value; this.OnChanged(); }
+            set
+            {
+                if (this.nodeAppearance != null)
+                {
+                    this.nodeAppearance.PropertyChanged -= this.OnAppearanceChanged;
+                }
+                this.nodeAppearance = value;
+                if (value != null)
+                {
+                    value.PropertyChanged += this.OnAppearanceChanged;
+                }
+                this.OnChanged();
+            }
         }
 
         public Infragistics.Win.Appearance ActiveNodeAppearance { get; set; }
@@ -45,6 +57,11 @@ namespace Infragistics.Win.UltraWinTree
         internal bool HasNodeAppearance
         {
             get { return this.nodeAppearance != null; }
+        }
+
+        private void OnAppearanceChanged(object sender, System.EventArgs e)
+        {
+            this.OnChanged();
         }
 
         private void OnChanged()

@@ -18,6 +18,7 @@ namespace Infragistics.Win.UltraWinTree
         private Infragistics.Win.Appearance appearance;
         private bool changingSelection;
         private UltraTreeNode activeNode;
+        private readonly Dictionary<Image, int> imageIds = new Dictionary<Image, int>();
 
         public UltraTree()
         {
@@ -245,8 +246,9 @@ namespace Infragistics.Win.UltraWinTree
                 return;
             }
             UltraTreeNode node = e.Node as UltraTreeNode;
-            if (node == null)
+            if (node == null || e.Action == TreeViewAction.Unknown)
             {
+                // The TreeView moving its focus by itself (e.g. on getting the focus) is no selection.
                 return;
             }
             if (!node.Enabled || this.Override.SelectionType == SelectType.None)
@@ -269,6 +271,10 @@ namespace Infragistics.Win.UltraWinTree
             }
             UltraTreeNode node = e.Node as UltraTreeNode;
             this.activeNode = node;
+            if (e.Action == TreeViewAction.Unknown)
+            {
+                return;
+            }
             this.ReplaceSelection(node == null ? new UltraTreeNode[0] : new UltraTreeNode[] { node });
             this.RaiseAfterSelect();
         }
@@ -414,10 +420,45 @@ namespace Infragistics.Win.UltraWinTree
                 this.CheckBoxes = true;
                 this.ResyncChecks(base.Nodes);
             }
-            if (node.HasOverride && node.Override.HasNodeAppearance && node.Override.NodeAppearance.ForeColor != Color.Empty)
+            if (node.HasOverride && node.Override.HasNodeAppearance)
             {
-                node.ForeColor = node.Override.NodeAppearance.ForeColor;
+                Infragistics.Win.Appearance look = node.Override.NodeAppearance;
+                if (look.ForeColor != Color.Empty)
+                {
+                    node.ForeColor = look.ForeColor;
+                }
+                Image image = look.Image as Image;
+                if (image != null)
+                {
+                    string key = this.ImageKeyFor(image);
+                    node.ImageKey = key;
+                    node.SelectedImageKey = key;
+                }
             }
+        }
+
+        /// <summary>Puts a node's image in the tree's image list (the first entry stays blank for nodes without one).</summary>
+        private string ImageKeyFor(Image image)
+        {
+            if (this.ImageList == null)
+            {
+                ImageList images = new ImageList();
+                images.ColorDepth = ColorDepth.Depth32Bit;
+                Size size = this.Override.ImageSize.IsEmpty ? (this.ImageSize.IsEmpty ? new Size(16, 16) : this.ImageSize) : this.Override.ImageSize;
+                images.ImageSize = size;
+                images.Images.Add("", new Bitmap(size.Width, size.Height));
+                this.ImageList = images;
+                this.ImageIndex = 0;
+                this.SelectedImageIndex = 0;
+            }
+            int id;
+            if (!this.imageIds.TryGetValue(image, out id))
+            {
+                id = this.imageIds.Count + 1;
+                this.imageIds[image] = id;
+                this.ImageList.Images.Add("img" + id, image);
+            }
+            return "img" + id;
         }
 
         private void OnOverrideChanged(object sender, EventArgs e)
