@@ -3,12 +3,8 @@
 using System.Windows.Forms;
 
 using CardioData.Classes;
-using CardioData.Classes.Reports;
 
 
-using CardioData.BL;
-using CardioData.DA.DAO;
-using CardioData.BL.Reports;
 using CardioData.Properties;
 using Microsoft.Reporting.WinForms;
 
@@ -16,13 +12,11 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Binding = System.Windows.Forms.Binding;
-using CardioData.DA.DataSets;
 using Infragistics.Win.UltraWinPrintPreview;
 using Infragistics.Documents.Excel;
 using Workbook=Infragistics.Documents.Excel.Workbook;
 using CardioData.WinForms.Tameia;
 using VisibilityType = Infragistics.Win.UltraWinToolbars.VisibilityType;
-using Convertor=CardioData.BL.Convertor;
 using Label = Infragistics.Win.Misc.UltraLabel;
 
 #endregion
@@ -33,11 +27,8 @@ namespace CardioData.WinForms.Tameia
 /// Form that lists medical visits; the Format*Grid methods lay out the grids printed through
 /// ultraGridPrintDocument1 for fund submission and agreement lists.
 /// </summary>
-public class ViewListOfIatrikesEpiskepsis2 : Form
+public partial class ViewListOfIatrikesEpiskepsis2 : Form
 {
-    private Infragistics.Win.UltraWinGrid.UltraGridPrintDocument
-        ultraGridPrintDocument1;
-
     /// <summary>
     /// Lays out the seven-column band 0 for the submission list. Columns are addressed by index, so
     /// the grid's data source must supply at least seven columns in this order, or the indexer
