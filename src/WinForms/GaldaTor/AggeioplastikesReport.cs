@@ -564,7 +564,7 @@ namespace CardioData.WinForms.GaldaTor
         /// section. Each PDF export replaces them.
         /// </summary>
         private static Report report = new Report();
-        private static Section.ISection section;
+        private static Infragistics.Documents.Report.Section.ISection section;
 
         private static Style normalStyle;
         private static Style redSubscriptStyle;
