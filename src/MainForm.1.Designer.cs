@@ -117,7 +117,6 @@ namespace CardioData
             this.ubEditAggeioplastiki = new Infragistics.Win.Misc.UltraButton();
             this.ubEditEpembaseis = new Infragistics.Win.Misc.UltraButton();
             this.ubEditExamination = new Infragistics.Win.Misc.UltraButton();
-            this.ubEditExamination_Click = new Infragistics.Win.Misc.UltraButton();
             this.ubEditExetasisAimatos = new Infragistics.Win.Misc.UltraButton();
             this.ubEditHxokardiografikes = new Infragistics.Win.Misc.UltraButton();
             this.ubEditPatient = new Infragistics.Win.Misc.UltraButton();
@@ -153,7 +152,6 @@ namespace CardioData
             this.ubPrintCalendar = new Infragistics.Win.Misc.UltraButton();
             this.ubPrintEpembaseis = new Infragistics.Win.Misc.UltraButton();
             this.ubPrintExaminations = new Infragistics.Win.Misc.UltraButton();
-            this.ubPrintExaminations_Click = new Infragistics.Win.Misc.UltraButton();
             this.ubPrintExetasisAimatos = new Infragistics.Win.Misc.UltraButton();
             this.ubPrintHxokardiografikes = new Infragistics.Win.Misc.UltraButton();
             this.ubPrintImagesOfExam = new Infragistics.Win.Misc.UltraButton();
@@ -173,9 +171,7 @@ namespace CardioData
             this.ubRefreshVideosForExams = new Infragistics.Win.Misc.UltraButton();
             this.ubS = new Infragistics.Win.Misc.UltraButton();
             this.ubSfixeisNext = new Infragistics.Win.Misc.UltraButton();
-            this.ubSfixeisNext_Click = new Infragistics.Win.Misc.UltraButton();
             this.ubSfixeisPrevious = new Infragistics.Win.Misc.UltraButton();
-            this.ubSfixeisPrevious_Click = new Infragistics.Win.Misc.UltraButton();
             this.ubShowDayView = new Infragistics.Win.Misc.UltraButton();
             this.ubShowMonthView = new Infragistics.Win.Misc.UltraButton();
             this.ubShowWeekView = new Infragistics.Win.Misc.UltraButton();
@@ -417,7 +413,6 @@ namespace CardioData
             this.uosAggeioplastikesWhatToShow = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
             this.uosEpembaseisWhatToShow = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
             this.uosExamWhatToShow = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
-            this.uosExamWhatToShow_ValueChanged = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
             this.uosExetasisAimatosWhatToShow = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
             this.uosHxokardiografikesWhatToShow = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
             this.uosImagesOfExam = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
@@ -451,8 +446,6 @@ namespace CardioData
             this.utePatientsList = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.utEpembaseis = new Infragistics.Win.UltraWinTree.UltraTree();
             this.utExaminations = new Infragistics.Win.UltraWinTree.UltraTree();
-            this.utExaminations_AfterCheck = new Infragistics.Win.UltraWinTree.UltraTree();
-            this.utExaminations_BeforeSelect = new Infragistics.Win.UltraWinTree.UltraTree();
             this.utExetasisAimatos = new Infragistics.Win.UltraWinTree.UltraTree();
             this.utHxokardiografikes = new Infragistics.Win.UltraWinTree.UltraTree();
             this.utooltipAppointments = new Infragistics.Win.UltraWinToolTip.UltraToolTipManager(this.components);
@@ -527,7 +520,6 @@ namespace CardioData
         private Infragistics.Win.Misc.UltraButton ubEditAggeioplastiki;
         private Infragistics.Win.Misc.UltraButton ubEditEpembaseis;
         private Infragistics.Win.Misc.UltraButton ubEditExamination;
-        private Infragistics.Win.Misc.UltraButton ubEditExamination_Click;
         private Infragistics.Win.Misc.UltraButton ubEditExetasisAimatos;
         private Infragistics.Win.Misc.UltraButton ubEditHxokardiografikes;
         private Infragistics.Win.Misc.UltraButton ubEditPatient;
@@ -559,7 +551,6 @@ namespace CardioData
         private Infragistics.Win.Misc.UltraButton ubPrintCalendar;
         private Infragistics.Win.Misc.UltraButton ubPrintEpembaseis;
         private Infragistics.Win.Misc.UltraButton ubPrintExaminations;
-        private Infragistics.Win.Misc.UltraButton ubPrintExaminations_Click;
         private Infragistics.Win.Misc.UltraButton ubPrintExetasisAimatos;
         private Infragistics.Win.Misc.UltraButton ubPrintHxokardiografikes;
         private Infragistics.Win.Misc.UltraButton ubPrintImagesOfExam;
@@ -579,9 +570,7 @@ namespace CardioData
         private Infragistics.Win.Misc.UltraButton ubRefreshVideosForExams;
         private Infragistics.Win.Misc.UltraButton ubS;
         private Infragistics.Win.Misc.UltraButton ubSfixeisNext;
-        private Infragistics.Win.Misc.UltraButton ubSfixeisNext_Click;
         private Infragistics.Win.Misc.UltraButton ubSfixeisPrevious;
-        private Infragistics.Win.Misc.UltraButton ubSfixeisPrevious_Click;
         private Infragistics.Win.Misc.UltraButton ubShowDayView;
         private Infragistics.Win.Misc.UltraButton ubShowMonthView;
         private Infragistics.Win.Misc.UltraButton ubShowWeekView;
@@ -792,7 +781,6 @@ namespace CardioData
         private Infragistics.Win.UltraWinEditors.UltraOptionSet uosAggeioplastikesWhatToShow;
         private Infragistics.Win.UltraWinEditors.UltraOptionSet uosEpembaseisWhatToShow;
         private Infragistics.Win.UltraWinEditors.UltraOptionSet uosExamWhatToShow;
-        private Infragistics.Win.UltraWinEditors.UltraOptionSet uosExamWhatToShow_ValueChanged;
         private Infragistics.Win.UltraWinEditors.UltraOptionSet uosExetasisAimatosWhatToShow;
         private Infragistics.Win.UltraWinEditors.UltraOptionSet uosPatientWhatToShow;
         private Infragistics.Win.UltraWinEditors.UltraOptionSet uosTypeOfSearch;
@@ -813,8 +801,6 @@ namespace CardioData
         private Infragistics.Win.UltraWinTree.UltraTree utEmfanisiGeniki;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor utePatientsList;
         private Infragistics.Win.UltraWinTree.UltraTree utEpembaseis;
-        private Infragistics.Win.UltraWinTree.UltraTree utExaminations_AfterCheck;
-        private Infragistics.Win.UltraWinTree.UltraTree utExaminations_BeforeSelect;
         private Infragistics.Win.UltraWinTree.UltraTree utExetasisAimatos;
         private Infragistics.Win.UltraWinToolTip.UltraToolTipManager utooltipFiles;
         private Infragistics.Win.UltraWinToolTip.UltraToolTipManager utooltipFilesForExams;
