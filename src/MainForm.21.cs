@@ -287,8 +287,8 @@ namespace CardioData
             {
                 Program.EXAMINATIONS ctExam = (Program.EXAMINATIONS)(int)dr["FieldExamination"];
                 Program.AIMATOS_CATEGORIES ctCategory = (Program.AIMATOS_CATEGORIES)(int)dr["FieldCategory"];
-                if (ctExam == Program.EXAMINATIONS.Aimatos &&
-                    ctCategory == Program.AIMATOS_CATEGORIES.Gikiki &&
+                if (ctExam == Program.EXAMINATIONS.AIMATOS &&
+                    ctCategory == Program.AIMATOS_CATEGORIES.GENIKH &&
                     (bool)dr["ShowField"])
                 {
                     emptyRow = true;
@@ -336,8 +336,8 @@ namespace CardioData
             {
                 Program.EXAMINATIONS ctExam = (Program.EXAMINATIONS)(int)dr["FieldExamination"];
                 Program.AIMATOS_CATEGORIES ctCategory = (Program.AIMATOS_CATEGORIES)(int)dr["FieldCategory"];
-                if (ctExam == Program.EXAMINATIONS.Aimatos &&
-                    ctCategory == Program.AIMATOS_CATEGORIES.Gikiki &&
+                if (ctExam == Program.EXAMINATIONS.AIMATOS &&
+                    ctCategory == Program.AIMATOS_CATEGORIES.GENIKH &&
                     (bool)dr["ShowField"])
                 {
                     emptyRow = true;

@@ -34,7 +34,7 @@ namespace CardioData
                 Program.EXAMINATIONS examination = (Program.EXAMINATIONS)(int)rr["FieldExamination"];
                 Program.AIMATOS_CATEGORIES fieldcategory = (Program.AIMATOS_CATEGORIES)(int)rr["FieldCategory"];
 
-                if (examination == Program.EXAMINATIONS.AIMATA && fieldcategory == Program.AIMATOS_CATEGORIES.GENIKI)
+                if (examination == Program.EXAMINATIONS.AIMATOS && fieldcategory == Program.AIMATOS_CATEGORIES.GENIKH)
                 {
                     DataRow newrow = tbl.NewRow();
                     // With AddFisiologikes on, the label carries the normal range in brackets,
@@ -72,7 +72,7 @@ namespace CardioData
                 Program.EXAMINATIONS examination = (Program.EXAMINATIONS)(int)ee["FieldExamination"];
                 Program.AIMATOS_CATEGORIES fieldcategory = (Program.AIMATOS_CATEGORIES)(int)ee["FieldCategory"];
 
-                if (examination == Program.EXAMINATIONS.AIMATA && fieldcategory == Program.AIMATOS_CATEGORIES.GENIKI)
+                if (examination == Program.EXAMINATIONS.AIMATOS && fieldcategory == Program.AIMATOS_CATEGORIES.GENIKH)
                 {
                     DataRow newrow = tbl.NewRow();
                     if (Properties.Settings.Default.AddFisiologikes)
@@ -135,7 +135,7 @@ namespace CardioData
                 Program.EXAMINATIONS examination = (Program.EXAMINATIONS)(int)rr["FieldExamination"];
                 Program.AIMATOS_CATEGORIES fieldcategory = (Program.AIMATOS_CATEGORIES)(int)rr["FieldCategory"];
 
-                if (examination == Program.EXAMINATIONS.AIMATA && fieldcategory == Program.AIMATOS_CATEGORIES.LIPIDAIMIKO_PROFIL)
+                if (examination == Program.EXAMINATIONS.AIMATOS && fieldcategory == Program.AIMATOS_CATEGORIES.LIPIDAIMIKO_PROFIL)
                 {
                     DataRow newrow = tbl.NewRow();
                     if (Properties.Settings.Default.AddFisiologikes)
@@ -167,7 +167,7 @@ namespace CardioData
                 Program.EXAMINATIONS examination = (Program.EXAMINATIONS)(int)ee["FieldExamination"];
                 Program.AIMATOS_CATEGORIES fieldcategory = (Program.AIMATOS_CATEGORIES)(int)ee["FieldCategory"];
 
-                if (examination == Program.EXAMINATIONS.AIMATA && fieldcategory == Program.AIMATOS_CATEGORIES.LIPIDAIMIKO_PROFIL)
+                if (examination == Program.EXAMINATIONS.AIMATOS && fieldcategory == Program.AIMATOS_CATEGORIES.LIPIDAIMIKO_PROFIL)
                 {
                     DataRow newrow = tbl.NewRow();
                     if (Properties.Settings.Default.AddFisiologikes)
@@ -225,7 +225,7 @@ namespace CardioData
                 Program.EXAMINATIONS examination = (Program.EXAMINATIONS)(int)rr["FieldExamination"];
                 Program.AIMATOS_CATEGORIES fieldcategory = (Program.AIMATOS_CATEGORIES)(int)rr["FieldCategory"];
 
-                if (examination == Program.EXAMINATIONS.AIMATA && fieldcategory == Program.AIMATOS_CATEGORIES.BIOXIMIKA)
+                if (examination == Program.EXAMINATIONS.AIMATOS && fieldcategory == Program.AIMATOS_CATEGORIES.BIOXIMIKA)
                 {
                     DataRow newrow = tbl.NewRow();
                     if (Properties.Settings.Default.AddFisiologikes)
@@ -257,7 +257,7 @@ namespace CardioData
                 Program.EXAMINATIONS examination = (Program.EXAMINATIONS)(int)ee["FieldExamination"];
                 Program.AIMATOS_CATEGORIES fieldcategory = (Program.AIMATOS_CATEGORIES)(int)ee["FieldCategory"];
 
-                if (examination == Program.EXAMINATIONS.AIMATA && fieldcategory == Program.AIMATOS_CATEGORIES.BIOXIMIKA)
+                if (examination == Program.EXAMINATIONS.AIMATOS && fieldcategory == Program.AIMATOS_CATEGORIES.BIOXIMIKA)
                 {
                     DataRow newrow = tbl.NewRow();
                     if (Properties.Settings.Default.AddFisiologikes)
@@ -314,7 +314,7 @@ namespace CardioData
                 Program.EXAMINATIONS examination = (Program.EXAMINATIONS)(int)rr["FieldExamination"];
                 Program.AIMATOS_CATEGORIES fieldcategory = (Program.AIMATOS_CATEGORIES)(int)rr["FieldCategory"];
 
-                if (examination == Program.EXAMINATIONS.AIMATA && fieldcategory == Program.AIMATOS_CATEGORIES.PIKTIKOS_ELEGXOS)
+                if (examination == Program.EXAMINATIONS.AIMATOS && fieldcategory == Program.AIMATOS_CATEGORIES.PIKTIKOS_ELEGXOS)
                 {
                     DataRow newrow = tbl.NewRow();
                     if (Properties.Settings.Default.AddFisiologikes)
@@ -346,7 +346,7 @@ namespace CardioData
                 Program.EXAMINATIONS examination = (Program.EXAMINATIONS)(int)ee["FieldExamination"];
                 Program.AIMATOS_CATEGORIES fieldcategory = (Program.AIMATOS_CATEGORIES)(int)ee["FieldCategory"];
 
-                if (examination == Program.EXAMINATIONS.AIMATA && fieldcategory == Program.AIMATOS_CATEGORIES.PIKTIKOS_ELEGXOS)
+                if (examination == Program.EXAMINATIONS.AIMATOS && fieldcategory == Program.AIMATOS_CATEGORIES.PIKTIKOS_ELEGXOS)
                 {
                     DataRow newrow = tbl.NewRow();
                     if (Properties.Settings.Default.AddFisiologikes)
@@ -403,7 +403,7 @@ namespace CardioData
                 Program.EXAMINATIONS examination = (Program.EXAMINATIONS)(int)rr["FieldExamination"];
                 Program.AIMATOS_CATEGORIES fieldcategory = (Program.AIMATOS_CATEGORIES)(int)rr["FieldCategory"];
 
-                if (examination == Program.EXAMINATIONS.AIMATA && fieldcategory == Program.AIMATOS_CATEGORIES.ALLES)
+                if (examination == Program.EXAMINATIONS.AIMATOS && fieldcategory == Program.AIMATOS_CATEGORIES.ALLES)
                 {
                     DataRow newrow = tbl.NewRow();
                     if (Properties.Settings.Default.AddFisiologikes)
@@ -435,7 +435,7 @@ namespace CardioData
                 Program.EXAMINATIONS examination = (Program.EXAMINATIONS)(int)ee["FieldExamination"];
                 Program.AIMATOS_CATEGORIES fieldcategory = (Program.AIMATOS_CATEGORIES)(int)ee["FieldCategory"];
 
-                if (examination == Program.EXAMINATIONS.AIMATA && fieldcategory == Program.AIMATOS_CATEGORIES.ALLES)
+                if (examination == Program.EXAMINATIONS.AIMATOS && fieldcategory == Program.AIMATOS_CATEGORIES.ALLES)
                 {
                     DataRow newrow = tbl.NewRow();
                     if (Properties.Settings.Default.AddFisiologikes)

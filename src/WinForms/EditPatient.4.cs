@@ -120,19 +120,19 @@ namespace CardioData.WinForms
                         int K = 1;
 
                         dr["RegistrationDate"] = udtRegistrationDate.Value;
-                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.DATE_TIME, Program.ApplicationIsOnSQL, dr[K++]);
+                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.DATETIME, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["fName"] = uteFirstName.Text;
                         commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["lName"] = uteLastName.Text;
                         commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["Sex"] = uosSex.Value;
-                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["BirthDate"] = udtBirthDate.Value;
-                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.DATE_TIME, Program.ApplicationIsOnSQL, dr[K++]);
+                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.DATETIME, Program.ApplicationIsOnSQL, dr[K++]);
                         // An empty combo selection is stored as -1, not null. The same rule
                         // applies to every lookup combo below.
                         dr["Profession"] = uceProfession.SelectedItem == null ? -1 : uceProfession.Value;
-                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["Address"] = uteAddress.Text;
                         commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["City"] = uteCity.Text;
@@ -150,9 +150,9 @@ namespace CardioData.WinForms
                         dr["Email"] = uteEmail.Text;
                         commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["Nomos"] = uceNomos.SelectedItem == null ? -1 : uceNomos.Value;
-                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["AsfalistikoTameio"] = uceTameio.SelectedItem == null ? -1 : uceTameio.Value;
-                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["KwdikosTameiou"] = uteArithmosMitrwou.Text;
                         commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["KwdikosMelous"] = uteArithmosMitrwouMelos.Text;
@@ -164,7 +164,7 @@ namespace CardioData.WinForms
                         dr["DeltioTautotitas"] = uteADT.Text;
                         commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["PM"] = unePM.Value;
-                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
 
                         // The option set is "agamos" (unmarried), so index 0 is inverted to false
                         // for IsMarried.
@@ -173,11 +173,11 @@ namespace CardioData.WinForms
                         dr["HasChildren"] = uceHasChildren.Checked;
                         commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["NoOfChildren"] = uneHowManyChildren.Value;
-                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["StoryTellerType"] = uceIstoriodotis.SelectedItem == null ? -1 : uceIstoriodotis.Value;
-                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["StoryTellerIntegrity"] = uceAxiopistiaIstoriodoti.SelectedItem == null ? -1 : uceAxiopistiaIstoriodoti.Value;
-                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["Systinwn"] = uteSistinon.Text;
                         commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["Dislipidaimia"] = uceDislipidaimia.Checked;
@@ -187,11 +187,11 @@ namespace CardioData.WinForms
                         dr["ArtiriakiYpertasi"] = uceArtiriakiYpertasi.Checked;
                         commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["ArtiriakiYpertasiXronos"] = uneAY_Diarkeia.Value;
-                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                         // The raw CheckedIndex is stored, so no selection is saved as -1 and
                         // reordering the options changes the meaning of stored values.
                         dr["ArtiriakiYpertasiXronosType"] = uosAY_WhatDiarkeia.CheckedIndex;
-                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["MemonomeniSystoliki"] = uceAY_MemonomeniSystoliki.Checked;
                         commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["RithmisiKali"] = uosAY_MemonomeniSystolikiRythmisi.CheckedIndex == 0 ? true : false;
@@ -203,11 +203,11 @@ namespace CardioData.WinForms
                         dr["SakxarodisDiabitis"] = uceSakxarodisDiabitis.Checked;
                         commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["SakxarodisDiabitisType"] = uosSD_WhatType.CheckedIndex;
-                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["SakxarodisDiabitisXronos"] = uneSD_Diarkeia.Value;
-                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["SakxarodisDiabitisXronosType"] = uosSD_WhatDiarkeia.CheckedIndex;
-                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["SakxarodisDiabitisInsoulini"] = uceSD_Insoulini.Checked;
                         commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["SakxarodisDiabitisYpoglikaimikaDiskia"] = uceSD_YpoglikaimikaDiskia.Checked;
@@ -219,11 +219,11 @@ namespace CardioData.WinForms
                         dr["IsSmoker"] = uceSmoking.Checked;
                         commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["IsSmokerXronos"] = uneSMOKE_Diarkeia.Value;
-                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["IsSmokerXronosType"] = uosSMOKE_WhatDiarkeia.CheckedIndex;
-                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["IsSmokerHowMuch"] = uceSMOKE_Eidos.SelectedItem == null ? -1 : uceSMOKE_Eidos.Value;
-                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["IsSmokerRemarks"] = uteSMOKE_Remarks.Text;
                         commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["KlironomikiEpibarinsi"] = uceKlironomikiEpibarinsi.Checked;
@@ -259,7 +259,7 @@ namespace CardioData.WinForms
                         dr["KA_KardiakiAneparkia"] = uceKardiakiAneparkeia.Checked;
                         commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["KA_KardiakiAneparkiaTypeID"] = uceKA_Eidos.SelectedItem == null ? -1 : uceKA_Eidos.Value;
-                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["KA_KardiakiAneparkiaRemarks"] = uteKA_Remarks.Text;
                         commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, dr[K++]);
 
@@ -285,13 +285,13 @@ namespace CardioData.WinForms
                         dr["AI_Apinidotis"] = uteARRYTHM_Apinidotis.Text;
                         commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["AI_ApinidotisImplantationDate"] = udteARRYTHM_ApinidotisDate.Value;
-                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.DATE_TIME, Program.ApplicationIsOnSQL, dr[K++]);
+                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.DATETIME, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["AI_HasBimatodoti"] = uceARRYTHM_Bimatodotis.Checked;
                         commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["AI_Bimatodotis"] = uteARRYTHM_Bimatodotis.Text;
                         commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["AI_BimatodotisImplantationDate"] = udteARRYTHM_BimatodotisDate.Value;
-                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.DATE_TIME, Program.ApplicationIsOnSQL, dr[K++]);
+                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.DATETIME, Program.ApplicationIsOnSQL, dr[K++]);
 
                         dr["SYGGENEIS_Exists"] = uceSyggeneisKardiopathies.Checked;
                         commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, dr[K++]);
@@ -317,19 +317,19 @@ namespace CardioData.WinForms
                         dr["LAI_NososThyreoeidous"] = uceThyroeidis.Checked;
                         commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["LAI_TypeOfThyreoeidis"] = uosTHYROEIDIS_Eidos.CheckedIndex;
-                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["LAI_TypeOfThyreoeidisOther"] = uceTHYROEIDIS_Other.SelectedItem == null ? -1 : uceTHYROEIDIS_Other.Value;
-                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["LAI_NososThyreoeidousRemarks"] = uteTHYROEIDIS_Remarks.Text;
                         commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["LAI_NefrikiAnepatkeia"] = uceNEFRIKI_NefrikiAneparkeia.Checked;
                         commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["LAI_NefrikiAnepatkeiaType"] = uosNEFRIKI_NefrikiAneparkeia_Eidos.CheckedIndex;
-                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["LAI_NefrikiOther"] = uceNEFRIKI_Other.Checked;
                         commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["LAI_NefrikiOtherID"] = uceNEFRIKI_OtherEidos.SelectedItem == null ? -1 : uceNEFRIKI_OtherEidos.Value;
-                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["LAI_NososKolagonou"] = uceNososKolagonou.Checked;
                         commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["LAI_NososKolagonouType"] = uteNososKolagonou_Remarks.Text;
@@ -404,7 +404,7 @@ namespace CardioData.WinForms
                         // its stored value.
                         K++;
                         dr["AppUserID"] = Program.appUserID;
-                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["OnomatepwnymoAsfalismenou"] = uteOnomatepwnymoAsfalismenou.Text;
                         commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, dr[K++]);
                         dr["AMKA"] = uteAMKA.Text;
@@ -413,7 +413,7 @@ namespace CardioData.WinForms
                         commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, dr[K++]);
                         // Carotid disease is saved as an INT, 0 or 1, not as a boolean.
                         dr["LAI_NososKarwtidwn"] = uceNososKarwtidwn.Checked == false ? 0 : 1;
-                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                        commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
 
                         // Every value appended by ProduceQueryValue ends in a separator. This
                         // drops the trailing one before the list is closed. commandString is built
@@ -461,17 +461,17 @@ namespace CardioData.WinForms
                     int K = 1;
 
                     dr["RegistrationDate"] = udtRegistrationDate.Value;
-                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.DATE_TIME, Program.ApplicationIsOnSQL, dr[K++]);
+                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.DATETIME, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["fName"] = uteFirstName.Text;
                     commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["lName"] = uteLastName.Text;
                     commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["Sex"] = uosSex.Value;
-                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["BirthDate"] = udtBirthDate.Value;
-                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.DATE_TIME, Program.ApplicationIsOnSQL, dr[K++]);
+                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.DATETIME, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["Profession"] = uceProfession.SelectedItem == null ? -1 : uceProfession.Value;
-                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["Address"] = uteAddress.Text;
                     commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["City"] = uteCity.Text;
@@ -490,9 +490,9 @@ namespace CardioData.WinForms
                     dr["Email"] = uteEmail.Text;
                     commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["Nomos"] = uceNomos.SelectedItem == null ? -1 : uceNomos.Value;
-                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["AsfalistikoTameio"] = uceTameio.SelectedItem == null ? -1 : uceTameio.Value;
-                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["KwdikosTameiou"] = uteArithmosMitrwou.Text;
                     commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["KwdikosMelous"] = uteArithmosMitrwouMelos.Text;
@@ -502,18 +502,18 @@ namespace CardioData.WinForms
                     dr["DeltioTautotitas"] = uteADT.Text;
                     commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["PM"] = unePM.Value;
-                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
 
                     dr["IsMarried"] = uosIsAgamos.CheckedIndex == 0 ? false : true;
                     commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["HasChildren"] = uceHasChildren.Checked;
                     commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["NoOfChildren"] = uneHowManyChildren.Value;
-                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["StoryTellerType"] = uceIstoriodotis.SelectedItem == null ? -1 : uceIstoriodotis.Value;
-                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["StoryTellerIntegrity"] = uceAxiopistiaIstoriodoti.SelectedItem == null ? -1 : uceAxiopistiaIstoriodoti.Value;
-                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["Systinwn"] = uteSistinon.Text;
                     commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["Dislipidaimia"] = uceDislipidaimia.Checked;
@@ -523,9 +523,9 @@ namespace CardioData.WinForms
                     dr["ArtiriakiYpertasi"] = uceArtiriakiYpertasi.Checked;
                     commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["ArtiriakiYpertasiXronos"] = uneAY_Diarkeia.Value;
-                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["ArtiriakiYpertasiXronosType"] = uosAY_WhatDiarkeia.CheckedIndex;
-                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["MemonomeniSystoliki"] = uceAY_MemonomeniSystoliki.Checked;
                     commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["RithmisiKali"] = uosAY_MemonomeniSystolikiRythmisi.CheckedIndex == 0 ? true : false;
@@ -537,11 +537,11 @@ namespace CardioData.WinForms
                     dr["SakxarodisDiabitis"] = uceSakxarodisDiabitis.Checked;
                     commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["SakxarodisDiabitisType"] = uosSD_WhatType.CheckedIndex;
-                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["SakxarodisDiabitisXronos"] = uneSD_Diarkeia.Value;
-                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["SakxarodisDiabitisXronosType"] = uosSD_WhatDiarkeia.CheckedIndex;
-                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["SakxarodisDiabitisInsoulini"] = uceSD_Insoulini.Checked;
                     commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["SakxarodisDiabitisYpoglikaimikaDiskia"] = uceSD_YpoglikaimikaDiskia.Checked;
@@ -553,11 +553,11 @@ namespace CardioData.WinForms
                     dr["IsSmoker"] = uceSmoking.Checked;
                     commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["IsSmokerXronos"] = uneSMOKE_Diarkeia.Value;
-                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["IsSmokerXronosType"] = uosSMOKE_WhatDiarkeia.CheckedIndex;
-                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["IsSmokerHowMuch"] = uceSMOKE_Eidos.SelectedItem == null ? -1 : uceSMOKE_Eidos.Value;
-                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["IsSmokerRemarks"] = uteSMOKE_Remarks.Text;
                     commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["KlironomikiEpibarinsi"] = uceKlironomikiEpibarinsi.Checked;
@@ -593,7 +593,7 @@ namespace CardioData.WinForms
                     dr["KA_KardiakiAneparkia"] = uceKardiakiAneparkeia.Checked;
                     commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["KA_KardiakiAneparkiaTypeID"] = uceKA_Eidos.SelectedItem == null ? -1 : uceKA_Eidos.Value;
-                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["KA_KardiakiAneparkiaRemarks"] = uteKA_Remarks.Text;
                     commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, dr[K++]);
 
@@ -619,13 +619,13 @@ namespace CardioData.WinForms
                     dr["AI_Apinidotis"] = uteARRYTHM_Apinidotis.Text;
                     commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["AI_ApinidotisImplantationDate"] = udteARRYTHM_ApinidotisDate.Value;
-                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.DATE_TIME, Program.ApplicationIsOnSQL, dr[K++]);
+                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.DATETIME, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["AI_HasBimatodoti"] = uceARRYTHM_Bimatodotis.Checked;
                     commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["AI_Bimatodotis"] = uteARRYTHM_Bimatodotis.Text;
                     commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["AI_BimatodotisImplantationDate"] = udteARRYTHM_BimatodotisDate.Value;
-                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.DATE_TIME, Program.ApplicationIsOnSQL, dr[K++]);
+                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.DATETIME, Program.ApplicationIsOnSQL, dr[K++]);
 
                     dr["SYGGENEIS_Exists"] = uceSyggeneisKardiopathies.Checked;
                     commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, dr[K++]);
@@ -651,19 +651,19 @@ namespace CardioData.WinForms
                     dr["LAI_NososThyreoeidous"] = uceThyroeidis.Checked;
                     commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["LAI_TypeOfThyreoeidis"] = uosTHYROEIDIS_Eidos.CheckedIndex;
-                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["LAI_TypeOfThyreoeidisOther"] = uceTHYROEIDIS_Other.SelectedItem == null ? -1 : uceTHYROEIDIS_Other.Value;
-                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["LAI_NososThyreoeidousRemarks"] = uteTHYROEIDIS_Remarks.Text;
                     commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["LAI_NefrikiAnepatkeia"] = uceNEFRIKI_NefrikiAneparkeia.Checked;
                     commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["LAI_NefrikiAnepatkeiaType"] = uosNEFRIKI_NefrikiAneparkeia_Eidos.CheckedIndex;
-                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["LAI_NefrikiOther"] = uceNEFRIKI_Other.Checked;
                     commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["LAI_NefrikiOtherID"] = uceNEFRIKI_OtherEidos.SelectedItem == null ? -1 : uceNEFRIKI_OtherEidos.Value;
-                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["LAI_NososKolagonou"] = uceNososKolagonou.Checked;
                     commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["LAI_NososKolagonouType"] = uteNososKolagonou_Remarks.Text;
@@ -722,7 +722,7 @@ namespace CardioData.WinForms
                     // This skips ImportedFromTameia, leaving its stored value.
                     K++;
                     dr["AppUserID"] = Program.appUserID;
-                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["OnomatepwnymoAsfalismenou"] = uteOnomatepwnymoAsfalismenou.Text;
                     commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["AMKA"] = uteAMKA.Text;
@@ -730,7 +730,7 @@ namespace CardioData.WinForms
                     dr["SN_OtherIDs"] = Functions.GetIDsStringFromTree(utSN_Allo);
                     commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, dr[K++]);
                     dr["LAI_NososKarwtidwn"] = uceNososKarwtidwn.Checked == false ? 0 : 1;
-                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, dr[K++]);
+                    commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, dr[K++]);
 
                     // This drops the trailing separator. The string is not executed; saving is
                     // done by the adapter Update.

@@ -59,7 +59,7 @@ namespace CardioData.WinForms
                     // The only value joined into the query is the integer of an enum member, so
                     // the text depends only on the table name and that constant. Ordering by
                     // EntryName gives the order the user sees in the list.
-                    oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where " + "EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.CAPNISMA_EIDOS).ToString() + " order by EntryName", Program.oleConn);
+                    oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where " + "EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.SMOKER_CATEGORY).ToString() + " order by EntryName", Program.oleConn);
 
                     olecb = new OleDbCommandBuilder(oleda);
 
@@ -69,7 +69,7 @@ namespace CardioData.WinForms
                 {
                     if (Program.ApplicationIsOnCESQL == false)
                     {
-                        sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where " + "EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.CAPNISMA_EIDOS).ToString() + " order by EntryName", Program.sqlConn);
+                        sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where " + "EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.SMOKER_CATEGORY).ToString() + " order by EntryName", Program.sqlConn);
 
                         sqlcb = new SqlCommandBuilder(sqlda);
 
@@ -77,7 +77,7 @@ namespace CardioData.WinForms
                     }
                     else
                     {
-                        sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where " + "EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.CAPNISMA_EIDOS).ToString() + " order by EntryName", Program.sqlCeConn);
+                        sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where " + "EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.SMOKER_CATEGORY).ToString() + " order by EntryName", Program.sqlCeConn);
 
                         sqlCecb = new SqlCeCommandBuilder(sqlCeda);
 

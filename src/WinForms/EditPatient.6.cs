@@ -105,12 +105,12 @@ namespace CardioData.WinForms
             if (!Program.ApplicationIsOnSQL)
             {
                 oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name +
-                                             " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.TYPOS_EMFRAGMATOS).ToString() +
+                                             " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.EIDOS_EMFRAGMATOS).ToString() +
                                              " order by EntryName", Program.oleConn);
                 oleda.Fill(ds, "tipoi");
 
                 oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name +
-                                             " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.ENTOPISI_EMFRAGMATOS).ToString() +
+                                             " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.ENTOPISH_EMFRAGMATOS).ToString() +
                                              " order by EntryName", Program.oleConn);
                 oleda.Fill(ds, "entopisi");
             }
@@ -119,24 +119,24 @@ namespace CardioData.WinForms
                 if (!Program.ApplicationIsOnCESQL)
                 {
                     sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name +
-                                           " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.TYPOS_EMFRAGMATOS).ToString() +
+                                           " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.EIDOS_EMFRAGMATOS).ToString() +
                                            " order by EntryName", Program.sqlConn);
                     sqlda.Fill(ds, "tipoi");
 
                     sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name +
-                                             " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.ENTOPISI_EMFRAGMATOS).ToString() +
+                                             " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.ENTOPISH_EMFRAGMATOS).ToString() +
                                              " order by EntryName", Program.sqlConn);
                     sqlda.Fill(ds, "entopisi");
                 }
                 else
                 {
                     sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name +
-                                               " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.TYPOS_EMFRAGMATOS).ToString() +
+                                               " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.EIDOS_EMFRAGMATOS).ToString() +
                                                " order by EntryName", Program.sqlCeConn);
                     sqlCeda.Fill(ds, "tipoi");
 
                     sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name +
-                                             " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.ENTOPISI_EMFRAGMATOS).ToString() +
+                                             " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.ENTOPISH_EMFRAGMATOS).ToString() +
                                              " order by EntryName", Program.sqlCeConn);
                     sqlCeda.Fill(ds, "entopisi");
                 }
@@ -230,13 +230,13 @@ namespace CardioData.WinForms
                 if (!Program.ApplicationIsOnSQL)
                 {
                     oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name +
-                                                 " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.TYPOS_EMFRAGMATOS).ToString() +
+                                                 " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.EIDOS_EMFRAGMATOS).ToString() +
                                                  " order by EntryName", Program.oleConn);
                     olecb = new OleDbCommandBuilder(oleda);
                     oleda.Fill(ds, "emfTypes");
 
                     OleDbDataAdapter oleda2 = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name +
-                                                 " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.ENTOPISI_EMFRAGMATOS).ToString() +
+                                                 " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.ENTOPISH_EMFRAGMATOS).ToString() +
                                                  " order by EntryName", Program.oleConn);
                     // The builder is created only for its side effect of attaching to the adapter.
                     // Nothing here saves through it.
@@ -248,13 +248,13 @@ namespace CardioData.WinForms
                     if (!Program.ApplicationIsOnCESQL)
                     {
                         sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name +
-                                                     " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.TYPOS_EMFRAGMATOS).ToString() +
+                                                     " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.EIDOS_EMFRAGMATOS).ToString() +
                                                      " order by EntryName", Program.sqlConn);
                         sqlcb = new SqlCommandBuilder(sqlda);
                         sqlda.Fill(ds, "emfTypes");
 
                         SqlDataAdapter sqlda2 = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name +
-                                                     " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.ENTOPISI_EMFRAGMATOS).ToString() +
+                                                     " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.ENTOPISH_EMFRAGMATOS).ToString() +
                                                      " order by EntryName", Program.sqlConn);
                         new SqlCommandBuilder(sqlda2);
                         sqlda2.Fill(ds, "emfEntopisi");
@@ -262,13 +262,13 @@ namespace CardioData.WinForms
                     else
                     {
                         sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name +
-                                                     " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.TYPOS_EMFRAGMATOS).ToString() +
+                                                     " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.EIDOS_EMFRAGMATOS).ToString() +
                                                      " order by EntryName", Program.sqlCeConn);
                         sqlCecb = new SqlCeCommandBuilder(sqlCeda);
                         sqlCeda.Fill(ds, "emfTypes");
 
                         SqlCeDataAdapter sqlCeda2 = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name +
-                                                     " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.ENTOPISI_EMFRAGMATOS).ToString() +
+                                                     " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.ENTOPISH_EMFRAGMATOS).ToString() +
                                                      " order by EntryName", Program.sqlCeConn);
                         new SqlCeCommandBuilder(sqlCeda2);
                         sqlCeda2.Fill(ds, "emfEntopisi");

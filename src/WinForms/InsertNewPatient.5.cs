@@ -57,23 +57,23 @@ namespace CardioData.WinForms
             // this form follows the same branching.
             if (Program.ApplicationIsOnSQL == false)
             {
-                oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + (int)(Program.TYPE_OF_ENTRY_LISTS.TYPOS_EMFRAGMATOS) + " order by EntryName", Program.oleConn);
+                oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + (int)(Program.TYPE_OF_ENTRY_LISTS.EIDOS_EMFRAGMATOS) + " order by EntryName", Program.oleConn);
                 oleda.Fill(ds, "tipoi");
-                oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + (int)(Program.TYPE_OF_ENTRY_LISTS.ENTOPISI_EMFRAGMATOS) + " order by EntryName", Program.oleConn);
+                oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + (int)(Program.TYPE_OF_ENTRY_LISTS.ENTOPISH_EMFRAGMATOS) + " order by EntryName", Program.oleConn);
                 oleda.Fill(ds, "entopisi");
             }
             else if (Program.ApplicationIsOnCESQL == false)
             {
-                sqlda = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + (int)(Program.TYPE_OF_ENTRY_LISTS.TYPOS_EMFRAGMATOS) + " order by EntryName", Program.sqlConn);
+                sqlda = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + (int)(Program.TYPE_OF_ENTRY_LISTS.EIDOS_EMFRAGMATOS) + " order by EntryName", Program.sqlConn);
                 sqlda.Fill(ds, "tipoi");
-                sqlda = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + (int)(Program.TYPE_OF_ENTRY_LISTS.ENTOPISI_EMFRAGMATOS) + " order by EntryName", Program.sqlConn);
+                sqlda = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + (int)(Program.TYPE_OF_ENTRY_LISTS.ENTOPISH_EMFRAGMATOS) + " order by EntryName", Program.sqlConn);
                 sqlda.Fill(ds, "entopisi");
             }
             else
             {
-                sqlCeda = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + (int)(Program.TYPE_OF_ENTRY_LISTS.TYPOS_EMFRAGMATOS) + " order by EntryName", Program.sqlCeConn);
+                sqlCeda = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + (int)(Program.TYPE_OF_ENTRY_LISTS.EIDOS_EMFRAGMATOS) + " order by EntryName", Program.sqlCeConn);
                 sqlCeda.Fill(ds, "tipoi");
-                sqlCeda = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + (int)(Program.TYPE_OF_ENTRY_LISTS.ENTOPISI_EMFRAGMATOS) + " order by EntryName", Program.sqlCeConn);
+                sqlCeda = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + (int)(Program.TYPE_OF_ENTRY_LISTS.ENTOPISH_EMFRAGMATOS) + " order by EntryName", Program.sqlCeConn);
                 sqlCeda.Fill(ds, "entopisi");
             }
 
@@ -164,28 +164,28 @@ namespace CardioData.WinForms
 
                 if (Program.ApplicationIsOnSQL == false)
                 {
-                    oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + (int)(Program.TYPE_OF_ENTRY_LISTS.TYPOS_EMFRAGMATOS) + " order by EntryName", Program.oleConn);
+                    oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + (int)(Program.TYPE_OF_ENTRY_LISTS.EIDOS_EMFRAGMATOS) + " order by EntryName", Program.oleConn);
                     olecb = new System.Data.OleDb.OleDbCommandBuilder(oleda);
                     oleda.Fill(ds, "emfTypes");
-                    var oleda1 = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + (int)(Program.TYPE_OF_ENTRY_LISTS.ENTOPISI_EMFRAGMATOS) + " order by EntryName", Program.oleConn);
+                    var oleda1 = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + (int)(Program.TYPE_OF_ENTRY_LISTS.ENTOPISH_EMFRAGMATOS) + " order by EntryName", Program.oleConn);
                     new System.Data.OleDb.OleDbCommandBuilder(oleda1);
                     oleda1.Fill(ds, "emfEntopisi");
                 }
                 else if (Program.ApplicationIsOnCESQL == false)
                 {
-                    sqlda = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + (int)(Program.TYPE_OF_ENTRY_LISTS.TYPOS_EMFRAGMATOS) + " order by EntryName", Program.sqlConn);
+                    sqlda = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + (int)(Program.TYPE_OF_ENTRY_LISTS.EIDOS_EMFRAGMATOS) + " order by EntryName", Program.sqlConn);
                     sqlcb = new System.Data.SqlClient.SqlCommandBuilder(sqlda);
                     sqlda.Fill(ds, "emfTypes");
-                    var sqlda1 = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + (int)(Program.TYPE_OF_ENTRY_LISTS.ENTOPISI_EMFRAGMATOS) + " order by EntryName", Program.sqlConn);
+                    var sqlda1 = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + (int)(Program.TYPE_OF_ENTRY_LISTS.ENTOPISH_EMFRAGMATOS) + " order by EntryName", Program.sqlConn);
                     new System.Data.SqlClient.SqlCommandBuilder(sqlda1);
                     sqlda1.Fill(ds, "emfEntopisi");
                 }
                 else
                 {
-                    sqlCeda = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + (int)(Program.TYPE_OF_ENTRY_LISTS.TYPOS_EMFRAGMATOS) + " order by EntryName", Program.sqlCeConn);
+                    sqlCeda = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + (int)(Program.TYPE_OF_ENTRY_LISTS.EIDOS_EMFRAGMATOS) + " order by EntryName", Program.sqlCeConn);
                     sqlCecb = new System.Data.SqlServerCe.SqlCeCommandBuilder(sqlCeda);
                     sqlCeda.Fill(ds, "emfTypes");
-                    var sqlCeda1 = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + (int)(Program.TYPE_OF_ENTRY_LISTS.ENTOPISI_EMFRAGMATOS) + " order by EntryName", Program.sqlCeConn);
+                    var sqlCeda1 = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + (int)(Program.TYPE_OF_ENTRY_LISTS.ENTOPISH_EMFRAGMATOS) + " order by EntryName", Program.sqlCeConn);
                     new System.Data.SqlServerCe.SqlCeCommandBuilder(sqlCeda1);
                     sqlCeda1.Fill(ds, "emfEntopisi");
                 }

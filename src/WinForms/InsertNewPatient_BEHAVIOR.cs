@@ -34,19 +34,19 @@ namespace CardioData.WinForms
                     // The EntryType filter takes the enum's integer value, so the numbers stored
                     // in the table must match TYPE_OF_ENTRY_LISTS. Rows come back sorted by
                     // EntryName, and that is the order they appear in.
-                    this.oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.EIDOS_ARRYTHMIAS) + " order by EntryName", Program.oleConn);
+                    this.oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.ARITHMIOLOGIKO_ISTORIKO) + " order by EntryName", Program.oleConn);
                     this.olecb = new OleDbCommandBuilder(this.oleda);
                     this.oleda.Fill(ds, "EntryLists");
                 }
                 else if (!Program.ApplicationIsOnCESQL)
                 {
-                    this.sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.EIDOS_ARRYTHMIAS) + " order by EntryName", Program.sqlConn);
+                    this.sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.ARITHMIOLOGIKO_ISTORIKO) + " order by EntryName", Program.sqlConn);
                     this.sqlcb = new SqlCommandBuilder(this.sqlda);
                     this.sqlda.Fill(ds, "EntryLists");
                 }
                 else
                 {
-                    this.sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.EIDOS_ARRYTHMIAS) + " order by EntryName", Program.sqlCeConn);
+                    this.sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.ARITHMIOLOGIKO_ISTORIKO) + " order by EntryName", Program.sqlCeConn);
                     this.sqlCecb = new SqlCeCommandBuilder(this.sqlCeda);
                     this.sqlCeda.Fill(ds, "EntryLists");
                 }

@@ -41,19 +41,19 @@ namespace CardioData.WinForms.Examinations
                 // "EntryLists".
                 if (!Program.ApplicationIsOnSQL)
                 {
-                    oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.C24WRH_ALLO) + " order by EntryName", Program.oleConn);
+                    oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS._24WRH_EKG_ALLO) + " order by EntryName", Program.oleConn);
                     olecb = new OleDbCommandBuilder(oleda);
                     oleda.Fill(ds, "EntryLists");
                 }
                 else if (!Program.ApplicationIsOnCESQL)
                 {
-                    sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.C24WRH_ALLO) + " order by EntryName", Program.sqlConn);
+                    sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS._24WRH_EKG_ALLO) + " order by EntryName", Program.sqlConn);
                     sqlcb = new SqlCommandBuilder(sqlda);
                     sqlda.Fill(ds, "EntryLists");
                 }
                 else
                 {
-                    sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.C24WRH_ALLO) + " order by EntryName", Program.sqlCeConn);
+                    sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS._24WRH_EKG_ALLO) + " order by EntryName", Program.sqlCeConn);
                     sqlCecb = new SqlCeCommandBuilder(sqlCeda);
                     sqlCeda.Fill(ds, "EntryLists");
                 }

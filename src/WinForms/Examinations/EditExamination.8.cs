@@ -136,7 +136,7 @@ namespace CardioData.WinForms.Examinations
             // reflects any conversion the DataColumn applied to the value.
             sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[index++]);
             newRow["ProselefsiDate"] = udteProseleusiDate.Value;
-            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.DATE, Program.ApplicationIsOnSQL, newRow[index++]);
+            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.DATETIME, Program.ApplicationIsOnSQL, newRow[index++]);
             // Tree selections are stored as one string of IDs built by GetIDsStringFromTree, and
             // read back in the same format.
             newRow["AitiaProselefsisIDs"] = Functions.GetIDsStringFromTree(utAitiesProseleusis);
@@ -146,11 +146,11 @@ namespace CardioData.WinForms.Examinations
             newRow["Ypsos"] = uneEmfanisi_Ypsos.Value;
             sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[index++]);
             newRow["Varos"] = uneEmfanisi_Baros.Value;
-            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.REAL, Program.ApplicationIsOnSQL, newRow[index++]);
+            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[index++]);
             newRow["BMI"] = uneEmfanisi_BMI.Value;
-            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.REAL, Program.ApplicationIsOnSQL, newRow[index++]);
+            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[index++]);
             newRow["WHR"] = uneEmfanisi_WHR.Value;
-            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.REAL, Program.ApplicationIsOnSQL, newRow[index++]);
+            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[index++]);
             newRow["GenikiEmfanisiIDs"] = Functions.GetIDsStringFromTree(utEmfanisiGeniki);
             sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, newRow[index++]);
             newRow["GenikiEmfanisiRemarks"] = uteEmfanisiRemarks.Text;
@@ -412,17 +412,17 @@ namespace CardioData.WinForms.Examinations
             // The spirometry values are passed as REAL, so they keep their decimals, unlike the
             // catheterisation values above, which are passed as INTEGER.
             newRow["SPIROMETRISI_FEV1"] = uneSpirometrisiFEV1.Value;
-            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.REAL, Program.ApplicationIsOnSQL, newRow[index++]);
+            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[index++]);
             newRow["SPIROMETRISI_FVC"] = uneSpirometrisiFVC.Value;
-            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.REAL, Program.ApplicationIsOnSQL, newRow[index++]);
+            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[index++]);
             newRow["SPIROMETRISI_FEV_FVC"] = uneSpirometrisiFEV_FVC.Value;
-            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.REAL, Program.ApplicationIsOnSQL, newRow[index++]);
+            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[index++]);
             newRow["SPIROMETRISI_TLC"] = uneSpirometrisiTLC.Value;
-            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.REAL, Program.ApplicationIsOnSQL, newRow[index++]);
+            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[index++]);
             newRow["SPIROMETRISI_VC"] = uneSpirometrisiVC.Value;
-            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.REAL, Program.ApplicationIsOnSQL, newRow[index++]);
+            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[index++]);
             newRow["SPIROMETRISI_TLCO"] = uneSpirometrisiTLCO.Value;
-            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.REAL, Program.ApplicationIsOnSQL, newRow[index++]);
+            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[index++]);
             newRow["SPIROMETRISI_Remarks"] = uteSpirometrisiRemarks.Text;
             sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, newRow[index++]);
             #endregion
@@ -440,11 +440,11 @@ namespace CardioData.WinForms.Examinations
             // The column is named ORSIMA while the rest of this group uses OPSIMA. The names must
             // match the table exactly, whatever the spelling.
             newRow["ORSIMA_QRSDuration"] = uneOpsimaQRSDuration.Value;
-            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.REAL, Program.ApplicationIsOnSQL, newRow[index++]);
+            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[index++]);
             newRow["OPSIMA_RMSLast"] = uneOpsimaRMSLast40msec.Value;
-            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.REAL, Program.ApplicationIsOnSQL, newRow[index++]);
+            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[index++]);
             newRow["OPSIMA_DurationUnder"] = uneOpsimaDurationUnder40uv.Value;
-            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.REAL, Program.ApplicationIsOnSQL, newRow[index++]);
+            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[index++]);
             newRow["OPSIMA_Remarks"] = uteOpsimaRemarks.Text;
             sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.STRING, Program.ApplicationIsOnSQL, newRow[index++]);
             #endregion
@@ -466,17 +466,17 @@ namespace CardioData.WinForms.Examinations
             // The Holter blood pressure values come last in the table, and their order here must
             // match the column list.
             newRow["HOLTER_AP_Day_S"] = uneHOLTER_Day_S.Value;
-            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.REAL, Program.ApplicationIsOnSQL, newRow[index++]);
+            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[index++]);
             newRow["HOLTER_AP_Day_D"] = uneHOLTER_Day_D.Value;
-            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.REAL, Program.ApplicationIsOnSQL, newRow[index++]);
+            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[index++]);
             newRow["HOLTER_AP_Night_S"] = uneHOLTER_Night_S.Value;
-            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.REAL, Program.ApplicationIsOnSQL, newRow[index++]);
+            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[index++]);
             newRow["HOLTER_AP_Night_D"] = uneHOLTER_Night_D.Value;
-            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.REAL, Program.ApplicationIsOnSQL, newRow[index++]);
+            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[index++]);
             newRow["HOLTER_AP_24w_S"] = uneHOLTER_24w_S.Value;
-            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.REAL, Program.ApplicationIsOnSQL, newRow[index++]);
+            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[index++]);
             newRow["HOLTER_AP_24w_D"] = uneHOLTER_24w_D.Value;
-            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.REAL, Program.ApplicationIsOnSQL, newRow[index++]);
+            sSQL += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[index++]);
 
             #region sql string-end
             // This drops the final character added by the last value fragment, so the list can be

@@ -35,19 +35,19 @@ namespace CardioData.WinForms.Examinations
                 // otherwise SQL Server Compact. The query is the same text for all three.
                 if (!Program.ApplicationIsOnSQL)
                 {
-                    oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)(Program.TYPE_OF_ENTRY_LISTS.EKG_ALLO)).ToString() + " order by EntryName", Program.oleConn);
+                    oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)(Program.TYPE_OF_ENTRY_LISTS.HLEKTROKARDIOGRAFHMA_OTHER)).ToString() + " order by EntryName", Program.oleConn);
                     olecb = new OleDbCommandBuilder(oleda);
                     oleda.Fill(ds, "EntryLists");
                 }
                 else if (!Program.ApplicationIsOnCESQL)
                 {
-                    sqlda = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)(Program.TYPE_OF_ENTRY_LISTS.EKG_ALLO)).ToString() + " order by EntryName", Program.sqlConn);
+                    sqlda = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)(Program.TYPE_OF_ENTRY_LISTS.HLEKTROKARDIOGRAFHMA_OTHER)).ToString() + " order by EntryName", Program.sqlConn);
                     sqlcb = new System.Data.SqlClient.SqlCommandBuilder(sqlda);
                     sqlda.Fill(ds, "EntryLists");
                 }
                 else //SQLCE
                 {
-                    sqlCeda = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)(Program.TYPE_OF_ENTRY_LISTS.EKG_ALLO)).ToString() + " order by EntryName", Program.sqlCeConn);
+                    sqlCeda = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)(Program.TYPE_OF_ENTRY_LISTS.HLEKTROKARDIOGRAFHMA_OTHER)).ToString() + " order by EntryName", Program.sqlCeConn);
                     sqlCecb = new System.Data.SqlServerCe.SqlCeCommandBuilder(sqlCeda);
                     sqlCeda.Fill(ds, "EntryLists");
                 }

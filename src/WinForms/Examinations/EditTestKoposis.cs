@@ -125,7 +125,7 @@ namespace CardioData.WinForms.Examinations
 
                 // Only recovery-stage entries; this table seeds the recovery grid's rows and its
                 // drop-down.
-                oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.STADIA_TK_METRISHS).ToString() + " order by EntryName", Program.oleConn);
+                oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.STADIA_AFTER_TEST_KOPWSHS).ToString() + " order by EntryName", Program.oleConn);
                 oleda.Fill(ds, "stadiaafter");
 
                 // The tk adapter is filled last and given a command builder, so the generated
@@ -143,7 +143,7 @@ namespace CardioData.WinForms.Examinations
                 sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " order by EntryName", Program.sqlConn);
                 sqlda.Fill(ds, "entrylists");
 
-                sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.STADIA_TK_METRISHS).ToString()+ " order by EntryName", Program.sqlConn);
+                sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.STADIA_AFTER_TEST_KOPWSHS).ToString()+ " order by EntryName", Program.sqlConn);
                 sqlda.Fill(ds, "stadiaafter");
 
                 sqlda = new SqlDataAdapter("select * from " + Program.TestKoposisTable_Name + " where ID=" + selectedExaminationID.ToString(), Program.sqlConn);
@@ -158,7 +158,7 @@ namespace CardioData.WinForms.Examinations
                 sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " order by EntryName", Program.sqlCeConn);
                 sqlCeda.Fill(ds, "entrylists");
 
-                sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.STADIA_TK_METRISHS).ToString() + " order by EntryName", Program.sqlCeConn);
+                sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.STADIA_AFTER_TEST_KOPWSHS).ToString() + " order by EntryName", Program.sqlCeConn);
                 sqlCeda.Fill(ds, "stadiaafter");
 
                 sqlCeda = new SqlCeDataAdapter("select * from " + Program.TestKoposisTable_Name + " where ID=" + selectedExaminationID.ToString(), Program.sqlCeConn);

@@ -41,17 +41,17 @@ namespace CardioData.WinForms.Examinations {
                     // EntryType takes the enum's integer value, so the stored type codes have to
                     // keep the same numbering as TYPE_OF_ENTRY_LISTS. Sorting by EntryName sets
                     // the order in which the nodes are shown.
-                    this.oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.AKROASI_THORAKOS).ToString() + " order by EntryName", Program.oleConn);
+                    this.oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.AKROASH_THWRAKOS).ToString() + " order by EntryName", Program.oleConn);
                     olecb = new OleDbCommandBuilder(oleda);
                     oleda.Fill(ds, "EntryLists");
                 }
                 else if (!Program.ApplicationIsOnCESQL) {
-                    this.sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.AKROASI_THORAKOS).ToString() + " order by EntryName", Program.sqlConn);
+                    this.sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.AKROASH_THWRAKOS).ToString() + " order by EntryName", Program.sqlConn);
                     sqlcb = new SqlCommandBuilder(sqlda);
                     sqlda.Fill(ds, "EntryLists");
                 }
                 else {
-                    this.sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.AKROASI_THORAKOS).ToString() + " order by EntryName", Program.sqlCeConn);
+                    this.sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.AKROASH_THWRAKOS).ToString() + " order by EntryName", Program.sqlCeConn);
                     sqlCecb = new SqlCeCommandBuilder(sqlCeda);
                     sqlCeda.Fill(ds, "EntryLists");
                 }

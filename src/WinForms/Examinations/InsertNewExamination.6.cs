@@ -166,11 +166,11 @@ namespace CardioData.WinForms.Examinations
 
             // Set PatientID field
             newRow["PatientID"] = selectedPatientID;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Proselefsi Date
             newRow["ProselefsiDate"] = udteProseleusiDate.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DATE, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DATETIME, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Aitiologia Proselefsis
             newRow["AitiaProselefsisIDs"] = Functions.GetIDsStringFromTree(utAitiesProseleusis);
@@ -182,20 +182,20 @@ namespace CardioData.WinForms.Examinations
 
             // Set Ypsos
             newRow["Ypsos"] = uneEmfanisi_Ypsos.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Baros
             newRow["Varos"] = uneEmfanisi_Baros.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DOUBLE, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set BMI
             newRow["BMI"] = uneEmfanisi_BMI.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DOUBLE,
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL,
                 Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set WHR
             newRow["WHR"] = uneEmfanisi_WHR.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DOUBLE,
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL,
                 Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Genikh Emfanisi
@@ -212,11 +212,11 @@ namespace CardioData.WinForms.Examinations
 
             // Set Artiriako Sixnotita
             newRow["ARTHRIAKOS_Sixnotita"] = uosAntikeimeniki_SyxnotitaArtiriakouSfigmou.CheckedIndex;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Synxotita Artiriakou Sfigmou
             newRow["SfigmosNotNormal"] = uneAntikeimeniki_SyxnotitaArtiriakouSfigmou.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Poiotita Artiriakou Sfigmou
             newRow["PoiotitaArtiriakouSfigmouIDs"] = Functions.GetIDsStringFromTree(utAntikeimeniki_PoiotitaArtiriakouSfigmou);
@@ -228,23 +228,23 @@ namespace CardioData.WinForms.Examinations
 
             // Set Piesh Systoliki
             newRow["ARTHRIAKH_PIESH_Systoliki"] = uneArtiriakiPiesi_Systoliki.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Piesh Diastoliki
             newRow["ARTHRIAKH_PIESH_Diastoliki"] = uneArtiriakiPiesi_Diastoliki.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Piesh Orthia Systoliki
             newRow["ARTHRIAKH_PIESH_OrthiaSystoliki"] = uneArtiriakiPiesi_SystolikiOrthia.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Piesh Orthia Diastoliki
             newRow["ARTHRIAKH_PIESH_OrthiaDiastoliki"] = uneArtiriakiPiesi_DiastolikiOrthia.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Piesh Diaforea sto braxioniono
             newRow["ARTHRIAKH_PIESH_DiaforaStiBraxionio"] = uceArtiriakiPiesi_DiaforaBraxionio.Checked;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Piesh Diaforea sto braxioniono Text
             newRow["ARTHRIAKH_PIESH_DiaforaStinBraxionioText"] = uteArtiriakiPiesi_Remarks.Text;
@@ -264,7 +264,7 @@ namespace CardioData.WinForms.Examinations
 
             // Set Diatasi sfaggitidwn
             newRow["DiatasiSfaggitidwn"] = uceDiatasiSfagitidwn.Checked;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Derma Akra Oidima Remarks
             newRow["DermaAkraOidimaRemarks"] = uteDermaAkraOidimaRemarks.Text;
@@ -272,7 +272,7 @@ namespace CardioData.WinForms.Examinations
 
             // Set Anapneustiko Dyspnoia
             newRow["ANAPNEYSTIKO_Dyspnoia"] = uceDispnia.Checked;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Dyspnoia
             newRow["DispnoiaIDs"] = Functions.GetIDsStringFromTree(utDispnia);
@@ -296,15 +296,15 @@ namespace CardioData.WinForms.Examinations
 
             // Set Kardiaki Exetasi S3
             newRow["KARDIAKH_EXETASI_S3"] = uosKardiakiS3.CheckedIndex;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Kardiaki Exetasi S4
             newRow["KARDIAKH_EXETASI_S4"] = uosKardiakiS4.CheckedIndex;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Kardiaki Exetasi Klik
             newRow["KARDIAKH_EXETASI_KLIK"] = uosKardiakiKlik.CheckedIndex;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Kardiaki Exetasi Klik text
             newRow["KARDIAKH_EXETASI_KLIKText"] = uteKardiakiKlik.Text;
@@ -312,7 +312,7 @@ namespace CardioData.WinForms.Examinations
 
             // Set Kardiaki Exetasi Fisimata
             newRow["KARDIAKH_EXETASI_Fisimata"] = uosKardiakiFisimata.CheckedIndex;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Kardiaki Exetasi Fisimata systoliko
             newRow["KARDIAKH_EXETASI_FisimataSystoliko"] = uteKardiakiFisimataSystoliko.Text;
@@ -328,7 +328,7 @@ namespace CardioData.WinForms.Examinations
 
             // Set Koilia Hpatomagalia
             newRow["KOILIA_Hpatomagalia"] = uceKoiliaHpatomegalia.Checked ? 1 : 0;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Koilia Hpatomagalia Text
             newRow["KOILIA_HpatomegaliaText"] = uteKoiliaHpatomegalia.Text;
@@ -336,7 +336,7 @@ namespace CardioData.WinForms.Examinations
 
             // Set Koilia Hpatosfagidiki Palindromis
             newRow["KOILIA_HpatosfagidikiPalindromis"] = uceKoiliaHpatosfagitidikiPalindromisi.Checked ? 1 : 0;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Koilia Hpatosfagidiki Palindromis
             newRow["KOILIA_HpatosfagidikiPalindromisText"] = uteKoiliaHpatosfagitidikiPalindromisi.Text;
@@ -344,7 +344,7 @@ namespace CardioData.WinForms.Examinations
 
             // Set Koilia Askitis
             newRow["KOILIA_Askitis"] = uceKoiliaAskitis.Checked ? 1 : 0;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Koilia Askitis
             newRow["KOILIA_AskitisText"] = uteKoiliaAskitis.Text;
@@ -352,7 +352,7 @@ namespace CardioData.WinForms.Examinations
 
             // Set Koilia Splinomegalia
             newRow["KOILIA_Splinomegalia"] = uceKoiliaSplinomegalia.Checked ? 1 : 0;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Koilia Splinomegalia
             newRow["KOILIA_SplinomegaliaText"] = uteKoiliaSplinomegalia.Text;
@@ -364,7 +364,7 @@ namespace CardioData.WinForms.Examinations
 
             // Set Koilia Fisima
             newRow["KOILIA_Fisima"] = uceKoiliaFisima.Checked ? 1 : 0;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Koilia Fisima
             newRow["KOILIA_FisimaText"] = uteKoiliaFisima.Text;
@@ -376,95 +376,95 @@ namespace CardioData.WinForms.Examinations
 
             // Set Periferikes thesh 1
             newRow["PERIFERIKES_Thesi1"] = (int)thesi1Type;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Periferikes thesh 2
             newRow["PERIFERIKES_Thesi2"] = (int)thesi2Type;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Periferikes thesh 3
             newRow["PERIFERIKES_Thesi3"] = (int)thesi3Type;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Periferikes thesh 4
             newRow["PERIFERIKES_Thesi4"] = (int)thesi4Type;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Periferikes thesh 5
             newRow["PERIFERIKES_Thesi5"] = (int)thesi5Type;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Periferikes thesh 6
             newRow["PERIFERIKES_Thesi6"] = (int)thesi6Type;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Periferikes thesh 7
             newRow["PERIFERIKES_Thesi7"] = (int)thesi7Type;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Periferikes thesh 8
             newRow["PERIFERIKES_Thesi8"] = (int)thesi8Type;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Periferikes thesh 9
             newRow["PERIFERIKES_Thesi9"] = (int)thesi9Type;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Periferikes thesh 10
             newRow["PERIFERIKES_Thesi10"] = (int)thesi10Type;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Periferikes thesh 11
             newRow["PERIFERIKES_Thesi11"] = (int)thesi11Type;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Periferikes thesh 12
             newRow["PERIFERIKES_Thesi12"] = (int)thesi12Type;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Hlektrokardiografima Sixnotita
             newRow["HLEKTRO_Sixnotita"] = uneHlektrokardiografimaSyxnotita.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Hlektrokardiografima Atrialis Fibrilatio
             newRow["HLEKTRO_AF"] = uceHlektrokardiografimaAF.Checked;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Hlektrokardiografima PVCs
             newRow["HLEKTRO_PVCs"] = uceHlektrokardiografimaPVCs.Checked;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Hlektrokardiografima RBBB
             newRow["HLEKTRO_RBBB"] = uceHlektrokardiografimaRBBB.Checked;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Hlektrokardiografima LBBB
             newRow["HLEKTRO_LBBB"] = uceHlektrokardiografimaLBBB.Checked;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Hlektrokardiografima LAH
             newRow["HLEKTRO_LAH"] = uceHlektrokardiografimaLAH.Checked;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Hlektrokardiografima LPH
             newRow["HLEKTRO_LPH"] = uceHlektrokardiografimaLPH.Checked;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Hlektrokardiografima Diataraxes STT
             newRow["HLEKTRO_DiataraxesSTT"] = uceHlektrokardiografimaDiataraxesSTT.Checked;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Hlektrokardiografima Yparxi Q
             newRow["HLEKTRO_YparxiQ"] = uceHlektrokardiografimaYparxiQ.Checked;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Hlektrokardiografima LVH
             newRow["HLEKTRO_LVH"] = uceHlektrokardiografimaLVH.Checked;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Hlektrokardiografima Allo
             newRow["HLEKTRO_Other"] = uceHlektrokardiografimaAllo.Checked;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Hlektrokardiografima Allo ids
             newRow["HLEKTRO_OtherText"] = Functions.GetIDsStringFromTree(utHlektrokardiografimaAllo);
@@ -480,19 +480,19 @@ namespace CardioData.WinForms.Examinations
 
             // Set Thorakos Simforisi
             newRow["THORAKOS_Simforisi"] = uceAktinografiaSymforisi.Checked;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Thorakos Pleuritiki Aristera
             newRow["THORAKOS_PlevritikiSilogaAristera"] = uceAktinografiaPleuritikiAristera.Checked;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Thorakos Pleuritiki Dexia
             newRow["THORAKOS_PlevritikiSilogiDexia"] = uceAktinografiaPleuritikiDexia.Checked;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Thorakos Allo
             newRow["THORAKOS_Other"] = uceAktinografiaAllo.Checked;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Thorakos Allo
             newRow["THORAKOS_OtherText"] = Functions.GetIDsStringFromTree(utAktinografiaAllo);
@@ -504,11 +504,11 @@ namespace CardioData.WinForms.Examinations
 
             // Set Anazitisi Stithagxi
             newRow["ANAZHTHSH_Stithagxi"] = uceAAIStithagxi.Checked ? 1 : 0;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Anazitisi Spinthirografima
             newRow["ANAZHTHSH_Spinthirografima"] = uosAAISpinthirografimaMyokardiou.CheckedIndex;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Anazitisi Spinthirografima Remarks
             newRow["ANAZHTHSH_SpinthirografimaRemarks"] = uteAAIRemarks.Text;
@@ -520,19 +520,19 @@ namespace CardioData.WinForms.Examinations
 
             // Set Holter SAP
             newRow["HOLTER_Sap"] = (int)uneHolter_Sap.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Holter DAP
             newRow["HOLTER_Dap"] = (int)uneHolter_Dap.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Holter Deeper
             newRow["HOLTER_Deeper"] = uosHolter_Deeper.CheckedIndex;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Holter Pathologiko
             newRow["HOLTER_Pathologiko"] = uosHolter_Pathologiko.CheckedIndex;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Holter Remarks
             newRow["HOLTER_Remarks"] = uteHolterRemarks.Text;
@@ -544,39 +544,39 @@ namespace CardioData.WinForms.Examinations
 
             // Set WRH MaximumHR
             newRow["WRH_MaximumHR"] = une24WRHMaxHR.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set WRH MinimumHR
             newRow["WRH_MinimumHR"] = une24WRHMinHR.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set WRH EpeisodiaYperkiliakisTaxykardias
             newRow["WRH_EpeisodiaYperkiliakisTaxykardias"] = uce24WRHEpisodiaYperkiliakisTaxykardias.Checked ? 1 : 0;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set WRH EpisodiaKolpikisMarmarigis
             newRow["WRH_EpisodiaKolpikisMarmarigis"] = uce24WRHEpisodiaKolpikisMarmarigis.Checked ? 1 : 0;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set WRH EktopiKoiliakiDrastiriotita
             newRow["WRH_EktopiKoiliakiDrastiriotita"] = uce24WRHEktopiKoiliakiDrastiriotita.Checked ? 1 : 0;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set 24WRH ArithmosAna24wro
             newRow["WRH_ArithmosAna24wro"] = une24WRHArithmosAna24wro.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set 24WRH EpeisodiaNSVT
             newRow["WRH_EpisodiaNSVT"] = une24WRHEpisodiaNSVT.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set 24WRH EpisodiaSVT
             newRow["WRH_EpisodiaSVT"] = une24WRHEpisodiaSVT.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set 24WRH MaxSixnotita
             newRow["WRH_MaxSixnotita"] = une24WRHMaxSyxnotita.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set 24WRH Alles
             newRow["WRH_Alles"] = Functions.GetIDsStringFromTree(ut24WRHAllo);
@@ -588,39 +588,39 @@ namespace CardioData.WinForms.Examinations
 
             // Set Dexios Kathetiriasmos RA
             newRow["DEXIOSKATHETIRIASMOS_RA"] = uneDexiosKathetiriasmosRA.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Dexios Kathetiriasmos RV
             newRow["DEXIOSKATHETIRIASMOS_RV"] = uneDexiosKathetiriasmosRV.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Dexios Kathetiriasmos PAMEAN
             newRow["DEXIOSKATHETIRIASMOS_PAMean"] = UNEDexiosKathetiriasmosPAMEAN.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Dexios Kathetiriasmos SPAP
             newRow["DEXIOSKATHETIRIASMOS_SPAP"] = uneDexiosKathetiriasmosSPAP.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Dexios Kathetiriasmos DPAP
             newRow["DEXIOSKATHETIRIASMOS_DPAP"] = uneDexiosKathetiriasmosDPAP.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Dexios Kathetiriasmos PCW
             newRow["DEXIOSKATHETIRIASMOS_PCW"] = uneDexiosKathetiriasmosPCW.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Dexios Kathetiriasmos CO
             newRow["DEXIOSKATHETIRIASMOS_CO"] = uneDexiosKathetiriasmosCO.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Dexios Kathetiriasmos PVR
             newRow["DEXIOSKATHETIRIASMOS_PVR"] = uneDexiosKathetiriasmosPVR.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Dexios Kathetiriasmos SVR
             newRow["DEXIOSKATHETIRIASMOS_SVR"] = uneDexiosKathetiriasmosSVR.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Dexios Kathetiriasmos Remarks
             newRow["DEXIOSKATHETIRIASMOS_Remarks"] = uteDexiosKathetiriasmosRemarks.Text;
@@ -628,27 +628,27 @@ namespace CardioData.WinForms.Examinations
 
             // Set Spirometrisi FEV1
             newRow["SPIROMETRISI_FEV1"] = uneSpirometrisiFEV1.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DOUBLE, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Spirometrisi FVC
             newRow["SPIROMETRISI_FVC"] = uneSpirometrisiFVC.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DOUBLE, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Spirometrisi FEV_FVC
             newRow["SPIROMETRISI_FEV_FVC"] = uneSpirometrisiFEV_FVC.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DOUBLE, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Spirometrisi TLC
             newRow["SPIROMETRISI_TLC"] = uneSpirometrisiTLC.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DOUBLE, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Spirometrisi VC
             newRow["SPIROMETRISI_VC"] = uneSpirometrisiVC.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DOUBLE, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Spirometrisi TLCO
             newRow["SPIROMETRISI_TLCO"] = uneSpirometrisiTLCO.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DOUBLE, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Spirometrisi Remarks
             newRow["SPIROMETRISI_Remarks"] = uteSpirometrisiRemarks.Text;
@@ -656,11 +656,11 @@ namespace CardioData.WinForms.Examinations
 
             // Set RadioIsotopiki KEAristeris
             newRow["RADIOISOTOPIKI_KEAristeris"] = uneRadioisotopikiKEAristeris.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set RadioIsotopiki KEDexias
             newRow["RADIOISOTOPIKI_KEDexias"] = uneRadioisotopikiKEDexias.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set RadioIsotopiki Remarks
             newRow["RADIOISOTOPIKI_Remarks"] = uteRadioisotopikiRemarks.Text;
@@ -668,15 +668,15 @@ namespace CardioData.WinForms.Examinations
 
             // Set Orsima QRSDuration
             newRow["ORSIMA_QRSDuration"] = uneOpsimaQRSDuration.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DOUBLE, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Opsima RMSLast
             newRow["OPSIMA_RMSLast"] = uneOpsimaRMSLast40msec.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DOUBLE, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Opsima DurationUnder
             newRow["OPSIMA_DurationUnder"] = uneOpsimaDurationUnder40uv.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DOUBLE, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set Opsima Remarks
             newRow["OPSIMA_Remarks"] = uteOpsimaRemarks.Text;
@@ -692,36 +692,36 @@ namespace CardioData.WinForms.Examinations
 
             // Set AppUserID
             newRow["AppUserID"] = Program.appUserID;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set HLEKTRO_SR
             newRow["HLEKTRO_SR"] = uceHLEKTRO_SR.Checked ? 1 : 0;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INT, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.INTEGER, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
 
             // Set HOLTER_AP_Day_S
             newRow["HOLTER_AP_Day_S"] = uneHOLTER_Day_S.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DOUBLE, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set HOLTER_AP_Day_D
             newRow["HOLTER_AP_Day_D"] = uneHOLTER_Day_D.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DOUBLE, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set HOLTER_AP_Night_S
             newRow["HOLTER_AP_Night_S"] = uneHOLTER_Night_S.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DOUBLE, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set HOLTER_AP_Night_D
             newRow["HOLTER_AP_Night_D"] = uneHOLTER_Night_D.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DOUBLE, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set HOLTER_AP_24w_S
             newRow["HOLTER_AP_24w_S"] = uneHOLTER_24w_S.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DOUBLE, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
             // Set HOLTER_AP_24w_D
             newRow["HOLTER_AP_24w_D"] = uneHOLTER_24w_D.Value;
-            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DOUBLE, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
+            insertQuery += Functions.ProduceQueryValue(Program.VALUE_TYPES.DECIMAL, Program.ApplicationIsOnSQL, newRow[parameterCount++]);  // if the database is Mobile it considers it MS SQL
 
 
             insertQuery = insertQuery.Remove(insertQuery.Length - 1);

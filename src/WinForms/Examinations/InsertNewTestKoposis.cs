@@ -51,21 +51,21 @@ namespace CardioData.WinForms.Examinations
                 // Ordering by StadioOrder sets both the grid row order and the dropdown order.
                 oleda = new OleDbDataAdapter("select * from " + Program.StadiaTKTable_Name + " order by StadioOrder", Program.oleConn);
                 oleda.Fill(ds, "stadia");
-                oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.BAFTISMATA_FORWNS_TEST_KOPWSHS).ToString() + " order by EntryName", Program.oleConn);
+                oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.STADIA_AFTER_TEST_KOPWSHS).ToString() + " order by EntryName", Program.oleConn);
                 oleda.Fill(ds, "stadiaafter");
             }
             else if (!Program.ApplicationIsOnCESQL)
             {
                 sqlda = new SqlDataAdapter("select * from " + Program.StadiaTKTable_Name + " order by StadioOrder", Program.sqlConn);
                 sqlda.Fill(ds, "stadia");
-                sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.BAFTISMATA_FORWNS_TEST_KOPWSHS).ToString() + " order by EntryName", Program.sqlConn);
+                sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.STADIA_AFTER_TEST_KOPWSHS).ToString() + " order by EntryName", Program.sqlConn);
                 sqlda.Fill(ds, "stadiaafter");
             }
             else
             {
                 sqlCeda = new SqlCeDataAdapter("select * from " + Program.StadiaTKTable_Name + " order by StadioOrder", Program.sqlCeConn);
                 sqlCeda.Fill(ds, "stadia");
-                sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.BAFTISMATA_FORWNS_TEST_KOPWSHS).ToString() + " order by EntryName", Program.sqlCeConn);
+                sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.STADIA_AFTER_TEST_KOPWSHS).ToString() + " order by EntryName", Program.sqlCeConn);
                 sqlCeda.Fill(ds, "stadiaafter");
             }
 
@@ -489,7 +489,7 @@ namespace CardioData.WinForms.Examinations
                 {
                     oleda = new OleDbDataAdapter("select * from " + Program.StadiaTKTable_Name + " order by StadioOrder", Program.oleConn);
                     oleda.Fill(ds, "stadia");
-                    oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.BAFTISMATA_FORWNS_TEST_KOPWSHS).ToString() + " order by EntryName", Program.oleConn);
+                    oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.STADIA_AFTER_TEST_KOPWSHS).ToString() + " order by EntryName", Program.oleConn);
                     oleda.Fill(ds, "stadiaafter");
                     oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.AITIES_TK).ToString() + " order by EntryName", Program.oleConn);
                     olecb = new OleDbCommandBuilder(oleda);
@@ -499,7 +499,7 @@ namespace CardioData.WinForms.Examinations
                 {
                     sqlda = new SqlDataAdapter("select * from " + Program.StadiaTKTable_Name + " order by StadioOrder", Program.sqlConn);
                     sqlda.Fill(ds, "stadia");
-                    sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.BAFTISMATA_FORWNS_TEST_KOPWSHS).ToString() + " order by EntryName", Program.sqlConn);
+                    sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.STADIA_AFTER_TEST_KOPWSHS).ToString() + " order by EntryName", Program.sqlConn);
                     sqlda.Fill(ds, "stadiaafter");
                     sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.AITIES_TK).ToString() + " order by EntryName", Program.sqlConn);
                     sqlcb = new SqlCommandBuilder(sqlda);
@@ -509,7 +509,7 @@ namespace CardioData.WinForms.Examinations
                 {
                     sqlCeda = new SqlCeDataAdapter("select * from " + Program.StadiaTKTable_Name + " order by StadioOrder", Program.sqlCeConn);
                     sqlCeda.Fill(ds, "stadia");
-                    sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.BAFTISMATA_FORWNS_TEST_KOPWSHS).ToString() + " order by EntryName", Program.sqlCeConn);
+                    sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.STADIA_AFTER_TEST_KOPWSHS).ToString() + " order by EntryName", Program.sqlCeConn);
                     sqlCeda.Fill(ds, "stadiaafter");
                     sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.AITIES_TK).ToString() + " order by EntryName", Program.sqlCeConn);
                     sqlCecb = new SqlCeCommandBuilder(sqlCeda);
@@ -563,7 +563,7 @@ namespace CardioData.WinForms.Examinations
                 {
                     oleda = new OleDbDataAdapter("select * from " + Program.StadiaTKTable_Name + " order by StadioOrder", Program.oleConn);
                     oleda.Fill(ds, "stadia");
-                    oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.BAFTISMATA_FORWNS_TEST_KOPWSHS).ToString() + " order by EntryName", Program.oleConn);
+                    oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.STADIA_AFTER_TEST_KOPWSHS).ToString() + " order by EntryName", Program.oleConn);
                     oleda.Fill(ds, "stadiaafter");
                     oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.AITIES_DIAKOPHS_TK).ToString() + " order by EntryName", Program.oleConn);
                     olecb = new OleDbCommandBuilder(oleda);
@@ -573,7 +573,7 @@ namespace CardioData.WinForms.Examinations
                 {
                     sqlda = new SqlDataAdapter("select * from " + Program.StadiaTKTable_Name + " order by StadioOrder", Program.sqlConn);
                     sqlda.Fill(ds, "stadia");
-                    sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.BAFTISMATA_FORWNS_TEST_KOPWSHS).ToString() + " order by EntryName", Program.sqlConn);
+                    sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.STADIA_AFTER_TEST_KOPWSHS).ToString() + " order by EntryName", Program.sqlConn);
                     sqlda.Fill(ds, "stadiaafter");
                     sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.AITIES_DIAKOPHS_TK).ToString() + " order by EntryName", Program.sqlConn);
                     sqlcb = new SqlCommandBuilder(sqlda);
@@ -583,7 +583,7 @@ namespace CardioData.WinForms.Examinations
                 {
                     sqlCeda = new SqlCeDataAdapter("select * from " + Program.StadiaTKTable_Name + " order by StadioOrder", Program.sqlCeConn);
                     sqlCeda.Fill(ds, "stadia");
-                    sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.BAFTISMATA_FORWNS_TEST_KOPWSHS).ToString() + " order by EntryName", Program.sqlCeConn);
+                    sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.STADIA_AFTER_TEST_KOPWSHS).ToString() + " order by EntryName", Program.sqlCeConn);
                     sqlCeda.Fill(ds, "stadiaafter");
                     sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.AITIES_DIAKOPHS_TK).ToString() + " order by EntryName", Program.sqlCeConn);
                     sqlCecb = new SqlCeCommandBuilder(sqlCeda);
@@ -635,7 +635,7 @@ namespace CardioData.WinForms.Examinations
                 {
                     oleda = new OleDbDataAdapter("select * from " + Program.StadiaTKTable_Name + " order by StadioOrder", Program.oleConn);
                     oleda.Fill(ds, "stadia");
-                    oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.BAFTISMATA_FORWNS_TEST_KOPWSHS).ToString() + " order by EntryName", Program.oleConn);
+                    oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.STADIA_AFTER_TEST_KOPWSHS).ToString() + " order by EntryName", Program.oleConn);
                     oleda.Fill(ds, "stadiaafter");
                     oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.ERMINIES_TEST_KOPWSHS).ToString() + " order by EntryName", Program.oleConn);
                     olecb = new OleDbCommandBuilder(oleda);
@@ -645,7 +645,7 @@ namespace CardioData.WinForms.Examinations
                 {
                     sqlda = new SqlDataAdapter("select * from " + Program.StadiaTKTable_Name + " order by StadioOrder", Program.sqlConn);
                     sqlda.Fill(ds, "stadia");
-                    sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.BAFTISMATA_FORWNS_TEST_KOPWSHS).ToString() + " order by EntryName", Program.sqlConn);
+                    sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.STADIA_AFTER_TEST_KOPWSHS).ToString() + " order by EntryName", Program.sqlConn);
                     sqlda.Fill(ds, "stadiaafter");
                     sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.ERMINIES_TEST_KOPWSHS).ToString() + " order by EntryName", Program.sqlConn);
                     sqlcb = new SqlCommandBuilder(sqlda);
@@ -655,7 +655,7 @@ namespace CardioData.WinForms.Examinations
                 {
                     sqlCeda = new SqlCeDataAdapter("select * from " + Program.StadiaTKTable_Name + " order by StadioOrder", Program.sqlCeConn);
                     sqlCeda.Fill(ds, "stadia");
-                    sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.BAFTISMATA_FORWNS_TEST_KOPWSHS).ToString() + " order by EntryName", Program.sqlCeConn);
+                    sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.STADIA_AFTER_TEST_KOPWSHS).ToString() + " order by EntryName", Program.sqlCeConn);
                     sqlCeda.Fill(ds, "stadiaafter");
                     sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + Convert.ToInt32(Program.TYPE_OF_ENTRY_LISTS.ERMINIES_TEST_KOPWSHS).ToString() + " order by EntryName", Program.sqlCeConn);
                     sqlCecb = new SqlCeCommandBuilder(sqlCeda);
