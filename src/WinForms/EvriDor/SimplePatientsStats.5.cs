@@ -314,7 +314,7 @@ namespace CardioData.WinForms.EvriDor
             }
             foreach (DataRow dr in dsFilters.Tables["entries"].Rows)
             {
-                if ((int)dr["EntryType"] == (int)Program.EntryTypes.TameioPliromis)
+                if ((int)dr["EntryType"] == (int)Program.TYPE_OF_ENTRY_LISTS.ASFALISTOIKOI_FOREIS)
                 {
                     // A repeated key would make Nodes.Add throw; this method has no try, so the
                     // exception goes to the caller.
@@ -334,7 +334,7 @@ namespace CardioData.WinForms.EvriDor
             utProfessions.Nodes.Clear();
             foreach (DataRow dr in dsFilters.Tables["entries"].Rows)
             {
-                if ((int)dr["EntryType"] == (int)Program.EntryTypes.Epaggelma)
+                if ((int)dr["EntryType"] == (int)Program.TYPE_OF_ENTRY_LISTS.PROFFESSION)
                 {
                     utProfessions.Nodes.Add(((int)dr["ID"]).ToString(), (string)dr["EntryName"]);
                     utProfessions.Nodes[((int)dr["ID"]).ToString()].CheckedState = CheckState.Checked;
@@ -347,7 +347,7 @@ namespace CardioData.WinForms.EvriDor
             utSmokerHow.Nodes.Clear();
             foreach (DataRow dr in dsFilters.Tables["entries"].Rows)
             {
-                if ((int)dr["EntryType"] == (int)Program.EntryTypes.Kapnizei)
+                if ((int)dr["EntryType"] == (int)Program.TYPE_OF_ENTRY_LISTS.SMOKER_CATEGORY)
                 {
                     utSmokerHow.Nodes.Add(((int)dr["ID"]).ToString(), (string)dr["EntryName"]);
                     utSmokerHow.Nodes[((int)dr["ID"]).ToString()].CheckedState = CheckState.Checked;
@@ -360,7 +360,7 @@ namespace CardioData.WinForms.EvriDor
             utTyposAlloiParagontes.Nodes.Clear();
             foreach (DataRow dr in dsFilters.Tables["entries"].Rows)
             {
-                if ((int)dr["EntryType"] == (int)Program.EntryTypes.AlloiParagontesKindinou)
+                if ((int)dr["EntryType"] == (int)Program.TYPE_OF_ENTRY_LISTS.PARAGONTES_KINDYNOU)
                 {
                     utTyposAlloiParagontes.Nodes.Add(((int)dr["ID"]).ToString(), (string)dr["EntryName"]);
                     utTyposAlloiParagontes.Nodes[((int)dr["ID"]).ToString()].CheckedState = CheckState.Checked;
@@ -372,7 +372,7 @@ namespace CardioData.WinForms.EvriDor
             utTyposKardiakeis.Nodes.Clear();
             foreach (DataRow dr in dsFilters.Tables["entries"].Rows)
             {
-                if ((int)dr["EntryType"] == (int)Program.EntryTypes.KardiakiAneparkeia)
+                if ((int)dr["EntryType"] == (int)Program.TYPE_OF_ENTRY_LISTS.TYPOS_KARDIAKHS_ANEPARKEIAS)
                 {
                     utTyposKardiakeis.Nodes.Add(((int)dr["ID"]).ToString(), (string)dr["EntryName"]);
                     utTyposKardiakeis.Nodes[((int)dr["ID"]).ToString()].CheckedState = CheckState.Checked;
@@ -386,7 +386,7 @@ namespace CardioData.WinForms.EvriDor
             utEidosValvidopatheias.Nodes.Clear();
             foreach (DataRow dr in dsFilters.Tables["entries"].Rows)
             {
-                if ((int)dr["EntryType"] == (int)Program.EntryTypes.Valvidopatheia)
+                if ((int)dr["EntryType"] == (int)Program.TYPE_OF_ENTRY_LISTS.VALVIDOPATHEIES)
                 {
                     utEidosValvidopatheias.Nodes.Add(((int)dr["ID"]).ToString(), (string)dr["EntryName"]);
                     utEidosValvidopatheias.Nodes[((int)dr["ID"]).ToString()].CheckedState = CheckState.Checked;
@@ -399,7 +399,7 @@ namespace CardioData.WinForms.EvriDor
             utEidosArrythmiologikou.Nodes.Clear();
             foreach (DataRow dr in dsFilters.Tables["entries"].Rows)
             {
-                if ((int)dr["EntryType"] == (int)Program.EntryTypes.Arrythmia)
+                if ((int)dr["EntryType"] == (int)Program.TYPE_OF_ENTRY_LISTS.ARITHMIOLOGIKO_ISTORIKO)
                 {
                     utEidosArrythmiologikou.Nodes.Add(((int)dr["ID"]).ToString(), (string)dr["EntryName"]);
                     utEidosArrythmiologikou.Nodes[((int)dr["ID"]).ToString()].CheckedState = CheckState.Checked;
@@ -412,7 +412,7 @@ namespace CardioData.WinForms.EvriDor
             utTyposSiggenis.Nodes.Clear();
             foreach (DataRow dr in dsFilters.Tables["entries"].Rows)
             {
-                if ((int)dr["EntryType"] == (int)Program.EntryTypes.SiggenisKindynoi)
+                if ((int)dr["EntryType"] == (int)Program.TYPE_OF_ENTRY_LISTS.ISTORIKO_SYGGENOUS_KARDIOPATHEIAS)
                 {
                     utTyposSiggenis.Nodes.Add(((int)dr["ID"]).ToString(), (string)dr["EntryName"]);
                     utTyposSiggenis.Nodes[((int)dr["ID"]).ToString()].CheckedState = CheckState.Checked;

@@ -173,7 +173,7 @@ namespace CardioData.WinForms.Tameia
             if (ultraTreeTameia.Nodes[i].Text == "Τ.Α.Π.Ε.Τ.Ε." ||
                 (ultraTreeTameia.Nodes[i].Text == "Τ.Α.Π.Ο.Τ.Ε." && ultraOptionSetTypeOfForm.CheckedIndex == 0) ||
                 ultraTreeTameia.Nodes[i].Text == "Τ.Α.Α.Π.Τ.Π.Γ.Α." ||
-                (ultraTreeTameia.Nodes[i].Text == "Ν.Α.Τ." && ultraOptionSetTypeOfForm.CheckedIndex == 0) || (Program.TAMEIA_IS_FOR_SELRIRIX && ultraTreeTameia.Nodes[i].Text == "Τ.Υ.Δ.Κ.Υ."))
+                (ultraTreeTameia.Nodes[i].Text == "Ν.Α.Τ." && ultraOptionSetTypeOfForm.CheckedIndex == 0) || (Program.TAMEIA_IS_FOR_KAVALA && ultraTreeTameia.Nodes[i].Text == "Τ.Υ.Δ.Κ.Υ."))
             {
                
                     this.ultraTreeTypeOfEpiskepsi.Enabled = false;
@@ -226,7 +226,7 @@ namespace CardioData.WinForms.Tameia
             
             // This flag hides the sort option even for the fund that showed it just above, so this
             // step must stay after that one.
-            if (Program.TAMEIA_IS_FOR_SELRIRIX)
+            if (Program.TAMEIA_IS_FOR_KAVALA)
             {
                 ultraOptionSetSortType.Visible = false;
             }
