@@ -61,6 +61,10 @@ namespace CardioData
         /// </summary>
         public enum TYPE_OF_RECORDS_2 : int { FAR_DRASTIKH, FAR_ANTENDEIXEIS, FAR_ANEPITHYMITES, FAR_COMMENTS, AGOGI_DOSOLOGIA, AGOGI_SYXNOTHTA, AGOGI_REMARKS };
         /// <summary>
+        /// The value stored in AgogiIsRunning: 0 for a stopped drug therapy, 1 for a running one.
+        /// </summary>
+        public enum AGOGI_IS_RUNNING : int { IS_STOPPED = 0, IS_RUNNING = 1 };
+        /// <summary>
         /// Parallel to EntryListsTypes_2 (0..2).
         /// </summary>
         public enum TYPE_OF_ENTRY_LISTS_2 : int { FARMAKO_CATEGORY, FAR_MORFI, FAR_SYSKEUASIA };

@@ -588,11 +588,11 @@ namespace CardioData.WinForms.Examinations
                 oleda.Fill(ds, "farmaka");
                 oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.FarmakeutikesAgogesTable_Name + " where ID=" + selectedAgogiID.ToString(), Program.oleConn);
                 oleda.Fill(ds, "agoges");
-                oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)(Functions.VALID_EntryList2_Types.FARMACA_CATEGORIES)).ToString() + " order by EntryName", Program.oleConn);
+                oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)(Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY)).ToString() + " order by EntryName", Program.oleConn);
                 oleda.Fill(ds, "FarmakaCategories");
-                oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)(Functions.VALID_EntryList2_Types.MORFES)).ToString() + " order by EntryName", Program.oleConn);
+                oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)(Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI)).ToString() + " order by EntryName", Program.oleConn);
                 oleda.Fill(ds, "Morfes");
-                oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)(Functions.VALID_EntryList2_Types.SYSKEUASIES)).ToString() + " order by EntryName", Program.oleConn);
+                oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)(Program.TYPE_OF_ENTRY_LISTS_2.FAR_SYSKEUASIA)).ToString() + " order by EntryName", Program.oleConn);
                 oleda.Fill(ds, "Syskeuasies");
             }
             else if (!Program.ApplicationIsOnCESQL)
@@ -601,11 +601,11 @@ namespace CardioData.WinForms.Examinations
                 sqlda.Fill(ds, "farmaka");
                 sqlda = new SqlDataAdapter("select * from " + Program.FarmakeutikesAgogesTable_Name + " where ID=" + selectedAgogiID.ToString(), Program.sqlConn);
                 sqlda.Fill(ds, "agoges");
-                sqlda = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)(Functions.VALID_EntryList2_Types.FARMACA_CATEGORIES)).ToString() + " order by EntryName", Program.sqlConn);
+                sqlda = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)(Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY)).ToString() + " order by EntryName", Program.sqlConn);
                 sqlda.Fill(ds, "FarmakaCategories");
-                sqlda = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)(Functions.VALID_EntryList2_Types.MORFES)).ToString() + " order by EntryName", Program.sqlConn);
+                sqlda = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)(Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI)).ToString() + " order by EntryName", Program.sqlConn);
                 sqlda.Fill(ds, "Morfes");
-                sqlda = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)(Functions.VALID_EntryList2_Types.SYSKEUASIES)).ToString() + " order by EntryName", Program.sqlConn);
+                sqlda = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)(Program.TYPE_OF_ENTRY_LISTS_2.FAR_SYSKEUASIA)).ToString() + " order by EntryName", Program.sqlConn);
                 sqlda.Fill(ds, "Syskeuasies");
             }
             else
@@ -614,11 +614,11 @@ namespace CardioData.WinForms.Examinations
                 sqlCeda.Fill(ds, "farmaka");
                 sqlCeda = new SqlCeDataAdapter("select * from " + Program.FarmakeutikesAgogesTable_Name + " where ID=" + selectedAgogiID.ToString(), Program.sqlCeConn);
                 sqlCeda.Fill(ds, "agoges");
-                sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)(Functions.VALID_EntryList2_Types.FARMACA_CATEGORIES)).ToString() + " order by EntryName", Program.sqlCeConn);
+                sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)(Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY)).ToString() + " order by EntryName", Program.sqlCeConn);
                 sqlCeda.Fill(ds, "FarmakaCategories");
-                sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)(Functions.VALID_EntryList2_Types.MORFES)).ToString() + " order by EntryName", Program.sqlCeConn);
+                sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)(Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI)).ToString() + " order by EntryName", Program.sqlCeConn);
                 sqlCeda.Fill(ds, "Morfes");
-                sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)(Functions.VALID_EntryList2_Types.SYSKEUASIES)).ToString() + " order by EntryName", Program.sqlCeConn);
+                sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)(Program.TYPE_OF_ENTRY_LISTS_2.FAR_SYSKEUASIA)).ToString() + " order by EntryName", Program.sqlCeConn);
                 sqlCeda.Fill(ds, "Syskeuasies");
             }
 

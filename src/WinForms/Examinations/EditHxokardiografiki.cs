@@ -51,7 +51,7 @@ namespace CardioData.WinForms.Examinations
             {
                 // The cast requires FieldCategory to hold a non-null int. A DBNull value throws an
                 // InvalidCastException here and stops the whole grid from loading.
-                if ((int)row["FieldCategory"] == (int)CardioBaseLib.HxokardiografikiExetasi.Pneumoniki)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.PNEYMONIKH)
                 {
                     itemRow = dataTable.NewRow();
                     // Type true marks a standard field. The ID column then holds the field's name
@@ -91,7 +91,7 @@ namespace CardioData.WinForms.Examinations
             // from count.
             foreach (DataRow row in ds.Tables["extraFields"].Rows)
             {
-                if ((int)row["FieldCategory"] == (int)CardioBaseLib.HxokardiografikiExetasi.Pneumoniki)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.PNEYMONIKH)
                 {
                     itemRow2 = dataTable.NewRow();
                     // Type false marks a user-added field, whose ID column holds the numeric ID as
@@ -167,7 +167,7 @@ namespace CardioData.WinForms.Examinations
             foreach (DataRow row in ds.Tables["defaultFields"].Rows)
             {
                 // Only this section's category is taken. FieldCategory must be a non-null int.
-                if ((int)row["FieldCategory"] == (int)CardioBaseLib.HxokardiografikiExetasi.Triglixina)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TRIGLOXINA)
                 {
                     itemRow = dataTable.NewRow();
                     itemRow[0] = true;
@@ -190,7 +190,7 @@ namespace CardioData.WinForms.Examinations
             DataRow itemRow2;
             foreach (DataRow row in ds.Tables["extraFields"].Rows)
             {
-                if ((int)row["FieldCategory"] == (int)CardioBaseLib.HxokardiografikiExetasi.Triglixina)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TRIGLOXINA)
                 {
                     itemRow2 = dataTable.NewRow();
                     itemRow2[0] = false;
@@ -252,7 +252,7 @@ namespace CardioData.WinForms.Examinations
             foreach (DataRow row in ds.Tables["defaultFields"].Rows)
             {
                 // Only this section's category is taken. Non-matching rows do not advance count.
-                if ((int)row["FieldCategory"] == (int)CardioBaseLib.HxokardiografikiExetasi.TDIPlagiouRV)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PLAGIOU_RV)
                 {
                     itemRow = dataTable.NewRow();
                     itemRow[0] = true;
@@ -275,7 +275,7 @@ namespace CardioData.WinForms.Examinations
             DataRow itemRow2;
             foreach (DataRow row in ds.Tables["extraFields"].Rows)
             {
-                if ((int)row["FieldCategory"] == (int)CardioBaseLib.HxokardiografikiExetasi.TDIPlagiouRV)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PLAGIOU_RV)
                 {
                     itemRow2 = dataTable.NewRow();
                     itemRow2[0] = false;
@@ -335,7 +335,7 @@ namespace CardioData.WinForms.Examinations
             foreach (DataRow row in ds.Tables["defaultFields"].Rows)
             {
                 // Only this section's category is taken. Non-matching rows do not advance count.
-                if ((int)row["FieldCategory"] == (int)CardioBaseLib.HxokardiografikiExetasi.TDIMKDLV)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_MKD_LV)
                 {
                     itemRow = dataTable.NewRow();
                     itemRow[0] = true;
@@ -356,7 +356,7 @@ namespace CardioData.WinForms.Examinations
             DataRow itemRow2;
             foreach (DataRow row in ds.Tables["extraFields"].Rows)
             {
-                if ((int)row["FieldCategory"] == (int)CardioBaseLib.HxokardiografikiExetasi.TDIMKDLV)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_MKD_LV)
                 {
                     itemRow2 = dataTable.NewRow();
                     itemRow2[0] = false;
@@ -416,7 +416,7 @@ namespace CardioData.WinForms.Examinations
             foreach (DataRow row in ds.Tables["defaultFields"].Rows)
             {
                 // Only this section's category is taken.
-                if ((int)row["FieldCategory"] == (int)CardioBaseLib.HxokardiografikiExetasi.TDIPlagiouLV)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PLAGIOU_LV)
                 {
                     itemRow = dataTable.NewRow();
                     itemRow[0] = true;
@@ -437,7 +437,7 @@ namespace CardioData.WinForms.Examinations
             DataRow itemRow2;
             foreach (DataRow row in ds.Tables["extraFields"].Rows)
             {
-                if ((int)row["FieldCategory"] == (int)CardioBaseLib.HxokardiografikiExetasi.TDIPlagiouLV)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PLAGIOU_LV)
                 {
                     itemRow2 = dataTable.NewRow();
                     itemRow2[0] = false;
@@ -497,7 +497,7 @@ namespace CardioData.WinForms.Examinations
             foreach (DataRow row in ds.Tables["defaultFields"].Rows)
             {
                 // Only this section's category is taken.
-                if ((int)row["FieldCategory"] == (int)CardioBaseLib.HxokardiografikiExetasi.TDIProsthiouLV)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PROSTHIOY_LV)
                 {
                     itemRow = dataTable.NewRow();
                     itemRow[0] = true;
@@ -518,7 +518,7 @@ namespace CardioData.WinForms.Examinations
             DataRow itemRow2;
             foreach (DataRow row in ds.Tables["extraFields"].Rows)
             {
-                if ((int)row["FieldCategory"] == (int)CardioBaseLib.HxokardiografikiExetasi.TDIProsthiouLV)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PROSTHIOY_LV)
                 {
                     itemRow2 = dataTable.NewRow();
                     itemRow2[0] = false;
@@ -578,7 +578,7 @@ namespace CardioData.WinForms.Examinations
             foreach (DataRow row in ds.Tables["defaultFields"].Rows)
             {
                 // Only this section's category is taken.
-                if ((int)row["FieldCategory"] == (int)CardioBaseLib.HxokardiografikiExetasi.TDIOpisthiouLV)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_OPISTHIOY_LV)
                 {
                     itemRow = dataTable.NewRow();
                     itemRow[0] = true;
@@ -599,7 +599,7 @@ namespace CardioData.WinForms.Examinations
             DataRow itemRow2;
             foreach (DataRow row in ds.Tables["extraFields"].Rows)
             {
-                if ((int)row["FieldCategory"] == (int)CardioBaseLib.HxokardiografikiExetasi.TDIOpisthiouLV)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_OPISTHIOY_LV)
                 {
                     itemRow2 = dataTable.NewRow();
                     itemRow2[0] = false;
@@ -659,7 +659,7 @@ namespace CardioData.WinForms.Examinations
             foreach (DataRow row in ds.Tables["defaultFields"].Rows)
             {
                 // Only this section's category is taken.
-                if ((int)row["FieldCategory"] == (int)CardioBaseLib.HxokardiografikiExetasi.ArKolpos)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.AR_KOLPOS)
                 {
                     itemRow = dataTable.NewRow();
                     itemRow[0] = true;
@@ -680,7 +680,7 @@ namespace CardioData.WinForms.Examinations
             DataRow itemRow2;
             foreach (DataRow row in ds.Tables["extraFields"].Rows)
             {
-                if ((int)row["FieldCategory"] == (int)CardioBaseLib.HxokardiografikiExetasi.ArKolpos)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.AR_KOLPOS)
                 {
                     itemRow2 = dataTable.NewRow();
                     itemRow2[0] = false;
@@ -745,7 +745,7 @@ namespace CardioData.WinForms.Examinations
             {
                 // Only this section's category is taken. If no extra fields match, the grid is
                 // bound to an empty table.
-                if ((int)row["FieldCategory"] == (int)CardioBaseLib.HxokardiografikiExetasi.Other)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.OTHER)
                 {
                     itemRow2 = dataTable.NewRow();
                     itemRow2[0] = false;

@@ -783,13 +783,13 @@ namespace CardioData.WinForms.Examinations
             // repeats this branch, so a new query must be added to all three.
             if (!Program.ApplicationIsOnSQL)
             {
-                oleda = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)EntryLists2Data.EntryTypes.FarmakaCategories).ToString() + " order by EntryName", Program.oleConn);
+                oleda = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY).ToString() + " order by EntryName", Program.oleConn);
                 oleda.Fill(ds, "FarmakaCategories");
 
-                oleda = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)EntryLists2Data.EntryTypes.Morfes).ToString() + " order by EntryName", Program.oleConn);
+                oleda = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI).ToString() + " order by EntryName", Program.oleConn);
                 oleda.Fill(ds, "Morfes");
 
-                oleda = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)EntryLists2Data.EntryTypes.Syskeuasies).ToString() + " order by EntryName", Program.oleConn);
+                oleda = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_SYSKEUASIA).ToString() + " order by EntryName", Program.oleConn);
                 oleda.Fill(ds, "Syskeuasies");
 
 
@@ -800,13 +800,13 @@ namespace CardioData.WinForms.Examinations
             }
             else if (!Program.ApplicationIsOnCESQL) //ΣΤΟΝ SQL EXPRESS
             {
-                sqlda = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)EntryLists2Data.EntryTypes.FarmakaCategories).ToString() + " order by EntryName", Program.sqlConn);
+                sqlda = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY).ToString() + " order by EntryName", Program.sqlConn);
                 sqlda.Fill(ds, "FarmakaCategories");
 
-                sqlda = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)EntryLists2Data.EntryTypes.Morfes).ToString() + " order by EntryName", Program.sqlConn);
+                sqlda = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI).ToString() + " order by EntryName", Program.sqlConn);
                 sqlda.Fill(ds, "Morfes");
 
-                sqlda = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)EntryLists2Data.EntryTypes.Syskeuasies).ToString() + " order by EntryName", Program.sqlConn);
+                sqlda = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_SYSKEUASIA).ToString() + " order by EntryName", Program.sqlConn);
                 sqlda.Fill(ds, "Syskeuasies");
 
 
@@ -815,13 +815,13 @@ namespace CardioData.WinForms.Examinations
             }
             else//Στον Sql compact
             {
-                sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)EntryLists2Data.EntryTypes.FarmakaCategories).ToString() + " order by EntryName", Program.sqlCeConn);
+                sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY).ToString() + " order by EntryName", Program.sqlCeConn);
                 sqlCeda.Fill(ds, "FarmakaCategories");
 
-                sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)EntryLists2Data.EntryTypes.Morfes).ToString() + " order by EntryName", Program.sqlCeConn);
+                sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI).ToString() + " order by EntryName", Program.sqlCeConn);
                 sqlCeda.Fill(ds, "Morfes");
 
-                sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)EntryLists2Data.EntryTypes.Syskeuasies).ToString() + " order by EntryName", Program.sqlCeConn);
+                sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_SYSKEUASIA).ToString() + " order by EntryName", Program.sqlCeConn);
                 sqlCeda.Fill(ds, "Syskeuasies");
 
 
@@ -1383,8 +1383,8 @@ namespace CardioData.WinForms.Examinations
                 // The checkbox text means "the course has been stopped", so checked stores
                 // isStopped and unchecked stores isRunning.
                 dr["AgogiIsRunning"] = uceIsRunning.Checked ? 
-                    (int)PatientFarAgoges.FarAgoges_IsRunningDefinitions.isStopped : 
-                    (int)PatientFarAgoges.FarAgoges_IsRunningDefinitions.isRunning;
+                    (int)Program.AGOGI_IS_RUNNING.IS_STOPPED : 
+                    (int)Program.AGOGI_IS_RUNNING.IS_RUNNING;
 
                 ds.Tables["agoges"].Rows.Add(dr);
 
