@@ -2,12 +2,7 @@ using System;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using TalmeTor.DBControl;
-using TalmeTor.WinForms.Common;
-using TalmeTor.WinForms.Common.CommonData;
-using TalmeTor.WinForms.GaldaTor;
-using TalmeTor.WinForms.Misc;
-using TalmeTor.WinForms.Reports;
+using CardioData.WinForms.GaldaTor;
 using DevExpress.XtraPrinting;
 using Infragistics.UltraChart.Core.Layers;
 using Infragistics.UltraChart.Core.Primitives;
@@ -20,7 +15,7 @@ using Infragistics.UltraChart.Shared.Styles;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 
-namespace TalmeTor.WinForms.GaldaTor
+namespace CardioData.WinForms.GaldaTor
 {
     public partial class ExaminationReport : Form
     {

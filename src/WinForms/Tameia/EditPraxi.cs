@@ -10,7 +10,7 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Data.SqlServerCe;
 
-namespace TalmeTor.WinForms.Tameia
+namespace CardioData.WinForms.Tameia
 {
     /// <summary>
     /// Dialog that edits one stored procedure record, identified by praxiID. It shows the record's
@@ -187,7 +187,7 @@ namespace TalmeTor.WinForms.Tameia
             // 
             // ultraComboEditorDiagnosiPraxis
             // 
-            appearance4.Image = global::TalmeTor.Properties.Resources.Add_Green16;
+            appearance4.Image = global::CardioData.Properties.Resources.Add_Green16;
             appearance4.ImageHAlign = Infragistics.Win.HAlign.Center;
             appearance4.ImageVAlign = Infragistics.Win.VAlign.Middle;
             editorButton1.Appearance = appearance4;
@@ -234,7 +234,7 @@ namespace TalmeTor.WinForms.Tameia
             // 
             // ultraButtonClose
             // 
-            appearance6.Image = global::TalmeTor.Properties.Resources.Cancel24;
+            appearance6.Image = global::CardioData.Properties.Resources.Cancel24;
             appearance6.ImageHAlign = Infragistics.Win.HAlign.Right;
             this.ultraButtonClose.Appearance = appearance6;
             this.ultraButtonClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
@@ -247,7 +247,7 @@ namespace TalmeTor.WinForms.Tameia
             // 
             // ultraButtonInsert
             // 
-            appearance7.Image = global::TalmeTor.Properties.Resources.New_Edit24;
+            appearance7.Image = global::CardioData.Properties.Resources.New_Edit24;
             appearance7.ImageHAlign = Infragistics.Win.HAlign.Right;
             this.ultraButtonInsert.Appearance = appearance7;
             this.ultraButtonInsert.ImageSize = new System.Drawing.Size(24, 24);
@@ -305,7 +305,7 @@ namespace TalmeTor.WinForms.Tameia
                 oleda.Fill(ds, "praxistameiou");
                 oleda = new OleDbDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.DIAGNOSI_PRAXIS).ToString() + " order by EntryName", Program.oleConn);
                 oleda.Fill(ds, "diagnosis");
-                oleda = new OleDbDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.CATEGORY_PRAXEWN).ToString() + " order by EntryName", Program.oleConn);
+                oleda = new OleDbDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.KATIGORIA_PRAXIS).ToString() + " order by EntryName", Program.oleConn);
                 oleda.Fill(ds, "catpraxewn");
 
                 // Only the "praxis" table gets a command builder, because it is the only table
@@ -323,7 +323,7 @@ namespace TalmeTor.WinForms.Tameia
                     sqlda.Fill(ds, "praxistameiou");
                     sqlda = new SqlDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.DIAGNOSI_PRAXIS).ToString() + " order by EntryName", Program.sqlConn);
                     sqlda.Fill(ds, "diagnosis");
-                    sqlda = new SqlDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.CATEGORY_PRAXEWN).ToString() + " order by EntryName", Program.sqlConn);
+                    sqlda = new SqlDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.KATIGORIA_PRAXIS).ToString() + " order by EntryName", Program.sqlConn);
                     sqlda.Fill(ds, "catpraxewn");
 
                     sqlda = new SqlDataAdapter("select * from " + Program.IatrikesPraxeisExetasisTable_Name + " where ID=" + praxiID.ToString(), Program.sqlConn);
@@ -336,7 +336,7 @@ namespace TalmeTor.WinForms.Tameia
                     sqlCeda.Fill(ds, "praxistameiou");
                     sqlCeda = new SqlCeDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.DIAGNOSI_PRAXIS).ToString() + " order by EntryName", Program.sqlCeConn);
                     sqlCeda.Fill(ds, "diagnosis");
-                    sqlCeda = new SqlCeDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.CATEGORY_PRAXEWN).ToString() + " order by EntryName", Program.sqlCeConn);
+                    sqlCeda = new SqlCeDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.KATIGORIA_PRAXIS).ToString() + " order by EntryName", Program.sqlCeConn);
                     sqlCeda.Fill(ds, "catpraxewn");
 
                     sqlCeda = new SqlCeDataAdapter("select * from " + Program.IatrikesPraxeisExetasisTable_Name + " where ID=" + praxiID.ToString(), Program.sqlCeConn);

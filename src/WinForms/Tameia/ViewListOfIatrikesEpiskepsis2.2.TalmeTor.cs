@@ -11,12 +11,11 @@ using Infragistics.Win.Printing;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinStatusBar;
-using TalmeTor.WinForms.ReportDecl;
 
 using Microsoft.Reporting.WinForms;
 
 
-namespace TalmeTor.WinForms.Tameia
+namespace CardioData.WinForms.Tameia
 {
     public partial class ViewListOfIatrikesEpiskepsis2 : System.Windows.Forms.Form
     {

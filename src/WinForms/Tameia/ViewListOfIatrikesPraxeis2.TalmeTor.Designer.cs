@@ -20,10 +20,9 @@ using Infragistics.Win.Printing;
 using Infragistics.Excel;
 
 
-using TalmeTor.DAL;
 using System.Data.SqlServerCe;
 
-namespace TalmeTor.WinForms.Tameia
+namespace CardioData.WinForms.Tameia
 {
 	public partial class ViewListOfIatrikesPraxeis2 : System.Windows.Forms.Form
 	{
@@ -112,7 +111,7 @@ namespace TalmeTor.WinForms.Tameia
             Infragistics.Win.ValueListItem valueListItem6 = new Infragistics.Win.ValueListItem();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ViewListOfIatrikesPraxeis2));
             this.tAPOTEEpiskepseis2TBLBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.dataSet1 = new TalmeTorDS();
+            this.dataSet1 = new CardioDataDS();
             this.ultraButtonCancel = new Infragistics.Win.Misc.UltraButton();
             this.ultraGroupBox4 = new Infragistics.Win.Misc.UltraGroupBox();
             this.rvEpiskepseis = new Microsoft.Reporting.WinForms.ReportViewer();
@@ -203,7 +202,7 @@ namespace TalmeTor.WinForms.Tameia
             // ultraButtonCancel
             // 
             this.ultraButtonCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            appearance19.Image = global::TalmeTor.Properties.Resources.Cancel24;
+            appearance19.Image = global::CardioData.Properties.Resources.Cancel24;
             appearance19.ImageHAlign = Infragistics.Win.HAlign.Center;
             appearance19.TextHAlignAsString = "Center";
             this.ultraButtonCancel.Appearance = appearance19;
@@ -262,7 +261,7 @@ namespace TalmeTor.WinForms.Tameia
             // ultraButtonExportToExcel
             // 
             this.ultraButtonExportToExcel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            appearance16.Image = global::TalmeTor.Properties.Resources.Excel200724;
+            appearance16.Image = global::CardioData.Properties.Resources.Excel200724;
             appearance16.ImageHAlign = Infragistics.Win.HAlign.Center;
             this.ultraButtonExportToExcel.Appearance = appearance16;
             this.ultraButtonExportToExcel.ImageSize = new System.Drawing.Size(24, 24);
@@ -276,7 +275,7 @@ namespace TalmeTor.WinForms.Tameia
             // ultraButtonPrintPreview
             // 
             this.ultraButtonPrintPreview.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            appearance3.Image = global::TalmeTor.Properties.Resources.Printer24;
+            appearance3.Image = global::CardioData.Properties.Resources.Printer24;
             appearance3.ImageHAlign = Infragistics.Win.HAlign.Center;
             this.ultraButtonPrintPreview.Appearance = appearance3;
             this.ultraButtonPrintPreview.ImageSize = new System.Drawing.Size(24, 24);
