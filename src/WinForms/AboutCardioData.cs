@@ -10,16 +10,16 @@ namespace CardioData.WinForms
     /// Περί...
     /// </summary>
     /// 
-    public partial class AboutTalmeTor : Form
+    public partial class AboutCardioData : Form
     {
         public SecureLicense _aboutCardioLicense;
 
-        public AboutTalmeTor()
+        public AboutCardioData()
         {
             InitializeComponent();
         }
 
-        private void AboutTalmeTor_Load(object sender, EventArgs e)
+        private void AboutCardioData_Load(object sender, EventArgs e)
         {
             this.ulOSInfo.Text = OSInfo.Name;
             try

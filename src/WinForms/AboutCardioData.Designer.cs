@@ -1,6 +1,6 @@
 namespace CardioData.WinForms
 {
-    partial class AboutTalmeTor
+    partial class AboutCardioData
     {
         private System.ComponentModel.IContainer components = null;
         private Infragistics.Win.Misc.UltraButton ultraButton1;
@@ -25,7 +25,7 @@ namespace CardioData.WinForms
         {
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AboutTalmeTor));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AboutCardioData));
             Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
@@ -148,7 +148,7 @@ namespace CardioData.WinForms
             this.ulOSInfo.Size = new System.Drawing.Size(304, 41);
             this.ulOSInfo.TabIndex = 5;
             // 
-            // AboutTalmeTor
+            // AboutCardioData
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -165,10 +165,10 @@ namespace CardioData.WinForms
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "AboutTalmeTor";
+            this.Name = "AboutCardioData";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Περί TalmeTor...";
-            this.Load += new System.EventHandler(this.AboutTalmeTor_Load);
+            this.Text = "Περί CardioData...";
+            this.Load += new System.EventHandler(this.AboutCardioData_Load);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox2)).EndInit();
             this.ultraGroupBox2.ResumeLayout(false);
