@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using CardioData.SelreRia;
 using DevExpress.XtraEditors;
-using DevExpress.Data;
 using DevExpress.XtraPrinting;
 using Infragistics.Win;
 using Infragistics.Win.Misc;

@@ -2,7 +2,7 @@ using DevExpress.XtraReports.UI;
 
 namespace CardioData.SelreRia.BlankReports
 {
-    partial class xrExam
+    partial class BlankReport
     {
         private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraReports.UI.DetailBand Detail;
@@ -97,7 +97,7 @@ namespace CardioData.SelreRia.BlankReports
             this.xrrtDocData.StylePriority.UseFont = false;
             this.xrrtDocData.StylePriority.UseForeColor = false;
             // 
-            // xrExam
+            // BlankReport
             // 
             this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
             this.Detail,
@@ -105,7 +105,7 @@ namespace CardioData.SelreRia.BlankReports
             this.BottomMargin});
             this.Margins = new System.Drawing.Printing.Margins(100, 100, 100, 102);
             this.Version = "9.3";
-            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrExam_BeforePrint);
+            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.BlankReport_BeforePrint);
             ((System.ComponentModel.ISupportInitialize)(this.xrrtDocData)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
         }
