@@ -327,8 +327,8 @@ create table [HxokardiografikesExetasisTbl] (
     [ID] integer primary key autoincrement,
     [PatientID] int,
     [ExetasiDate] datetime,
-    [HxoRemarks] nvarchar(4000),
-    [Kinitikotita] nvarchar(4000)
+    [Kinitikotita] nvarchar(4000),
+    [HxoRemarks] nvarchar(4000)
 );
 
 create table [IatrikesPraxisExetasisTbl] (
@@ -389,14 +389,14 @@ create table [OAEE_PraxisTbl] (
     [ID] integer primary key autoincrement,
     [EktelesiDate] datetime,
     [DocID] int,
-    [PatientID] int,
     [ArithmosParapemptikou] nvarchar(255),
     [OlikoPoso] float,
     [ArithmosDeltiouParoxis] nvarchar(255),
     [DeltioDate] datetime,
     [PosoSymmetoxis] float,
     [AitoumenoPoso] float,
-    [PraxiID] ntext
+    [PraxiID] ntext,
+    [PatientID] int
 );
 
 create table [PatientsFarmakeytikesAgogesTbl] (
@@ -534,7 +534,8 @@ create table [Records] (
     [ID] integer primary key autoincrement,
     [RecordType] int,
     [RecordTitle] nvarchar(255),
-    [RecordText] ntext
+    [RecordText] ntext,
+    [IsOpened] bit
 );
 
 create table [Records2] (
@@ -629,7 +630,6 @@ create table [StenwsisTbl] (
 
 create table [TKTbl] (
     [ID] integer primary key autoincrement,
-    [PatientID] int,
     [TKDate] datetime,
     [Aities] nvarchar(255),
     [HREMIA_BPS] int,
@@ -650,7 +650,8 @@ create table [TKTbl] (
     [ApantisiAP] nvarchar(255),
     [Mets] int,
     [SapXSixnotita] int,
-    [Remarks] ntext
+    [Remarks] ntext,
+    [PatientID] int
 );
 
 create table [TameiaEntriesTbl] (
@@ -694,8 +695,8 @@ create table [UserDocDataTbl] (
 create table [Users] (
     [ID] integer primary key autoincrement,
     [un] nvarchar(255),
-    [isAdministrator] bit,
     [pass] nvarchar(255),
+    [IsAdministrator] bit,
     [FirstName] nvarchar(255),
     [LastName] nvarchar(255),
     [Mobile] nvarchar(255),
