@@ -750,9 +750,10 @@ insert into [UserDocDataTbl] ([IsUpdated], [logoIsRegistered], [logoFileName], [
 values (0, 0, '', '', '', '', '', '', '', '', '', '', '', '', '', '', '', '', '', '', 0);
 
 -- The first user: every tool stays locked until someone logs in, and only an administrator can
--- create users (NewUser/EditUsers/DeleteUser follow Program.userIsAdministrator).
+-- create users (NewUser/EditUsers/DeleteUser follow Program.userIsAdministrator). EditAppUsers
+-- keeps the user named "administrator" from being edited.
 insert into [Users] ([un], [pass], [FirstName], [LastName], [Mobile], [Telephone], [JobTitle], [IsLoggedIn], [IsAdministrator])
-values ('admin', 'admin', '', '', '', '', '', 0, 1);
+values ('administrator', 'administrator', '', '', '', '', '', 0, 1);
 
 -- The insurance funds, in the order tameiaSettings reads them (Rows[0]..Rows[16]) with the
 -- initials the code matches on (ViewListOfIatrikesPraxeis2, EditOAEEPraxi, MainForm.39).
