@@ -532,8 +532,18 @@ namespace Infragistics.Win.UltraWinChart
                 if (!wrap)
                     sf.FormatFlags |= StringFormatFlags.NoWrap;
                 if (verticalText)
-                    sf.FormatFlags |= StringFormatFlags.DirectionVertical;
-                g.DrawString(text, font, b, r, sf);
+                {
+                    // Written bottom to top, ending at the top of the rectangle, centred across it.
+                    GraphicsState state = g.Save();
+                    g.TranslateTransform(r.X + r.Width / 2, r.Y);
+                    g.RotateTransform(-90);
+                    sf.Alignment = StringAlignment.Far;
+                    sf.LineAlignment = StringAlignment.Center;
+                    g.DrawString(text, font, b, new RectangleF(-r.Height, -r.Width / 2, r.Height, r.Width), sf);
+                    g.Restore(state);
+                }
+                else
+                    g.DrawString(text, font, b, r, sf);
             }
             items.Add(new Primitive(PrimitiveKind.Text, r, -1, -1, 0, text));
         }
