@@ -1,285 +1,359 @@
-// Stand-in for Infragistics.Win.UltraWinDataSource (Infragistics Windows Forms suite):
-// UltraDataSource, UltraDataBand (with columns and child bands), UltraDataColumn, UltraDataRow
-// and UltraDataRowsCollection. It keeps its data in a DataSet: one table per band, each child
-// band's table tied to its parent's by a hidden key column and a relation named after the band.
-// As a list source it gives the root band's rows, so grids bound to it show parents and children.
+// Stand-in for Infragistics.Win.UltraWinDataSource (UltraDataSource, UltraDataBand, its columns and
+// rows: the Infragistics suite's in-memory data source with child bands), written from CardioData's
+// only caller, which builds a two-band source for its statistics grid. The data is kept in a
+// DataSet: one table per band, each child band's rows tied to their parent row by a relation named
+// after the band's key, so a grid bound to it sees band 0 and its child band.
 using System;
 using System.Collections;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 
 namespace Infragistics.Win.UltraWinDataSource
 {
-    public class UltraDataColumn
+    public class UltraDataSource : Component, IListSource
     {
-        internal UltraDataColumn(DataColumn column) { Column = column; }
+        internal const string IdColumn = "__UltraDataRowId";
+        internal const string ParentColumn = "__UltraDataParentId";
 
-        internal DataColumn Column { get; private set; }
-
-        public string Key { get { return Column.ColumnName; } }
-        public Type DataType { get { return Column.DataType; } set { Column.DataType = value; } }
-        public object DefaultValue { get { return Column.DefaultValue; } set { Column.DefaultValue = value; } }
-        public bool ReadOnly { get { return Column.ReadOnly; } set { Column.ReadOnly = value; } }
-        public int Index { get; internal set; }
-    }
-
-    public class UltraDataColumnsCollection : IEnumerable<UltraDataColumn>, IEnumerable
-    {
-        private readonly List<UltraDataColumn> columns = new List<UltraDataColumn>();
+        private readonly DataSet data = new DataSet("UltraDataSource");
         private readonly UltraDataBand band;
+        private readonly UltraDataRowsCollection rows;
 
-        internal UltraDataColumnsCollection(UltraDataBand band) { this.band = band; }
-
-        public int Count { get { return columns.Count; } }
-        public UltraDataColumn this[int index] { get { return columns[index]; } }
-
-        public UltraDataColumn this[string key]
+        public UltraDataSource()
         {
-            get
+            this.band = new UltraDataBand(this, null, "Band 0");
+            this.rows = new UltraDataRowsCollection(this.band, null);
+        }
+
+        public UltraDataSource(IContainer container) : this()
+        {
+            if (container != null)
             {
-                foreach (UltraDataColumn c in columns) if (string.Equals(c.Key, key, StringComparison.OrdinalIgnoreCase)) return c;
-                throw new ArgumentException("Key not found: " + key, "key");
+                container.Add(this);
             }
         }
 
-        public bool Exists(string key)
+        /// <summary>The root band.</summary>
+        public UltraDataBand Band
         {
-            foreach (UltraDataColumn c in columns) if (string.Equals(c.Key, key, StringComparison.OrdinalIgnoreCase)) return true;
-            return false;
+            get { return this.band; }
         }
 
-        public UltraDataColumn Add(string key) { return Add(key, typeof(string)); }
-
-        public UltraDataColumn Add(string key, Type dataType)
+        /// <summary>The rows of the root band.</summary>
+        public UltraDataRowsCollection Rows
         {
-            DataColumn dc = band.Table.Columns.Add(key, dataType);
-            UltraDataColumn c = new UltraDataColumn(dc);
-            c.Index = columns.Count;
-            columns.Add(c);
-            return c;
+            get { return this.rows; }
         }
 
-        public IEnumerator<UltraDataColumn> GetEnumerator() { return columns.GetEnumerator(); }
-        IEnumerator IEnumerable.GetEnumerator() { return columns.GetEnumerator(); }
+        internal DataSet Data
+        {
+            get { return this.data; }
+        }
+
+        bool IListSource.ContainsListCollection
+        {
+            get { return false; }
+        }
+
+        IList IListSource.GetList()
+        {
+            return this.band.Table.DefaultView;
+        }
     }
 
-    public class UltraDataBandsCollection : IEnumerable<UltraDataBand>, IEnumerable
+    public class UltraDataBand
     {
-        private readonly List<UltraDataBand> bands = new List<UltraDataBand>();
-        private readonly UltraDataBand parent;
+        private readonly UltraDataSource source;
+        private readonly UltraDataBand parentBand;
+        private readonly DataTable table;
+        private readonly UltraDataColumnsCollection columns;
+        private readonly UltraDataBandsCollection childBands;
 
-        internal UltraDataBandsCollection(UltraDataBand parent) { this.parent = parent; }
+        internal UltraDataBand(UltraDataSource source, UltraDataBand parentBand, string key)
+        {
+            this.source = source;
+            this.parentBand = parentBand;
+            this.Key = key;
+            this.table = new DataTable(key);
+            DataColumn id = this.table.Columns.Add(UltraDataSource.IdColumn, typeof(int));
+            id.AutoIncrement = true;
+            id.ColumnMapping = MappingType.Hidden;
+            if (parentBand != null)
+            {
+                this.table.Columns.Add(UltraDataSource.ParentColumn, typeof(int)).ColumnMapping = MappingType.Hidden;
+            }
+            source.Data.Tables.Add(this.table);
+            if (parentBand != null)
+            {
+                source.Data.Relations.Add(key, parentBand.table.Columns[UltraDataSource.IdColumn], this.table.Columns[UltraDataSource.ParentColumn], false);
+            }
+            this.columns = new UltraDataColumnsCollection(this);
+            this.childBands = new UltraDataBandsCollection(this);
+        }
 
-        public int Count { get { return bands.Count; } }
-        public UltraDataBand this[int index] { get { return bands[index]; } }
+        public string Key { get; private set; }
+
+        public UltraDataBand ParentBand
+        {
+            get { return this.parentBand; }
+        }
+
+        public UltraDataColumnsCollection Columns
+        {
+            get { return this.columns; }
+        }
+
+        public UltraDataBandsCollection ChildBands
+        {
+            get { return this.childBands; }
+        }
+
+        internal UltraDataSource Source
+        {
+            get { return this.source; }
+        }
+
+        internal DataTable Table
+        {
+            get { return this.table; }
+        }
+    }
+
+    public class UltraDataBandsCollection : IEnumerable
+    {
+        private readonly UltraDataBand owner;
+        private readonly ArrayList bands = new ArrayList();
+
+        internal UltraDataBandsCollection(UltraDataBand owner)
+        {
+            this.owner = owner;
+        }
+
+        public int Count
+        {
+            get { return this.bands.Count; }
+        }
+
+        public UltraDataBand this[int index]
+        {
+            get { return (UltraDataBand)this.bands[index]; }
+        }
 
         public UltraDataBand this[string key]
         {
             get
             {
-                foreach (UltraDataBand b in bands) if (string.Equals(b.Key, key, StringComparison.OrdinalIgnoreCase)) return b;
+                foreach (UltraDataBand band in this.bands)
+                {
+                    if (band.Key == key)
+                    {
+                        return band;
+                    }
+                }
                 throw new ArgumentException("Key not found: " + key, "key");
             }
         }
 
-        public bool Exists(string key)
-        {
-            foreach (UltraDataBand b in bands) if (string.Equals(b.Key, key, StringComparison.OrdinalIgnoreCase)) return true;
-            return false;
-        }
-
         public UltraDataBand Add(string key)
         {
-            UltraDataBand child = new UltraDataBand(parent.Source, key, parent);
-            bands.Add(child);
-            return child;
+            UltraDataBand band = new UltraDataBand(this.owner.Source, this.owner, key);
+            this.bands.Add(band);
+            return band;
         }
 
-        public IEnumerator<UltraDataBand> GetEnumerator() { return bands.GetEnumerator(); }
-        IEnumerator IEnumerable.GetEnumerator() { return bands.GetEnumerator(); }
+        public IEnumerator GetEnumerator()
+        {
+            return this.bands.GetEnumerator();
+        }
     }
 
-    public class UltraDataBand
+    public class UltraDataColumn
     {
-        internal const string RowIdColumn = "__RowID";
-        internal const string ParentIdColumn = "__ParentRowID";
-
-        private readonly UltraDataColumnsCollection columns;
-        private readonly UltraDataBandsCollection childBands;
-        private int nextRowId;
-
-        internal UltraDataBand(UltraDataSource source, string key, UltraDataBand parentBand)
+        internal UltraDataColumn(DataColumn column)
         {
-            Source = source;
-            Key = key;
-            ParentBand = parentBand;
-            Table = new DataTable(key);
-            DataColumn id = Table.Columns.Add(RowIdColumn, typeof(int));
-            id.ColumnMapping = MappingType.Hidden;
-            if (parentBand != null)
-            {
-                DataColumn pid = Table.Columns.Add(ParentIdColumn, typeof(int));
-                pid.ColumnMapping = MappingType.Hidden;
-            }
-            source.DataSet.Tables.Add(Table);
-            if (parentBand != null)
-            {
-                source.DataSet.Relations.Add(key, parentBand.Table.Columns[RowIdColumn], Table.Columns[ParentIdColumn], false);
-            }
-            columns = new UltraDataColumnsCollection(this);
-            childBands = new UltraDataBandsCollection(this);
+            this.Column = column;
         }
 
-        internal UltraDataSource Source { get; private set; }
-        internal DataTable Table { get; private set; }
+        internal DataColumn Column { get; private set; }
 
-        public string Key { get; private set; }
-        public UltraDataBand ParentBand { get; private set; }
-        public UltraDataColumnsCollection Columns { get { return columns; } }
-        public UltraDataBandsCollection ChildBands { get { return childBands; } }
-
-        internal DataRow NewRow(int parentId)
+        public string Key
         {
-            DataRow r = Table.NewRow();
-            r[RowIdColumn] = nextRowId++;
-            if (ParentBand != null) r[ParentIdColumn] = parentId;
-            Table.Rows.Add(r);
-            return r;
+            get { return this.Column.ColumnName; }
+        }
+
+        public Type DataType
+        {
+            get { return this.Column.DataType; }
+        }
+    }
+
+    public class UltraDataColumnsCollection : IEnumerable
+    {
+        private readonly UltraDataBand band;
+        private readonly ArrayList columns = new ArrayList();
+
+        internal UltraDataColumnsCollection(UltraDataBand band)
+        {
+            this.band = band;
+        }
+
+        public int Count
+        {
+            get { return this.columns.Count; }
+        }
+
+        public UltraDataColumn this[int index]
+        {
+            get { return (UltraDataColumn)this.columns[index]; }
+        }
+
+        public UltraDataColumn this[string key]
+        {
+            get
+            {
+                foreach (UltraDataColumn column in this.columns)
+                {
+                    if (column.Key == key)
+                    {
+                        return column;
+                    }
+                }
+                throw new ArgumentException("Key not found: " + key, "key");
+            }
+        }
+
+        public UltraDataColumn Add(string key)
+        {
+            return this.Add(key, typeof(string));
+        }
+
+        public UltraDataColumn Add(string key, Type dataType)
+        {
+            UltraDataColumn column = new UltraDataColumn(this.band.Table.Columns.Add(key, dataType));
+            this.columns.Add(column);
+            return column;
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return this.columns.GetEnumerator();
+        }
+    }
+
+    /// <summary>The rows of a band (under one parent row for a child band).</summary>
+    public class UltraDataRowsCollection : IEnumerable
+    {
+        private readonly UltraDataBand band;
+        private readonly UltraDataRow parentRow;
+
+        internal UltraDataRowsCollection(UltraDataBand band, UltraDataRow parentRow)
+        {
+            this.band = band;
+            this.parentRow = parentRow;
+        }
+
+        public UltraDataBand Band
+        {
+            get { return this.band; }
+        }
+
+        private DataRow[] Current
+        {
+            get
+            {
+                if (this.parentRow == null)
+                {
+                    DataRow[] all = new DataRow[this.band.Table.Rows.Count];
+                    this.band.Table.Rows.CopyTo(all, 0);
+                    return all;
+                }
+                return this.parentRow.Row.GetChildRows(this.band.Key);
+            }
+        }
+
+        public int Count
+        {
+            get { return this.Current.Length; }
+        }
+
+        public UltraDataRow this[int index]
+        {
+            get { return new UltraDataRow(this.band, this.Current[index]); }
+        }
+
+        /// <summary>Adds or removes rows at the end until there are count rows.</summary>
+        public void SetCount(int count)
+        {
+            DataRow[] current = this.Current;
+            for (int i = current.Length; i < count; i++)
+            {
+                DataRow row = this.band.Table.NewRow();
+                if (this.parentRow != null)
+                {
+                    row[UltraDataSource.ParentColumn] = this.parentRow.Row[UltraDataSource.IdColumn];
+                }
+                this.band.Table.Rows.Add(row);
+            }
+            for (int i = current.Length - 1; i >= count; i--)
+            {
+                this.band.Table.Rows.Remove(current[i]);
+            }
+        }
+
+        public UltraDataRow Add()
+        {
+            this.SetCount(this.Count + 1);
+            return this[this.Count - 1];
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            DataRow[] current = this.Current;
+            for (int i = 0; i < current.Length; i++)
+            {
+                yield return new UltraDataRow(this.band, current[i]);
+            }
         }
     }
 
     public class UltraDataRow
     {
+        private readonly UltraDataBand band;
+
         internal UltraDataRow(UltraDataBand band, DataRow row)
         {
-            Band = band;
-            Row = row;
+            this.band = band;
+            this.Row = row;
         }
 
         internal DataRow Row { get; private set; }
 
-        public UltraDataBand Band { get; private set; }
+        public UltraDataBand Band
+        {
+            get { return this.band; }
+        }
 
+        /// <summary>The value of the band's column at that index.</summary>
         public object this[int columnIndex]
         {
-            get { return Row[Band.Columns[columnIndex].Column]; }
-            set { Row[Band.Columns[columnIndex].Column] = value ?? DBNull.Value; }
+            get { return this.Row[this.band.Columns[columnIndex].Column]; }
+            set { this.Row[this.band.Columns[columnIndex].Column] = value ?? DBNull.Value; }
         }
 
         public object this[string columnKey]
         {
-            get { return Row[Band.Columns[columnKey].Column]; }
-            set { Row[Band.Columns[columnKey].Column] = value ?? DBNull.Value; }
+            get { return this.Row[this.band.Columns[columnKey].Column]; }
+            set { this.Row[this.band.Columns[columnKey].Column] = value ?? DBNull.Value; }
         }
 
-        public object this[UltraDataColumn column]
+        public UltraDataRowsCollection GetChildRows(string bandKey)
         {
-            get { return Row[column.Column]; }
-            set { Row[column.Column] = value ?? DBNull.Value; }
-        }
-
-        /// <summary>The rows of a child band that belong to this row.</summary>
-        public UltraDataRowsCollection GetChildRows(string childBandKey)
-        {
-            return new UltraDataRowsCollection(Band.ChildBands[childBandKey], (int)Row[UltraDataBand.RowIdColumn]);
+            return new UltraDataRowsCollection(this.band.ChildBands[bandKey], this);
         }
 
         public UltraDataRowsCollection GetChildRows(UltraDataBand childBand)
         {
-            return new UltraDataRowsCollection(childBand, (int)Row[UltraDataBand.RowIdColumn]);
+            return new UltraDataRowsCollection(childBand, this);
         }
-
-        public int Index
-        {
-            get
-            {
-                UltraDataRowsCollection siblings = new UltraDataRowsCollection(Band, Band.ParentBand == null ? -1 : (int)Row[UltraDataBand.ParentIdColumn]);
-                for (int i = 0; i < siblings.Count; i++) if (siblings[i].Row == Row) return i;
-                return -1;
-            }
-        }
-    }
-
-    public class UltraDataRowsCollection : IEnumerable<UltraDataRow>, IEnumerable
-    {
-        private readonly UltraDataBand band;
-        private readonly int parentId;
-
-        internal UltraDataRowsCollection(UltraDataBand band, int parentId)
-        {
-            this.band = band;
-            this.parentId = parentId;
-        }
-
-        public UltraDataBand Band { get { return band; } }
-
-        private List<DataRow> Rows()
-        {
-            List<DataRow> rows = new List<DataRow>();
-            foreach (DataRow r in band.Table.Rows)
-            {
-                if (r.RowState == DataRowState.Deleted) continue;
-                if (band.ParentBand == null || (int)r[UltraDataBand.ParentIdColumn] == parentId) rows.Add(r);
-            }
-            return rows;
-        }
-
-        public int Count { get { return Rows().Count; } }
-
-        public UltraDataRow this[int index] { get { return new UltraDataRow(band, Rows()[index]); } }
-
-        /// <summary>Adds or removes rows at the end until there are count rows.</summary>
-        public void SetCount(int count)
-        {
-            List<DataRow> rows = Rows();
-            for (int i = rows.Count; i < count; i++) band.NewRow(parentId);
-            for (int i = rows.Count - 1; i >= count; i--) rows[i].Delete();
-        }
-
-        public UltraDataRow Add()
-        {
-            return new UltraDataRow(band, band.NewRow(parentId));
-        }
-
-        public UltraDataRow Add(object[] values)
-        {
-            UltraDataRow row = Add();
-            for (int i = 0; i < values.Length && i < band.Columns.Count; i++) row[i] = values[i];
-            return row;
-        }
-
-        public void Clear() { SetCount(0); }
-
-        public IEnumerator<UltraDataRow> GetEnumerator()
-        {
-            foreach (DataRow r in Rows()) yield return new UltraDataRow(band, r);
-        }
-
-        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
-    }
-
-    public class UltraDataSource : Component, IListSource
-    {
-        private readonly UltraDataBand band;
-
-        public UltraDataSource()
-        {
-            DataSet = new DataSet("UltraDataSource");
-            band = new UltraDataBand(this, "Band 0", null);
-        }
-
-        public UltraDataSource(IContainer container) : this() { if (container != null) container.Add(this); }
-
-        internal DataSet DataSet { get; private set; }
-
-        public UltraDataBand Band { get { return band; } }
-
-        public UltraDataRowsCollection Rows { get { return new UltraDataRowsCollection(band, -1); } }
-
-        public bool ContainsListCollection { get { return false; } }
-
-        /// <summary>The root band's rows; child bands come through the relations named after them.</summary>
-        public IList GetList() { return band.Table.DefaultView; }
     }
 }
