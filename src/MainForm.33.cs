@@ -238,7 +238,7 @@ namespace CardioData
                     // parentID and parentid are read here but not used afterwards. The series root
                     // is found through RecurrenceId.
                     int parentID = (int)e.Appointment.DataKey;
-                    long parentid = e.Appointment.RecurrenceId;
+                    Guid parentid = e.Appointment.RecurrenceId;
 
                     // This is the first change to a single occurrence of a series. A new row is
                     // added for that occurrence and the root row is left as it is.

@@ -273,7 +273,7 @@ namespace CardioData.WinForms.InnAppointments
                         // end times, and subject, location, actions, patient and user come from
                         // the root's row. innerRow is only checked for existence.
                         DataRow newRow = ds.Tables["apps2"].NewRow();
-                        DateTime recId = selAppointment.RecurrenceId;
+                        Guid recId = selAppointment.RecurrenceId;
                         Appointment recRootParent = selAppointment.RecurringAppointmentRoot;
                         DataRow parentRow = ds.Tables["apps"].Rows.Find((int)recRootParent.DataKey);
                         newRow["StartDate"] = selAppointment.StartDateTime;
@@ -427,7 +427,7 @@ namespace CardioData.WinForms.InnAppointments
                         if (innerRow != null)
                         {
                             DataRow newRow = ds.Tables["apps2"].NewRow();
-                            DateTime recId = selAppointment.RecurrenceId;
+                            Guid recId = selAppointment.RecurrenceId;
                             Appointment recRootParent = selAppointment.RecurringAppointmentRoot;
                             DataRow parentRow = ds.Tables["apps"].Rows.Find((int)recRootParent.DataKey);
                             newRow["StartDate"] = selAppointment.StartDateTime;
@@ -558,7 +558,7 @@ namespace CardioData.WinForms.InnAppointments
                             if (innerRow != null)
                             {
                                 DataRow newRow = ds.Tables["apps2"].NewRow();
-                                DateTime recId = selAppointment.RecurrenceId;
+                                Guid recId = selAppointment.RecurrenceId;
                                 Appointment recRootParent = selAppointment.RecurringAppointmentRoot;
                                 DataRow parentRow = ds.Tables["apps"].Rows.Find((int)recRootParent.DataKey);
                                 newRow["StartDate"] = selAppointment.StartDateTime;
@@ -701,7 +701,7 @@ namespace CardioData.WinForms.InnAppointments
                             if (innerRow != null)
                             {
                                 DataRow newRow = ds.Tables["apps2"].NewRow();
-                                DateTime recId = selAppointment.RecurrenceId;
+                                Guid recId = selAppointment.RecurrenceId;
                                 Appointment recRootParent = selAppointment.RecurringAppointmentRoot;
                                 DataRow parentRow = ds.Tables["apps"].Rows.Find((int) recRootParent.DataKey);
                                 newRow["StartDate"] = selAppointment.StartDateTime;
