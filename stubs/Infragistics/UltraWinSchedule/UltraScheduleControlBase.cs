@@ -6,7 +6,8 @@
 // double click (a new one on an empty row), deletes with Delete, moves with Ctrl+arrow keys
 // and, in the day view, lengthens or shortens with Shift+Up/Down; each raises the events the
 // program handles (dialog, delete, dragging/drop, resize), in that order, and honours Cancel.
-// Hovering an appointment raises MouseEnterElement/MouseLeaveElement with it as the context.
+// Hovering an appointment raises MouseEnterElement/MouseLeaveElement with it as the context;
+// a right click opens the context menu of the view or of its nearest parent that has one.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -45,6 +46,7 @@ namespace Infragistics.Win.UltraWinSchedule
             List.DoubleClick += delegate { OpenSelected(); };
             List.MouseMove += ListMouseMove;
             List.MouseLeave += delegate { SetHovered(null); };
+            List.MouseUp += ListMouseUp;
             Controls.Add(List);
             Controls.Add(TitleLabel);
         }
@@ -324,6 +326,21 @@ namespace Infragistics.Win.UltraWinSchedule
             AppointmentsDragDropHandler drop = AppointmentsDragDrop;
             if (drop != null) drop(this, new AppointmentsDragDropEventArgs(moving));
             ScheduleRebuild();
+        }
+
+        /// <summary>A right click opens the context menu of this view or of the nearest parent
+        /// that has one (the calendar's popup menu is set on the panel holding the views).</summary>
+        private void ListMouseUp(object sender, MouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Right || List.ContextMenuStrip != null) return;
+            for (Control c = this; c != null; c = c.Parent)
+            {
+                if (c.ContextMenuStrip != null)
+                {
+                    c.ContextMenuStrip.Show(List, e.Location);
+                    return;
+                }
+            }
         }
 
         private void ListMouseMove(object sender, MouseEventArgs e)
