@@ -192,7 +192,13 @@ namespace Infragistics.Win.UltraWinToolbars
                     if (updatingValues) return;
                     combo.SelectItem(box.SelectedItem as ValueListItem);
                 };
-                box.DropDownClosed += delegate { manager.FireAfterToolCloseup(tool, true); };
+                box.DropDownClosed += delegate
+                {
+                    // The list may close before the selection change is reported: take it now.
+                    ValueListItem chosen = box.SelectedItem as ValueListItem;
+                    if (chosen != null && chosen != combo.SelectedItem) combo.SelectItem(chosen);
+                    manager.FireAfterToolCloseup(tool, true);
+                };
                 item = box;
             }
             else if (tool is TextBoxTool)
