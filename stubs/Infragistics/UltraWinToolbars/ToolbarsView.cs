@@ -288,11 +288,20 @@ namespace Infragistics.Win.UltraWinToolbars
             updatingValues = true;
             try
             {
-                box.Items.Clear();
-                foreach (ValueListItem listItem in combo.ValueList.ValueListItems) box.Items.Add(listItem);
+                ValueListItemsCollection listItems = combo.ValueList.ValueListItems;
+                bool same = box.Items.Count == listItems.Count;
+                for (int i = 0; same && i < listItems.Count; i++) same = box.Items[i] == listItems[i];
+                if (!same)
+                {
+                    box.Items.Clear();
+                    foreach (ValueListItem listItem in listItems) box.Items.Add(listItem);
+                }
                 ValueListItem selected = combo.SelectedItem;
-                box.SelectedItem = selected;
-                if (selected == null) box.SelectedIndex = -1;
+                if (box.SelectedItem != selected)
+                {
+                    box.SelectedItem = selected;
+                    if (selected == null) box.SelectedIndex = -1;
+                }
             }
             finally
             {
