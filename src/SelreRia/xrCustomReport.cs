@@ -37,7 +37,15 @@ namespace CardioData.SelreRia
             if (topMargin != null)
             {
                 // A logo from an earlier print of this instance is replaced, not stacked.
-                XRControl oldLogo = topMargin.Controls["xrpbLogo"];
+                XRControl oldLogo = null;
+                foreach (XRControl control in topMargin.Controls)
+                {
+                    if (control.Name == "xrpbLogo")
+                    {
+                        oldLogo = control;
+                        break;
+                    }
+                }
                 if (oldLogo != null)
                 {
                     topMargin.Controls.Remove(oldLogo);
