@@ -77,6 +77,7 @@ namespace CardioData.WinForms
             this.BackColor = System.Drawing.Color.Cornsilk;
             this.CancelButton = this.ubNo;
             this.ClientSize = new System.Drawing.Size(418, 178);
+            this.ControlBox = false;
             this.Controls.Add(this.ubNo);
             this.Controls.Add(this.ubYes);
             this.Controls.Add(this.ultraLabelMessage);

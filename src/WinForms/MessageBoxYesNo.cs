@@ -5,7 +5,8 @@ namespace CardioData.WinForms
 {
     /// <summary>
     /// Ερώτηση Ναι/Όχι. Ο καλών ορίζει το Text και το ultraLabelMessage.Text και διαβάζει το
-    /// DialogResult.Yes ή DialogResult.No που επιστρέφει το ShowDialog.
+    /// DialogResult.Yes ή DialogResult.No που επιστρέφει το ShowDialog. Το παράθυρο δεν έχει
+    /// κουμπί κλεισίματος και το Esc απαντά 'Όχι', ώστε η απάντηση να είναι πάντα μία από τις δύο.
     /// </summary>
     public partial class MessageBoxYesNo : Form
     {
