@@ -38,18 +38,18 @@ namespace CardioData.WinForms.Examinations
         /// These twelve fields all start as TYPE_NORMAL. Any code that reads one before it has been
         /// set gets TYPE_NORMAL, not an unset state.
         /// </summary>
-        Program.TYPE_OF_SIGN thesi1Type  =  Program.TYPE_OF_SIGN.TYPE_NORMAL;
-        Program.TYPE_OF_SIGN thesi2Type  =  Program.TYPE_OF_SIGN.TYPE_NORMAL;
-        Program.TYPE_OF_SIGN thesi3Type  =  Program.TYPE_OF_SIGN.TYPE_NORMAL;
-        Program.TYPE_OF_SIGN thesi4Type  =  Program.TYPE_OF_SIGN.TYPE_NORMAL;
-        Program.TYPE_OF_SIGN thesi5Type  =  Program.TYPE_OF_SIGN.TYPE_NORMAL;
-        Program.TYPE_OF_SIGN thesi6Type  =  Program.TYPE_OF_SIGN.TYPE_NORMAL;
-        Program.TYPE_OF_SIGN thesi7Type  =  Program.TYPE_OF_SIGN.TYPE_NORMAL;
-        Program.TYPE_OF_SIGN thesi8Type  =  Program.TYPE_OF_SIGN.TYPE_NORMAL;
-        Program.TYPE_OF_SIGN thesi9Type  =  Program.TYPE_OF_SIGN.TYPE_NORMAL;
-        Program.TYPE_OF_SIGN thesi10Type =  Program.TYPE_OF_SIGN.TYPE_NORMAL;
-        Program.TYPE_OF_SIGN thesi11Type =  Program.TYPE_OF_SIGN.TYPE_NORMAL;
-        Program.TYPE_OF_SIGN thesi12Type =  Program.TYPE_OF_SIGN.TYPE_NORMAL;
+        Program.TYPE_OF_SIGN thesi1Type  =  Program.TYPE_OF_SIGN.NO_SIGN;
+        Program.TYPE_OF_SIGN thesi2Type  =  Program.TYPE_OF_SIGN.NO_SIGN;
+        Program.TYPE_OF_SIGN thesi3Type  =  Program.TYPE_OF_SIGN.NO_SIGN;
+        Program.TYPE_OF_SIGN thesi4Type  =  Program.TYPE_OF_SIGN.NO_SIGN;
+        Program.TYPE_OF_SIGN thesi5Type  =  Program.TYPE_OF_SIGN.NO_SIGN;
+        Program.TYPE_OF_SIGN thesi6Type  =  Program.TYPE_OF_SIGN.NO_SIGN;
+        Program.TYPE_OF_SIGN thesi7Type  =  Program.TYPE_OF_SIGN.NO_SIGN;
+        Program.TYPE_OF_SIGN thesi8Type  =  Program.TYPE_OF_SIGN.NO_SIGN;
+        Program.TYPE_OF_SIGN thesi9Type  =  Program.TYPE_OF_SIGN.NO_SIGN;
+        Program.TYPE_OF_SIGN thesi10Type =  Program.TYPE_OF_SIGN.NO_SIGN;
+        Program.TYPE_OF_SIGN thesi11Type =  Program.TYPE_OF_SIGN.NO_SIGN;
+        Program.TYPE_OF_SIGN thesi12Type =  Program.TYPE_OF_SIGN.NO_SIGN;
 
         /// <summary>
         /// Public and false at construction. It stays false unless code sets it, so a reader can
