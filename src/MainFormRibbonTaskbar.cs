@@ -3682,7 +3682,7 @@ namespace CardioData
 
                 case "PatientBlank": // #97
 
-                    PatientReport2 patientReportForm = new PatientReport2();
+                    WinForms.GaldaTor.BlankReports.PatientReport2 patientReportForm = new WinForms.GaldaTor.BlankReports.PatientReport2();
                     patientReportForm.ShowDialog();
 
                     break;
