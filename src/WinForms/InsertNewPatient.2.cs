@@ -246,7 +246,7 @@ namespace CardioData.WinForms
             uceSMOKE_Eidos.Items.Clear();
             foreach (DataRow dr in ds.Tables["entrylists"].Rows)
             {
-                if ((Program.TYPE_OF_ENTRY_LISTS)dr["EntryType"] ==Program.TYPE_OF_ENTRY_LISTS.SMOKE_EIDOS)
+                if ((Program.TYPE_OF_ENTRY_LISTS)dr["EntryType"] ==Program.TYPE_OF_ENTRY_LISTS.SMOKER_CATEGORY)
                 {
                     uceSMOKE_Eidos.Items.Add((int)dr["ID"],dr["EntryName"].ToString() );
                 }

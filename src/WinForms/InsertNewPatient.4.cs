@@ -40,7 +40,7 @@ namespace CardioData.WinForms
                 ds = new DataSet();
                 if (!Program.ApplicationIsOnSQL)
                 {
-                    oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.KATASTASH_KAPNISMATOS).ToString() + " order by EntryName", Program.oleConn);
+                    oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.SMOKER_CATEGORY).ToString() + " order by EntryName", Program.oleConn);
                     olecb = new OleDbCommandBuilder(oleda);
                     oleda.Fill(ds, "EntryLists");
                 }
@@ -48,13 +48,13 @@ namespace CardioData.WinForms
                 {
                     if (!Program.ApplicationIsOnCESQL)
                     {
-                        sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.KATASTASH_KAPNISMATOS).ToString() + " order by EntryName", Program.sqlConn);
+                        sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.SMOKER_CATEGORY).ToString() + " order by EntryName", Program.sqlConn);
                         sqlcb = new SqlCommandBuilder(sqlda);
                         sqlda.Fill(ds, "EntryLists");
                     }
                     else
                     {
-                        sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.KATASTASH_KAPNISMATOS).ToString() + " order by EntryName", Program.sqlCeConn);
+                        sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.SMOKER_CATEGORY).ToString() + " order by EntryName", Program.sqlCeConn);
                         sqlCecb = new SqlCeCommandBuilder(sqlCeda);
                         sqlCeda.Fill(ds, "EntryLists");
                     }
@@ -168,7 +168,7 @@ namespace CardioData.WinForms
                 ds = new DataSet();
                 if (!Program.ApplicationIsOnSQL)
                 {
-                    oleda = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.KATHGORIES_FARMAKEUTIKWN).ToString() + " order by EntryName", Program.oleConn);
+                    oleda = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY).ToString() + " order by EntryName", Program.oleConn);
                     oleda.Fill(ds, "categories");                    
                     oleda = new OleDbDataAdapter("select * from " + Program.FarmakaTable_Name + " order by Name", Program.oleConn);                    
                     oleda.Fill(ds, "farmaka");
@@ -177,14 +177,14 @@ namespace CardioData.WinForms
                 {
                     if (!Program.ApplicationIsOnCESQL)
                     {
-                        sqlda = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.KATHGORIES_FARMAKEUTIKWN).ToString() + " order by EntryName", Program.sqlConn);
+                        sqlda = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY).ToString() + " order by EntryName", Program.sqlConn);
                         sqlda.Fill(ds, "categories");
                         sqlda = new SqlDataAdapter("select * from " + Program.FarmakaTable_Name + " order by Name", Program.sqlConn);
                         sqlda.Fill(ds, "farmaka");
                     }
                     else
                     {
-                        sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.KATHGORIES_FARMAKEUTIKWN).ToString() + " order by EntryName", Program.sqlCeConn);
+                        sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY).ToString() + " order by EntryName", Program.sqlCeConn);
                         sqlCeda.Fill(ds, "categories");
                         sqlCeda = new SqlCeDataAdapter("select * from " + Program.FarmakaTable_Name + " order by Name", Program.sqlCeConn);
                         sqlCeda.Fill(ds, "farmaka");
