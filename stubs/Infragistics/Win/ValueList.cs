@@ -4,6 +4,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Windows.Forms;
 
 namespace Infragistics.Win
 {
@@ -51,7 +52,7 @@ namespace Infragistics.Win
         }
 
         public object Tag { get; set; }
-        public bool CheckState { get; set; }
+        public CheckState CheckState { get; set; }
 
         public AppearanceBase Appearance
         {

@@ -181,6 +181,13 @@ namespace Infragistics.Win.UltraWinEditors
         }
         private UIElementBorderStyle borderStyle;
 
+        /// <summary>The background colour of the set, handed on to the panel.</summary>
+        public Color BackColorInternal
+        {
+            get { return BackColor; }
+            set { AppearanceHelper.SetBackColor(this, value); }
+        }
+
         public int ItemSpacingVertical { get { return itemSpacingVertical; } set { itemSpacingVertical = value; LayoutRadios(); } }
         public int ItemSpacingHorizontal { get { return itemSpacingHorizontal; } set { itemSpacingHorizontal = value; LayoutRadios(); } }
         public Point ItemOrigin { get { return itemOrigin; } set { itemOrigin = value; LayoutRadios(); } }

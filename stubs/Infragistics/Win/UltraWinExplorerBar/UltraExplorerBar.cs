@@ -157,6 +157,12 @@ namespace Infragistics.Win.UltraWinExplorerBar
 
         internal void Changed() { if (Owner != null) Owner.RequestLayout(); }
 
+        /// <summary>Scrolls the bar so that this group's header is shown.</summary>
+        public void EnsureGroupInView()
+        {
+            if (Owner != null) Owner.ScrollGroupIntoView(this);
+        }
+
         public override string ToString() { return Text; }
     }
 
@@ -332,6 +338,13 @@ namespace Infragistics.Win.UltraWinExplorerBar
             if (layoutPosted) return;
             layoutPosted = true;
             BeginInvoke((MethodInvoker)delegate { layoutPosted = false; LayoutGroups(); });
+        }
+
+        internal void ScrollGroupIntoView(UltraExplorerBarGroup g)
+        {
+            if (layoutPending || layoutPosted) LayoutGroups();
+            Button b;
+            if (headers.TryGetValue(g, out b) && b.Visible) ScrollControlIntoView(b);
         }
 
         private Button HeaderOf(UltraExplorerBarGroup g)
