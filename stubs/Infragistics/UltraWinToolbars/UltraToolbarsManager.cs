@@ -3,7 +3,8 @@
 // root tools by key, shows the ribbon as Windows Forms tool strips on its top dock area once the
 // form's handle exists (rebuilt when groups change), opens popup menus as context menu strips
 // of the controls named in SetContextMenuUltra, and raises ToolClick (with the instance the
-// person used), BeforeToolDropdown, AfterToolCloseup and ToolValueChanged.
+// person used), BeforeToolDropdown, AfterToolCloseup and ToolValueChanged; a tool's shortcut
+// key runs its ToolClick while the form is active.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -21,6 +22,7 @@ namespace Infragistics.Win.UltraWinToolbars
         private readonly Dictionary<Control, string> contextMenus = new Dictionary<Control, string>();
         private Control dockWithinContainer;
         private ToolbarsView view;
+        private ShortcutFilter shortcutFilter;
         private int initCount;
 
         public UltraToolbarsManager()
@@ -111,6 +113,17 @@ namespace Infragistics.Win.UltraWinToolbars
         private void ContainerHandleCreated(object sender, EventArgs e)
         {
             view.Build();
+            if (shortcutFilter == null)
+            {
+                foreach (ToolBase tool in tools)
+                {
+                    if (tool.SharedProps.Shortcut == Shortcut.None) continue;
+                    shortcutFilter = new ShortcutFilter(this);
+                    try { Application.AddMessageFilter(shortcutFilter); }
+                    catch (Exception ex) { System.Diagnostics.Debug.WriteLine("UltraToolbarsManager shortcut: " + ex.Message); }
+                    break;
+                }
+            }
         }
 
         internal void RegisterDockArea(UltraToolbarsDockArea area)
@@ -212,6 +225,11 @@ namespace Infragistics.Win.UltraWinToolbars
         protected override void Dispose(bool disposing)
         {
             if (disposing && dockWithinContainer != null) dockWithinContainer.HandleCreated -= ContainerHandleCreated;
+            if (disposing && shortcutFilter != null)
+            {
+                Application.RemoveMessageFilter(shortcutFilter);
+                shortcutFilter = null;
+            }
             base.Dispose(disposing);
         }
     }
