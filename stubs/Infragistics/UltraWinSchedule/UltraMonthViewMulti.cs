@@ -15,6 +15,7 @@ namespace Infragistics.Win.UltraWinSchedule
         private UltraCalendarInfo calendarInfo;
         private AppearanceBase appearance;
         private bool updating;
+        private bool syncPending;
         private Size monthDimensions = new Size(1, 1);
 
         public UltraMonthViewMulti()
@@ -67,11 +68,28 @@ namespace Infragistics.Win.UltraWinSchedule
 
         private void CalendarInfoChanged(object sender, EventArgs e)
         {
+            if (updating) return;
+            if (!IsHandleCreated) { syncPending = true; return; }
+            if (syncPending) return;
+            syncPending = true;
+            try
+            {
+                BeginInvoke(new MethodInvoker(delegate { if (syncPending) SyncFromCalendar(); }));
+            }
+            catch (InvalidOperationException)
+            {
+            }
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
             SyncFromCalendar();
         }
 
         private void SyncFromCalendar()
         {
+            syncPending = false;
             if (calendarInfo == null || updating) return;
             updating = true;
             try
