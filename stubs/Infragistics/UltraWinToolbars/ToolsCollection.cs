@@ -28,10 +28,16 @@ namespace Infragistics.Win.UltraWinToolbars
         {
             get
             {
-                if (owner is UltraToolbarsManager) return (UltraToolbarsManager)owner;
-                if (owner is RibbonGroup) return ((RibbonGroup)owner).Manager;
-                if (owner is ToolBase) return ((ToolBase)owner).ToolbarsManager;
-                if (owner is ApplicationMenuArea) return ((ApplicationMenuArea)owner).Manager;
+                object o = owner;
+                for (int depth = 0; depth < 32 && o != null; depth++)
+                {
+                    if (o is UltraToolbarsManager) return (UltraToolbarsManager)o;
+                    if (o is RibbonGroup) return ((RibbonGroup)o).Manager;
+                    if (o is ApplicationMenuArea) return ((ApplicationMenuArea)o).Manager;
+                    ToolBase tool = o as ToolBase;
+                    if (tool == null || tool.OwningCollection == null) return null;
+                    o = tool.OwningCollection.owner;
+                }
                 return null;
             }
         }
