@@ -330,17 +330,19 @@ namespace CardioData.WinForms
         }
 
         /// <summary>
-        /// After the tree is built, each section that is shown and has fields takes the state its
-        /// fields give it (all, none or some shown).
+        /// After the tree is built, each shown section with fields shows whether all of them are
+        /// shown (checked) or not (indeterminate).
         /// </summary>
         private void UpdateNodesOfTree(UltraTree tree)
         {
             updatingHxoNodes = true;
             foreach (UltraTreeNode node in tree.Nodes)
             {
+                // A shown section stays shown: with some or no fields shown it becomes
+                // indeterminate.
                 if (node.Nodes.Count > 0 && node.CheckedState != CheckState.Unchecked)
                 {
-                    SetParentNodeState(node);
+                    node.CheckedState = Functions.ChildrenNodesAreAllChecked(node) ? CheckState.Checked : CheckState.Indeterminate;
                 }
             }
             updatingHxoNodes = false;
