@@ -81,6 +81,31 @@ namespace System.Data.SqlServerCe
             return null;
         }
 
+        // Mono.Data.Sqlite reads a value by its column's declared type; the storage class of the
+        // value itself (text where Compact took 'True' or '3-7-2012', say) comes from its internal
+        // GetSQLiteType(i).Affinity, read here by reflection.
+        private static readonly System.Reflection.MethodInfo GetSQLiteType =
+            typeof(SqliteDataReader).GetMethod("GetSQLiteType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+        private static System.Reflection.FieldInfo affinityField;
+
+        /// <summary>True when the value is stored as text, false when not, null when unknown.</summary>
+        private bool? StoredAsText(int i)
+        {
+            if (GetSQLiteType == null)
+                return null;
+            try
+            {
+                object t = GetSQLiteType.Invoke(inner, new object[] { i });
+                if (affinityField == null)
+                    affinityField = t.GetType().GetField("Affinity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic);
+                return Convert.ToString(affinityField.GetValue(t)) == "Text";
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+        }
+
         private string RawString(int i)
         {
             try
@@ -98,17 +123,21 @@ namespace System.Data.SqlServerCe
             if (inner.IsDBNull(i))
                 return DBNull.Value;
             Kind k = KindOf(i);
+            if (k == Kind.Other)
+                return inner.GetValue(i);
+            if (k == Kind.String)
+            {
+                object v = inner.GetValue(i);
+                return v as string ?? Convert.ToString(v, CultureInfo.InvariantCulture);
+            }
+            bool? text = StoredAsText(i);
+            string s = text == false ? null : RawString(i);
             switch (k)
             {
                 case Kind.Bool:
                     {
-                        object v = inner.GetValue(i);
-                        if (v is bool && (bool)v)
-                            return true;
-                        // a text value ('True', '1') reads as false through SQLite's own path
-                        string s = RawString(i);
                         if (s == null)
-                            return v is bool ? v : Convert.ToBoolean(v, CultureInfo.InvariantCulture);
+                            return Convert.ToBoolean(inner.GetValue(i), CultureInfo.InvariantCulture);
                         s = s.Trim();
                         double d;
                         if (double.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out d))
@@ -117,56 +146,32 @@ namespace System.Data.SqlServerCe
                     }
                 case Kind.DateTime:
                     {
-                        try
-                        {
-                            object v = inner.GetValue(i);
-                            if (v is DateTime)
-                                return v;
-                        }
-                        catch (FormatException)
-                        {
-                        }
-                        string s = RawString(i);
                         if (s != null)
                             return SqlCeDialect.ParseDate(s);
-                        return Convert.ToDateTime(inner.GetValue(i), CultureInfo.InvariantCulture);
-                    }
-                case Kind.Int32:
-                case Kind.Int64:
-                case Kind.Double:
-                case Kind.Decimal:
-                    {
-                        object v;
-                        try
-                        {
-                            v = inner.GetValue(i);
-                        }
-                        catch (FormatException)
-                        {
-                            v = RawString(i);
-                        }
-                        catch (InvalidCastException)
-                        {
-                            v = RawString(i);
-                        }
-                        if (v is string && ((string)v).Trim().Length == 0)
-                            return DBNull.Value;
-                        return Convert.ChangeType(v, TypeOf(k), CultureInfo.InvariantCulture);
-                    }
-                case Kind.String:
-                    {
                         object v = inner.GetValue(i);
-                        return v as string ?? Convert.ToString(v, CultureInfo.InvariantCulture);
+                        return v is DateTime ? v : Convert.ToDateTime(v, CultureInfo.InvariantCulture);
                     }
                 case Kind.Bytes:
                     {
-                        object v = inner.GetValue(i);
-                        if (v is string)
-                            return System.Text.Encoding.UTF8.GetBytes((string)v);
-                        return v;
+                        if (s != null)
+                            return System.Text.Encoding.UTF8.GetBytes(s);
+                        return inner.GetValue(i);
+                    }
+                default:
+                    {
+                        // Int32, Int64, Double, Decimal
+                        object v;
+                        if (s != null)
+                        {
+                            if (s.Trim().Length == 0)
+                                return DBNull.Value;
+                            v = s;
+                        }
+                        else
+                            v = inner.GetValue(i);
+                        return Convert.ChangeType(v, TypeOf(k), CultureInfo.InvariantCulture);
                     }
             }
-            return inner.GetValue(i);
         }
 
         public override Type GetFieldType(int i)
