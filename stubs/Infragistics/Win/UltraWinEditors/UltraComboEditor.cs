@@ -191,12 +191,14 @@ namespace Infragistics.Win.UltraWinEditors
         {
             get
             {
+                if (combo == null) return base.Text;
                 if (selectedItem != null) return selectedItem.DisplayText;
                 if (hasOtherValue && combo.DropDownStyle == ComboBoxStyle.DropDownList) return otherValue.ToString();
                 return combo.Text;
             }
             set
             {
+                if (combo == null) { base.Text = value; return; }
                 string text = value ?? string.Empty;
                 for (int i = 0; i < Items.Count; i++)
                 {

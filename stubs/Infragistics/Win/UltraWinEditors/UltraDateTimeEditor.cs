@@ -81,7 +81,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         public override string Text
         {
-            get { return value is DateTime ? picker.Text : string.Empty; }
+            get { return picker != null && value is DateTime ? picker.Text : string.Empty; }
             set
             {
                 if (string.IsNullOrEmpty(value)) { Value = null; return; }
