@@ -602,9 +602,9 @@ namespace CardioData
             for (int j = 1; j < grid.DisplayLayout.Bands[0].Columns.Count; j++)
                 grid.DisplayLayout.Bands[0].Columns[j].Width = 180;
 
-            grid.DisplayLayout.Override.SelectTypeCell = SelectType.None;
-            grid.DisplayLayout.Override.SelectTypeCol = SelectType.None;
-            grid.DisplayLayout.Override.SelectTypeRow = SelectType.None;
+            grid.DisplayLayout.Override.SelectTypeCell = Infragistics.Win.UltraWinGrid.SelectType.None;
+            grid.DisplayLayout.Override.SelectTypeCol = Infragistics.Win.UltraWinGrid.SelectType.None;
+            grid.DisplayLayout.Override.SelectTypeRow = Infragistics.Win.UltraWinGrid.SelectType.None;
             grid.DisplayLayout.Override.CellClickAction = CellClickAction.RowSelect;
             grid.ActiveRow = null;
         }

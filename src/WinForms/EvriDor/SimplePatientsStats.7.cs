@@ -481,9 +481,9 @@ namespace CardioData.WinForms.EvriDor
 					ugStats.DisplayLayout.Bands[0].Columns[1].Width = 68;
 					ugStats.DisplayLayout.Bands[0].Columns[2].Width = 85;
 
-					ugStats.DisplayLayout.Override.SelectTypeCell = SelectType.None;
-					ugStats.DisplayLayout.Override.SelectTypeCol = SelectType.None;
-					ugStats.DisplayLayout.Override.SelectTypeRow = SelectType.None;
+					ugStats.DisplayLayout.Override.SelectTypeCell = Infragistics.Win.UltraWinGrid.SelectType.None;
+					ugStats.DisplayLayout.Override.SelectTypeCol = Infragistics.Win.UltraWinGrid.SelectType.None;
+					ugStats.DisplayLayout.Override.SelectTypeRow = Infragistics.Win.UltraWinGrid.SelectType.None;
 					ugStats.DisplayLayout.Override.CellClickAction = CellClickAction.RowSelect;
 					ugStats.ActiveRow = null;
 

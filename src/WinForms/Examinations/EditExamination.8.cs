@@ -114,7 +114,7 @@ namespace CardioData.WinForms.Examinations
             // point, so returning here leaves the database untouched.
             if (newRow == null)
             {
-                Classes.Functions.ShowCustomMessageBox("Η επιλεγμένη εξέταση του ασθενούς\nέχει διαγραφεί από τα δεδομένα!");
+                Functions.ShowCustomMessageBox("Η επιλεγμένη εξέταση του ασθενούς\nέχει διαγραφεί από τα δεδομένα!");
                 // The flag is set before Close so that code reading the form after it closes can
                 // tell a deletion apart from a normal save.
                 deleted = true;

@@ -440,7 +440,7 @@ namespace CardioData.WinForms.Examinations
                 // phrase goes, and the text cannot change while the dialog is up, so the index
                 // stays within the string's length.
                 int selectionStart = uteArtiriakiPiesi_Remarks.SelectionStart;
-                CardioData.WinForms.Examinations.SelectRecord sr = new SelectRecord();
+                CardioData.WinForms.SelectRecord sr = new SelectRecord();
                 sr.RECORD_TYPE = Program.TYPE_OF_RECORDS.ARTHRIAKI_PIESH_REMARKS;
                 sr.ShowDialog();
                 // If the dialog closes without a selection, the text is left untouched.
@@ -724,7 +724,7 @@ namespace CardioData.WinForms.Examinations
                 // The caret position is read before the modal dialog opens, so the phrase goes
                 // where the caret stood.
                 int selectionStart = uteDermaAkraOidimaRemarks.SelectionStart;
-                CardioData.WinForms.Examinations.SelectRecord sr = new SelectRecord();
+                CardioData.WinForms.SelectRecord sr = new SelectRecord();
                 sr.RECORD_TYPE = Program.TYPE_OF_RECORDS.DERMA_AKRA_OIDHMA_REMARKS;
                 sr.ShowDialog();
                 if (sr.selected)
