@@ -44,7 +44,7 @@ namespace CardioData.WinForms.Examinations
             DataRow dr;
             foreach (DataRow drDef in ds.Tables["defaultFields"].Rows)
             {
-                if ((int)drDef["FieldCategory"] == (int)eExaminationFieldCategory.MitroeidisValvida)
+                if ((int)drDef["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.MITROEIDIS)
                 {
                     dr = dt.NewRow();
 
@@ -74,7 +74,7 @@ namespace CardioData.WinForms.Examinations
             // User-defined fields are appended after all standard fields of this category.
             foreach (DataRow drExt in ds.Tables["extraFields"].Rows)
             {
-                if ((int)drExt["FieldCategory"] == (int)eExaminationFieldCategory.MitroeidisValvida)
+                if ((int)drExt["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.MITROEIDIS)
                 {
                     dr = dt.NewRow();
                     // Marks a custom field, whose key is its numeric ID.
@@ -145,7 +145,7 @@ namespace CardioData.WinForms.Examinations
             DataRow dr;
             foreach (DataRow drDef in ds.Tables["defaultFields"].Rows)
             {
-                if ((int)drDef["FieldCategory"] == (int)eExaminationFieldCategory.OlikiMetatopisi)
+                if ((int)drDef["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.OLIKH_METATOPISH)
                 {
                     dr = dt.NewRow();
 
@@ -167,7 +167,7 @@ namespace CardioData.WinForms.Examinations
 
             foreach (DataRow drExt in ds.Tables["extraFields"].Rows)
             {
-                if ((int)drExt["FieldCategory"] == (int)eExaminationFieldCategory.OlikiMetatopisi)
+                if ((int)drExt["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.OLIKH_METATOPISH)
                 {
                     dr = dt.NewRow();
                     dr[0] = false;
@@ -228,7 +228,7 @@ namespace CardioData.WinForms.Examinations
             DataRow dr;
             foreach (DataRow drDef in ds.Tables["defaultFields"].Rows)
             {
-                if ((int)drDef["FieldCategory"] == (int)eExaminationFieldCategory.MetatopisiA)
+                if ((int)drDef["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.METATOPISH_KYMATOS_A)
                 {
                     dr = dt.NewRow();
 
@@ -250,7 +250,7 @@ namespace CardioData.WinForms.Examinations
 
             foreach (DataRow drExt in ds.Tables["extraFields"].Rows)
             {
-                if ((int)drExt["FieldCategory"] == (int)eExaminationFieldCategory.MetatopisiA)
+                if ((int)drExt["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.METATOPISH_KYMATOS_A)
                 {
                     dr = dt.NewRow();
                     dr[0] = false;
@@ -310,7 +310,7 @@ namespace CardioData.WinForms.Examinations
             DataRow dr;
             foreach (DataRow drDef in ds.Tables["defaultFields"].Rows)
             {
-                if ((int)drDef["FieldCategory"] == (int)eExaminationFieldCategory.PneumonikesFleves)
+                if ((int)drDef["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.PNEYMONIKES_FLEVES)
                 {
                     dr = dt.NewRow();
 
@@ -332,7 +332,7 @@ namespace CardioData.WinForms.Examinations
 
             foreach (DataRow drExt in ds.Tables["extraFields"].Rows)
             {
-                if ((int)drExt["FieldCategory"] == (int)eExaminationFieldCategory.PneumonikesFleves)
+                if ((int)drExt["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.PNEYMONIKES_FLEVES)
                 {
                     dr = dt.NewRow();
                     dr[0] = false;
@@ -392,7 +392,7 @@ namespace CardioData.WinForms.Examinations
             DataRow dr;
             foreach (DataRow drDef in ds.Tables["defaultFields"].Rows)
             {
-                if ((int)drDef["FieldCategory"] == (int)eExaminationFieldCategory.Pneumonikiarteria)
+                if ((int)drDef["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.PNEYMONIKH)
                 {
                     dr = dt.NewRow();
 
@@ -414,7 +414,7 @@ namespace CardioData.WinForms.Examinations
 
             foreach (DataRow drExt in ds.Tables["extraFields"].Rows)
             {
-                if ((int)drExt["FieldCategory"] == (int)eExaminationFieldCategory.Pneumonikiarteria)
+                if ((int)drExt["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.PNEYMONIKH)
                 {
                     dr = dt.NewRow();
                     dr[0] = false;
@@ -472,7 +472,7 @@ namespace CardioData.WinForms.Examinations
             DataRow dr;
             foreach (DataRow drDef in ds.Tables["defaultFields"].Rows)
             {
-                if ((int)drDef["FieldCategory"] == (int)eExaminationFieldCategory.Trigloxina)
+                if ((int)drDef["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TRIGLOXINA)
                 {
                     dr = dt.NewRow();
 
@@ -494,7 +494,7 @@ namespace CardioData.WinForms.Examinations
 
             foreach (DataRow drExt in ds.Tables["extraFields"].Rows)
             {
-                if ((int)drExt["FieldCategory"] == (int)eExaminationFieldCategory.Trigloxina)
+                if ((int)drExt["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TRIGLOXINA)
                 {
                     dr = dt.NewRow();
                     dr[0] = false;
@@ -555,7 +555,7 @@ namespace CardioData.WinForms.Examinations
             DataRow dr;
             foreach (DataRow drDef in ds.Tables["defaultFields"].Rows)
             {
-                if ((int)drDef["FieldCategory"] == (int)eExaminationFieldCategory.TDIPlagiouRV)
+                if ((int)drDef["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PLAGIOU_RV)
                 {
                     dr = dt.NewRow();
 
@@ -577,7 +577,7 @@ namespace CardioData.WinForms.Examinations
 
             foreach (DataRow drExt in ds.Tables["extraFields"].Rows)
             {
-                if ((int)drExt["FieldCategory"] == (int)eExaminationFieldCategory.TDIPlagiouRV)
+                if ((int)drExt["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PLAGIOU_RV)
                 {
                     dr = dt.NewRow();
                     dr[0] = false;
@@ -635,7 +635,7 @@ namespace CardioData.WinForms.Examinations
             DataRow dr;
             foreach (DataRow drDef in ds.Tables["defaultFields"].Rows)
             {
-                if ((int)drDef["FieldCategory"] == (int)eExaminationFieldCategory.TDIMKDLV)
+                if ((int)drDef["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_MKD_LV)
                 {
                     dr = dt.NewRow();
 
@@ -656,7 +656,7 @@ namespace CardioData.WinForms.Examinations
 
             foreach (DataRow drExt in ds.Tables["extraFields"].Rows)
             {
-                if ((int)drExt["FieldCategory"] == (int)eExaminationFieldCategory.TDIMKDLV)
+                if ((int)drExt["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_MKD_LV)
                 {
                     dr = dt.NewRow();
                     dr[0] = false;
@@ -714,7 +714,7 @@ namespace CardioData.WinForms.Examinations
             DataRow dr;
             foreach (DataRow drDef in ds.Tables["defaultFields"].Rows)
             {
-                if ((int)drDef["FieldCategory"] == (int)eExaminationFieldCategory.TDIPlagiouLV)
+                if ((int)drDef["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PLAGIOU_LV)
                 {
                     dr = dt.NewRow();
 
@@ -735,7 +735,7 @@ namespace CardioData.WinForms.Examinations
 
             foreach (DataRow drExt in ds.Tables["extraFields"].Rows)
             {
-                if ((int)drExt["FieldCategory"] == (int)eExaminationFieldCategory.TDIPlagiouLV)
+                if ((int)drExt["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PLAGIOU_LV)
                 {
                     dr = dt.NewRow();
                     dr[0] = false;
