@@ -69,6 +69,13 @@ namespace Infragistics.Win
         public override string ToString() { return DisplayText; }
     }
 
+    /// <summary>Tells an owning control that one item was added at the end.</summary>
+    internal class ValueListItemAddedEventArgs : EventArgs
+    {
+        public ValueListItemAddedEventArgs(ValueListItem item) { Item = item; }
+        public ValueListItem Item { get; private set; }
+    }
+
     public class ValueListItemsCollection : IList<ValueListItem>, IList
     {
         private readonly List<ValueListItem> items = new List<ValueListItem>();
@@ -81,7 +88,9 @@ namespace Infragistics.Win
         /// <summary>Raised after any add, remove or clear, so an owning control can follow the list.</summary>
         public event EventHandler Changed;
 
-        private void OnChanged() { EventHandler h = Changed; if (h != null) h(this, EventArgs.Empty); }
+        private void OnChanged() { OnChanged(EventArgs.Empty); }
+
+        private void OnChanged(EventArgs e) { EventHandler h = Changed; if (h != null) h(this, e); }
 
         public ValueListItem this[int index]
         {
@@ -123,7 +132,7 @@ namespace Infragistics.Win
         {
             item.Owner = this;
             items.Add(item);
-            OnChanged();
+            OnChanged(new ValueListItemAddedEventArgs(item));
         }
 
         int IList.Add(object value) { Add((ValueListItem)value); return items.Count - 1; }

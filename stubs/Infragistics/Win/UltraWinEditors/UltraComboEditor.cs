@@ -52,7 +52,31 @@ namespace Infragistics.Win.UltraWinEditors
 
         public ValueListItemsCollection Items { get { return valueList.ValueListItems; } }
 
-        private void OnItemsChanged(object sender, EventArgs e) { SyncItems(); }
+        private void OnItemsChanged(object sender, EventArgs e)
+        {
+            ValueListItemAddedEventArgs added = e as ValueListItemAddedEventArgs;
+            if (added != null && combo.Items.Count == Items.Count - 1)
+            {
+                // One item more at the end: show it, and choose it if it is the one asked for.
+                syncing = true;
+                try { combo.Items.Add(added.Item); }
+                finally { syncing = false; }
+                int index = Items.Count - 1;
+                if (selectedItem == null && (pendingIndex == index || (hasOtherValue && ValueList.ValuesEqual(added.Item.DataValue, otherValue))))
+                {
+                    pendingIndex = -1;
+                    object oldValue = Value;
+                    hasOtherValue = false;
+                    selectedItem = added.Item;
+                    syncing = true;
+                    try { combo.SelectedIndex = index; }
+                    finally { syncing = false; }
+                    if (!ValueList.ValuesEqual(oldValue, Value)) RaiseChanged(true);
+                }
+                return;
+            }
+            SyncItems();
+        }
 
         private void SyncItems()
         {
