@@ -11,7 +11,7 @@ namespace Infragistics.Win.UltraWinEditors
     public class UltraPictureBox : PictureBox, ISupportInitialize
     {
         private AppearanceBase appearance;
-        private Image image;
+        private object image;
         private Image defaultImage;
 
         public UltraPictureBox()
@@ -19,11 +19,12 @@ namespace Infragistics.Win.UltraWinEditors
             SizeMode = PictureBoxSizeMode.Zoom;
         }
 
-        /// <summary>The picture set; null when none (the DefaultImage is then shown).</summary>
-        public new Image Image
+        /// <summary>The picture set (an Image, as the designer hands it over as object); null when
+        /// none, and the DefaultImage is then shown.</summary>
+        public new object Image
         {
             get { return image; }
-            set { image = value; base.Image = value ?? defaultImage; }
+            set { image = value; base.Image = (value as Image) ?? defaultImage; }
         }
 
         public Image DefaultImage
