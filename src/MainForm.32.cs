@@ -502,7 +502,7 @@ namespace CardioData
                     // In this branch each dropped appointment has its own row, found by DataKey.
                     // The stored appointment is rebuilt and gets only the new start and end, so
                     // the other stored properties stay as they were in the database.
-                    if (recurring)
+                    if (!recurring)
                     {
                         foreach (Appointment app in selApps)
                         {
