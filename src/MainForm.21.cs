@@ -17,6 +17,7 @@ using Infragistics.Win.UltraWinExplorerBar;
 using Infragistics.Win.Misc;
 using System.Resources;
 using CardioData.Properties;
+using Resources = CardioData.Properties.Resources;
 using DeployLX.Licensing.v3;
 using Microsoft.Reporting.WinForms;
 using Infragistics.Win.UltraWinDataSource;

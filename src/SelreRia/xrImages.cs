@@ -282,7 +282,7 @@ namespace CardioData.SelreRia
                 if (!userChangedMargins)
                 {
                     this.Landscape = isLandscape;
-                    this.PaperKind = PaperKind.A4;
+                    this.PaperKind = System.Drawing.Printing.PaperKind.A4;
                     this.Margins.Left = CardioData.Properties.Settings.Default.LeftMargin;
                     this.Margins.Top = CardioData.Properties.Settings.Default.TopMargin;
                     this.Margins.Right = CardioData.Properties.Settings.Default.RightMargin;

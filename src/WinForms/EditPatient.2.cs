@@ -11,6 +11,7 @@ namespace CardioData.WinForms
     using Infragistics.Win.UltraWinTree;
     using Properties;
     using Appearance = Infragistics.Win.Appearance;
+    using Resources = Properties.Resources;
 
     public partial class EditPatient : Form
     {

@@ -86,6 +86,11 @@ namespace DevExpress.XtraReports.UI
             foreach (XRControl c in controls) Add(c);
         }
 
+        public XRControl this[string name]
+        {
+            get { return this.FirstOrDefault(c => c.Name == name); }
+        }
+
         protected override void InsertItem(int index, XRControl item)
         {
             item.Parent = owner;
@@ -142,6 +147,7 @@ namespace DevExpress.XtraReports.UI
         public bool Visible { get; set; }
         public bool CanGrow { get; set; }
         public bool CanShrink { get; set; }
+        public bool KeepTogether { get; set; }
         public bool Multiline { get; set; }
         public bool WordWrap { get; set; }
         public Font Font { get; set; }
@@ -221,6 +227,8 @@ namespace DevExpress.XtraReports.UI
 
     public class XRLabel : XRControl
     {
+        public ValueSuppressType ProcessDuplicates { get; set; }
+
         public string[] Lines
         {
             get { return (Text ?? "").Split(new[] { Environment.NewLine, "\n" }, StringSplitOptions.None); }
@@ -232,7 +240,6 @@ namespace DevExpress.XtraReports.UI
     {
         public float WeightF { get; set; }
         public double Weight { get; set; }
-        public ValueSuppressType ProcessDuplicates { get; set; }
     }
 
     public class XRTableRow : XRControl
@@ -301,7 +308,10 @@ namespace DevExpress.XtraReports.UI
     public class TopMarginBand : Band { }
     public class BottomMarginBand : Band { }
     public class DetailBand : Band { }
-    public class GroupHeaderBand : Band { }
+    public class GroupHeaderBand : Band
+    {
+        public bool RepeatEveryPage { get; set; }
+    }
     public class GroupFooterBand : Band { }
     public class PageHeaderBand : Band { }
     public class PageFooterBand : Band { }
@@ -341,19 +351,45 @@ namespace DevExpress.XtraReports.UI
         public float SnapGridSize { get; set; }
         public bool ShowPrintMarginsWarning { get; set; }
 
-        /// <summary>Page width in hundredths of an inch, as the paper kind and orientation give it.</summary>
+        private int pageWidth, pageHeight;
+
+        /// <summary>Page width in hundredths of an inch: as set (custom paper), else as the paper kind and orientation give it.</summary>
         public int PageWidth
         {
-            get { return Landscape ? PaperHeight() : PaperWidth(); }
+            get { return pageWidth > 0 ? pageWidth : Landscape ? PaperHeight() : PaperWidth(); }
+            set { pageWidth = value; }
         }
 
         public int PageHeight
         {
-            get { return Landscape ? PaperWidth() : PaperHeight(); }
+            get { return pageHeight > 0 ? pageHeight : Landscape ? PaperWidth() : PaperHeight(); }
+            set { pageHeight = value; }
         }
 
         private int PaperWidth() { return PaperKind == PaperKind.A5 ? 583 : 827; }
         private int PaperHeight() { return PaperKind == PaperKind.A5 ? 827 : 1169; }
+
+        /// <summary>
+        /// Loads a layout a person saved: here a plain text file whose lines become labels of the
+        /// detail band (the stand-in has no layout format of its own).
+        /// </summary>
+        public void LoadLayout(string fileName)
+        {
+            Band detail = bands.FirstOrDefault(b => b is DetailBand);
+            if (detail == null)
+            {
+                detail = new DetailBand();
+                bands.Add(detail);
+            }
+            foreach (string line in File.ReadAllLines(fileName))
+                detail.Controls.Add(new XRLabel { Text = line });
+        }
+
+        /// <summary>The report designer is not part of the stand-in: the report is shown as it is.</summary>
+        public void ShowDesigner()
+        {
+            ShowPreviewDialog();
+        }
 
         /// <summary>Raises BeforePrint, then writes the report's texts into the printing system.</summary>
         public void CreateDocument()

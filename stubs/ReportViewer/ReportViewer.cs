@@ -14,6 +14,8 @@ namespace Microsoft.Reporting.WinForms
 {
     public enum DisplayMode { Normal, PrintLayout }
 
+    public enum ZoomMode { Percent, PageWidth, FullPage }
+
     /// <summary>A named source of rows for a report: a DataTable, a BindingSource or any list.</summary>
     public class ReportDataSource
     {
@@ -52,6 +54,13 @@ namespace Microsoft.Reporting.WinForms
         public DisplayMode DisplayMode { get; private set; }
         public bool ShowDocumentMapButton { get; set; }
         public bool ShowFindControls { get; set; }
+        public ZoomMode ZoomMode { get; set; }
+
+        /// <summary>Empties the viewer until the next RefreshReport.</summary>
+        public void Clear()
+        {
+            content.Text = "";
+        }
 
         /// <summary>The text the viewer shows: the report's name, then every data source with its rows.</summary>
         public string ReportText { get { return content.Text; } }

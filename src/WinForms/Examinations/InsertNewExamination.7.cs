@@ -1,4 +1,5 @@
 using CardioData.Properties;
+using Resources = CardioData.Properties.Resources;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

@@ -6,6 +6,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using CardioData.Properties;
+using Resources = CardioData.Properties.Resources;
 using Infragistics.Documents.Graphics;
 using Infragistics.Documents.Report;
 using Infragistics.Documents.Report.Grid;

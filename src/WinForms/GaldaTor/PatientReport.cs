@@ -6,6 +6,7 @@ using System.Drawing.Printing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using CardioData.Properties;
+using Resources = CardioData.Properties.Resources;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Printing;
 using Infragistics.Win.Misc;
