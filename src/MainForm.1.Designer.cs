@@ -248,7 +248,7 @@ namespace CardioData
             this.ugTriglixina = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.ugUser1Hxo = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.ugUser2Hxo = new Infragistics.Win.UltraWinGrid.UltraGrid();
-            this.ugUser3 = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.ugUser3 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
             this.ugUser3Hxo = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.ulCalendarActive = new Infragistics.Win.Misc.UltraLabel();
             this.ulSfixeis = new Infragistics.Win.Misc.UltraLabel();
@@ -443,7 +443,7 @@ namespace CardioData
             this.utcParaklinikesExetaseis = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
             this.utcPatientIstoriko = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
             this.utEmfanisiGeniki = new Infragistics.Win.UltraWinTree.UltraTree();
-            this.utePatientsList = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.utePatientsList = new Infragistics.Win.UltraWinTree.UltraTree();
             this.utEpembaseis = new Infragistics.Win.UltraWinTree.UltraTree();
             this.utExaminations = new Infragistics.Win.UltraWinTree.UltraTree();
             this.utExetasisAimatos = new Infragistics.Win.UltraWinTree.UltraTree();
@@ -618,7 +618,7 @@ namespace CardioData
         private Infragistics.Win.UltraWinGrid.UltraGrid ugSpirometrisi;
         private Infragistics.Win.UltraWinGrid.UltraGrid ugSwmatometrika;
         private Infragistics.Win.UltraWinGrid.UltraGrid ugTestKoposis;
-        private Infragistics.Win.UltraWinGrid.UltraGrid ugUser3;
+        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ugUser3;
         private Infragistics.Win.Misc.UltraLabel ulCalendarActive;
         private Infragistics.Win.Misc.UltraLabel ulSfixeis;
         private Infragistics.Win.Misc.UltraButton ultraButtonInsertExetasi;
@@ -799,7 +799,7 @@ namespace CardioData
         private Infragistics.Win.UltraWinTabControl.UltraTabControl utcParaklinikesExetaseis;
         private Infragistics.Win.UltraWinTabControl.UltraTabControl utcPatientIstoriko;
         private Infragistics.Win.UltraWinTree.UltraTree utEmfanisiGeniki;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor utePatientsList;
+        private Infragistics.Win.UltraWinTree.UltraTree utePatientsList;
         private Infragistics.Win.UltraWinTree.UltraTree utEpembaseis;
         private Infragistics.Win.UltraWinTree.UltraTree utExetasisAimatos;
         private Infragistics.Win.UltraWinToolTip.UltraToolTipManager utooltipFiles;

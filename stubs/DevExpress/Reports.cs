@@ -61,6 +61,11 @@ namespace DevExpress.XtraReports.UI
 
     public class XRBindingCollection : Collection<XRBinding>
     {
+        public void Add(string propertyName, object dataSource, string dataMember)
+        {
+            Add(new XRBinding(propertyName, dataSource, dataMember));
+        }
+
         public void AddRange(XRBinding[] bindings)
         {
             foreach (XRBinding b in bindings) Add(b);

@@ -13,6 +13,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinStatusBar;
 
 using Microsoft.Reporting.WinForms;
+using ZoomMode = Infragistics.Win.Printing.ZoomMode;
 
 
 namespace CardioData.WinForms.Tameia
