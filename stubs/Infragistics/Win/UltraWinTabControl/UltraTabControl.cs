@@ -42,6 +42,7 @@ namespace Infragistics.Win.UltraWinTabControl
         private readonly UltraTabsCollection tabs;
         private readonly List<UltraTab> displayOrder = new List<UltraTab>();
         private readonly List<Control> sharedControls = new List<Control>();
+        private readonly List<Control> looseControls = new List<Control>();
         private UltraTabSharedControlsPage sharedControlsPage;
         private AppearanceBase appearance, activeTabAppearance, selectedTabAppearance, hotTrackAppearance, clientAreaAppearance;
         private bool addingPages;
@@ -87,6 +88,12 @@ namespace Infragistics.Win.UltraWinTabControl
                     UltraTabSharedControlsPage shared = value as UltraTabSharedControlsPage;
                     if (shared != null) { if (owner.sharedControlsPage == null) owner.sharedControlsPage = shared; return; }
                     if (value is UltraTabPageControl) return;
+                    if (!(value is TabPage))
+                    {
+                        // A tab control holds only pages; any other child is kept aside unshown.
+                        if (!owner.looseControls.Contains(value)) owner.looseControls.Add(value);
+                        return;
+                    }
                 }
                 base.Add(value);
             }
