@@ -21,9 +21,5 @@ namespace Infragistics.Shared
             string text;
             return resourceName != null && strings.TryGetValue(resourceName, out text) ? text : null;
         }
-
-        public void ResetCustomizedString(string resourceName) { if (resourceName != null) strings.Remove(resourceName); }
-
-        public void ResetAllCustomizedStrings() { strings.Clear(); }
     }
 }

@@ -32,8 +32,6 @@ namespace Infragistics.Win
         public Color BackColorDisabled2 { get; set; }
         public GradientStyle BackGradientStyle { get; set; }
         public GradientAlignment BackGradientAlignment { get; set; }
-        public Color BackHatchColor { get; set; }
-        public int BackColorAlpha { get; set; }
 
         private Color foreColor = Color.Empty;
         public Color ForeColor { get { return foreColor; } set { foreColor = value; OnPropertyChanged(); } }
@@ -94,27 +92,12 @@ namespace Infragistics.Win
             }
             if (fontData != null) fontData.CopyTo(target.FontData);
         }
-
-        public void Reset()
-        {
-            Appearance blank = new Appearance();
-            blank.CopyTo(this);
-            fontData = null;
-            OnPropertyChanged();
-        }
     }
 
     public class Appearance : AppearanceBase
     {
         public Appearance() { }
         public Appearance(string key) { Key = key; }
-
-        public object Clone()
-        {
-            Appearance copy = new Appearance();
-            CopyTo(copy);
-            return copy;
-        }
     }
 
     public class FontData
@@ -130,7 +113,6 @@ namespace Infragistics.Win
         public DefaultableBoolean Bold { get { return bold; } set { bold = value; Raise(); } }
         public DefaultableBoolean Italic { get { return italic; } set { italic = value; Raise(); } }
         public DefaultableBoolean Underline { get { return underline; } set { underline = value; Raise(); } }
-        public DefaultableBoolean Strikeout { get { return strikeout; } set { strikeout = value; Raise(); } }
         public float SizeInPoints { get { return sizeInPoints; } set { sizeInPoints = value; Raise(); } }
         public string Name { get { return name; } set { name = value; Raise(); } }
 
@@ -138,18 +120,6 @@ namespace Infragistics.Win
         {
             get { return Bold.ToString(); }
             set { Bold = (DefaultableBoolean)Enum.Parse(typeof(DefaultableBoolean), value, true); }
-        }
-
-        public string ItalicAsString
-        {
-            get { return Italic.ToString(); }
-            set { Italic = (DefaultableBoolean)Enum.Parse(typeof(DefaultableBoolean), value, true); }
-        }
-
-        public string UnderlineAsString
-        {
-            get { return Underline.ToString(); }
-            set { Underline = (DefaultableBoolean)Enum.Parse(typeof(DefaultableBoolean), value, true); }
         }
 
         internal void CopyTo(FontData target)

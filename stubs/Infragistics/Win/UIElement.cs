@@ -18,24 +18,14 @@ namespace Infragistics.Win
             this.context = context;
         }
 
-        public UIElement(Control control, object context, Rectangle rect) : this(control, context)
-        {
-            Rect = rect;
-        }
-
         public Control Control { get; private set; }
-        public Rectangle Rect { get; set; }
-        public UIElement Parent { get; set; }
 
         /// <summary>The object this element shows, when it is of the asked type; else null.</summary>
         public object GetContext(Type type)
         {
             if (context != null && (type == null || type.IsInstanceOfType(context))) return context;
-            if (Parent != null) return Parent.GetContext(type);
             return null;
         }
-
-        public object GetContext() { return context; }
     }
 
     public class UIElementEventArgs : EventArgs

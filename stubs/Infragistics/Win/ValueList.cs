@@ -16,23 +16,6 @@ namespace Infragistics.Win
         Center
     }
 
-    public enum ValueListSortStyle
-    {
-        None = 0,
-        Ascending,
-        Descending
-    }
-
-    public enum ValueListDisplayStyle
-    {
-        Default = 0,
-        DisplayText,
-        Picture,
-        DisplayTextAndPicture,
-        DataValue,
-        DataValueAndPicture
-    }
-
     public class ValueListItem
     {
         private AppearanceBase appearance;
@@ -202,9 +185,6 @@ namespace Infragistics.Win
 
         public int MaxDropDownItems { get; set; }
         public DropDownListAlignment DropDownListAlignment { get; set; }
-        public ValueListSortStyle SortStyle { get; set; }
-        public ValueListDisplayStyle DisplayStyle { get; set; }
-        public int DropDownListWidth { get; set; }
 
         public AppearanceBase Appearance
         {
@@ -214,17 +194,6 @@ namespace Infragistics.Win
 
         /// <summary>The data value of the item at index.</summary>
         public object GetValue(int index) { return valueListItems[index].DataValue; }
-
-        /// <summary>The display text of the item at index.</summary>
-        public string GetText(int index) { return valueListItems[index].DisplayText; }
-
-        /// <summary>The text shown for a data value (its own text when the list has no such value).</summary>
-        public string GetText(object dataValue, ref int index)
-        {
-            index = IndexOfDataValue(dataValue);
-            if (index >= 0) return valueListItems[index].DisplayText;
-            return dataValue == null ? null : dataValue.ToString();
-        }
 
         /// <summary>The data value for a display text; index is -1 when no item shows that text.</summary>
         public object GetValue(string text, ref int index)

@@ -8,22 +8,10 @@ namespace Infragistics.Win.AppStyling
 {
     public static class StyleManager
     {
-        /// <summary>The look file last asked for (null before any Load).</summary>
-        public static string LoadedFile { get; private set; }
-
         public static bool Load(string fileName)
         {
-            LoadedFile = fileName;
             try { return fileName != null && File.Exists(fileName); }
             catch (Exception) { return false; }
         }
-
-        public static bool Load(Stream stream)
-        {
-            LoadedFile = null;
-            return stream != null;
-        }
-
-        public static void Reset() { LoadedFile = null; }
     }
 }

@@ -63,10 +63,6 @@ namespace Infragistics.Win.Misc
         public Size ImageSize { get; set; }
         public UIElementButtonStyle ButtonStyle { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
-        public bool ShowFocusRect { get; set; }
-        public DefaultableBoolean ShowOutline { get; set; }
-        public bool WrapText { get; set; }
-        public bool UseHotTracking { get; set; }
 
         public void BeginInit() { }
         public void EndInit() { }

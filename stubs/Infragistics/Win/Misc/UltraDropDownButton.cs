@@ -52,16 +52,8 @@ namespace Infragistics.Win.Misc
             }
         }
 
-        /// <summary>The popup's control, as the caller may also set it directly.</summary>
-        public object PopupItem
-        {
-            get { return popupItemProvider == null ? null : popupItemProvider.PopupControl; }
-        }
-
         public event CancelEventHandler DroppingDown;
         public event EventHandler ClosedUp;
-
-        public bool IsDroppedDown { get { return popupItemProvider != null && popupItemProvider.IsDisplayed; } }
 
         protected override void OnClick(EventArgs e)
         {
@@ -78,11 +70,6 @@ namespace Infragistics.Win.Misc
             if (ce.Cancel) return false;
             if (popupItemProvider != null) popupItemProvider.Show(this);
             return true;
-        }
-
-        public void CloseUp()
-        {
-            if (popupItemProvider != null) popupItemProvider.Close();
         }
 
         private void OnPopupClosed(object sender, EventArgs e)

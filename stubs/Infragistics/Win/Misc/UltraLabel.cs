@@ -59,10 +59,8 @@ namespace Infragistics.Win.Misc
         }
 
         public Size ImageSize { get; set; }
-        public UIElementBorderStyle BorderStyleInner { get; set; }
         public new UIElementBorderStyle BorderStyle { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
-        public bool WrapText { get; set; }
         public UIElementButtonStyle ButtonStyle { get; set; }
 
         public void BeginInit() { }

@@ -132,10 +132,8 @@ namespace Infragistics.Win.UltraWinDock
         public bool HideFloatingPanesWhenDeactivated { get; set; }
         public bool ShowCloseButton { get; set; }
         public bool ShowPinButton { get; set; }
-        public bool ShowDisabledButtons { get; set; }
         public WindowStyle WindowStyle { get; set; }
         public bool UseAppStyling { get; set; }
-        public DefaultableBoolean UseDefaultContextMenus { get; set; }
 
         public event UIElementEventHandler MouseEnterElement;
         public event UIElementEventHandler MouseLeaveElement;

@@ -148,7 +148,6 @@ namespace Infragistics.Win.UltraWinEditors
         public DefaultableBoolean UseOsThemes { get; set; }
         public UIElementButtonStyle ButtonStyle { get; set; }
         public bool AlwaysInEditMode { get; set; }
-        public bool UseAppStyling { get; set; }
 
         // ---- text, focus, state ----
 
@@ -169,19 +168,11 @@ namespace Infragistics.Win.UltraWinEditors
             return editorControl != null ? editorControl.Focus() : base.Focus();
         }
 
-        public new bool Focused
-        {
-            get { return editorControl != null ? editorControl.Focused : base.Focused; }
-        }
-
         protected override void OnGotFocus(EventArgs e)
         {
             base.OnGotFocus(e);
             if (editorControl != null && editorControl.CanFocus) editorControl.Focus();
         }
-
-        /// <summary>Whether the editor is being edited (it holds the keyboard focus).</summary>
-        public bool IsInEditMode { get { return ContainsFocus; } }
 
         public event EventHandler ValueChanged;
 
@@ -191,15 +182,7 @@ namespace Infragistics.Win.UltraWinEditors
             if (h != null) h(this, e);
         }
 
-        public event EventHandler AfterEnterEditMode;
         public event EventHandler AfterExitEditMode;
-
-        protected override void OnEnter(EventArgs e)
-        {
-            base.OnEnter(e);
-            EventHandler h = AfterEnterEditMode;
-            if (h != null) h(this, e);
-        }
 
         protected override void OnLeave(EventArgs e)
         {

@@ -8,13 +8,6 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
 {
-    public enum CheckStyle
-    {
-        Default = 0,
-        CheckBox,
-        Custom
-    }
-
     public class UltraCheckEditor : CheckBox, ISupportInitialize
     {
         private AppearanceBase appearance;
@@ -63,13 +56,10 @@ namespace Infragistics.Win.UltraWinEditors
             if (h != null) h(this, e);
         }
 
-        public CheckStyle Style { get; set; }
         public UIElementBorderStyle BorderStyle { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
         public UIElementButtonStyle ButtonStyle { get; set; }
         public bool ReadOnly { get { return AutoCheck == false; } set { AutoCheck = !value; } }
-        public bool WrapText { get; set; }
-        public Size GlyphSize { get; set; }
 
         public void BeginInit() { }
         public void EndInit() { }

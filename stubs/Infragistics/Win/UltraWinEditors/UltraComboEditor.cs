@@ -29,7 +29,6 @@ namespace Infragistics.Win.UltraWinEditors
             combo.SelectedIndexChanged += OnComboSelectedIndexChanged;
             combo.TextUpdate += OnComboTextUpdate;
             combo.DropDown += OnComboDropDown;
-            combo.DropDownClosed += delegate { EventHandler h = AfterCloseUp; if (h != null) h(this, EventArgs.Empty); };
             ValueList = new ValueList();
         }
 
@@ -242,7 +241,6 @@ namespace Infragistics.Win.UltraWinEditors
         // ---- drop down ----
 
         public event CancelEventHandler BeforeDropDown;
-        public event EventHandler AfterCloseUp;
         public event EventHandler SelectionChanged;
 
         private void OnComboDropDown(object sender, EventArgs e)
@@ -252,15 +250,6 @@ namespace Infragistics.Win.UltraWinEditors
             if (h != null) h(this, ce);
             if (ce.Cancel && combo.IsHandleCreated) combo.BeginInvoke((MethodInvoker)delegate { combo.DroppedDown = false; });
         }
-
-        public bool DroppedDown
-        {
-            get { return combo.DroppedDown; }
-            set { combo.DroppedDown = value; }
-        }
-
-        public void DropDown() { combo.DroppedDown = true; }
-        public void CloseUp() { combo.DroppedDown = false; }
 
         public DropDownStyle DropDownStyle
         {
@@ -285,13 +274,7 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         public AutoCompleteMode AutoCompleteMode { get; set; }
-        public ValueListSortStyle SortStyle { get; set; }
-        public int DropDownListWidth { get; set; }
-        public bool HasMRUList { get; set; }
-        public int MaxLength { get; set; }
-        public DefaultableBoolean LimitToList { get; set; }
 
-        public void SelectAll() { if (combo.DropDownStyle == ComboBoxStyle.DropDown) combo.SelectAll(); }
         public new void Select() { combo.Select(); }
 
         public override bool ReadOnly

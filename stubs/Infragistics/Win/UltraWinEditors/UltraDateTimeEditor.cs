@@ -66,12 +66,6 @@ namespace Infragistics.Win.UltraWinEditors
             }
         }
 
-        public string FormatString { get; set; }
-        public char PromptChar { get; set; }
-        public ButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
-        public ButtonDisplayStyle DropDownButtonDisplayStyle { get; set; }
-        public DateTime MinDate { get { return picker.MinDate; } set { picker.MinDate = value; } }
-        public DateTime MaxDate { get { return picker.MaxDate; } set { picker.MaxDate = value; } }
 
         public override bool ReadOnly
         {

@@ -35,10 +35,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         public char PromptChar { get; set; }
         public string MaskInput { get; set; }
-        public string FormatString { get; set; }
         public ButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
-        public decimal SpinIncrement { get; set; } = 1m;
-        public bool SpinWrap { get; set; }
 
         public object MinValue { get { return minValue; } set { minValue = value; } }
         public object MaxValue { get { return maxValue; } set { maxValue = value; } }
@@ -137,6 +134,5 @@ namespace Infragistics.Win.UltraWinEditors
                 || decimal.TryParse(t, NumberStyles.Number, CultureInfo.InvariantCulture, out d);
         }
 
-        public void SelectAll() { textBox.SelectAll(); }
     }
 }

@@ -16,7 +16,6 @@ namespace Infragistics.Win.UltraWinEditors
         private readonly ValueList valueList = new ValueList();
         private readonly List<RadioButton> radios = new List<RadioButton>();
         private AppearanceBase appearance;
-        private AppearanceBase itemAppearance;
         private int checkedIndex = -1;
         private bool syncing;
         private int itemSpacingVertical;
@@ -39,10 +38,9 @@ namespace Infragistics.Win.UltraWinEditors
             set { SetChecked(value, true); }
         }
 
-        public ValueListItem CheckedItem
+        private ValueListItem CheckedItem
         {
             get { int i = CheckedIndex; return i >= 0 ? Items[i] : null; }
-            set { SetChecked(value == null ? -1 : Items.IndexOf(value), true); }
         }
 
         public object Value
@@ -163,12 +161,6 @@ namespace Infragistics.Win.UltraWinEditors
             }
         }
 
-        public AppearanceBase ItemAppearance
-        {
-            get { return itemAppearance ?? (itemAppearance = new Infragistics.Win.Appearance()); }
-            set { itemAppearance = value; }
-        }
-
         public new UIElementBorderStyle BorderStyle
         {
             get { return borderStyle; }
@@ -192,10 +184,6 @@ namespace Infragistics.Win.UltraWinEditors
         public int ItemSpacingHorizontal { get { return itemSpacingHorizontal; } set { itemSpacingHorizontal = value; LayoutRadios(); } }
         public Point ItemOrigin { get { return itemOrigin; } set { itemOrigin = value; LayoutRadios(); } }
         public DefaultableBoolean UseOsThemes { get; set; }
-        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
-        public bool ReadOnly { get; set; }
-        public bool WrapText { get; set; }
-        public UIElementButtonStyle ButtonStyle { get; set; }
 
         public void BeginInit() { }
         public void EndInit() { }

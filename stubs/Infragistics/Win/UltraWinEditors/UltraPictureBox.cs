@@ -50,12 +50,6 @@ namespace Infragistics.Win.UltraWinEditors
 
         public new UIElementBorderStyle BorderStyle { get; set; }
         public Color BorderShadowColor { get; set; }
-        public int BorderShadowDepth { get; set; }
-        public bool ScaleImage { get; set; }
-        public bool AutoSizeImage { get; set; }
-        public DefaultableBoolean UseOsThemes { get; set; }
-        public HAlign ImageHAlign { get; set; }
-        public VAlign ImageVAlign { get; set; }
 
         public void BeginInit() { }
         public void EndInit() { }

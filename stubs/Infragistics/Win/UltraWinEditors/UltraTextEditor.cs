@@ -30,12 +30,8 @@ namespace Infragistics.Win.UltraWinEditors
         public bool Multiline { get { return textBox.Multiline; } set { textBox.Multiline = value; } }
         public ScrollBars Scrollbars { get { return textBox.ScrollBars; } set { textBox.ScrollBars = value; } }
         public bool AcceptsReturn { get { return textBox.AcceptsReturn; } set { textBox.AcceptsReturn = value; } }
-        public bool AcceptsTab { get { return textBox.AcceptsTab; } set { textBox.AcceptsTab = value; } }
         public char PasswordChar { get { return textBox.PasswordChar; } set { textBox.PasswordChar = value; } }
         public int MaxLength { get { return textBox.MaxLength; } set { textBox.MaxLength = value; } }
-        public bool WordWrap { get { return textBox.WordWrap; } set { textBox.WordWrap = value; } }
-        public CharacterCasing CharacterCasing { get { return textBox.CharacterCasing; } set { textBox.CharacterCasing = value; } }
-        public bool HideSelection { get { return textBox.HideSelection; } set { textBox.HideSelection = value; } }
         public bool ShowOverflowIndicator { get; set; }
 
         public override bool ReadOnly
@@ -45,20 +41,11 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         public int SelectionStart { get { return textBox.SelectionStart; } set { textBox.SelectionStart = value; } }
-        public int SelectionLength { get { return textBox.SelectionLength; } set { textBox.SelectionLength = value; } }
-        public string SelectedText { get { return textBox.SelectedText; } set { textBox.SelectedText = value; } }
-        public int TextLength { get { return textBox.TextLength; } }
 
         public void Clear() { textBox.Clear(); }
         public void SelectAll() { textBox.SelectAll(); }
         public new void Select() { textBox.Select(); }
         public void Select(int start, int length) { textBox.Select(start, length); }
-        public void ScrollToCaret() { textBox.ScrollToCaret(); }
-        public void AppendText(string text) { textBox.AppendText(text); }
-        public void Copy() { textBox.Copy(); }
-        public void Cut() { textBox.Cut(); }
-        public void Paste() { textBox.Paste(); }
-        public void Undo() { textBox.Undo(); }
 
         protected override void OnAppearanceApplied(AppearanceBase appearance)
         {

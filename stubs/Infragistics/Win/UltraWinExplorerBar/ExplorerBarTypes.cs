@@ -17,24 +17,22 @@ namespace Infragistics.Win.UltraWinExplorerBar
 
     public class GroupAppearances
     {
-        private AppearanceBase activeHeaderAppearance, headerAppearance, headerHotTrackAppearance, itemAreaAppearance, selectedHeaderAppearance, headerPressedAppearance;
+        private AppearanceBase activeHeaderAppearance, headerAppearance, headerHotTrackAppearance, itemAreaAppearance, selectedHeaderAppearance;
 
         public AppearanceBase ActiveHeaderAppearance { get { return activeHeaderAppearance ?? (activeHeaderAppearance = new Appearance()); } set { activeHeaderAppearance = value; } }
         public AppearanceBase HeaderAppearance { get { return headerAppearance ?? (headerAppearance = new Appearance()); } set { headerAppearance = value; } }
         public AppearanceBase HeaderHotTrackAppearance { get { return headerHotTrackAppearance ?? (headerHotTrackAppearance = new Appearance()); } set { headerHotTrackAppearance = value; } }
-        public AppearanceBase HeaderPressedAppearance { get { return headerPressedAppearance ?? (headerPressedAppearance = new Appearance()); } set { headerPressedAppearance = value; } }
         public AppearanceBase ItemAreaAppearance { get { return itemAreaAppearance ?? (itemAreaAppearance = new Appearance()); } set { itemAreaAppearance = value; } }
         public AppearanceBase SelectedHeaderAppearance { get { return selectedHeaderAppearance ?? (selectedHeaderAppearance = new Appearance()); } set { selectedHeaderAppearance = value; } }
     }
 
     public class ItemAppearances
     {
-        private AppearanceBase activeAppearance, appearance, hotTrackAppearance, checkedAppearance;
+        private AppearanceBase activeAppearance, appearance, hotTrackAppearance;
 
         public AppearanceBase ActiveAppearance { get { return activeAppearance ?? (activeAppearance = new Appearance()); } set { activeAppearance = value; } }
         public AppearanceBase Appearance { get { return appearance ?? (appearance = new Appearance()); } set { appearance = value; } }
         public AppearanceBase HotTrackAppearance { get { return hotTrackAppearance ?? (hotTrackAppearance = new Appearance()); } set { hotTrackAppearance = value; } }
-        public AppearanceBase CheckedAppearance { get { return checkedAppearance ?? (checkedAppearance = new Appearance()); } set { checkedAppearance = value; } }
     }
 
     public class UltraExplorerBarGroupSettings
@@ -56,7 +54,6 @@ namespace Infragistics.Win.UltraWinExplorerBar
         public DefaultableBoolean AllowItemUncheck { get; set; }
         public DefaultableBoolean ShowExpansionIndicator { get; set; }
         public DefaultableBoolean ShowToolTips { get; set; }
-        public int ContainerHeight { get; set; }
 
         public GroupAppearances AppearancesSmall { get { return appearancesSmall ?? (appearancesSmall = new GroupAppearances()); } set { appearancesSmall = value; } }
         public GroupAppearances AppearancesLarge { get { return appearancesLarge ?? (appearancesLarge = new GroupAppearances()); } set { appearancesLarge = value; } }
@@ -69,8 +66,6 @@ namespace Infragistics.Win.UltraWinExplorerBar
         public UIElementBorderStyle HotTrackBorderStyle { get; set; }
         public ItemHotTrackStyle HotTrackStyle { get; set; }
         public DefaultableBoolean ShowToolTips { get; set; }
-        public DefaultableBoolean AllowEdit { get; set; }
-
         public ItemAppearances AppearancesSmall { get { return appearancesSmall ?? (appearancesSmall = new ItemAppearances()); } set { appearancesSmall = value; } }
         public ItemAppearances AppearancesLarge { get { return appearancesLarge ?? (appearancesLarge = new ItemAppearances()); } set { appearancesLarge = value; } }
     }

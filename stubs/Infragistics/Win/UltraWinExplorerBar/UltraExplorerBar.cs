@@ -266,7 +266,6 @@ namespace Infragistics.Win.UltraWinExplorerBar
         public int ColumnSpacing { get; set; }
         public int GroupSpacing { get; set; }
         public Size ImageSizeLarge { get; set; }
-        public Size ImageSizeSmall { get; set; }
         public Infragistics.Win.UltraWinScrollBar.ScrollBarLook ScrollBarLook { get; set; }
         public bool UseAppStyling { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
@@ -309,11 +308,6 @@ namespace Infragistics.Win.UltraWinExplorerBar
                 GroupEventHandler after = SelectedGroupChanged;
                 if (after != null) after(this, new GroupEventArgs(value));
             }
-        }
-
-        public UltraExplorerBarGroup ActiveGroup
-        {
-            get { foreach (UltraExplorerBarGroup g in groups) if (g.Active) return g; return null; }
         }
 
         public event GroupClickEventHandler GroupClick;
@@ -422,7 +416,7 @@ namespace Infragistics.Win.UltraWinExplorerBar
                         g.Container.Visible = show;
                         if (show)
                         {
-                            int h = IsListbar ? listbarContent : (g.Settings.ContainerHeight > 0 ? g.Settings.ContainerHeight : Math.Max(g.Container.Height, 40));
+                            int h = IsListbar ? listbarContent : Math.Max(g.Container.Height, 40);
                             g.Container.Bounds = new Rectangle(margins.Left, y, width, h);
                             y += h;
                         }

@@ -57,7 +57,6 @@ namespace Infragistics.Win.UltraWinListView
 
         public ItemTipStyle TipStyle { get; set; }
         public LassoSelectMode LassoSelectMode { get; set; }
-        public DefaultableBoolean HotTracking { get; set; }
         public DefaultableBoolean AllowEdit { get; set; }
         public bool HideSelection { get; set; }
 
@@ -290,23 +289,6 @@ namespace Infragistics.Win.UltraWinListView
         public new UIElementBorderStyle BorderStyle { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
 
-        /// <summary>The selected items.</summary>
-        public UltraListViewItem[] SelectedItemsArray
-        {
-            get
-            {
-                List<UltraListViewItem> list = new List<UltraListViewItem>();
-                foreach (UltraListViewItem i in items) if (i.IsSelected) list.Add(i);
-                return list.ToArray();
-            }
-        }
-
-        public UltraListViewItem ActiveItem
-        {
-            get { return FocusedItem == null ? null : FocusedItem.Tag as UltraListViewItem; }
-            set { if (value != null && value.Shown != null) FocusedItem = value.Shown; }
-        }
-
         internal void ShowItem(UltraListViewItem item)
         {
             ListViewItem shown = new ListViewItem(item.Text);
@@ -394,8 +376,7 @@ namespace Infragistics.Win.UltraWinListView
 
         private UIElement ElementOf(UltraListViewItem item)
         {
-            Rectangle r = item.Shown != null && item.Shown.ListView == this ? item.Shown.Bounds : Rectangle.Empty;
-            return new UIElement(this, item, r);
+            return new UIElement(this, item);
         }
 
         public void BeginInit() { }

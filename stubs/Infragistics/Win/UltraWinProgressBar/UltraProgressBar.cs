@@ -17,7 +17,7 @@ namespace Infragistics.Win.UltraWinProgressBar
 
     public class UltraProgressBar : ProgressBar, ISupportInitialize
     {
-        private AppearanceBase appearance, fillAppearance;
+        private AppearanceBase appearance;
         private ProgressBarStyle style;
 
         public new int Value
@@ -38,15 +38,6 @@ namespace Infragistics.Win.UltraWinProgressBar
             set { appearance = value; }
         }
 
-        public AppearanceBase FillAppearance
-        {
-            get { return fillAppearance ?? (fillAppearance = new Infragistics.Win.Appearance()); }
-            set { fillAppearance = value; }
-        }
-
-        public UIElementBorderStyle BorderStyle { get; set; }
-        public DefaultableBoolean UseOsThemes { get; set; }
-        public bool ShowText { get; set; }
 
         public void BeginInit() { }
         public void EndInit() { }

@@ -19,7 +19,6 @@ namespace Infragistics.Win.UltraWinScrollBar
         private AppearanceBase appearance;
 
         public ScrollBarViewStyle ViewStyle { get; set; }
-        public DefaultableBoolean ShowMinMaxButtons { get; set; }
 
         public AppearanceBase Appearance
         {

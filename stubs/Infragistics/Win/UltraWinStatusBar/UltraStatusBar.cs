@@ -153,7 +153,7 @@ namespace Infragistics.Win.UltraWinStatusBar
     public class UltraStatusBar : StatusBar, ISupportInitialize
     {
         private readonly StatusPanelsCollection panels;
-        private AppearanceBase appearance, panelAppearance;
+        private AppearanceBase appearance;
 
         public UltraStatusBar()
         {
@@ -194,16 +194,8 @@ namespace Infragistics.Win.UltraWinStatusBar
             set { appearance = value; }
         }
 
-        public AppearanceBase PanelAppearance
-        {
-            get { return panelAppearance ?? (panelAppearance = new Infragistics.Win.Appearance()); }
-            set { panelAppearance = value; }
-        }
-
         public UIElementBorderStyle BorderStyle { get; set; }
-        public UIElementBorderStyle BorderStylePanel { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
-        public int ViewStyle { get; set; }
 
         public void BeginInit() { }
         public void EndInit() { RebuildPanels(); }

@@ -31,14 +31,6 @@ namespace Infragistics.Win.UltraWinTabControl
 
     public delegate void SelectedTabChangedEventHandler(object sender, SelectedTabChangedEventArgs e);
 
-    public class SelectedTabChangingEventArgs : CancelEventArgs
-    {
-        public SelectedTabChangingEventArgs(UltraTab tab) { Tab = tab; }
-        public UltraTab Tab { get; private set; }
-    }
-
-    public delegate void SelectedTabChangingEventHandler(object sender, SelectedTabChangingEventArgs e);
-
     public class TabMovedEventArgs : EventArgs
     {
         public TabMovedEventArgs(UltraTab tab) { Tab = tab; }

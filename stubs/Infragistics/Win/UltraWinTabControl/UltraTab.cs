@@ -82,8 +82,6 @@ namespace Infragistics.Win.UltraWinTabControl
             set { if (value && Owner != null) Owner.ActiveTab = this; }
         }
 
-        public bool IsInView { get { return Visible && Owner != null; } }
-
         /// <summary>Moves this tab before or after another in the display order and raises TabMoved.</summary>
         public void Reposition(UltraTab relativeTab, RelativePosition position)
         {

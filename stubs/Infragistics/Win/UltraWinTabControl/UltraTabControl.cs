@@ -175,8 +175,6 @@ namespace Infragistics.Win.UltraWinTabControl
             {
                 SelectedTabChangedEventHandler h = SelectedTabChanged;
                 if (h != null) h(this, new SelectedTabChangedEventArgs(previous, now));
-                EventHandler a = ActiveTabChanged;
-                if (a != null) a(this, EventArgs.Empty);
             }
         }
 
@@ -184,20 +182,6 @@ namespace Infragistics.Win.UltraWinTabControl
         {
             UltraTabPageControl p = page as UltraTabPageControl;
             return p == null ? null : p.Tab;
-        }
-
-        protected override void OnSelecting(TabControlCancelEventArgs e)
-        {
-            base.OnSelecting(e);
-            if (suppressSelection || e.Cancel) return;
-            UltraTab tab = TabOfPage(e.TabPage);
-            SelectedTabChangingEventHandler h = SelectedTabChanging;
-            if (h != null && tab != null)
-            {
-                SelectedTabChangingEventArgs args = new SelectedTabChangingEventArgs(tab);
-                h(this, args);
-                e.Cancel = args.Cancel;
-            }
         }
 
         protected override void OnSelectedIndexChanged(EventArgs e)
@@ -227,8 +211,6 @@ namespace Infragistics.Win.UltraWinTabControl
         }
 
         public event SelectedTabChangedEventHandler SelectedTabChanged;
-        public event SelectedTabChangingEventHandler SelectedTabChanging;
-        public event EventHandler ActiveTabChanged;
         public event TabMovedEventHandler TabMoved;
 
         // ---- shared controls ----
@@ -310,21 +292,10 @@ namespace Infragistics.Win.UltraWinTabControl
         public Infragistics.Win.UltraWinTabs.TabLayoutStyle TabLayoutStyle { get; set; }
         public Infragistics.Win.UltraWinTabs.TabOrientation TabOrientation { get; set; }
         public Infragistics.Win.UltraWinTabs.TextOrientation TextOrientation { get; set; }
-        public Infragistics.Win.UltraWinTabs.TabCloseButtonVisibility TabCloseButtonVisibility { get; set; }
         public Size ImageSize { get; set; }
         public int MinTabWidth { get; set; }
-        public int MaxTabWidth { get; set; }
-        public int InterTabSpacing { get; set; }
-        public int TabPadding { get; set; }
         public bool AllowTabMoving { get; set; }
-        public DefaultableBoolean AllowTabClosing { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
-        public UIElementBorderStyle TabButtonStyle { get; set; }
-        public UIElementBorderStyle BorderStyle { get; set; }
-        public bool ShowTabListButton { get; set; }
-        public bool ShowButtonSeparators { get; set; }
-        public DefaultableBoolean UseHotTracking { get; set; }
-        public DefaultableBoolean ScrollArrowStyle { get; set; }
 
         public void BeginInit() { initializing = true; }
 

@@ -1,5 +1,5 @@
 // Stand-in for Infragistics.Win.UltraWinTabs enumerations (Infragistics Windows Forms suite):
-// TabLayoutStyle, TabOrientation, TextOrientation, TabCloseButtonVisibility. Tab looks kept only.
+// TabLayoutStyle, TabOrientation, TextOrientation. Tab looks kept only.
 namespace Infragistics.Win.UltraWinTabs
 {
     public enum TabLayoutStyle
@@ -37,12 +37,4 @@ namespace Infragistics.Win.UltraWinTabs
         Vertical
     }
 
-    public enum TabCloseButtonVisibility
-    {
-        Default = 0,
-        Never,
-        Always,
-        WhenSelected,
-        WhenSelectedOrHotTracked
-    }
 }

@@ -9,13 +9,6 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinToolTip
 {
-    public enum ToolTipTextStyle
-    {
-        Default = 0,
-        Raw,
-        Formatted
-    }
-
     public class UltraToolTipInfo
     {
         private AppearanceBase appearance;
@@ -34,8 +27,6 @@ namespace Infragistics.Win.UltraWinToolTip
         public string ToolTipTitle { get; set; }
         public ToolTipImage ToolTipImage { get; set; }
         public DefaultableBoolean Enabled { get; set; }
-        public ToolTipTextStyle ToolTipTextStyle { get; set; }
-        public Image Image { get; set; }
 
         public AppearanceBase Appearance
         {
@@ -67,9 +58,6 @@ namespace Infragistics.Win.UltraWinToolTip
         }
 
         public ToolTipImage ToolTipImage { get; set; }
-        public int InitialDelay { get { return toolTip.InitialDelay; } set { toolTip.InitialDelay = value; } }
-        public int AutoPopDelay { get { return toolTip.AutoPopDelay; } set { toolTip.AutoPopDelay = value; } }
-        public ToolTipDisplayStyle DisplayStyle { get; set; }
 
         public AppearanceBase Appearance
         {
@@ -84,18 +72,6 @@ namespace Infragistics.Win.UltraWinToolTip
             if (info == null) { infos.Remove(control); toolTip.SetToolTip(control, null); return; }
             infos[control] = info;
             toolTip.SetToolTip(control, info.IsShown ? info.ToolTipText : null);
-        }
-
-        /// <summary>The tooltip of a control; one is made when it has none yet.</summary>
-        public UltraToolTipInfo GetUltraToolTip(Control control)
-        {
-            UltraToolTipInfo info;
-            if (!infos.TryGetValue(control, out info))
-            {
-                info = new UltraToolTipInfo();
-                infos[control] = info;
-            }
-            return info;
         }
 
         /// <summary>Shows the control's tooltip now, below the mouse or the control.</summary>
@@ -128,8 +104,6 @@ namespace Infragistics.Win.UltraWinToolTip
             shownOn = null;
         }
 
-        public bool IsToolTipVisible() { return shownOn != null; }
-
         private static ToolTipIcon IconOf(ToolTipImage image)
         {
             switch (image)
@@ -148,12 +122,4 @@ namespace Infragistics.Win.UltraWinToolTip
         }
     }
 
-    public enum ToolTipDisplayStyle
-    {
-        Default = 0,
-        Standard,
-        BalloonTip,
-        Office2007,
-        WindowsVista
-    }
 }
