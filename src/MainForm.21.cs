@@ -17,6 +17,7 @@ using Infragistics.Win.UltraWinExplorerBar;
 using Infragistics.Win.Misc;
 using System.Resources;
 using CardioData.Properties;
+using Resources = CardioData.Properties.Resources;
 using DeployLX.Licensing.v3;
 using Microsoft.Reporting.WinForms;
 using Infragistics.Win.UltraWinDataSource;
@@ -287,8 +288,8 @@ namespace CardioData
             {
                 Program.EXAMINATIONS ctExam = (Program.EXAMINATIONS)(int)dr["FieldExamination"];
                 Program.AIMATOS_CATEGORIES ctCategory = (Program.AIMATOS_CATEGORIES)(int)dr["FieldCategory"];
-                if (ctExam == Program.EXAMINATIONS.Aimatos &&
-                    ctCategory == Program.AIMATOS_CATEGORIES.Gikiki &&
+                if (ctExam == Program.EXAMINATIONS.AIMATOS &&
+                    ctCategory == Program.AIMATOS_CATEGORIES.GENIKH &&
                     (bool)dr["ShowField"])
                 {
                     emptyRow = true;
@@ -336,8 +337,8 @@ namespace CardioData
             {
                 Program.EXAMINATIONS ctExam = (Program.EXAMINATIONS)(int)dr["FieldExamination"];
                 Program.AIMATOS_CATEGORIES ctCategory = (Program.AIMATOS_CATEGORIES)(int)dr["FieldCategory"];
-                if (ctExam == Program.EXAMINATIONS.Aimatos &&
-                    ctCategory == Program.AIMATOS_CATEGORIES.Gikiki &&
+                if (ctExam == Program.EXAMINATIONS.AIMATOS &&
+                    ctCategory == Program.AIMATOS_CATEGORIES.GENIKH &&
                     (bool)dr["ShowField"])
                 {
                     emptyRow = true;
