@@ -4,6 +4,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Windows.Forms;
 
 namespace Infragistics.Win
 {
@@ -13,23 +14,6 @@ namespace Infragistics.Win
         Left,
         Right,
         Center
-    }
-
-    public enum ValueListSortStyle
-    {
-        None = 0,
-        Ascending,
-        Descending
-    }
-
-    public enum ValueListDisplayStyle
-    {
-        Default = 0,
-        DisplayText,
-        Picture,
-        DisplayTextAndPicture,
-        DataValue,
-        DataValueAndPicture
     }
 
     public class ValueListItem
@@ -51,7 +35,7 @@ namespace Infragistics.Win
         }
 
         public object Tag { get; set; }
-        public bool CheckState { get; set; }
+        public CheckState CheckState { get; set; }
 
         public AppearanceBase Appearance
         {
@@ -68,6 +52,13 @@ namespace Infragistics.Win
         public override string ToString() { return DisplayText; }
     }
 
+    /// <summary>Tells an owning control that one item was added at the end.</summary>
+    internal class ValueListItemAddedEventArgs : EventArgs
+    {
+        public ValueListItemAddedEventArgs(ValueListItem item) { Item = item; }
+        public ValueListItem Item { get; private set; }
+    }
+
     public class ValueListItemsCollection : IList<ValueListItem>, IList
     {
         private readonly List<ValueListItem> items = new List<ValueListItem>();
@@ -80,7 +71,9 @@ namespace Infragistics.Win
         /// <summary>Raised after any add, remove or clear, so an owning control can follow the list.</summary>
         public event EventHandler Changed;
 
-        private void OnChanged() { EventHandler h = Changed; if (h != null) h(this, EventArgs.Empty); }
+        private void OnChanged() { OnChanged(EventArgs.Empty); }
+
+        private void OnChanged(EventArgs e) { EventHandler h = Changed; if (h != null) h(this, e); }
 
         public ValueListItem this[int index]
         {
@@ -122,7 +115,7 @@ namespace Infragistics.Win
         {
             item.Owner = this;
             items.Add(item);
-            OnChanged();
+            OnChanged(new ValueListItemAddedEventArgs(item));
         }
 
         int IList.Add(object value) { Add((ValueListItem)value); return items.Count - 1; }
@@ -192,9 +185,6 @@ namespace Infragistics.Win
 
         public int MaxDropDownItems { get; set; }
         public DropDownListAlignment DropDownListAlignment { get; set; }
-        public ValueListSortStyle SortStyle { get; set; }
-        public ValueListDisplayStyle DisplayStyle { get; set; }
-        public int DropDownListWidth { get; set; }
 
         public AppearanceBase Appearance
         {
@@ -204,17 +194,6 @@ namespace Infragistics.Win
 
         /// <summary>The data value of the item at index.</summary>
         public object GetValue(int index) { return valueListItems[index].DataValue; }
-
-        /// <summary>The display text of the item at index.</summary>
-        public string GetText(int index) { return valueListItems[index].DisplayText; }
-
-        /// <summary>The text shown for a data value (its own text when the list has no such value).</summary>
-        public string GetText(object dataValue, ref int index)
-        {
-            index = IndexOfDataValue(dataValue);
-            if (index >= 0) return valueListItems[index].DisplayText;
-            return dataValue == null ? null : dataValue.ToString();
-        }
 
         /// <summary>The data value for a display text; index is -1 when no item shows that text.</summary>
         public object GetValue(string text, ref int index)

@@ -29,7 +29,6 @@ namespace Infragistics.Win.UltraWinEditors
             combo.SelectedIndexChanged += OnComboSelectedIndexChanged;
             combo.TextUpdate += OnComboTextUpdate;
             combo.DropDown += OnComboDropDown;
-            combo.DropDownClosed += delegate { EventHandler h = AfterCloseUp; if (h != null) h(this, EventArgs.Empty); };
             ValueList = new ValueList();
         }
 
@@ -52,7 +51,31 @@ namespace Infragistics.Win.UltraWinEditors
 
         public ValueListItemsCollection Items { get { return valueList.ValueListItems; } }
 
-        private void OnItemsChanged(object sender, EventArgs e) { SyncItems(); }
+        private void OnItemsChanged(object sender, EventArgs e)
+        {
+            ValueListItemAddedEventArgs added = e as ValueListItemAddedEventArgs;
+            if (added != null && combo.Items.Count == Items.Count - 1)
+            {
+                // One item more at the end: show it, and choose it if it is the one asked for.
+                syncing = true;
+                try { combo.Items.Add(added.Item); }
+                finally { syncing = false; }
+                int index = Items.Count - 1;
+                if (selectedItem == null && (pendingIndex == index || (hasOtherValue && ValueList.ValuesEqual(added.Item.DataValue, otherValue))))
+                {
+                    pendingIndex = -1;
+                    object oldValue = Value;
+                    hasOtherValue = false;
+                    selectedItem = added.Item;
+                    syncing = true;
+                    try { combo.SelectedIndex = index; }
+                    finally { syncing = false; }
+                    if (!ValueList.ValuesEqual(oldValue, Value)) RaiseChanged(true);
+                }
+                return;
+            }
+            SyncItems();
+        }
 
         private void SyncItems()
         {
@@ -191,12 +214,14 @@ namespace Infragistics.Win.UltraWinEditors
         {
             get
             {
+                if (combo == null) return base.Text;
                 if (selectedItem != null) return selectedItem.DisplayText;
                 if (hasOtherValue && combo.DropDownStyle == ComboBoxStyle.DropDownList) return otherValue.ToString();
                 return combo.Text;
             }
             set
             {
+                if (combo == null) { base.Text = value; return; }
                 string text = value ?? string.Empty;
                 for (int i = 0; i < Items.Count; i++)
                 {
@@ -216,7 +241,6 @@ namespace Infragistics.Win.UltraWinEditors
         // ---- drop down ----
 
         public event CancelEventHandler BeforeDropDown;
-        public event EventHandler AfterCloseUp;
         public event EventHandler SelectionChanged;
 
         private void OnComboDropDown(object sender, EventArgs e)
@@ -226,15 +250,6 @@ namespace Infragistics.Win.UltraWinEditors
             if (h != null) h(this, ce);
             if (ce.Cancel && combo.IsHandleCreated) combo.BeginInvoke((MethodInvoker)delegate { combo.DroppedDown = false; });
         }
-
-        public bool DroppedDown
-        {
-            get { return combo.DroppedDown; }
-            set { combo.DroppedDown = value; }
-        }
-
-        public void DropDown() { combo.DroppedDown = true; }
-        public void CloseUp() { combo.DroppedDown = false; }
 
         public DropDownStyle DropDownStyle
         {
@@ -259,13 +274,7 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         public AutoCompleteMode AutoCompleteMode { get; set; }
-        public ValueListSortStyle SortStyle { get; set; }
-        public int DropDownListWidth { get; set; }
-        public bool HasMRUList { get; set; }
-        public int MaxLength { get; set; }
-        public DefaultableBoolean LimitToList { get; set; }
 
-        public void SelectAll() { if (combo.DropDownStyle == ComboBoxStyle.DropDown) combo.SelectAll(); }
         public new void Select() { combo.Select(); }
 
         public override bool ReadOnly
