@@ -10,8 +10,6 @@ namespace Infragistics.Win.Misc
     public class UltraButton : Button, ISupportInitialize
     {
         private AppearanceBase appearance;
-        private AppearanceBase hotTrackAppearance;
-        private AppearanceBase pressedAppearance;
 
         public AppearanceBase Appearance
         {
@@ -27,18 +25,6 @@ namespace Infragistics.Win.Misc
                 AppearanceHelper.Attach(this, old, value, OnAppearanceChanged);
                 ApplyOwnAppearance();
             }
-        }
-
-        public AppearanceBase HotTrackAppearance
-        {
-            get { return hotTrackAppearance ?? (hotTrackAppearance = new Infragistics.Win.Appearance()); }
-            set { hotTrackAppearance = value; }
-        }
-
-        public AppearanceBase PressedAppearance
-        {
-            get { return pressedAppearance ?? (pressedAppearance = new Infragistics.Win.Appearance()); }
-            set { pressedAppearance = value; }
         }
 
         private void OnAppearanceChanged(object sender, EventArgs e)

@@ -38,8 +38,6 @@ namespace Infragistics.Win.Misc
         public SplitButtonDisplayStyle Style { get; set; }
         public string PopupItemKey { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
-        public UIElementButtonStyle ButtonStyle { get; set; }
-        public Size ImageSize { get; set; }
 
         public UltraPopupControlContainer PopupItemProvider
         {

@@ -60,9 +60,6 @@ namespace Infragistics.Win.Misc
 
         public GroupBoxViewStyle ViewStyle { get; set; }
         public GroupBoxCaptionAlignment CaptionAlignment { get; set; }
-        public GroupBoxBorderStyle BorderStyle { get; set; }
-        public DefaultableBoolean UseOsThemes { get; set; }
-        public bool Expanded { get; set; } = true;
 
         public void BeginInit() { }
         public void EndInit() { }

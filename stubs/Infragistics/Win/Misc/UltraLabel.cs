@@ -10,7 +10,6 @@ namespace Infragistics.Win.Misc
     public class UltraLabel : Label, ISupportInitialize
     {
         private AppearanceBase appearance;
-        private AppearanceBase hotTrackAppearance;
 
         public UltraLabel()
         {
@@ -33,12 +32,6 @@ namespace Infragistics.Win.Misc
             }
         }
 
-        public AppearanceBase HotTrackAppearance
-        {
-            get { return hotTrackAppearance ?? (hotTrackAppearance = new Infragistics.Win.Appearance()); }
-            set { hotTrackAppearance = value; }
-        }
-
         private void OnAppearanceChanged(object sender, EventArgs e)
         {
             AppearanceHelper.Apply(this, appearance);
@@ -59,9 +52,6 @@ namespace Infragistics.Win.Misc
         }
 
         public Size ImageSize { get; set; }
-        public new UIElementBorderStyle BorderStyle { get; set; }
-        public DefaultableBoolean UseOsThemes { get; set; }
-        public UIElementButtonStyle ButtonStyle { get; set; }
 
         public void BeginInit() { }
         public void EndInit() { }

@@ -37,7 +37,6 @@ namespace Infragistics.Win.Misc
         }
 
         public new UIElementBorderStyle BorderStyle { get; set; }
-        public DefaultableBoolean UseOsThemes { get; set; }
 
         public override bool AutoScroll
         {

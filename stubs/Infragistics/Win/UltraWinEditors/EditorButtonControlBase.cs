@@ -19,7 +19,6 @@ namespace Infragistics.Win.UltraWinEditors
         private readonly EditorButtonsCollection buttonsRight = new EditorButtonsCollection();
         private readonly List<Button> shownButtons = new List<Button>();
         private AppearanceBase appearance;
-        private bool readOnly;
 
         protected EditorButtonControlBase()
         {
@@ -143,10 +142,7 @@ namespace Infragistics.Win.UltraWinEditors
             set { base.ForeColor = value; if (editorControl != null) editorControl.ForeColor = value; }
         }
 
-        public UIElementBorderStyle BorderStyle { get; set; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
-        public DefaultableBoolean UseOsThemes { get; set; }
-        public UIElementButtonStyle ButtonStyle { get; set; }
         public bool AlwaysInEditMode { get; set; }
 
         // ---- text, focus, state ----
@@ -155,12 +151,6 @@ namespace Infragistics.Win.UltraWinEditors
         {
             get { return editorControl != null ? editorControl.Text : base.Text; }
             set { if (editorControl != null) editorControl.Text = value; else base.Text = value; }
-        }
-
-        public virtual bool ReadOnly
-        {
-            get { return readOnly; }
-            set { readOnly = value; }
         }
 
         public new bool Focus()

@@ -56,10 +56,6 @@ namespace Infragistics.Win.UltraWinEditors
             if (h != null) h(this, e);
         }
 
-        public UIElementBorderStyle BorderStyle { get; set; }
-        public DefaultableBoolean UseOsThemes { get; set; }
-        public UIElementButtonStyle ButtonStyle { get; set; }
-        public bool ReadOnly { get { return AutoCheck == false; } set { AutoCheck = !value; } }
 
         public void BeginInit() { }
         public void EndInit() { }

@@ -277,10 +277,5 @@ namespace Infragistics.Win.UltraWinEditors
 
         public new void Select() { combo.Select(); }
 
-        public override bool ReadOnly
-        {
-            get { return base.ReadOnly; }
-            set { base.ReadOnly = value; combo.Enabled = !value; }
-        }
     }
 }

@@ -67,12 +67,6 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
 
-        public override bool ReadOnly
-        {
-            get { return base.ReadOnly; }
-            set { base.ReadOnly = value; picker.Enabled = !value; }
-        }
-
         public override string Text
         {
             get { return picker != null && value is DateTime ? picker.Text : string.Empty; }

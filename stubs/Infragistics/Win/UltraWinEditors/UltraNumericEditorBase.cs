@@ -1,7 +1,8 @@
 // Stand-in for Infragistics.Win.UltraWinEditors.UltraNumericEditorBase (Infragistics Windows
 // Forms suite): the typed-number editing that UltraNumericEditor and UltraCurrencyEditor share.
 // An inner Windows Forms TextBox takes the typed digits; the number is parsed with the current
-// culture and kept within MinValue..MaxValue when the user leaves the editor.
+// culture and kept within MinValue..MaxValue when the user leaves the editor. Value is null
+// while the editor is empty.
 using System;
 using System.Globalization;
 using System.Windows.Forms;
@@ -30,21 +31,12 @@ namespace Infragistics.Win.UltraWinEditors
         /// <summary>The inner TextBox that takes the typed number.</summary>
         protected TextBox TextBox { get { return textBox; } }
 
-        /// <summary>Whether an empty editor gives null (else it gives zero within the range).</summary>
-        public bool Nullable { get; set; }
-
         public char PromptChar { get; set; }
         public string MaskInput { get; set; }
         public ButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
 
         public object MinValue { get { return minValue; } set { minValue = value; } }
         public object MaxValue { get { return maxValue; } set { maxValue = value; } }
-
-        public override bool ReadOnly
-        {
-            get { return textBox.ReadOnly; }
-            set { base.ReadOnly = value; textBox.ReadOnly = value; }
-        }
 
         /// <summary>Number of decimal places shown; integers show none.</summary>
         protected abstract int DecimalPlaces { get; }
@@ -74,9 +66,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         protected object GetValue()
         {
-            if (number.HasValue) return ToValueType(number.Value);
-            if (Nullable) return null;
-            return ToValueType(Clamp(0m));
+            return number.HasValue ? ToValueType(number.Value) : null;
         }
 
         private void ShowNumber()

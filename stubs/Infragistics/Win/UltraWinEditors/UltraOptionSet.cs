@@ -183,7 +183,6 @@ namespace Infragistics.Win.UltraWinEditors
         public int ItemSpacingVertical { get { return itemSpacingVertical; } set { itemSpacingVertical = value; LayoutRadios(); } }
         public int ItemSpacingHorizontal { get { return itemSpacingHorizontal; } set { itemSpacingHorizontal = value; LayoutRadios(); } }
         public Point ItemOrigin { get { return itemOrigin; } set { itemOrigin = value; LayoutRadios(); } }
-        public DefaultableBoolean UseOsThemes { get; set; }
 
         public void BeginInit() { }
         public void EndInit() { }

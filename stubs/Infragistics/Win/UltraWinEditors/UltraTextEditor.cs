@@ -34,12 +34,6 @@ namespace Infragistics.Win.UltraWinEditors
         public int MaxLength { get { return textBox.MaxLength; } set { textBox.MaxLength = value; } }
         public bool ShowOverflowIndicator { get; set; }
 
-        public override bool ReadOnly
-        {
-            get { return textBox.ReadOnly; }
-            set { base.ReadOnly = value; textBox.ReadOnly = value; }
-        }
-
         public int SelectionStart { get { return textBox.SelectionStart; } set { textBox.SelectionStart = value; } }
 
         public void Clear() { textBox.Clear(); }

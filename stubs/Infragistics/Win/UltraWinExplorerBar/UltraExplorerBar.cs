@@ -269,7 +269,6 @@ namespace Infragistics.Win.UltraWinExplorerBar
         public Infragistics.Win.UltraWinScrollBar.ScrollBarLook ScrollBarLook { get; set; }
         public bool UseAppStyling { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
-        public new UIElementBorderStyle BorderStyle { get; set; }
 
         public AppearanceBase Appearance
         {

@@ -287,7 +287,6 @@ namespace Infragistics.Win.UltraWinListView
         }
 
         public new UIElementBorderStyle BorderStyle { get; set; }
-        public DefaultableBoolean UseOsThemes { get; set; }
 
         internal void ShowItem(UltraListViewItem item)
         {

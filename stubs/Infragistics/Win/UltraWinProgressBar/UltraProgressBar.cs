@@ -17,7 +17,6 @@ namespace Infragistics.Win.UltraWinProgressBar
 
     public class UltraProgressBar : ProgressBar, ISupportInitialize
     {
-        private AppearanceBase appearance;
         private ProgressBarStyle style;
 
         public new int Value
@@ -30,12 +29,6 @@ namespace Infragistics.Win.UltraWinProgressBar
         {
             get { return style; }
             set { style = value; base.Style = value == ProgressBarStyle.Continuous ? System.Windows.Forms.ProgressBarStyle.Continuous : System.Windows.Forms.ProgressBarStyle.Blocks; }
-        }
-
-        public AppearanceBase Appearance
-        {
-            get { return appearance ?? (appearance = new Infragistics.Win.Appearance()); }
-            set { appearance = value; }
         }
 
 

@@ -194,8 +194,6 @@ namespace Infragistics.Win.UltraWinStatusBar
             set { appearance = value; }
         }
 
-        public UIElementBorderStyle BorderStyle { get; set; }
-        public DefaultableBoolean UseOsThemes { get; set; }
 
         public void BeginInit() { }
         public void EndInit() { RebuildPanels(); }

@@ -13,8 +13,7 @@ namespace Infragistics.Win.UltraWinTabControl
         private string text = string.Empty;
         private UltraTabPageControl tabPage;
         private bool visible = true;
-        private bool enabled = true;
-        private AppearanceBase appearance, activeAppearance, selectedAppearance, hotTrackAppearance, clientAreaAppearance;
+        private AppearanceBase appearance, clientAreaAppearance;
 
         public UltraTab() { }
         public UltraTab(string key) { Key = key; }
@@ -22,8 +21,6 @@ namespace Infragistics.Win.UltraWinTabControl
 
         public string Key { get; set; }
         public object Tag { get; set; }
-        public string ToolTipText { get; set; }
-        public int FixedWidth { get; set; }
 
         internal UltraTabControl Owner { get; set; }
 
@@ -58,12 +55,6 @@ namespace Infragistics.Win.UltraWinTabControl
             set { if (visible == value) return; visible = value; if (Owner != null) Owner.SyncPages(); }
         }
 
-        public bool Enabled
-        {
-            get { return enabled; }
-            set { enabled = value; if (tabPage != null) tabPage.Enabled = value; }
-        }
-
         /// <summary>The tab's place in the Tabs collection, -1 when it belongs to none.</summary>
         public int Index { get { return Owner == null ? -1 : Owner.Tabs.IndexOf(this); } }
 
@@ -93,24 +84,6 @@ namespace Infragistics.Win.UltraWinTabControl
         {
             get { return appearance ?? (appearance = new Infragistics.Win.Appearance()); }
             set { appearance = value; }
-        }
-
-        public AppearanceBase ActiveAppearance
-        {
-            get { return activeAppearance ?? (activeAppearance = new Infragistics.Win.Appearance()); }
-            set { activeAppearance = value; }
-        }
-
-        public AppearanceBase SelectedAppearance
-        {
-            get { return selectedAppearance ?? (selectedAppearance = new Infragistics.Win.Appearance()); }
-            set { selectedAppearance = value; }
-        }
-
-        public AppearanceBase HotTrackAppearance
-        {
-            get { return hotTrackAppearance ?? (hotTrackAppearance = new Infragistics.Win.Appearance()); }
-            set { hotTrackAppearance = value; }
         }
 
         public AppearanceBase ClientAreaAppearance

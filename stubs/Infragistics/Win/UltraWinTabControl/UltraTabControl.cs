@@ -44,7 +44,7 @@ namespace Infragistics.Win.UltraWinTabControl
         private readonly List<Control> sharedControls = new List<Control>();
         private readonly List<Control> looseControls = new List<Control>();
         private UltraTabSharedControlsPage sharedControlsPage;
-        private AppearanceBase appearance, activeTabAppearance, selectedTabAppearance, hotTrackAppearance, clientAreaAppearance;
+        private AppearanceBase appearance, activeTabAppearance, selectedTabAppearance, hotTrackAppearance;
         private bool addingPages;
         private bool suppressSelection;
         private UltraTab lastSelected;
@@ -282,12 +282,6 @@ namespace Infragistics.Win.UltraWinTabControl
             set { hotTrackAppearance = value; }
         }
 
-        public AppearanceBase ClientAreaAppearance
-        {
-            get { return clientAreaAppearance ?? (clientAreaAppearance = new Infragistics.Win.Appearance()); }
-            set { clientAreaAppearance = value; }
-        }
-
         public ViewStyle ViewStyle { get; set; }
         public Infragistics.Win.UltraWinTabs.TabLayoutStyle TabLayoutStyle { get; set; }
         public Infragistics.Win.UltraWinTabs.TabOrientation TabOrientation { get; set; }
@@ -295,7 +289,6 @@ namespace Infragistics.Win.UltraWinTabControl
         public Size ImageSize { get; set; }
         public int MinTabWidth { get; set; }
         public bool AllowTabMoving { get; set; }
-        public DefaultableBoolean UseOsThemes { get; set; }
 
         public void BeginInit() { initializing = true; }
 
