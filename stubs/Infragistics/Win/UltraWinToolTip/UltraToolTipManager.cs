@@ -69,9 +69,12 @@ namespace Infragistics.Win.UltraWinToolTip
         public void SetUltraToolTip(Control control, UltraToolTipInfo info)
         {
             if (control == null) return;
-            if (info == null) { infos.Remove(control); toolTip.SetToolTip(control, null); return; }
-            infos[control] = info;
-            toolTip.SetToolTip(control, info.IsShown ? info.ToolTipText : null);
+            if (info == null) infos.Remove(control);
+            else infos[control] = info;
+            string text = info != null && info.IsShown ? info.ToolTipText : null;
+            // Hovering shows it too, also over the parts of an editor (its inner box and buttons).
+            toolTip.SetToolTip(control, text);
+            foreach (Control part in control.Controls) toolTip.SetToolTip(part, text);
         }
 
         /// <summary>Shows the control's tooltip now, below the mouse or the control.</summary>
