@@ -18,6 +18,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
         private readonly UltraToolbarsManager manager;
         private readonly Dictionary<string, List<ToolStripItem>> items = new Dictionary<string, List<ToolStripItem>>();
+        private readonly Dictionary<string, Control> hostedControls = new Dictionary<string, Control>();
         private Control ribbonHost;
         private TabControl ribbonTabs;
         private bool built;
@@ -56,6 +57,15 @@ namespace Infragistics.Win.UltraWinToolbars
             items.Clear();
             if (ribbonHost != null)
             {
+                // The form's own controls shown by control container tools are taken out first,
+                // so that disposing the old strips does not dispose them.
+                foreach (ToolStrip strip in Descendants(ribbonHost))
+                {
+                    List<ToolStripItem> hosted = new List<ToolStripItem>();
+                    foreach (ToolStripItem item in strip.Items)
+                        if (item is ToolStripControlHost && !(item is ToolStripComboBox) && !(item is ToolStripTextBox)) hosted.Add(item);
+                    foreach (ToolStripItem item in hosted) strip.Items.Remove(item);
+                }
                 Control oldParent = ribbonHost.Parent;
                 if (oldParent != null) oldParent.Controls.Remove(ribbonHost);
                 ribbonHost.Dispose();
@@ -135,6 +145,15 @@ namespace Infragistics.Win.UltraWinToolbars
             ribbonTabs = tabControl;
             parent.Controls.Add(host);
             SelectTab();
+        }
+
+        private static IEnumerable<ToolStrip> Descendants(Control root)
+        {
+            foreach (Control c in root.Controls)
+            {
+                if (c is ToolStrip) yield return (ToolStrip)c;
+                foreach (ToolStrip t in Descendants(c)) yield return t;
+            }
         }
 
         internal void SelectTab()
@@ -314,8 +333,12 @@ namespace Infragistics.Win.UltraWinToolbars
             if (tool.Control != null) return tool.Control;
             Control container = manager.DockWithinContainer;
             if (container == null || string.IsNullOrEmpty(tool.ControlName)) return null;
+            Control control;
+            if (hostedControls.TryGetValue(tool.ControlName, out control) && !control.IsDisposed) return control;
             Control[] found = container.Controls.Find(tool.ControlName, true);
-            return found.Length > 0 ? found[0] : null;
+            if (found.Length == 0) return null;
+            hostedControls[tool.ControlName] = found[0];
+            return found[0];
         }
 
         private static void ApplyProps(ToolStripItem item, ToolBase tool, bool large)
