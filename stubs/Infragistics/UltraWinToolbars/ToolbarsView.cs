@@ -23,6 +23,7 @@ namespace Infragistics.Win.UltraWinToolbars
         private TabControl ribbonTabs;
         private bool built;
         private bool updatingValues;
+        private bool rebuildQueued;
 
         internal ToolbarsView(UltraToolbarsManager manager)
         {
@@ -41,6 +42,15 @@ namespace Infragistics.Win.UltraWinToolbars
         internal void Rebuild()
         {
             if (!built) return;
+            Control container = manager.DockWithinContainer;
+            if (manager.InToolEvent && container != null && container.IsHandleCreated)
+            {
+                // Not under the item being clicked: once the click is over.
+                if (rebuildQueued) return;
+                rebuildQueued = true;
+                container.BeginInvoke(new MethodInvoker(delegate { rebuildQueued = false; Rebuild(); }));
+                return;
+            }
             try
             {
                 BuildRibbon();

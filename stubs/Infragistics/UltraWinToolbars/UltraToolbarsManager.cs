@@ -24,6 +24,7 @@ namespace Infragistics.Win.UltraWinToolbars
         private ToolbarsView view;
         private ShortcutFilter shortcutFilter;
         private int initCount;
+        private int toolEventDepth;
 
         public UltraToolbarsManager()
         {
@@ -149,6 +150,9 @@ namespace Infragistics.Win.UltraWinToolbars
 
         internal ToolbarsView View { get { return view; } }
 
+        /// <summary>True while a ToolClick handler runs (its strip item must outlive it).</summary>
+        internal bool InToolEvent { get { return toolEventDepth > 0; } }
+
         internal void OnToolChanged(string key)
         {
             view.UpdateTool(key);
@@ -195,10 +199,18 @@ namespace Infragistics.Win.UltraWinToolbars
             StateButtonTool state = tool as StateButtonTool;
             if (state != null) state.Checked = !state.Checked;
             ToolClickEventArgs e = new ToolClickEventArgs(tool, null);
-            tool.RaiseToolClick(e);
-            if (root != tool) root.RaiseToolClick(e);
-            ToolClickEventHandler h = ToolClick;
-            if (h != null) h(this, e);
+            toolEventDepth++;
+            try
+            {
+                tool.RaiseToolClick(e);
+                if (root != tool) root.RaiseToolClick(e);
+                ToolClickEventHandler h = ToolClick;
+                if (h != null) h(this, e);
+            }
+            finally
+            {
+                toolEventDepth--;
+            }
         }
 
         internal bool FireBeforeToolDropdown(ToolBase tool)
