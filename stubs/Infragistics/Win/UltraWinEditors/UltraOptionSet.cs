@@ -125,10 +125,21 @@ namespace Infragistics.Win.UltraWinEditors
         {
             int x = itemOrigin.X, y = itemOrigin.Y, rowHeight = 0;
             int gapX = 6 + itemSpacingHorizontal, gapY = itemSpacingVertical;
+            // Items stand one under the other when the set is tall enough for that, else in a row
+            // that wraps at the set's width.
+            int stacked = itemOrigin.Y;
+            foreach (RadioButton r in radios) stacked += r.GetPreferredSize(Size.Empty).Height + gapY;
+            bool column = radios.Count > 1 && stacked - gapY <= ClientSize.Height;
             foreach (RadioButton r in radios)
             {
                 Size s = r.GetPreferredSize(Size.Empty);
-                if (x > itemOrigin.X && x + s.Width > ClientSize.Width)
+                if (column && r != radios[0])
+                {
+                    x = itemOrigin.X;
+                    y += rowHeight + gapY;
+                    rowHeight = 0;
+                }
+                else if (x > itemOrigin.X && x + s.Width > ClientSize.Width)
                 {
                     x = itemOrigin.X;
                     y += rowHeight + gapY;
