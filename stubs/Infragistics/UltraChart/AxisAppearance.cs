@@ -51,11 +51,11 @@ namespace Infragistics.UltraChart.Resources.Appearance
         private double rangeMax;
         private AxisRangeType rangeType = AxisRangeType.Automatic;
         private double tickmarkInterval;
-        private AxisIntervalType tickmarkIntervalType = AxisIntervalType.Ticks;
+        private AxisIntervalType tickmarkIntervalType;
         private AxisTickStyle tickmarkStyle = AxisTickStyle.Smart;
         private bool visible;
 
-        public AxisItem(string itemFormatString, bool visible)
+        internal AxisItem(string itemFormatString, bool visible)
         {
             labels = new AxisLabelAppearance(itemFormatString);
             this.visible = visible;
@@ -122,7 +122,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
         private string itemFormatString;
         private readonly AxisSeriesLabelAppearance seriesLabels = new AxisSeriesLabelAppearance();
 
-        public AxisLabelAppearance(string itemFormatString)
+        internal AxisLabelAppearance(string itemFormatString)
         {
             this.itemFormatString = itemFormatString;
         }
@@ -219,7 +219,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
         private LineDrawStyle drawStyle = LineDrawStyle.Dot;
         private bool visible;
 
-        public GridLinesAppearance(bool visible, Color color)
+        internal GridLinesAppearance(bool visible, Color color)
         {
             this.visible = visible;
             this.color = color;

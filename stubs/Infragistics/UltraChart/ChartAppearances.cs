@@ -31,14 +31,13 @@ namespace Infragistics.UltraChart.Resources.Appearance
         private string text = "";
         private int extent = 26;
         private bool wrapText;
-        private Font font;
-        private Color fontColor = Color.Black;
-        private StringAlignment horizontalAlign;
+        internal readonly Font Font;
+        internal readonly StringAlignment HorizontalAlign;
 
-        public TitleAppearance(Font font, StringAlignment horizontalAlign)
+        internal TitleAppearance(Font font, StringAlignment horizontalAlign)
         {
-            this.font = font;
-            this.horizontalAlign = horizontalAlign;
+            Font = font;
+            HorizontalAlign = horizontalAlign;
         }
 
         public string Text
@@ -58,24 +57,6 @@ namespace Infragistics.UltraChart.Resources.Appearance
         {
             get { return wrapText; }
             set { wrapText = value; }
-        }
-
-        public Font Font
-        {
-            get { return font; }
-            set { font = value; }
-        }
-
-        public Color FontColor
-        {
-            get { return fontColor; }
-            set { fontColor = value; }
-        }
-
-        public StringAlignment HorizontalAlign
-        {
-            get { return horizontalAlign; }
-            set { horizontalAlign = value; }
         }
     }
 
@@ -111,7 +92,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
         private byte alphaLevel = 255;
         private Color colorBegin = Color.SteelBlue;
         private Color colorEnd = Color.DarkOrange;
-        private ColorModels modelStyle = ColorModels.Office2007Style;
+        private ColorModels modelStyle = ColorModels.CustomLinear;
 
         public byte AlphaLevel
         {

@@ -16,7 +16,7 @@ namespace Infragistics.UltraChart.Data
         private bool isBound;
 
         /// <summary>Raised after each DataBind.</summary>
-        public event EventHandler DataBound;
+        internal event EventHandler DataBound;
 
         public object DataSource
         {
@@ -29,16 +29,16 @@ namespace Infragistics.UltraChart.Data
         }
 
         /// <summary>True when the last DataBind found rows and at least one numeric column.</summary>
-        public bool IsValid
+        internal bool IsValid
         {
             get { return isBound && rowLabels.Count > 0 && series.Count > 0; }
         }
 
         /// <summary>Label of each data row, in order.</summary>
-        public List<string> RowLabels { get { return rowLabels; } }
+        internal List<string> RowLabels { get { return rowLabels; } }
 
         /// <summary>The numeric columns, in table order.</summary>
-        public List<ChartSeries> Series { get { return series; } }
+        internal List<ChartSeries> Series { get { return series; } }
 
         public void DataBind()
         {

@@ -11,7 +11,7 @@ namespace Infragistics.UltraChart.Shared.Events
     {
         private string text;
 
-        public ChartDataInvalidEventArgs(string text)
+        internal ChartDataInvalidEventArgs(string text)
         {
             this.text = text;
         }

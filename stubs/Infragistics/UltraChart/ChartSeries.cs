@@ -1,11 +1,11 @@
-// Stand-in for the series of the chart control suite (Infragistics.UltraChart.Data.Series): one
-// numeric column of the chart's data, read by ChartData.DataBind. Kept so the chart stand-in can
-// draw it and so it can be read back.
+// Stand-in for the series of the chart control suite (Infragistics.UltraChart.Data.Series, which
+// the program imports): one numeric column of the chart's data, read by ChartData.DataBind for the
+// chart stand-in to draw.
 using System.Collections.Generic;
 
 namespace Infragistics.UltraChart.Data.Series
 {
-    public class ChartSeries
+    internal class ChartSeries
     {
         private readonly string label;
         private readonly int tableColumn;

@@ -1,6 +1,7 @@
 // Stand-in for the chart style enumerations of Infragistics.UltraChart.Shared.Styles (chart
-// control suite). Only the values the program names are listed; the chart stand-in reads
-// ChartType, TextOrientation, AxisRangeType, LineDrawStyle, ColorModels and PaintElementType.
+// control suite). Only the values the program names are listed (AxisRangeType.Automatic is the
+// stand-in's own default: a range computed from the data). The chart stand-in reads ChartType,
+// TextOrientation, AxisRangeType, LineDrawStyle, ColorModels and PaintElementType.
 namespace Infragistics.UltraChart.Shared.Styles
 {
     /// <summary>Kind of chart to draw.</summary>
@@ -17,7 +18,6 @@ namespace Infragistics.UltraChart.Shared.Styles
         SplineChart,
         SplineChart3D,
         SplineAreaChart,
-        AreaChart,
         ScatterChart
     }
 
@@ -32,7 +32,6 @@ namespace Infragistics.UltraChart.Shared.Styles
     /// <summary>How overlapping axis labels are laid out (kept only).</summary>
     public enum AxisLabelLayoutBehaviors
     {
-        None,
         Auto
     }
 
@@ -46,15 +45,12 @@ namespace Infragistics.UltraChart.Shared.Styles
     /// <summary>How tick marks are placed (kept only).</summary>
     public enum AxisTickStyle
     {
-        Percentage,
-        DataInterval,
         Smart
     }
 
     /// <summary>Unit of the tick mark interval (kept only).</summary>
     public enum AxisIntervalType
     {
-        Ticks,
         FixedPixels,
         DeviceIndependent,
         Months
@@ -63,15 +59,13 @@ namespace Infragistics.UltraChart.Shared.Styles
     /// <summary>Dash style of grid lines.</summary>
     public enum LineDrawStyle
     {
-        Solid,
-        Dash,
-        Dot
+        Dot,
+        Dash
     }
 
-    /// <summary>How the chart colours its series.</summary>
+    /// <summary>How the chart colours its items: from ColorBegin to ColorEnd, or light to dark red.</summary>
     public enum ColorModels
     {
-        Office2007Style,
         CustomLinear,
         LinearRed50
     }

@@ -72,7 +72,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
     public class ChartTextCollection : List<ChartTextAppearance>
     {
         /// <summary>The visible appearance asked for at (row, column), or null.</summary>
-        public ChartTextAppearance Find(int row, int column)
+        internal ChartTextAppearance Find(int row, int column)
         {
             for (int i = Count - 1; i >= 0; i--)
             {

@@ -1,10 +1,11 @@
-// Stand-in for the drawn items of the chart control suite (Infragistics.UltraChart.Core.Primitives):
-// what the chart stand-in drew last (bars, slices, points and texts), kept so it can be read back.
+// Stand-in for the drawn items of the chart control suite (Infragistics.UltraChart.Core.Primitives,
+// which the program imports): what the chart stand-in drew last (bars, slices, points and texts),
+// used to find the item under the mouse for its tooltip.
 using System.Drawing;
 
 namespace Infragistics.UltraChart.Core.Primitives
 {
-    public enum PrimitiveKind
+    internal enum PrimitiveKind
     {
         Bar,
         Slice,
@@ -12,7 +13,7 @@ namespace Infragistics.UltraChart.Core.Primitives
         Text
     }
 
-    public class Primitive
+    internal class Primitive
     {
         private readonly PrimitiveKind kind;
         private readonly RectangleF bounds;

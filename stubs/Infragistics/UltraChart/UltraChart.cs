@@ -2,7 +2,7 @@
 // renderer: it keeps the data, chart type and settings the program gives it, draws them plainly
 // (bars; lines for line/spline charts, filled lines for area charts, slices for pies), writes the
 // value labels the program asks for through ChartText, and saves (SaveTo) or prints
-// (PrintDocument) the same drawing. What it drew last is kept in DrawnItems.
+// (PrintDocument) the same drawing; a tooltip shows the value under the mouse.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -24,12 +24,6 @@ namespace Infragistics.Win.UltraWinChart
 {
     public class UltraChart : Control, ISupportInitialize
     {
-        private static readonly Color[] DefaultPalette =
-        {
-            Color.SteelBlue, Color.DarkOrange, Color.SeaGreen, Color.Firebrick, Color.MediumPurple,
-            Color.Goldenrod, Color.Teal, Color.IndianRed, Color.OliveDrab, Color.SlateGray
-        };
-
         private ChartType chartType = ChartType.ColumnChart;
         private readonly AxisAppearance axis = new AxisAppearance();
         private readonly LegendAppearance legend = new LegendAppearance();
@@ -95,12 +89,6 @@ namespace Infragistics.Win.UltraWinChart
             get { return data.DataSource; }
             set { data.DataSource = value; }
         }
-
-        /// <summary>The series read from the data source by the last bind.</summary>
-        public List<ChartSeries> Series { get { return data.Series; } }
-
-        /// <summary>What the chart drew last: bars, slices, points and texts.</summary>
-        public List<Primitive> DrawnItems { get { return drawnItems; } }
 
         /// <summary>Puts the colour model back to its defaults.</summary>
         public void ResetColorModel()
@@ -194,7 +182,7 @@ namespace Infragistics.Win.UltraWinChart
         // ---- drawing -------------------------------------------------------------------------
 
         /// <summary>Draws the whole chart into the given rectangle.</summary>
-        public void Render(Graphics g, Rectangle bounds)
+        private void Render(Graphics g, Rectangle bounds)
         {
             List<Primitive> items = new List<Primitive>();
             g.SmoothingMode = SmoothingMode.AntiAlias;
@@ -203,14 +191,14 @@ namespace Infragistics.Win.UltraWinChart
             if (!string.IsNullOrEmpty(titleTop.Text))
             {
                 RectangleF r = new RectangleF(area.X + 4, area.Y + 2, area.Width - 8, Math.Max(titleTop.Extent, titleTop.Font.Height + 4));
-                DrawText(g, items, titleTop.Text, titleTop.Font, titleTop.FontColor, r, titleTop.HorizontalAlign, StringAlignment.Center, titleTop.WrapText);
+                DrawText(g, items, titleTop.Text, titleTop.Font, Color.Black, r, titleTop.HorizontalAlign, StringAlignment.Center, titleTop.WrapText);
                 area = new RectangleF(area.X, r.Bottom, area.Width, area.Bottom - r.Bottom);
             }
             if (!string.IsNullOrEmpty(titleBottom.Text))
             {
                 float h = Math.Max(titleBottom.Extent, titleBottom.Font.Height + 4);
                 RectangleF r = new RectangleF(area.X + 4, area.Bottom - h, area.Width - 8, h);
-                DrawText(g, items, titleBottom.Text, titleBottom.Font, titleBottom.FontColor, r, titleBottom.HorizontalAlign, StringAlignment.Center, titleBottom.WrapText);
+                DrawText(g, items, titleBottom.Text, titleBottom.Font, Color.Black, r, titleBottom.HorizontalAlign, StringAlignment.Center, titleBottom.WrapText);
                 area = new RectangleF(area.X, area.Y, area.Width, r.Top - area.Y);
             }
 
@@ -392,7 +380,7 @@ namespace Infragistics.Win.UltraWinChart
             ChartTypeAppearance typeAppearance = TypeAppearance();
             bool lines = chartType == ChartType.LineChart || chartType == ChartType.LineChart3D || chartType == ChartType.SplineChart
                 || chartType == ChartType.SplineChart3D || chartType == ChartType.ScatterChart;
-            bool areas = chartType == ChartType.AreaChart || chartType == ChartType.SplineAreaChart;
+            bool areas = chartType == ChartType.SplineAreaChart;
             for (int c = 0; c < seriesCount; c++)
             {
                 ChartSeries s = data.Series[c];
@@ -463,8 +451,6 @@ namespace Infragistics.Win.UltraWinChart
                 case ChartType.SplineChart:
                 case ChartType.SplineChart3D:
                     return splineChart;
-                case ChartType.AreaChart:
-                    return areaChart;
                 case ChartType.SplineAreaChart:
                     return splineAreaChart;
                 default:
@@ -490,26 +476,16 @@ namespace Infragistics.Win.UltraWinChart
 
         private Color ItemColor(int index, int count)
         {
-            Color c;
-            if (colorModel.ModelStyle == ColorModels.CustomLinear || colorModel.ModelStyle == ColorModels.LinearRed50)
-            {
-                Color a = colorModel.ModelStyle == ColorModels.LinearRed50 ? Color.MistyRose : colorModel.ColorBegin;
-                Color b = colorModel.ModelStyle == ColorModels.LinearRed50 ? Color.DarkRed : colorModel.ColorEnd;
-                double t = count > 1 ? (double)index / (count - 1) : 0;
-                c = Color.FromArgb((int)(a.R + (b.R - a.R) * t), (int)(a.G + (b.G - a.G) * t), (int)(a.B + (b.B - a.B) * t));
-            }
-            else
-                c = DefaultPalette[index % DefaultPalette.Length];
-            return Color.FromArgb(colorModel.AlphaLevel, c);
+            Color a = colorModel.ModelStyle == ColorModels.LinearRed50 ? Color.MistyRose : colorModel.ColorBegin;
+            Color b = colorModel.ModelStyle == ColorModels.LinearRed50 ? Color.DarkRed : colorModel.ColorEnd;
+            double t = count > 1 ? (double)index / (count - 1) : 0;
+            return Color.FromArgb(colorModel.AlphaLevel, (int)(a.R + (b.R - a.R) * t), (int)(a.G + (b.G - a.G) * t), (int)(a.B + (b.B - a.B) * t));
         }
 
         private static Pen GridPen(GridLinesAppearance lines)
         {
             Pen p = new Pen(Color.FromArgb(lines.AlphaLevel, lines.Color));
-            if (lines.DrawStyle == LineDrawStyle.Dash)
-                p.DashStyle = DashStyle.Dash;
-            else if (lines.DrawStyle == LineDrawStyle.Dot)
-                p.DashStyle = DashStyle.Dot;
+            p.DashStyle = lines.DrawStyle == LineDrawStyle.Dash ? DashStyle.Dash : DashStyle.Dot;
             return p;
         }
 

@@ -7,32 +7,26 @@ namespace Infragistics.Documents.Graphics
     [Flags]
     public enum FontStyle
     {
-        Regular = 0,
         Bold = 1,
-        Italic = 2,
         Underline = 4
     }
 
     public class Font
     {
-        private readonly string name;
-        private readonly float size;
-        private readonly FontStyle style;
+        internal readonly string Name;
+        internal readonly float Size;
+        internal readonly FontStyle Style;
 
-        public Font(string name, float size) : this(name, size, FontStyle.Regular)
+        public Font(string name, float size) : this(name, size, 0)
         {
         }
 
         public Font(string name, float size, FontStyle style)
         {
-            this.name = name;
-            this.size = size;
-            this.style = style;
+            Name = name;
+            Size = size;
+            Style = style;
         }
-
-        public string Name { get { return name; } }
-        public float Size { get { return size; } }
-        public FontStyle Style { get { return style; } }
     }
 
     /// <summary>The named fonts the program uses.</summary>

@@ -5,20 +5,22 @@ namespace Infragistics.Documents.Graphics
 {
     public enum ImageCompressors
     {
-        Flate,
         JPEG
     }
 
     public enum ImageConverters
     {
-        RGB,
-        Grayscale
+        RGB
     }
 
     public class ImagePreferences
     {
-        private ImageCompressors compressor = ImageCompressors.Flate;
-        private ImageConverters converter = ImageConverters.RGB;
+        private ImageCompressors compressor;
+        private ImageConverters converter;
+
+        internal ImagePreferences()
+        {
+        }
 
         public ImageCompressors Compressor
         {
@@ -35,20 +37,16 @@ namespace Infragistics.Documents.Graphics
 
     public class Image
     {
-        private readonly System.Drawing.Image picture;
+        internal readonly System.Drawing.Image Picture;
         private readonly ImagePreferences preferences = new ImagePreferences();
 
-        /// <summary>Takes a picture; a missing one throws, as the program's callers expect.</summary>
+        /// <summary>Takes a picture; a missing one throws (the program guards or catches that).</summary>
         public Image(System.Drawing.Image picture)
         {
             if (picture == null)
                 throw new System.ArgumentNullException("picture");
-            this.picture = picture;
+            Picture = picture;
         }
-
-        public System.Drawing.Image Picture { get { return picture; } }
-        public int Width { get { return picture.Width; } }
-        public int Height { get { return picture.Height; } }
 
         public ImagePreferences Preferences { get { return preferences; } }
     }

@@ -4,26 +4,17 @@ namespace Infragistics.Documents.Graphics
 {
     public class Pen
     {
-        private readonly Color color;
-        private readonly float width;
+        internal readonly System.Drawing.Color Color;
 
-        public Pen(Color color) : this(color, 1f)
+        internal Pen(System.Drawing.Color color)
         {
+            Color = color;
         }
-
-        public Pen(Color color, float width)
-        {
-            this.color = color;
-            this.width = width;
-        }
-
-        public Color Color { get { return color; } }
-        public float Width { get { return width; } }
     }
 
     /// <summary>The named pens the program uses.</summary>
     public static class Pens
     {
-        public static Pen Black { get { return new Pen(new Color(System.Drawing.Color.Black)); } }
+        public static Pen Black { get { return new Pen(System.Drawing.Color.Black); } }
     }
 }

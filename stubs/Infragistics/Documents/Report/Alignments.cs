@@ -7,22 +7,17 @@ namespace Infragistics.Documents.Report
     {
         Left,
         Center,
-        Right,
-        Top,
-        Middle,
-        Bottom
+        Right
     }
 
     /// <summary>Where content sits inside a cell or on the page.</summary>
     public class ContentAlignment
     {
         private Alignment horizontal;
-        private Alignment vertical;
 
-        public ContentAlignment(Alignment horizontal, Alignment vertical)
+        internal ContentAlignment(Alignment horizontal)
         {
             this.horizontal = horizontal;
-            this.vertical = vertical;
         }
 
         public Alignment Horizontal
@@ -31,38 +26,29 @@ namespace Infragistics.Documents.Report
             set { horizontal = value; }
         }
 
-        public Alignment Vertical
-        {
-            get { return vertical; }
-            set { vertical = value; }
-        }
-
-        public static ContentAlignment Left { get { return new ContentAlignment(Alignment.Left, Alignment.Top); } }
-        public static ContentAlignment Center { get { return new ContentAlignment(Alignment.Center, Alignment.Top); } }
-        public static ContentAlignment Right { get { return new ContentAlignment(Alignment.Right, Alignment.Top); } }
+        public static ContentAlignment Left { get { return new ContentAlignment(Alignment.Left); } }
+        public static ContentAlignment Center { get { return new ContentAlignment(Alignment.Center); } }
+        public static ContentAlignment Right { get { return new ContentAlignment(Alignment.Right); } }
     }
 
     public enum TextAlignment
     {
         Left,
         Center,
-        Right,
-        Justify
+        Right
     }
 
     public enum PageNumberAlignment
     {
-        Left,
-        Center,
-        Right
+        Center
     }
 
-    /// <summary>Raised or lowered text.</summary>
+    /// <summary>Lowered text (Normal is the stand-in's own default). The program spells Subscript
+    /// both ways.</summary>
     public enum FontVariant
     {
         Normal = 0,
         Subscript = 1,
-        SubScript = Subscript,
-        Superscript = 2
+        SubScript = Subscript
     }
 }

@@ -7,44 +7,38 @@ namespace Infragistics.Documents.Report
 {
     public class Background
     {
-        private readonly DocColor color;
+        internal readonly DocColor Color;
 
         public Background(DocColor color)
         {
-            this.color = color;
+            Color = color;
         }
-
-        public DocColor Color { get { return color; } }
     }
 
     public class Borders
     {
-        private readonly DocPen pen;
+        internal readonly DocPen Pen;
 
         /// <summary>The same pen on all four sides.</summary>
         public Borders(DocPen pen)
         {
-            this.pen = pen;
+            Pen = pen;
         }
-
-        public DocPen Pen { get { return pen; } }
     }
 
-    /// <summary>Space inside a cell.</summary>
+    /// <summary>Space inside a cell, the same on all four sides.</summary>
     public class Paddings
     {
-        private float left, top, right, bottom;
+        private float all;
 
-        public float Left { get { return left; } set { left = value; } }
-        public float Top { get { return top; } set { top = value; } }
-        public float Right { get { return right; } set { right = value; } }
-        public float Bottom { get { return bottom; } set { bottom = value; } }
+        internal Paddings()
+        {
+        }
 
-        /// <summary>Sets all four sides; reads the left one.</summary>
         public float All
         {
-            get { return left; }
-            set { left = top = right = bottom = value; }
+            get { return all; }
+            set { all = value; }
         }
     }
 
@@ -53,15 +47,13 @@ namespace Infragistics.Documents.Report
     {
         private float left, top, right, bottom;
 
+        internal Margins()
+        {
+        }
+
         public float Left { get { return left; } set { left = value; } }
         public float Top { get { return top; } set { top = value; } }
         public float Right { get { return right; } set { right = value; } }
         public float Bottom { get { return bottom; } set { bottom = value; } }
-
-        public float All
-        {
-            get { return left; }
-            set { left = top = right = bottom = value; }
-        }
     }
 }

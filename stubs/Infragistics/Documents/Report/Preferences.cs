@@ -20,6 +20,10 @@ namespace Infragistics.Documents.Report.Preferences.Printing
         private PaperOrientation paperOrientation = PaperOrientation.Portrait;
         private bool fitToMargins;
 
+        internal PrintingPreferences()
+        {
+        }
+
         public PaperSize PaperSize
         {
             get { return paperSize; }

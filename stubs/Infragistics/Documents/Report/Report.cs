@@ -49,6 +49,10 @@ namespace Infragistics.Documents.Report
         private string author = "";
         private string copyright = "";
 
+        internal ReportInfo()
+        {
+        }
+
         public string Title { get { return title; } set { title = value; } }
         public string Subject { get { return subject; } set { subject = value; } }
         public string Author { get { return author; } set { author = value; } }
@@ -59,6 +63,10 @@ namespace Infragistics.Documents.Report
     public class ReportPreferences
     {
         private readonly PrintingPreferences printing = new PrintingPreferences();
+
+        internal ReportPreferences()
+        {
+        }
 
         public PrintingPreferences Printing { get { return printing; } }
     }

@@ -107,7 +107,7 @@ namespace Infragistics.Documents.Report
 
         public string Inline()
         {
-            return "[Image " + image.Width + "x" + image.Height + "]";
+            return "[Image " + image.Picture.Width + "x" + image.Picture.Height + "]";
         }
     }
 

@@ -33,8 +33,7 @@ namespace Infragistics.Documents.Report.Section
         private string template = "[Page #]";
         private bool @continue = true;
         private bool skipFirst;
-        private PageNumberAlignment alignment = PageNumberAlignment.Right;
-        private float offsetX;
+        private PageNumberAlignment alignment = PageNumberAlignment.Center;
         private float offsetY;
 
         public Style Style
@@ -66,12 +65,6 @@ namespace Infragistics.Documents.Report.Section
         {
             get { return alignment; }
             set { alignment = value; }
-        }
-
-        public float OffsetX
-        {
-            get { return offsetX; }
-            set { offsetX = value; }
         }
 
         public float OffsetY

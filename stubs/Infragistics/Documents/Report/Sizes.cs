@@ -9,29 +9,26 @@ namespace Infragistics.Documents.Report
 
     public class FixedWidth : Width
     {
-        private readonly float value;
+        internal readonly float Value;
 
         public FixedWidth(float value)
         {
-            this.value = value;
+            Value = value;
         }
-
-        public float Value { get { return value; } }
     }
 
     public class PageSize
     {
         private readonly float width;
-        private readonly float height;
+        internal readonly float Height;
 
-        public PageSize(float width, float height)
+        internal PageSize(float width, float height)
         {
             this.width = width;
-            this.height = height;
+            Height = height;
         }
 
         public float Width { get { return width; } }
-        public float Height { get { return height; } }
     }
 
     public static class PageSizes

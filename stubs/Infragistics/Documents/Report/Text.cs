@@ -18,26 +18,14 @@ namespace Infragistics.Documents.Report.Text
 
     public class Style
     {
-        private DocFont font;
-        private DocBrush brush;
+        internal readonly DocFont Font;
+        internal readonly DocBrush Brush;
         private FontVariant fontVariant = FontVariant.Normal;
 
         public Style(DocFont font, DocBrush brush)
         {
-            this.font = font;
-            this.brush = brush;
-        }
-
-        public DocFont Font
-        {
-            get { return font; }
-            set { font = value; }
-        }
-
-        public DocBrush Brush
-        {
-            get { return brush; }
-            set { brush = value; }
+            Font = font;
+            Brush = brush;
         }
 
         public FontVariant FontVariant
