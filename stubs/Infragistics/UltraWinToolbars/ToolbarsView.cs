@@ -192,7 +192,13 @@ namespace Infragistics.Win.UltraWinToolbars
                     if (updatingValues) return;
                     combo.SelectItem(box.SelectedItem as ValueListItem);
                 };
-                box.DropDownClosed += delegate { manager.FireAfterToolCloseup(tool, true); };
+                box.DropDownClosed += delegate
+                {
+                    // The list may close before the selection change is reported: take it now.
+                    ValueListItem chosen = box.SelectedItem as ValueListItem;
+                    if (chosen != null && chosen != combo.SelectedItem) combo.SelectItem(chosen);
+                    manager.FireAfterToolCloseup(tool, true);
+                };
                 item = box;
             }
             else if (tool is TextBoxTool)
@@ -282,11 +288,20 @@ namespace Infragistics.Win.UltraWinToolbars
             updatingValues = true;
             try
             {
-                box.Items.Clear();
-                foreach (ValueListItem listItem in combo.ValueList.ValueListItems) box.Items.Add(listItem);
+                ValueListItemsCollection listItems = combo.ValueList.ValueListItems;
+                bool same = box.Items.Count == listItems.Count;
+                for (int i = 0; same && i < listItems.Count; i++) same = box.Items[i] == listItems[i];
+                if (!same)
+                {
+                    box.Items.Clear();
+                    foreach (ValueListItem listItem in listItems) box.Items.Add(listItem);
+                }
                 ValueListItem selected = combo.SelectedItem;
-                box.SelectedItem = selected;
-                if (selected == null) box.SelectedIndex = -1;
+                if (box.SelectedItem != selected)
+                {
+                    box.SelectedItem = selected;
+                    if (selected == null) box.SelectedIndex = -1;
+                }
             }
             finally
             {
