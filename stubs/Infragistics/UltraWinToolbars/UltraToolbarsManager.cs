@@ -3,7 +3,8 @@
 // root tools by key, shows the ribbon as Windows Forms tool strips on its top dock area once the
 // form's handle exists (rebuilt when groups change), opens popup menus as context menu strips
 // of the controls named in SetContextMenuUltra, and raises ToolClick (with the instance the
-// person used), BeforeToolDropdown, AfterToolCloseup and ToolValueChanged.
+// person used), BeforeToolDropdown, AfterToolCloseup and ToolValueChanged; a tool's shortcut
+// key runs its ToolClick while the form is active.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -21,7 +22,9 @@ namespace Infragistics.Win.UltraWinToolbars
         private readonly Dictionary<Control, string> contextMenus = new Dictionary<Control, string>();
         private Control dockWithinContainer;
         private ToolbarsView view;
+        private ShortcutFilter shortcutFilter;
         private int initCount;
+        private int toolEventDepth;
 
         public UltraToolbarsManager()
         {
@@ -111,6 +114,17 @@ namespace Infragistics.Win.UltraWinToolbars
         private void ContainerHandleCreated(object sender, EventArgs e)
         {
             view.Build();
+            if (shortcutFilter == null)
+            {
+                foreach (ToolBase tool in tools)
+                {
+                    if (tool.SharedProps.Shortcut == Shortcut.None) continue;
+                    shortcutFilter = new ShortcutFilter(this);
+                    try { Application.AddMessageFilter(shortcutFilter); }
+                    catch (Exception ex) { System.Diagnostics.Debug.WriteLine("UltraToolbarsManager shortcut: " + ex.Message); }
+                    break;
+                }
+            }
         }
 
         internal void RegisterDockArea(UltraToolbarsDockArea area)
@@ -135,6 +149,9 @@ namespace Infragistics.Win.UltraWinToolbars
         }
 
         internal ToolbarsView View { get { return view; } }
+
+        /// <summary>True while a ToolClick handler runs (its strip item must outlive it).</summary>
+        internal bool InToolEvent { get { return toolEventDepth > 0; } }
 
         internal void OnToolChanged(string key)
         {
@@ -182,10 +199,18 @@ namespace Infragistics.Win.UltraWinToolbars
             StateButtonTool state = tool as StateButtonTool;
             if (state != null) state.Checked = !state.Checked;
             ToolClickEventArgs e = new ToolClickEventArgs(tool, null);
-            tool.RaiseToolClick(e);
-            if (root != tool) root.RaiseToolClick(e);
-            ToolClickEventHandler h = ToolClick;
-            if (h != null) h(this, e);
+            toolEventDepth++;
+            try
+            {
+                tool.RaiseToolClick(e);
+                if (root != tool) root.RaiseToolClick(e);
+                ToolClickEventHandler h = ToolClick;
+                if (h != null) h(this, e);
+            }
+            finally
+            {
+                toolEventDepth--;
+            }
         }
 
         internal bool FireBeforeToolDropdown(ToolBase tool)
@@ -212,6 +237,11 @@ namespace Infragistics.Win.UltraWinToolbars
         protected override void Dispose(bool disposing)
         {
             if (disposing && dockWithinContainer != null) dockWithinContainer.HandleCreated -= ContainerHandleCreated;
+            if (disposing && shortcutFilter != null)
+            {
+                Application.RemoveMessageFilter(shortcutFilter);
+                shortcutFilter = null;
+            }
             base.Dispose(disposing);
         }
     }

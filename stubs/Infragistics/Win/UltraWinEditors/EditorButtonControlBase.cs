@@ -19,7 +19,6 @@ namespace Infragistics.Win.UltraWinEditors
         private readonly EditorButtonsCollection buttonsRight = new EditorButtonsCollection();
         private readonly List<Button> shownButtons = new List<Button>();
         private AppearanceBase appearance;
-        private bool readOnly;
 
         protected EditorButtonControlBase()
         {
@@ -143,12 +142,8 @@ namespace Infragistics.Win.UltraWinEditors
             set { base.ForeColor = value; if (editorControl != null) editorControl.ForeColor = value; }
         }
 
-        public UIElementBorderStyle BorderStyle { get; set; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
-        public DefaultableBoolean UseOsThemes { get; set; }
-        public UIElementButtonStyle ButtonStyle { get; set; }
         public bool AlwaysInEditMode { get; set; }
-        public bool UseAppStyling { get; set; }
 
         // ---- text, focus, state ----
 
@@ -158,20 +153,9 @@ namespace Infragistics.Win.UltraWinEditors
             set { if (editorControl != null) editorControl.Text = value; else base.Text = value; }
         }
 
-        public virtual bool ReadOnly
-        {
-            get { return readOnly; }
-            set { readOnly = value; }
-        }
-
         public new bool Focus()
         {
             return editorControl != null ? editorControl.Focus() : base.Focus();
-        }
-
-        public new bool Focused
-        {
-            get { return editorControl != null ? editorControl.Focused : base.Focused; }
         }
 
         protected override void OnGotFocus(EventArgs e)
@@ -179,9 +163,6 @@ namespace Infragistics.Win.UltraWinEditors
             base.OnGotFocus(e);
             if (editorControl != null && editorControl.CanFocus) editorControl.Focus();
         }
-
-        /// <summary>Whether the editor is being edited (it holds the keyboard focus).</summary>
-        public bool IsInEditMode { get { return ContainsFocus; } }
 
         public event EventHandler ValueChanged;
 
@@ -191,15 +172,7 @@ namespace Infragistics.Win.UltraWinEditors
             if (h != null) h(this, e);
         }
 
-        public event EventHandler AfterEnterEditMode;
         public event EventHandler AfterExitEditMode;
-
-        protected override void OnEnter(EventArgs e)
-        {
-            base.OnEnter(e);
-            EventHandler h = AfterEnterEditMode;
-            if (h != null) h(this, e);
-        }
 
         protected override void OnLeave(EventArgs e)
         {

@@ -16,7 +16,6 @@ namespace Infragistics.Win.UltraWinEditors
         private readonly ValueList valueList = new ValueList();
         private readonly List<RadioButton> radios = new List<RadioButton>();
         private AppearanceBase appearance;
-        private AppearanceBase itemAppearance;
         private int checkedIndex = -1;
         private bool syncing;
         private int itemSpacingVertical;
@@ -39,10 +38,9 @@ namespace Infragistics.Win.UltraWinEditors
             set { SetChecked(value, true); }
         }
 
-        public ValueListItem CheckedItem
+        private ValueListItem CheckedItem
         {
             get { int i = CheckedIndex; return i >= 0 ? Items[i] : null; }
-            set { SetChecked(value == null ? -1 : Items.IndexOf(value), true); }
         }
 
         public object Value
@@ -127,10 +125,21 @@ namespace Infragistics.Win.UltraWinEditors
         {
             int x = itemOrigin.X, y = itemOrigin.Y, rowHeight = 0;
             int gapX = 6 + itemSpacingHorizontal, gapY = itemSpacingVertical;
+            // Items stand one under the other when the set is tall enough for that, else in a row
+            // that wraps at the set's width.
+            int stacked = itemOrigin.Y;
+            foreach (RadioButton r in radios) stacked += r.GetPreferredSize(Size.Empty).Height + gapY;
+            bool column = radios.Count > 1 && stacked - gapY <= ClientSize.Height;
             foreach (RadioButton r in radios)
             {
                 Size s = r.GetPreferredSize(Size.Empty);
-                if (x > itemOrigin.X && x + s.Width > ClientSize.Width)
+                if (column && r != radios[0])
+                {
+                    x = itemOrigin.X;
+                    y += rowHeight + gapY;
+                    rowHeight = 0;
+                }
+                else if (x > itemOrigin.X && x + s.Width > ClientSize.Width)
                 {
                     x = itemOrigin.X;
                     y += rowHeight + gapY;
@@ -163,12 +172,6 @@ namespace Infragistics.Win.UltraWinEditors
             }
         }
 
-        public AppearanceBase ItemAppearance
-        {
-            get { return itemAppearance ?? (itemAppearance = new Infragistics.Win.Appearance()); }
-            set { itemAppearance = value; }
-        }
-
         public new UIElementBorderStyle BorderStyle
         {
             get { return borderStyle; }
@@ -181,14 +184,16 @@ namespace Infragistics.Win.UltraWinEditors
         }
         private UIElementBorderStyle borderStyle;
 
+        /// <summary>The background colour of the set, handed on to the panel.</summary>
+        public Color BackColorInternal
+        {
+            get { return BackColor; }
+            set { AppearanceHelper.SetBackColor(this, value); }
+        }
+
         public int ItemSpacingVertical { get { return itemSpacingVertical; } set { itemSpacingVertical = value; LayoutRadios(); } }
         public int ItemSpacingHorizontal { get { return itemSpacingHorizontal; } set { itemSpacingHorizontal = value; LayoutRadios(); } }
         public Point ItemOrigin { get { return itemOrigin; } set { itemOrigin = value; LayoutRadios(); } }
-        public DefaultableBoolean UseOsThemes { get; set; }
-        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
-        public bool ReadOnly { get; set; }
-        public bool WrapText { get; set; }
-        public UIElementButtonStyle ButtonStyle { get; set; }
 
         public void BeginInit() { }
         public void EndInit() { }

@@ -157,6 +157,12 @@ namespace Infragistics.Win.UltraWinExplorerBar
 
         internal void Changed() { if (Owner != null) Owner.RequestLayout(); }
 
+        /// <summary>Scrolls the bar so that this group's header is shown.</summary>
+        public void EnsureGroupInView()
+        {
+            if (Owner != null) Owner.ScrollGroupIntoView(this);
+        }
+
         public override string ToString() { return Text; }
     }
 
@@ -260,11 +266,9 @@ namespace Infragistics.Win.UltraWinExplorerBar
         public int ColumnSpacing { get; set; }
         public int GroupSpacing { get; set; }
         public Size ImageSizeLarge { get; set; }
-        public Size ImageSizeSmall { get; set; }
         public Infragistics.Win.UltraWinScrollBar.ScrollBarLook ScrollBarLook { get; set; }
         public bool UseAppStyling { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
-        public new UIElementBorderStyle BorderStyle { get; set; }
 
         public AppearanceBase Appearance
         {
@@ -305,11 +309,6 @@ namespace Infragistics.Win.UltraWinExplorerBar
             }
         }
 
-        public UltraExplorerBarGroup ActiveGroup
-        {
-            get { foreach (UltraExplorerBarGroup g in groups) if (g.Active) return g; return null; }
-        }
-
         public event GroupClickEventHandler GroupClick;
         public event ItemClickEventHandler ItemClick;
         public event SelectedGroupChangingEventHandler SelectedGroupChanging;
@@ -332,6 +331,13 @@ namespace Infragistics.Win.UltraWinExplorerBar
             if (layoutPosted) return;
             layoutPosted = true;
             BeginInvoke((MethodInvoker)delegate { layoutPosted = false; LayoutGroups(); });
+        }
+
+        internal void ScrollGroupIntoView(UltraExplorerBarGroup g)
+        {
+            if (layoutPending || layoutPosted) LayoutGroups();
+            Button b;
+            if (headers.TryGetValue(g, out b) && b.Visible) ScrollControlIntoView(b);
         }
 
         private Button HeaderOf(UltraExplorerBarGroup g)
@@ -409,7 +415,7 @@ namespace Infragistics.Win.UltraWinExplorerBar
                         g.Container.Visible = show;
                         if (show)
                         {
-                            int h = IsListbar ? listbarContent : (g.Settings.ContainerHeight > 0 ? g.Settings.ContainerHeight : Math.Max(g.Container.Height, 40));
+                            int h = IsListbar ? listbarContent : Math.Max(g.Container.Height, 40);
                             g.Container.Bounds = new Rectangle(margins.Left, y, width, h);
                             y += h;
                         }
