@@ -229,11 +229,7 @@ namespace CardioData
         /// Refresh methods do.
         /// </summary>
         public static SqlConnection sqlConn = new SqlConnection(SqlConnectionString);
-        /// <summary>
-        /// The Access connection is made only when the program runs on Access: on the SQL
-        /// backends nothing reads it, and a runtime without OLE DB (Mono) cannot create one.
-        /// </summary>
-        public static OleDbConnection oleConn = ApplicationIsOnSQL ? null : new OleDbConnection(OleDbConnectionString);
+        public static OleDbConnection oleConn = new OleDbConnection(OleDbConnectionString);
         public static SqlCeConnection sqlCeConn = new SqlCeConnection(SqlCEConnectionString);
 
         public static string CompanyName = "Lorrinix";
