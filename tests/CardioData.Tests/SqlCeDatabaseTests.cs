@@ -29,12 +29,6 @@ namespace CardioData.Tests
             string folderName = Settings.Default.ImageFolderName;
             Settings.Default.ImageFolderIsChanged = true;
             Settings.Default.ImageFolderName = images;
-            // MessageBoxChoices plays mb.wav from the program folder; Mono plays it on a pool
-            // thread, where a missing file ends the process instead of reaching the form's catch.
-            string sound = Path.Combine(System.Windows.Forms.Application.StartupPath, "mb.wav");
-            bool ownSound = !File.Exists(sound);
-            if (ownSound)
-                File.WriteAllBytes(sound, SilentWave());
             try
             {
                 using (InsertNewPatient form = new InsertNewPatient())
@@ -60,36 +54,11 @@ namespace CardioData.Tests
             }
             finally
             {
-                if (ownSound)
-                    File.Delete(sound);
                 Settings.Default.ImageFolderIsChanged = folderChanged;
                 Settings.Default.ImageFolderName = folderName;
                 foreach (string dir in Directory.GetDirectories(Path.GetTempPath(), Path.GetFileName(images) + "*"))
                     Directory.Delete(dir, true);
             }
-        }
-
-        /// <summary>A tenth of a second of silence as a PCM wave file (8 kHz, 16 bit, mono).</summary>
-        private static byte[] SilentWave()
-        {
-            const int samples = 800;
-            MemoryStream ms = new MemoryStream();
-            BinaryWriter w = new BinaryWriter(ms);
-            w.Write(new[] { 'R', 'I', 'F', 'F' });
-            w.Write(36 + samples * 2);
-            w.Write(new[] { 'W', 'A', 'V', 'E', 'f', 'm', 't', ' ' });
-            w.Write(16);
-            w.Write((short)1);
-            w.Write((short)1);
-            w.Write(8000);
-            w.Write(16000);
-            w.Write((short)2);
-            w.Write((short)16);
-            w.Write(new[] { 'd', 'a', 't', 'a' });
-            w.Write(samples * 2);
-            w.Write(new byte[samples * 2]);
-            w.Flush();
-            return ms.ToArray();
         }
     }
 }
