@@ -272,6 +272,11 @@ namespace Infragistics.Win.UltraWinGrid
                     return formattable.ToString(this.format, this.FormatInfo);
                 }
             }
+            if (value is DateTime && ((DateTime)value).TimeOfDay == TimeSpan.Zero)
+            {
+                // A date without a time of day shows as a date.
+                return ((DateTime)value).ToShortDateString();
+            }
             return Convert.ToString(value);
         }
 
