@@ -46,12 +46,28 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 if (this.appearance == null)
                 {
-                    this.appearance = new Appearance();
-                    this.appearance.PropertyChanged += delegate { this.column.NotifyChanged(); };
+                    this.Appearance = new Appearance();
                 }
                 return this.appearance;
             }
-            set { this.appearance = value; this.column.NotifyChanged(); }
+            set
+            {
+                if (this.appearance != null)
+                {
+                    this.appearance.PropertyChanged -= this.OnAppearanceChanged;
+                }
+                this.appearance = value;
+                if (value != null)
+                {
+                    value.PropertyChanged += this.OnAppearanceChanged;
+                }
+                this.column.NotifyChanged();
+            }
+        }
+
+        private void OnAppearanceChanged(object sender, System.EventArgs e)
+        {
+            this.column.NotifyChanged();
         }
 
         internal bool HasAppearance

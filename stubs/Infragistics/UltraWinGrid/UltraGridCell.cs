@@ -114,10 +114,14 @@ namespace Infragistics.Win.UltraWinGrid
             }
             set
             {
+                if (this.appearance != null)
+                {
+                    this.appearance.PropertyChanged -= this.OnAppearanceChanged;
+                }
                 this.appearance = value;
                 if (value != null)
                 {
-                    value.PropertyChanged += delegate { this.Row.NotifyLook(); };
+                    value.PropertyChanged += this.OnAppearanceChanged;
                 }
                 this.Row.NotifyLook();
             }
@@ -126,6 +130,11 @@ namespace Infragistics.Win.UltraWinGrid
         internal bool HasAppearance
         {
             get { return this.appearance != null; }
+        }
+
+        private void OnAppearanceChanged(object sender, EventArgs e)
+        {
+            this.Row.NotifyLook();
         }
 
         public Appearance ButtonAppearance { get; set; }

@@ -180,10 +180,14 @@ namespace Infragistics.Win.UltraWinGrid
             }
             set
             {
+                if (this.cellAppearance != null)
+                {
+                    this.cellAppearance.PropertyChanged -= this.OnAppearanceChanged;
+                }
                 this.cellAppearance = value;
                 if (value != null)
                 {
-                    value.PropertyChanged += delegate { this.NotifyChanged(); };
+                    value.PropertyChanged += this.OnAppearanceChanged;
                 }
                 this.NotifyChanged();
             }
@@ -295,6 +299,11 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 this.Band.NotifyColumnChanged(this);
             }
+        }
+
+        private void OnAppearanceChanged(object sender, EventArgs e)
+        {
+            this.NotifyChanged();
         }
 
         private void OnValueListChanged(object sender, EventArgs e)

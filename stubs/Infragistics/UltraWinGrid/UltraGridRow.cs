@@ -140,10 +140,14 @@ namespace Infragistics.Win.UltraWinGrid
             }
             set
             {
+                if (this.appearance != null)
+                {
+                    this.appearance.PropertyChanged -= this.OnAppearanceChanged;
+                }
                 this.appearance = value;
                 if (value != null)
                 {
-                    value.PropertyChanged += delegate { this.NotifyLook(); };
+                    value.PropertyChanged += this.OnAppearanceChanged;
                 }
                 this.NotifyLook();
             }
@@ -326,6 +330,11 @@ namespace Infragistics.Win.UltraWinGrid
         internal bool DataChanged
         {
             get { return this.originalValues != null; }
+        }
+
+        private void OnAppearanceChanged(object sender, EventArgs e)
+        {
+            this.NotifyLook();
         }
 
         internal void NotifyLook()
