@@ -1,12 +1,10 @@
 // Stand-in for Infragistics.Win.UltraWinGrid.BandsCollection (the bands of the Infragistics grid's
 // layout) and its designer serializer.
-using System;
-using System.Collections;
 using System.Collections.Generic;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class BandsCollection : IEnumerable<UltraGridBand>
+    public class BandsCollection
     {
         private readonly List<UltraGridBand> bands = new List<UltraGridBand>();
         private readonly UltraGridLayout layout;
@@ -14,11 +12,6 @@ namespace Infragistics.Win.UltraWinGrid
         internal BandsCollection(UltraGridLayout layout)
         {
             this.layout = layout;
-        }
-
-        public int Count
-        {
-            get { return this.bands.Count; }
         }
 
         /// <summary>The band at that index; band 0 of a grid not bound yet is an empty band.</summary>
@@ -36,27 +29,12 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        public UltraGridBand this[string key]
+        internal int Count
         {
-            get
-            {
-                foreach (UltraGridBand band in this.bands)
-                {
-                    if (string.Equals(band.Key, key, StringComparison.OrdinalIgnoreCase))
-                    {
-                        return band;
-                    }
-                }
-                throw new ArgumentException("Key not found: " + key, "key");
-            }
+            get { return this.bands.Count; }
         }
 
-        public bool Exists(string key)
-        {
-            return this.bands.Exists(b => string.Equals(b.Key, key, StringComparison.OrdinalIgnoreCase));
-        }
-
-        public int IndexOf(UltraGridBand band)
+        internal int IndexOf(UltraGridBand band)
         {
             return this.bands.IndexOf(band);
         }
@@ -67,24 +45,9 @@ namespace Infragistics.Win.UltraWinGrid
             this.bands.Add(band);
         }
 
-        internal void Clear()
-        {
-            this.bands.Clear();
-        }
-
         internal List<UltraGridBand> List
         {
             get { return this.bands; }
-        }
-
-        public IEnumerator<UltraGridBand> GetEnumerator()
-        {
-            return new List<UltraGridBand>(this.bands).GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return this.GetEnumerator();
         }
     }
 

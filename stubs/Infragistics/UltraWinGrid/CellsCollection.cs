@@ -1,11 +1,10 @@
 // Stand-in for Infragistics.Win.UltraWinGrid.CellsCollection (the cells of a row of the
-// Infragistics grid), found by column index, column key or column.
-using System.Collections;
+// Infragistics grid), found by column index.
 using System.Collections.Generic;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class CellsCollection : IEnumerable<UltraGridCell>
+    public class CellsCollection
     {
         private readonly UltraGridRow row;
         private readonly Dictionary<UltraGridColumn, UltraGridCell> cells = new Dictionary<UltraGridColumn, UltraGridCell>();
@@ -25,12 +24,7 @@ namespace Infragistics.Win.UltraWinGrid
             get { return this[this.row.Band.Columns[index]]; }
         }
 
-        public UltraGridCell this[string key]
-        {
-            get { return this[this.row.Band.Columns[key]]; }
-        }
-
-        public UltraGridCell this[UltraGridColumn column]
+        internal UltraGridCell this[UltraGridColumn column]
         {
             get
             {
@@ -44,29 +38,9 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        public bool Exists(string key)
-        {
-            return this.row.Band.Columns.Exists(key);
-        }
-
         internal bool HasCell(UltraGridColumn column)
         {
             return this.cells.ContainsKey(column);
-        }
-
-        public IEnumerator<UltraGridCell> GetEnumerator()
-        {
-            List<UltraGridCell> all = new List<UltraGridCell>();
-            foreach (UltraGridColumn column in this.row.Band.Columns)
-            {
-                all.Add(this[column]);
-            }
-            return all.GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return this.GetEnumerator();
         }
     }
 }

@@ -16,11 +16,6 @@ namespace Infragistics.Win.UltraWinGrid
             this.column = column;
         }
 
-        public UltraGridColumn Column
-        {
-            get { return this.column; }
-        }
-
         /// <summary>The header text; the column's key until set.</summary>
         public string Caption
         {
@@ -75,10 +70,6 @@ namespace Infragistics.Win.UltraWinGrid
             get { return this.appearance != null; }
         }
 
-        public TextOrientationInfo TextOrientation { get; set; }
-        public bool Fixed { get; set; }
-        public string ToolTipText { get; set; }
-        public bool Enabled { get; set; }
     }
 
     public class BandHeader

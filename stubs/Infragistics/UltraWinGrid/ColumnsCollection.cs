@@ -1,12 +1,11 @@
 // Stand-in for Infragistics.Win.UltraWinGrid.ColumnsCollection (the columns of a band of the
-// Infragistics grid), found by index or key; Add makes an unbound column.
+// Infragistics grid), found by index or key; AddRange takes the designer's columns.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class ColumnsCollection : IEnumerable<UltraGridColumn>
+    public class ColumnsCollection
     {
         private readonly List<UltraGridColumn> columns = new List<UltraGridColumn>();
         private readonly UltraGridBand band;
@@ -14,11 +13,6 @@ namespace Infragistics.Win.UltraWinGrid
         internal ColumnsCollection(UltraGridBand band)
         {
             this.band = band;
-        }
-
-        public UltraGridBand Band
-        {
-            get { return this.band; }
         }
 
         public int Count
@@ -45,52 +39,15 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        public bool Exists(string key)
+        internal int IndexOf(string key)
         {
-            return this.IndexOf(key) >= 0;
+            int index = this.columns.FindIndex(c => string.Equals(c.Key, key, StringComparison.Ordinal));
+            return index >= 0 ? index : this.columns.FindIndex(c => string.Equals(c.Key, key, StringComparison.OrdinalIgnoreCase));
         }
 
-        public int IndexOf(string key)
-        {
-            for (int i = 0; i < this.columns.Count; i++)
-            {
-                if (string.Equals(this.columns[i].Key, key, StringComparison.Ordinal))
-                {
-                    return i;
-                }
-            }
-            for (int i = 0; i < this.columns.Count; i++)
-            {
-                if (string.Equals(this.columns[i].Key, key, StringComparison.OrdinalIgnoreCase))
-                {
-                    return i;
-                }
-            }
-            return -1;
-        }
-
-        public int IndexOf(UltraGridColumn column)
+        internal int IndexOf(UltraGridColumn column)
         {
             return this.columns.IndexOf(column);
-        }
-
-        /// <summary>Adds an unbound column.</summary>
-        public UltraGridColumn Add(string key)
-        {
-            return this.Add(key, key);
-        }
-
-        public UltraGridColumn Add(string key, string caption)
-        {
-            UltraGridColumn column = new UltraGridColumn(key);
-            column.Header.Caption = caption;
-            this.Add(column);
-            return column;
-        }
-
-        public UltraGridColumn Add()
-        {
-            return this.Add("Column" + this.columns.Count);
         }
 
         /// <summary>Adds the designer's columns (UltraGridColumn objects or keys).</summary>
@@ -104,41 +61,13 @@ namespace Infragistics.Win.UltraWinGrid
                     column = new UltraGridColumn(Convert.ToString(item));
                 }
                 column.Serialized = true;
-                this.Add(column);
+                column.Band = this.band;
+                this.columns.Add(column);
+                if (column.SortIndicator == SortIndicator.Ascending || column.SortIndicator == SortIndicator.Descending)
+                {
+                    this.band.SortedColumns.Add(column, column.SortIndicator == SortIndicator.Descending);
+                }
             }
-        }
-
-        internal void Add(UltraGridColumn column)
-        {
-            column.Band = this.band;
-            this.columns.Add(column);
-            if (column.SortIndicator == SortIndicator.Ascending || column.SortIndicator == SortIndicator.Descending)
-            {
-                this.band.SortedColumns.Add(column, column.SortIndicator == SortIndicator.Descending);
-            }
-            this.band.NotifyColumnsChanged();
-        }
-
-        public void Remove(UltraGridColumn column)
-        {
-            if (this.columns.Remove(column))
-            {
-                this.band.NotifyColumnsChanged();
-            }
-        }
-
-        public void Remove(string key)
-        {
-            int index = this.IndexOf(key);
-            if (index >= 0)
-            {
-                this.Remove(this.columns[index]);
-            }
-        }
-
-        public void ClearUnbound()
-        {
-            this.columns.RemoveAll(c => !c.IsBound);
             this.band.NotifyColumnsChanged();
         }
 
@@ -156,16 +85,6 @@ namespace Infragistics.Win.UltraWinGrid
         internal List<UltraGridColumn> List
         {
             get { return this.columns; }
-        }
-
-        public IEnumerator<UltraGridColumn> GetEnumerator()
-        {
-            return new List<UltraGridColumn>(this.columns).GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return this.GetEnumerator();
         }
     }
 }

@@ -6,7 +6,7 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class GroupByBox
     {
-        public GroupByBox()
+        internal GroupByBox()
         {
             this.Hidden = true;
         }
@@ -17,19 +17,14 @@ namespace Infragistics.Win.UltraWinGrid
         public Appearance Appearance { get; set; }
         public Appearance PromptAppearance { get; set; }
         public Appearance BandLabelAppearance { get; set; }
-        public Appearance ButtonAppearance { get; set; }
     }
 
     public class AddNewBox
     {
-        public AddNewBox()
+        internal AddNewBox()
         {
-            this.Hidden = true;
         }
 
-        public bool Hidden { get; set; }
         public string Prompt { get; set; }
-        public Appearance Appearance { get; set; }
-        public Appearance ButtonAppearance { get; set; }
     }
 }

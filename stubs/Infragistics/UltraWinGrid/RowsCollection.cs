@@ -13,23 +13,16 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly List<UltraGridRow> rows = new List<UltraGridRow>();
         private readonly UltraGridBand band;
-        private readonly UltraGridRow parentRow;
         private IList list;
 
-        internal RowsCollection(UltraGridBand band, UltraGridRow parentRow)
+        internal RowsCollection(UltraGridBand band)
         {
             this.band = band;
-            this.parentRow = parentRow;
         }
 
-        public UltraGridBand Band
+        internal UltraGridBand Band
         {
             get { return this.band; }
-        }
-
-        public UltraGridRow ParentRow
-        {
-            get { return this.parentRow; }
         }
 
         public int Count
@@ -37,29 +30,19 @@ namespace Infragistics.Win.UltraWinGrid
             get { return this.rows.Count; }
         }
 
-        public int VisibleRowCount
-        {
-            get { return this.rows.FindAll(r => !r.Hidden).Count; }
-        }
-
         public UltraGridRow this[int index]
         {
             get { return this.rows[index]; }
         }
 
-        public int IndexOf(UltraGridRow row)
+        internal int IndexOf(UltraGridRow row)
         {
             return this.rows.IndexOf(row);
         }
 
-        public bool Contains(UltraGridRow row)
+        internal bool Contains(UltraGridRow row)
         {
             return this.rows.Contains(row);
-        }
-
-        public UltraGridRow GetRowWithListIndex(int listIndex)
-        {
-            return listIndex >= 0 && listIndex < this.rows.Count ? this.rows[listIndex] : null;
         }
 
         public void ExpandAll(bool recursive)
@@ -71,14 +54,6 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     row.ExpandAll();
                 }
-            }
-        }
-
-        public void CollapseAll(bool recursive)
-        {
-            foreach (UltraGridRow row in this.rows)
-            {
-                row.Expanded = false;
             }
         }
 
@@ -130,11 +105,11 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Sorts the rows by the band's sorted columns.</summary>
         internal void Sort()
         {
-            if (this.band == null || this.band.SortedColumns.Count == 0)
+            if (this.band == null || this.band.SortedColumns.List.Count == 0)
             {
                 return;
             }
-            List<UltraGridColumn> keys = new List<UltraGridColumn>(this.band.SortedColumns);
+            List<UltraGridColumn> keys = new List<UltraGridColumn>(this.band.SortedColumns.List);
             List<UltraGridRow> ordered = new List<UltraGridRow>(this.rows);
             // A stable sort: rows with equal keys keep their order.
             Dictionary<UltraGridRow, int> position = new Dictionary<UltraGridRow, int>();

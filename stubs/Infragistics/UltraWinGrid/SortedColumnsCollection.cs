@@ -1,11 +1,10 @@
 // Stand-in for Infragistics.Win.UltraWinGrid.SortedColumnsCollection (the columns a band of the
 // Infragistics grid is sorted by). RefreshSort sorts the grid's rows by them.
-using System.Collections;
 using System.Collections.Generic;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class SortedColumnsCollection : IEnumerable<UltraGridColumn>
+    public class SortedColumnsCollection
     {
         private readonly List<UltraGridColumn> columns = new List<UltraGridColumn>();
         private readonly UltraGridBand band;
@@ -15,22 +14,12 @@ namespace Infragistics.Win.UltraWinGrid
             this.band = band;
         }
 
-        public int Count
+        internal List<UltraGridColumn> List
         {
-            get { return this.columns.Count; }
+            get { return this.columns; }
         }
 
-        public UltraGridColumn this[int index]
-        {
-            get { return this.columns[index]; }
-        }
-
-        public bool Contains(UltraGridColumn column)
-        {
-            return this.columns.Contains(column);
-        }
-
-        public int Add(UltraGridColumn column, bool descending)
+        internal void Add(UltraGridColumn column, bool descending)
         {
             if (!this.columns.Contains(column))
             {
@@ -38,15 +27,9 @@ namespace Infragistics.Win.UltraWinGrid
             }
             column.SortIndicatorSilent(descending ? SortIndicator.Descending : SortIndicator.Ascending);
             this.band.NotifySortChanged();
-            return this.columns.IndexOf(column);
         }
 
-        public int Add(string key, bool descending)
-        {
-            return this.Add(this.band.Columns[key], descending);
-        }
-
-        public void Remove(UltraGridColumn column)
+        internal void Remove(UltraGridColumn column)
         {
             if (this.columns.Remove(column))
             {
@@ -55,7 +38,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        public void Clear()
+        internal void Clear()
         {
             foreach (UltraGridColumn column in this.columns)
             {
@@ -69,16 +52,6 @@ namespace Infragistics.Win.UltraWinGrid
         public void RefreshSort(bool regroup)
         {
             this.band.NotifySortChanged();
-        }
-
-        public IEnumerator<UltraGridColumn> GetEnumerator()
-        {
-            return new List<UltraGridColumn>(this.columns).GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return this.GetEnumerator();
         }
     }
 }

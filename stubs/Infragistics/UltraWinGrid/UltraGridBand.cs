@@ -11,7 +11,6 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly ColumnsCollection columns;
         private readonly SortedColumnsCollection sortedColumns;
         private readonly BandHeader header = new BandHeader();
-        private UltraGridOverride bandOverride;
 
         public UltraGridBand(string key, int parentIndex)
         {
@@ -24,7 +23,7 @@ namespace Infragistics.Win.UltraWinGrid
             this.GroupHeaderLines = 1;
         }
 
-        public string Key { get; set; }
+        internal string Key { get; set; }
 
         internal int ParentIndex { get; set; }
 
@@ -34,14 +33,9 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>The child-list field of the parent band's rows this band shows (null for band 0).</summary>
         internal System.ComponentModel.PropertyDescriptor ParentProperty { get; set; }
 
-        public UltraGridLayout Layout { get; internal set; }
+        internal UltraGridLayout Layout { get; set; }
 
-        public int Index
-        {
-            get { return this.Layout == null ? -1 : this.Layout.Bands.IndexOf(this); }
-        }
-
-        public UltraGridBand ParentBand
+        internal UltraGridBand ParentBand
         {
             get
             {
@@ -68,20 +62,10 @@ namespace Infragistics.Win.UltraWinGrid
             get { return this.header; }
         }
 
-        public UltraGridOverride Override
-        {
-            get { return this.bandOverride ?? (this.bandOverride = new UltraGridOverride()); }
-            set { this.bandOverride = value; }
-        }
-
-        public bool Hidden { get; set; }
         public bool ColHeadersVisible { get; set; }
         public int ColHeaderLines { get; set; }
         public int GroupHeaderLines { get; set; }
         public bool UseRowLayout { get; set; }
-        public bool HeaderVisible { get; set; }
-        public bool CardView { get; set; }
-        public int Indentation { get; set; }
 
         internal void NotifyColumnChanged(UltraGridColumn column)
         {

@@ -12,7 +12,6 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private object unboundValue;
         private Appearance appearance;
-        private Activation? activation;
 
         internal UltraGridCell(UltraGridRow row, UltraGridColumn column)
         {
@@ -22,11 +21,6 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridRow Row { get; private set; }
         public UltraGridColumn Column { get; private set; }
-
-        public UltraGridBand Band
-        {
-            get { return this.Row.Band; }
-        }
 
         /// <summary>The cell's value: the item's field for a bound column (DBNull for a null field).</summary>
         public object Value
@@ -97,7 +91,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>The text the cell shows.</summary>
-        public string Text
+        internal string Text
         {
             get { return this.Column.GetDisplayText(this.Value); }
         }
@@ -137,55 +131,5 @@ namespace Infragistics.Win.UltraWinGrid
             this.Row.NotifyLook();
         }
 
-        public Appearance ButtonAppearance { get; set; }
-
-        public Activation Activation
-        {
-            get { return this.activation ?? this.Column.CellActivation; }
-            set
-            {
-                this.activation = value;
-                this.Row.NotifyLook();
-            }
-        }
-
-        public ValueList ValueList
-        {
-            get { return this.Column.ValueList; }
-        }
-
-        public object OriginalValue
-        {
-            get { return this.Value; }
-        }
-
-        public bool Selected { get; set; }
-        public object Tag { get; set; }
-        public string ToolTipText { get; set; }
-
-        public bool IsActiveCell
-        {
-            get { return this.Row.Grid != null && this.Row.Grid.ActiveCell == this; }
-        }
-
-        public bool Activate()
-        {
-            UltraGridBase grid = this.Row.Grid;
-            if (grid != null)
-            {
-                grid.ActiveCell = this;
-            }
-            return true;
-        }
-
-        public void Refresh()
-        {
-            this.Row.NotifyLook();
-        }
-
-        public override string ToString()
-        {
-            return this.Text;
-        }
     }
 }

@@ -14,10 +14,8 @@ namespace Infragistics.Win.UltraWinGrid
         private string key;
         private bool hidden;
         private int width = -1;
-        private Activation cellActivation = Activation.AllowEdit;
         private ColumnStyle style = ColumnStyle.Default;
         private ValueList valueList;
-        private string format;
         private SortIndicator sortIndicator;
         private Appearance cellAppearance;
         private Appearance cellButtonAppearance;
@@ -46,10 +44,9 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Set for columns that came with the designer's band, kept when the data lacks them.</summary>
         internal bool Serialized { get; set; }
 
-        public string Key
+        internal string Key
         {
             get { return this.key; }
-            set { this.key = value; this.NotifyChanged(); }
         }
 
         public UltraGridBand Band { get; internal set; }
@@ -59,7 +56,7 @@ namespace Infragistics.Win.UltraWinGrid
             get { return this.Band == null ? -1 : this.Band.Columns.IndexOf(this); }
         }
 
-        public bool IsBound
+        internal bool IsBound
         {
             get { return this.Property != null; }
         }
@@ -85,15 +82,6 @@ namespace Infragistics.Win.UltraWinGrid
         internal bool HasWidth
         {
             get { return this.width >= 0; }
-        }
-
-        public int MinWidth { get; set; }
-        public int MaxWidth { get; set; }
-
-        public Activation CellActivation
-        {
-            get { return this.cellActivation; }
-            set { this.cellActivation = value; this.NotifyChanged(); }
         }
 
         public ColumnStyle Style
@@ -127,15 +115,6 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        /// <summary>The format string the cells' values are shown with.</summary>
-        public string Format
-        {
-            get { return this.format; }
-            set { this.format = value; this.NotifyDisplayChanged(); }
-        }
-
-        public IFormatProvider FormatInfo { get; set; }
-
         public SortIndicator SortIndicator
         {
             get { return this.sortIndicator; }
@@ -145,7 +124,7 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     this.Band.SortedColumns.Add(this, value == SortIndicator.Descending);
                 }
-                else if (this.Band != null && this.Band.SortedColumns.Contains(this))
+                else if (this.Band != null && this.Band.SortedColumns.List.Contains(this))
                 {
                     this.Band.SortedColumns.Remove(this);
                     this.sortIndicator = value;
@@ -205,7 +184,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>The type of the values in this column's cells.</summary>
-        public Type DataType
+        internal Type DataType
         {
             get
             {
@@ -219,37 +198,15 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         public AutoCompleteMode AutoCompleteMode { get; set; }
-        public DefaultableBoolean CellMultiLine { get; set; }
-        public DefaultableBoolean AllowRowFiltering { get; set; }
-        public string MaskInput { get; set; }
         public Infragistics.Win.UltraWinMaskedEdit.MaskMode MaskDisplayMode { get; set; }
         public Infragistics.Win.UltraWinMaskedEdit.MaskMode MaskDataMode { get; set; }
-        public object Tag { get; set; }
-        public bool TabStop { get; set; }
-        public object DefaultCellValue { get; set; }
-        public Infragistics.Win.HAlign CellDisplayStyleHAlign { get; set; }
-
-        /// <summary>Sizes the column to its widest shown value.</summary>
-        public void PerformAutoResize()
-        {
-            UltraGridBase grid = this.Band == null || this.Band.Layout == null ? null : this.Band.Layout.Grid;
-            if (grid != null)
-            {
-                grid.AutoResizeColumn(this);
-            }
-        }
-
-        public void PerformAutoResize(PerformAutoSizeType type)
-        {
-            this.PerformAutoResize();
-        }
 
         /// <summary>Whether the grid may change this column's cells.</summary>
         internal bool IsEditable
         {
             get
             {
-                return this.cellActivation == Activation.AllowEdit && this.style != ColumnStyle.Button;
+                return this.style != ColumnStyle.Button;
             }
         }
 
@@ -268,14 +225,6 @@ namespace Infragistics.Win.UltraWinGrid
                     return item.DisplayText;
                 }
             }
-            if (!string.IsNullOrEmpty(this.format))
-            {
-                IFormattable formattable = value as IFormattable;
-                if (formattable != null)
-                {
-                    return formattable.ToString(this.format, this.FormatInfo);
-                }
-            }
             if (value is DateTime && ((DateTime)value).TimeOfDay == TimeSpan.Zero)
             {
                 // A date without a time of day shows as a date.
@@ -284,7 +233,7 @@ namespace Infragistics.Win.UltraWinGrid
             return Convert.ToString(value);
         }
 
-        /// <summary>Counts the changes that alter the text cells show (value list, format, null text).</summary>
+        /// <summary>Counts the changes that alter the text cells show (value list, null text).</summary>
         internal int DisplayVersion { get; private set; }
 
         private void NotifyDisplayChanged()
@@ -316,6 +265,4 @@ namespace Infragistics.Win.UltraWinGrid
             return this.Key;
         }
     }
-
-    public enum PerformAutoSizeType { None, VisibleRows, AllRowsInBand }
 }

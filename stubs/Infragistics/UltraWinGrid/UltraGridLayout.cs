@@ -13,20 +13,16 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly GroupByBox groupByBox = new GroupByBox();
         private readonly AddNewBox addNewBox = new AddNewBox();
 
-        public UltraGridLayout()
+        internal UltraGridLayout(UltraGridBase grid)
         {
+            this.Grid = grid;
             this.bands = new BandsCollection(this);
             this.bandsSerializer = new BandsSerializer(this);
             this.MaxColScrollRegions = 1;
             this.MaxRowScrollRegions = 1;
         }
 
-        internal UltraGridLayout(UltraGridBase grid) : this()
-        {
-            this.Grid = grid;
-        }
-
-        public UltraGridBase Grid { get; internal set; }
+        internal UltraGridBase Grid { get; private set; }
 
         public BandsCollection Bands
         {
@@ -114,9 +110,7 @@ namespace Infragistics.Win.UltraWinGrid
         public ViewStyle ViewStyle { get; set; }
         public ViewStyleBand ViewStyleBand { get; set; }
         public RowConnectorStyle RowConnectorStyle { get; set; }
-        public object ScrollBarLook { get; set; }
-        public int InterBandSpacing { get; set; }
-        public string Key { get; set; }
+        public Infragistics.Win.UltraWinScrollBar.ScrollBarLook ScrollBarLook { get; set; }
 
         private void OnOverrideChanged(object sender, System.EventArgs e)
         {

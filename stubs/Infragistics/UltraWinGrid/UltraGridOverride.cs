@@ -17,17 +17,11 @@ namespace Infragistics.Win.UltraWinGrid
 
         public Appearance ActiveCellAppearance { get; set; }
         public Appearance ActiveRowAppearance { get; set; }
-        public Appearance ActiveRowCellAppearance { get; set; }
         public Appearance CardAreaAppearance { get; set; }
         public Appearance GroupByRowAppearance { get; set; }
         public Appearance TemplateAddRowAppearance { get; set; }
         public Appearance SelectedRowAppearance { get; set; }
-        public Appearance SelectedCellAppearance { get; set; }
         public Appearance RowSelectorAppearance { get; set; }
-        public Appearance FixedHeaderAppearance { get; set; }
-        public Appearance AddRowAppearance { get; set; }
-        public Appearance FilterRowAppearance { get; set; }
-        public Appearance EditCellAppearance { get; set; }
 
         public Appearance RowAppearance
         {
@@ -89,13 +83,6 @@ namespace Infragistics.Win.UltraWinGrid
             set { this.allowDelete = value; this.OnChanged(); }
         }
 
-        private DefaultableBoolean allowUpdate;
-        public DefaultableBoolean AllowUpdate
-        {
-            get { return this.allowUpdate; }
-            set { this.allowUpdate = value; this.OnChanged(); }
-        }
-
         private DefaultableBoolean rowSelectors;
         public DefaultableBoolean RowSelectors
         {
@@ -107,25 +94,16 @@ namespace Infragistics.Win.UltraWinGrid
         public HeaderStyle HeaderStyle { get; set; }
         public UIElementBorderStyle BorderStyleRow { get; set; }
         public UIElementBorderStyle BorderStyleCell { get; set; }
-        public UIElementBorderStyle BorderStyleHeader { get; set; }
         public int CellPadding { get; set; }
-        public int CellSpacing { get; set; }
         public DefaultableBoolean CellMultiLine { get; set; }
         public RowSizing RowSizing { get; set; }
         public RowSelectorHeaderStyle RowSelectorHeaderStyle { get; set; }
         public DefaultableBoolean AllowRowFiltering { get; set; }
         public AllowColMoving AllowColMoving { get; set; }
-        public DefaultableBoolean AllowColSizing { get; set; }
-        public DefaultableBoolean AllowGroupBy { get; set; }
         public TipStyle TipStyleScroll { get; set; }
         public TipStyle TipStyleRowConnector { get; set; }
         public TipStyle TipStyleCell { get; set; }
-        public TipStyle TipStyleHeader { get; set; }
         public string NullText { get; set; }
-        public int DefaultRowHeight { get; set; }
-        public int DefaultColWidth { get; set; }
-        public int MinRowHeight { get; set; }
-        public ButtonDisplayStyle ButtonStyle { get; set; }
 
         private Appearance Watch(Appearance appearance)
         {

@@ -1,15 +1,12 @@
 // Stand-in for Infragistics.Win.UltraWinGrid.UltraGridPrintDocument (the Infragistics grid's print
 // document). A print document of the suite (page header and footer) that draws the grid's shown
 // columns and rows on the page body through System.Drawing.Printing, as many pages as the rows
-// need; child rows follow their parent row, indented. ExportAsPdfUsingSettings is a plain stand-in
-// that writes the printed texts to the file.
+// need; child rows follow their parent row, indented.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
-using System.IO;
-using System.Text;
 using Infragistics.Win;
 
 namespace Infragistics.Win.UltraWinGrid
@@ -36,31 +33,6 @@ namespace Infragistics.Win.UltraWinGrid
         {
             get { return this.appearance ?? (this.appearance = new Appearance()); }
             set { this.appearance = value; }
-        }
-
-        /// <summary>Writes the header, the grid's rows and the footer as text to the file.</summary>
-        public void ExportAsPdfUsingSettings(string fileName)
-        {
-            StringBuilder text = new StringBuilder();
-            AppendSection(text, this.Header.TextLeft, this.Header.TextCenter, this.Header.TextRight);
-            foreach (PrintLine line in this.BuildLines())
-            {
-                text.Append(new string(' ', line.Indent * 4));
-                text.AppendLine(string.Join("\t", line.Texts.ToArray()));
-            }
-            AppendSection(text, this.Footer.TextLeft, this.Footer.TextCenter, this.Footer.TextRight);
-            File.WriteAllText(fileName, text.ToString(), Encoding.UTF8);
-        }
-
-        private static void AppendSection(StringBuilder text, params string[] parts)
-        {
-            foreach (string part in parts)
-            {
-                if (!string.IsNullOrEmpty(part))
-                {
-                    text.AppendLine(part.Trim('\n'));
-                }
-            }
         }
 
         protected override void OnBeginPrint(PrintEventArgs e)
@@ -183,7 +155,7 @@ namespace Infragistics.Win.UltraWinGrid
                 result.Add(line);
                 foreach (RowsCollection children in row.ChildRowCollections())
                 {
-                    if (children.Count > 0 && !children.Band.Hidden)
+                    if (children.Count > 0)
                     {
                         this.AddRows(result, children, indent + 1);
                     }
@@ -194,7 +166,7 @@ namespace Infragistics.Win.UltraWinGrid
         private static List<UltraGridColumn> ShownColumns(UltraGridBand band)
         {
             List<UltraGridColumn> columns = new List<UltraGridColumn>();
-            foreach (UltraGridColumn column in band.Columns)
+            foreach (UltraGridColumn column in band.Columns.List)
             {
                 if (!column.Hidden)
                 {

@@ -26,19 +26,14 @@ namespace Infragistics.Win.UltraWinGrid
             this.cells = new CellsCollection(this);
         }
 
-        public UltraGridBand Band { get; private set; }
+        internal UltraGridBand Band { get; private set; }
 
         /// <summary>The item of the data source this row shows (a DataRowView for tables).</summary>
-        public object ListObject { get; internal set; }
+        internal object ListObject { get; set; }
 
         internal RowsCollection ParentCollection { get; set; }
 
-        public UltraGridRow ParentRow
-        {
-            get { return this.ParentCollection == null ? null : this.ParentCollection.ParentRow; }
-        }
-
-        public UltraGridBase Grid
+        internal UltraGridBase Grid
         {
             get { return this.Band == null || this.Band.Layout == null ? null : this.Band.Layout.Grid; }
         }
@@ -49,58 +44,9 @@ namespace Infragistics.Win.UltraWinGrid
             get { return this.ParentCollection == null ? -1 : this.ParentCollection.IndexOf(this); }
         }
 
-        public int ListIndex
-        {
-            get { return this.Index; }
-        }
-
-        public int VisibleIndex
-        {
-            get
-            {
-                if (this.ParentCollection == null || this.hidden)
-                {
-                    return -1;
-                }
-                int visible = 0;
-                foreach (UltraGridRow row in this.ParentCollection)
-                {
-                    if (row == this)
-                    {
-                        return visible;
-                    }
-                    if (!row.Hidden)
-                    {
-                        visible++;
-                    }
-                }
-                return -1;
-            }
-        }
-
         public CellsCollection Cells
         {
             get { return this.cells; }
-        }
-
-        public bool IsDataRow
-        {
-            get { return this.ListObject != null; }
-        }
-
-        public bool IsAddRow
-        {
-            get { return false; }
-        }
-
-        public bool IsGroupByRow
-        {
-            get { return false; }
-        }
-
-        public bool IsActiveRow
-        {
-            get { return this.Grid != null && this.Grid.ActiveRow == this; }
         }
 
         public bool Hidden
@@ -118,7 +64,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public bool Selected
         {
-            get { return this.Grid != null && this.Grid.Selected.Rows.Contains(this); }
+            get { return this.Grid != null && this.Grid.IsRowSelected(this); }
             set
             {
                 if (this.Grid != null)
@@ -158,9 +104,6 @@ namespace Infragistics.Win.UltraWinGrid
             get { return this.appearance != null; }
         }
 
-        public Appearance CellAppearance { get; set; }
-        public Appearance RowSelectorAppearance { get; set; }
-
         public int Height
         {
             get { return this.height > 0 ? this.height : 20; }
@@ -176,24 +119,10 @@ namespace Infragistics.Win.UltraWinGrid
             get { return this.height > 0; }
         }
 
-        public bool Expanded { get; set; }
-
-        public object Tag { get; set; }
-
-        public bool HasChild()
-        {
-            foreach (RowsCollection rows in this.ChildRowCollections())
-            {
-                if (rows.Count > 0)
-                {
-                    return true;
-                }
-            }
-            return false;
-        }
+        internal bool Expanded { get; set; }
 
         /// <summary>The rows of a child band under this row.</summary>
-        public RowsCollection GetChildRows(UltraGridBand band)
+        internal RowsCollection GetChildRows(UltraGridBand band)
         {
             RowsCollection rows;
             if (this.childRows == null)
@@ -202,17 +131,12 @@ namespace Infragistics.Win.UltraWinGrid
             }
             if (!this.childRows.TryGetValue(band, out rows))
             {
-                rows = new RowsCollection(band, this);
+                rows = new RowsCollection(band);
                 IList list = band.ParentProperty == null || this.ListObject == null ? null : band.ParentProperty.GetValue(this.ListObject) as IList;
                 rows.Load(list);
                 this.childRows[band] = rows;
             }
             return rows;
-        }
-
-        public RowsCollection GetChildRows(string bandKey)
-        {
-            return this.GetChildRows(this.Band.Layout.Bands[bandKey]);
         }
 
         internal IEnumerable<RowsCollection> ChildRowCollections()
@@ -221,7 +145,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 yield break;
             }
-            foreach (UltraGridBand band in this.Band.Layout.Bands)
+            foreach (UltraGridBand band in this.Band.Layout.Bands.List)
             {
                 if (band.ParentBand == this.Band)
                 {
@@ -230,7 +154,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        public void ExpandAll()
+        internal void ExpandAll()
         {
             this.Expanded = true;
             foreach (RowsCollection rows in this.ChildRowCollections())
@@ -239,40 +163,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        public void CollapseAll()
-        {
-            this.Expanded = false;
-        }
-
-        /// <summary>Makes this row the grid's active row.</summary>
-        public bool Activate()
-        {
-            if (this.Grid != null)
-            {
-                this.Grid.ActiveRow = this;
-            }
-            return true;
-        }
-
-        public void Refresh()
-        {
-            if (this.Grid != null)
-            {
-                this.Grid.OnRowChanged(this);
-            }
-        }
-
-        public void Refresh(RefreshRow action)
-        {
-            this.Refresh();
-        }
-
         /// <summary>Removes the row's item from the data source (without asking).</summary>
-        public bool Delete()
-        {
-            return this.Delete(false);
-        }
-
         public bool Delete(bool displayPrompt)
         {
             if (this.ListObject == null || this.ParentCollection == null)
@@ -345,6 +236,4 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
     }
-
-    public enum RefreshRow { FireInitializeRow, RefreshDisplay, ReloadData }
 }

@@ -1,6 +1,7 @@
 // Stand-in for the enumerations of Infragistics.Win.UltraWinTree (the tree control of the
 // Infragistics suite) that CardioData sets: node styles, scroll bounds, connector and display
-// styles, selection types. Written from the callers; the names are the ones the program uses.
+// styles, selection types. Written from the callers; the names are the ones the program uses (plus
+// the unset value the stand-in itself tests for).
 namespace Infragistics.Win.UltraWinTree
 {
     /// <summary>How a node shows its check state.</summary>
@@ -23,12 +24,9 @@ namespace Infragistics.Win.UltraWinTree
 
     public enum NodeConnectorStyle
     {
-        Default,
         None,
         Solid,
-        Dotted,
-        Dashed,
-        Inset
+        Dotted
     }
 
     public enum SelectType
@@ -36,14 +34,11 @@ namespace Infragistics.Win.UltraWinTree
         Default,
         None,
         Single,
-        SingleAutoDrag,
-        Extended,
-        ExtendedAutoDrag
+        Extended
     }
 
     public enum UltraTreeDisplayStyle
     {
-        Standard,
         WindowsVista,
         WindowsXPCommand
     }

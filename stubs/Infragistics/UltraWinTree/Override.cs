@@ -46,13 +46,9 @@ namespace Infragistics.Win.UltraWinTree
             }
         }
 
-        public Infragistics.Win.Appearance ActiveNodeAppearance { get; set; }
-        public Infragistics.Win.Appearance SelectedNodeAppearance { get; set; }
-        public Infragistics.Win.Appearance HotTrackingNodeAppearance { get; set; }
         public int ItemHeight { get; set; }
         public Size ImageSize { get; set; }
         public int NodeSpacingAfter { get; set; }
-        public int NodeSpacingBefore { get; set; }
 
         internal bool HasNodeAppearance
         {

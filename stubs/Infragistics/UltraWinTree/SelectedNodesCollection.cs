@@ -1,18 +1,13 @@
 // Stand-in for Infragistics.Win.UltraWinTree.SelectedNodesCollection (the selected nodes of the
 // Infragistics tree control, and the nodes about to be selected in BeforeSelect).
-using System.Collections;
 using System.Collections.Generic;
 
 namespace Infragistics.Win.UltraWinTree
 {
-    public class SelectedNodesCollection : IEnumerable<UltraTreeNode>
+    public class SelectedNodesCollection
     {
         private readonly List<UltraTreeNode> nodes = new List<UltraTreeNode>();
         private readonly UltraTree tree;
-
-        public SelectedNodesCollection()
-        {
-        }
 
         internal SelectedNodesCollection(UltraTree tree)
         {
@@ -34,11 +29,6 @@ namespace Infragistics.Win.UltraWinTree
             get { return this.nodes[index]; }
         }
 
-        public bool Contains(UltraTreeNode node)
-        {
-            return this.nodes.Contains(node);
-        }
-
         /// <summary>Unselects every node.</summary>
         public void Clear()
         {
@@ -55,16 +45,6 @@ namespace Infragistics.Win.UltraWinTree
         internal List<UltraTreeNode> List
         {
             get { return this.nodes; }
-        }
-
-        public IEnumerator<UltraTreeNode> GetEnumerator()
-        {
-            return new List<UltraTreeNode>(this.nodes).GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return this.GetEnumerator();
         }
     }
 }

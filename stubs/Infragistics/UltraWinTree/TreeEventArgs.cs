@@ -1,6 +1,6 @@
 // Stand-in for the event arguments and delegates of Infragistics.Win.UltraWinTree (the tree control
-// of the Infragistics suite) that CardioData handles: BeforeSelect, AfterSelect, BeforeCheck,
-// AfterCheck. Written from the handlers in the program.
+// of the Infragistics suite) that CardioData handles: BeforeSelect and AfterCheck. Written from the
+// handlers in the program.
 using System;
 using System.ComponentModel;
 
@@ -20,25 +20,10 @@ namespace Infragistics.Win.UltraWinTree
     /// <summary>Raised after a node changed (AfterCheck).</summary>
     public delegate void AfterNodeChangedEventHandler(object sender, NodeEventArgs e);
 
-    /// <summary>Raised before a node's check state changes; Cancel keeps the old state.</summary>
-    public class BeforeCheckEventArgs : CancelEventArgs
-    {
-        public BeforeCheckEventArgs(UltraTreeNode node, System.Windows.Forms.CheckState newValue)
-        {
-            this.TreeNode = node;
-            this.NewValue = newValue;
-        }
-
-        public UltraTreeNode TreeNode { get; private set; }
-        public System.Windows.Forms.CheckState NewValue { get; private set; }
-    }
-
-    public delegate void BeforeCheckEventHandler(object sender, BeforeCheckEventArgs e);
-
     /// <summary>Raised before the selection changes; NewSelections holds the nodes about to be selected.</summary>
     public class BeforeSelectEventArgs : CancelEventArgs
     {
-        public BeforeSelectEventArgs(SelectedNodesCollection newSelections)
+        internal BeforeSelectEventArgs(SelectedNodesCollection newSelections)
         {
             this.NewSelections = newSelections;
         }
@@ -47,17 +32,4 @@ namespace Infragistics.Win.UltraWinTree
     }
 
     public delegate void BeforeNodeSelectEventHandler(object sender, BeforeSelectEventArgs e);
-
-    /// <summary>Raised after the selection changed.</summary>
-    public class SelectEventArgs : EventArgs
-    {
-        public SelectEventArgs(SelectedNodesCollection newSelections)
-        {
-            this.NewSelections = newSelections;
-        }
-
-        public SelectedNodesCollection NewSelections { get; private set; }
-    }
-
-    public delegate void AfterNodeSelectEventHandler(object sender, SelectEventArgs e);
 }

@@ -11,23 +11,15 @@ namespace Infragistics.Win.UltraWinTree
     public class TreeNodesCollection : IEnumerable<UltraTreeNode>
     {
         private readonly TreeNodeCollection inner;
-        private readonly UltraTreeNode parentNode;
 
-        internal TreeNodesCollection(TreeNodeCollection inner, UltraTreeNode parentNode)
+        internal TreeNodesCollection(TreeNodeCollection inner)
         {
             this.inner = inner;
-            this.parentNode = parentNode;
         }
 
         public int Count
         {
             get { return this.inner.Count; }
-        }
-
-        /// <summary>The node these nodes hang under (null at the tree's root).</summary>
-        public UltraTreeNode ParentNode
-        {
-            get { return this.parentNode; }
         }
 
         public UltraTreeNode this[int index]
@@ -43,16 +35,6 @@ namespace Infragistics.Win.UltraWinTree
                 int index = this.IndexOf(key);
                 return index < 0 ? null : (UltraTreeNode)this.inner[index];
             }
-        }
-
-        public UltraTreeNode Add()
-        {
-            return this.Add(new UltraTreeNode());
-        }
-
-        public UltraTreeNode Add(string key)
-        {
-            return this.Add(new UltraTreeNode(key));
         }
 
         public UltraTreeNode Add(string key, string text)
@@ -80,21 +62,11 @@ namespace Infragistics.Win.UltraWinTree
             return this.Insert(index, new UltraTreeNode(key, text));
         }
 
-        public UltraTreeNode Insert(int index, UltraTreeNode node)
+        private UltraTreeNode Insert(int index, UltraTreeNode node)
         {
             this.inner.Insert(index, node);
             this.Adopted(node);
             return node;
-        }
-
-        public void Remove(UltraTreeNode node)
-        {
-            node.Remove();
-        }
-
-        public void RemoveAt(int index)
-        {
-            this[index].Remove();
         }
 
         public void Clear()
@@ -107,22 +79,7 @@ namespace Infragistics.Win.UltraWinTree
             this.inner.Clear();
         }
 
-        public bool Exists(string key)
-        {
-            return this.IndexOf(key) >= 0;
-        }
-
-        public bool Contains(UltraTreeNode node)
-        {
-            return this.inner.Contains(node);
-        }
-
-        public int IndexOf(UltraTreeNode node)
-        {
-            return this.inner.IndexOf(node);
-        }
-
-        public int IndexOf(string key)
+        private int IndexOf(string key)
         {
             for (int i = 0; i < this.inner.Count; i++)
             {

@@ -1,7 +1,7 @@
 // Stand-in for Infragistics.Win.UltraWinTree.UltraTree (the tree control of the Infragistics
 // suite), built on the Windows Forms TreeView. Written from CardioData's callers: keyed Nodes,
 // SelectedNodes/ActiveNode, check boxes and option buttons per the Override's NodeStyle, and the
-// events BeforeSelect (cancellable), AfterSelect, BeforeCheck, AfterCheck. Looks are stored.
+// events BeforeSelect (cancellable) and AfterCheck. Looks are stored.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -31,17 +31,9 @@ namespace Infragistics.Win.UltraWinTree
         /// <summary>Raised before nodes are selected; cancelling it keeps the selection.</summary>
         public new event BeforeNodeSelectEventHandler BeforeSelect;
 
-        /// <summary>Raised after the selection changed.</summary>
-        public new event AfterNodeSelectEventHandler AfterSelect;
-
-        /// <summary>Raised before a node's check state changes; cancelling it keeps the state.</summary>
-        public new event BeforeCheckEventHandler BeforeCheck;
-
         /// <summary>Raised after a node's check state changed.</summary>
         public new event AfterNodeChangedEventHandler AfterCheck;
 
-        /// <summary>Raised after the active node changed.</summary>
-        public event AfterNodeChangedEventHandler AfterActivate;
 
         public new TreeNodesCollection Nodes
         {
@@ -49,7 +41,7 @@ namespace Infragistics.Win.UltraWinTree
             {
                 if (this.nodes == null)
                 {
-                    this.nodes = new TreeNodesCollection(base.Nodes, null);
+                    this.nodes = new TreeNodesCollection(base.Nodes);
                 }
                 return this.nodes;
             }
@@ -106,10 +98,6 @@ namespace Infragistics.Win.UltraWinTree
                 {
                     this.changingSelection = false;
                 }
-                if (this.AfterActivate != null && value != null)
-                {
-                    this.AfterActivate(this, new NodeEventArgs(value));
-                }
             }
         }
 
@@ -131,11 +119,8 @@ namespace Infragistics.Win.UltraWinTree
         public NodeConnectorStyle NodeConnectorStyle { get; set; }
         public Color NodeConnectorColor { get; set; }
         public Color ImageTransparentColor { get; set; }
-        public Size ImageSize { get; set; }
         public DefaultableBoolean UseFlatMode { get; set; }
         public UltraTreeDisplayStyle DisplayStyle { get; set; }
-        public bool UseAppStyling { get; set; }
-        public DefaultableBoolean UseOsThemes { get; set; }
 
         public void BeginInit()
         {
@@ -151,50 +136,7 @@ namespace Infragistics.Win.UltraWinTree
             this.Nodes.Clear();
         }
 
-        public UltraTreeNode GetNodeByKey(string key)
-        {
-            return this.FindByKey(base.Nodes, key);
-        }
-
-        private UltraTreeNode FindByKey(TreeNodeCollection collection, string key)
-        {
-            foreach (TreeNode node in collection)
-            {
-                if (node.Name == key)
-                {
-                    return node as UltraTreeNode;
-                }
-                UltraTreeNode found = this.FindByKey(node.Nodes, key);
-                if (found != null)
-                {
-                    return found;
-                }
-            }
-            return null;
-        }
-
-        public UltraTreeNode GetNodeFromPoint(Point point)
-        {
-            return this.GetNodeAt(point) as UltraTreeNode;
-        }
-
-        public UltraTreeNode GetNodeFromPoint(int x, int y)
-        {
-            return this.GetNodeAt(x, y) as UltraTreeNode;
-        }
-
         // ---- check states ----
-
-        internal bool RaiseBeforeCheck(UltraTreeNode node, CheckState newValue)
-        {
-            if (this.BeforeCheck == null)
-            {
-                return true;
-            }
-            BeforeCheckEventArgs args = new BeforeCheckEventArgs(node, newValue);
-            this.BeforeCheck(this, args);
-            return !args.Cancel;
-        }
 
         internal void RaiseAfterCheck(UltraTreeNode node)
         {
@@ -276,7 +218,6 @@ namespace Infragistics.Win.UltraWinTree
                 return;
             }
             this.ReplaceSelection(node == null ? new UltraTreeNode[0] : new UltraTreeNode[] { node });
-            this.RaiseAfterSelect();
         }
 
         private bool RaiseBeforeSelect(IEnumerable<UltraTreeNode> newSelection)
@@ -288,14 +229,6 @@ namespace Infragistics.Win.UltraWinTree
             BeforeSelectEventArgs args = new BeforeSelectEventArgs(new SelectedNodesCollection(newSelection));
             this.BeforeSelect(this, args);
             return !args.Cancel;
-        }
-
-        private void RaiseAfterSelect()
-        {
-            if (this.AfterSelect != null)
-            {
-                this.AfterSelect(this, new SelectEventArgs(new SelectedNodesCollection(this.selectedNodes.List)));
-            }
         }
 
         private void ReplaceSelection(IEnumerable<UltraTreeNode> newSelection)
@@ -320,7 +253,7 @@ namespace Infragistics.Win.UltraWinTree
                 return;
             }
             List<UltraTreeNode> next = new List<UltraTreeNode>();
-            bool extended = this.Override.SelectionType == SelectType.Extended || this.Override.SelectionType == SelectType.ExtendedAutoDrag;
+            bool extended = this.Override.SelectionType == SelectType.Extended;
             if (value)
             {
                 if (extended)
@@ -355,7 +288,6 @@ namespace Infragistics.Win.UltraWinTree
             {
                 this.changingSelection = false;
             }
-            this.RaiseAfterSelect();
         }
 
         internal void ClearSelection()
@@ -444,7 +376,7 @@ namespace Infragistics.Win.UltraWinTree
             {
                 ImageList images = new ImageList();
                 images.ColorDepth = ColorDepth.Depth32Bit;
-                Size size = this.Override.ImageSize.IsEmpty ? (this.ImageSize.IsEmpty ? new Size(16, 16) : this.ImageSize) : this.Override.ImageSize;
+                Size size = this.Override.ImageSize.IsEmpty ? new Size(16, 16) : this.Override.ImageSize;
                 images.ImageSize = size;
                 images.Images.Add("", new Bitmap(size.Width, size.Height));
                 this.ImageList = images;

@@ -1,7 +1,7 @@
 // Stand-in for Infragistics.Win.UltraWinTree.UltraTreeNode (a node of the Infragistics tree
 // control). Written from CardioData's callers: a keyed node (Key is the TreeNode name) with Text,
-// Tag, Parent, child Nodes, a check state that raises the tree's BeforeCheck/AfterCheck, option
-// button behaviour among siblings, Selected, Enabled, Expanded and a per-node Override.
+// Tag, Parent, child Nodes, a check state that raises the tree's AfterCheck, option button
+// behaviour among siblings, Selected, Enabled and a per-node Override.
 using System;
 using System.Windows.Forms;
 
@@ -20,12 +20,7 @@ namespace Infragistics.Win.UltraWinTree
         {
         }
 
-        public UltraTreeNode(string key)
-        {
-            this.Key = key;
-        }
-
-        public UltraTreeNode(string key, string text)
+        internal UltraTreeNode(string key, string text)
         {
             this.Key = key;
             this.Text = text;
@@ -44,7 +39,7 @@ namespace Infragistics.Win.UltraWinTree
             {
                 if (this.nodes == null)
                 {
-                    this.nodes = new TreeNodesCollection(base.Nodes, this);
+                    this.nodes = new TreeNodesCollection(base.Nodes);
                 }
                 return this.nodes;
             }
@@ -56,35 +51,9 @@ namespace Infragistics.Win.UltraWinTree
         }
 
         /// <summary>The UltraTree this node belongs to, or null.</summary>
-        public UltraTree Control
+        internal UltraTree Control
         {
             get { return this.TreeView as UltraTree; }
-        }
-
-        public bool HasNodes
-        {
-            get { return base.Nodes.Count > 0; }
-        }
-
-        public bool Visible
-        {
-            get { return this.TreeView != null; }
-        }
-
-        public bool Expanded
-        {
-            get { return this.IsExpanded; }
-            set
-            {
-                if (value)
-                {
-                    this.Expand();
-                }
-                else
-                {
-                    this.Collapse();
-                }
-            }
         }
 
         public bool Enabled
@@ -147,8 +116,8 @@ namespace Infragistics.Win.UltraWinTree
         }
 
         /// <summary>
-        /// The node's check state. A change raises the tree's BeforeCheck (which may cancel it) and
-        /// AfterCheck; checking an option button node first unchecks its checked siblings.
+        /// The node's check state. A change raises the tree's AfterCheck; checking an option button
+        /// node first unchecks its checked siblings.
         /// </summary>
         public CheckState CheckedState
         {
@@ -160,10 +129,6 @@ namespace Infragistics.Win.UltraWinTree
                     return;
                 }
                 UltraTree tree = this.Control;
-                if (tree != null && !tree.RaiseBeforeCheck(this, value))
-                {
-                    return;
-                }
                 if (value == CheckState.Checked && this.EffectiveNodeStyle == NodeStyle.OptionButton)
                 {
                     TreeNodeCollection siblings = base.Parent != null ? base.Parent.Nodes : (this.TreeView != null ? this.TreeView.Nodes : null);
@@ -217,16 +182,6 @@ namespace Infragistics.Win.UltraWinTree
         internal void SetSelectedFlag(bool value)
         {
             this.selected = value;
-        }
-
-        public void ExpandAll()
-        {
-            base.ExpandAll();
-        }
-
-        public void CollapseAll()
-        {
-            this.Collapse(false);
         }
 
         /// <summary>Removes the node from the collection it is in.</summary>

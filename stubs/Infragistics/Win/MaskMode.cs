@@ -1,13 +1,10 @@
 // Stand-in for Infragistics.Win.UltraWinMaskedEdit.MaskMode (how a masked value of the
-// Infragistics suite is shown or kept: raw, with literals, with prompts, or both). Stored only.
+// Infragistics suite is shown or kept), with the values CardioData sets. Stored only.
 namespace Infragistics.Win.UltraWinMaskedEdit
 {
     public enum MaskMode
     {
-        Raw,
         IncludeLiterals,
-        IncludePromptChars,
-        IncludeBoth,
-        IncludeLiteralsWithPadding
+        IncludeBoth
     }
 }

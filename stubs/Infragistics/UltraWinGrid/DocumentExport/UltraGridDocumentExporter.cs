@@ -7,10 +7,6 @@ namespace Infragistics.Win.UltraWinGrid.DocumentExport
 {
     public class UltraGridDocumentExporter : Component
     {
-        public UltraGridDocumentExporter()
-        {
-        }
-
         public UltraGridDocumentExporter(IContainer container)
         {
             if (container != null)

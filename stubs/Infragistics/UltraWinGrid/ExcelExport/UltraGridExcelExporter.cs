@@ -13,10 +13,6 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
 {
     public class UltraGridExcelExporter : Component
     {
-        public UltraGridExcelExporter()
-        {
-        }
-
         public UltraGridExcelExporter(IContainer container)
         {
             if (container != null)
@@ -78,7 +74,7 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
                 }
                 foreach (RowsCollection childRows in row.ChildRowCollections())
                 {
-                    if (childRows.Count == 0 || childRows.Band.Hidden)
+                    if (childRows.Count == 0)
                     {
                         continue;
                     }
@@ -134,7 +130,7 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
         private static List<UltraGridColumn> ShownColumns(UltraGridBand band)
         {
             List<UltraGridColumn> columns = new List<UltraGridColumn>();
-            foreach (UltraGridColumn column in band.Columns)
+            foreach (UltraGridColumn column in band.Columns.List)
             {
                 if (!column.Hidden)
                 {
