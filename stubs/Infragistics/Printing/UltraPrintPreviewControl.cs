@@ -34,7 +34,7 @@ namespace Infragistics.Win.Printing
     }
 
     [ToolboxItem(true)]
-    public class UltraPrintPreviewControl : Panel
+    public class UltraPrintPreviewControl : Panel, ISupportInitialize
     {
         private const int Gap = 12;
 
@@ -88,6 +88,10 @@ namespace Infragistics.Win.Printing
         }
 
         public event EventHandler PreviewGenerated;
+
+        void ISupportInitialize.BeginInit() { BeginUpdate(); }
+
+        void ISupportInitialize.EndInit() { EndUpdate(); }
 
         public void BeginUpdate() { updateCount++; }
 

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinSchedule
 {
-    public class UltraMonthViewMulti : UserControl
+    public class UltraMonthViewMulti : UserControl, System.ComponentModel.ISupportInitialize
     {
         private readonly MonthCalendar monthCalendar = new MonthCalendar();
         private UltraCalendarInfo calendarInfo;
@@ -55,6 +55,10 @@ namespace Infragistics.Win.UltraWinSchedule
                 try { monthCalendar.CalendarDimensions = value; } catch (Exception) { }
             }
         }
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
 
         public DefaultableBoolean YearScrollButtonsVisible { get; set; }
 

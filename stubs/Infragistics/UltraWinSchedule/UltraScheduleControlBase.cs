@@ -16,7 +16,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinSchedule
 {
-    public abstract class UltraScheduleControlBase : UserControl
+    public abstract class UltraScheduleControlBase : UserControl, System.ComponentModel.ISupportInitialize
     {
         private UltraCalendarInfo calendarInfo;
         private AppearanceBase appearance;
@@ -49,6 +49,13 @@ namespace Infragistics.Win.UltraWinSchedule
             List.MouseUp += ListMouseUp;
             Controls.Add(List);
             Controls.Add(TitleLabel);
+        }
+
+        public void BeginInit() { }
+
+        public void EndInit()
+        {
+            if (rebuildPending && IsHandleCreated) RebuildNow();
         }
 
         protected virtual string TimeColumnCaption { get { return "Ημέρα / Ώρα"; } }
