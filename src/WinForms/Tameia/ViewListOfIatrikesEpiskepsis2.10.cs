@@ -128,7 +128,7 @@ namespace CardioData.WinForms.Tameia
             ultraGrid1.DataSource = dt;
 
             originalColumnWidths = new List<int>();
-            for (int c = 0; c < ultraGrid1.DisplayLayout.Bands[0].Columns.Count; c++)
+            for (int c = 0; c < ultraGrid1.DisplayLayout.Bands[0].Columns.Count && c < widths.Length; c++)
             {
                 ultraGrid1.DisplayLayout.Bands[0].Columns[c].Width = widths[c];
                 ultraGrid1.DisplayLayout.Bands[0].Columns[c].Header.Appearance.FontData.Bold = DefaultableBoolean.True;

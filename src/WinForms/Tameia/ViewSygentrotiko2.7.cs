@@ -36,13 +36,19 @@ namespace CardioData.WinForms.Tameia
 
                 int totalCount = 0;
                 decimal totalAmount = 0;
-                string[] kinds = { "1η επίσκεψη στο ιατρείο", "2η επίσκεψη στο ιατρείο", "Επισκέψεις μετά τη 2η στο ιατρείο",
-                    "1η επίσκεψη κατ' οίκον", "2η επίσκεψη κατ' οίκον", "Επισκέψεις μετά τη 2η κατ' οίκον",
+                // Each Get* steps the progress bar once per row it reads.
+                ultraProgressBar1.Value = 0;
+                ultraProgressBar1.Maximum = (epistrofesAreSelected ? 2 : 1) * 16 * ds.Tables["exetasis"].Rows.Count + 4 * ds.Tables["praxis"].Rows.Count + 1;
+
+                string[] kinds = { "1η επίσκεψη στο ιατρείο", "2η επίσκεψη στο ιατρείο", "3η επίσκεψη στο ιατρείο", "4η επίσκεψη στο ιατρείο",
+                    "Επισκέψεις μετά τη 2η στο ιατρείο", "1η επίσκεψη κατ' οίκον", "2η επίσκεψη κατ' οίκον", "Επισκέψεις μετά τη 2η κατ' οίκον",
                     "Ιατρικές πράξεις άμεσα ασφαλισμένων", "Ιατρικές πράξεις έμμεσα ασφαλισμένων" };
-                int[] counts = { GetPrwtesIateio(months, year, tameioID), GetDeutersIateio(months, year, tameioID), GetEpomenesIateio(months, year, tameioID),
+                int[] counts = { GetPrwtesIateio(months, year, tameioID), GetDeutersIateio(months, year, tameioID), GetTritesIateio(months, year, tameioID),
+                    GetTetartesIateio(months, year, tameioID), GetEpomenesIateio(months, year, tameioID),
                     GetPrwtesSpiti(months, year, tameioID), GetDeutersSpiti(months, year, tameioID), GetEpomenesSpiti(months, year, tameioID),
                     GetPraxeisAmesa(months, year, tameioID), GetPraxeisEmesa(months, year, tameioID) };
-                decimal[] amounts = { GetPosoPrwtesIatreio(months, year, tameioID), GetPosoDeuteresIatreio(months, year, tameioID), GetPosoEpomenesIatreio(months, year, tameioID),
+                decimal[] amounts = { GetPosoPrwtesIatreio(months, year, tameioID), GetPosoDeuteresIatreio(months, year, tameioID), GetPosoTritesIatreio(months, year, tameioID),
+                    GetPosoTetartesIatreio(months, year, tameioID), GetPosoEpomenesIatreio(months, year, tameioID),
                     GetPosoPrwtesSpiti(months, year, tameioID), GetPosoDeuteresSpiti(months, year, tameioID), GetPosoEpomenesSpiti(months, year, tameioID),
                     GetPosoPraxeisAmesa(months, year, tameioID), GetPosoPraxeisEmesa(months, year, tameioID) };
 
@@ -83,7 +89,7 @@ namespace CardioData.WinForms.Tameia
             ultraGrid1.DataSource = dt;
 
             originalColumnWidths = new List<int>();
-            for (int c = 0; c < ultraGrid1.DisplayLayout.Bands[0].Columns.Count; c++)
+            for (int c = 0; c < ultraGrid1.DisplayLayout.Bands[0].Columns.Count && c < widths.Length; c++)
             {
                 ultraGrid1.DisplayLayout.Bands[0].Columns[c].Width = widths[c];
                 ultraGrid1.DisplayLayout.Bands[0].Columns[c].Header.Appearance.FontData.Bold = DefaultableBoolean.True;
