@@ -347,11 +347,13 @@ namespace Infragistics.Win.UltraWinChart
                 return (float)(plot.Bottom - t * plot.Height);
             };
 
-            // Value axis: grid lines and labels.
-            const int ticks = 5;
-            for (int i = 0; i <= ticks; i++)
+            // Value axis: grid lines and labels every 1, 2 or 5 times a power of ten, about five of them.
+            double raw = (max - min) / 5;
+            double magnitude = Math.Pow(10, Math.Floor(Math.Log10(raw)));
+            double norm = raw / magnitude;
+            double step = (norm <= 1 ? 1 : norm <= 2 ? 2 : norm <= 5 ? 5 : 10) * magnitude;
+            for (double v = Math.Ceiling(min / step) * step; v <= max + step / 1000; v += step)
             {
-                double v = min + (max - min) * i / ticks;
                 float y = yOf(v);
                 if (yAxis.MajorGridLines.Visible)
                     using (Pen p = GridPen(yAxis.MajorGridLines))
