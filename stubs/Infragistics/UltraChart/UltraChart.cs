@@ -1,6 +1,6 @@
 // Stand-in for Infragistics.Win.UltraWinChart.UltraChart (chart control suite). A plain
 // renderer: it keeps the data, chart type and settings the program gives it, draws them plainly
-// (bars; lines for line/spline charts, filled lines for area charts, slices for pies), writes the
+// (bars; lines for line/spline charts, a filled line for the spline-area chart, slices for pies), writes the
 // value labels the program asks for through ChartText, and saves (SaveTo) or prints
 // (PrintDocument) the same drawing; a tooltip shows the value under the mouse.
 using System;
