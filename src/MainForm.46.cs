@@ -146,7 +146,7 @@ namespace CardioData
                         examsTbl.Columns.Add(new DataColumn("DateStyle", typeof(string)));
 
                         // The visible sub-tabs of both tab controls, in order; each tab page holds
-                        // a group box whose first control is the tab's grid.
+                        // the tab's grid inside a group box.
                         List<Infragistics.Win.UltraWinTabControl.UltraTab> examTabs = new List<Infragistics.Win.UltraWinTabControl.UltraTab>();
                         foreach (Infragistics.Win.UltraWinTabControl.UltraTab subTab in utcAntikeimenikiExetasi.VisibleTabs)
                             examTabs.Add(subTab);
@@ -155,8 +155,11 @@ namespace CardioData
 
                         foreach (Infragistics.Win.UltraWinTabControl.UltraTab subTab in examTabs)
                         {
-                            Infragistics.Win.Misc.UltraGroupBox gbSubTab = (Infragistics.Win.Misc.UltraGroupBox)subTab.TabPage.Controls[0];
-                            UltraGrid grd = (UltraGrid)gbSubTab.Controls[0];
+                            UltraGrid grd = FindExaminationGrid(subTab.TabPage);
+                            if (grd == null || grd.DataSource == null)
+                            {
+                                continue;
+                            }
 
                             // A tab whose rows are all hidden is left out, header row included.
                             if (Functions.GetNoOfGridHiddenRows(grd) < grd.Rows.Count)
@@ -212,6 +215,26 @@ namespace CardioData
             {
                 Functions.ShowCustomMessageBox(Program.NoPatientSelectedString);
             }
+        }
+
+        /// <summary>
+        /// The grid of an examination tab page (inside its group box).
+        /// </summary>
+        private static UltraGrid FindExaminationGrid(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is UltraGrid)
+                {
+                    return (UltraGrid)c;
+                }
+                UltraGrid inner = FindExaminationGrid(c);
+                if (inner != null)
+                {
+                    return inner;
+                }
+            }
+            return null;
         }
 
         #endregion

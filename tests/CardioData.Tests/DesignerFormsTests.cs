@@ -87,6 +87,27 @@ namespace CardioData.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// Like Answer, but only once no error box of the dialog's own load is open, so the dialog
+        /// is closed after its load is over.
+        /// </summary>
+        private static void AnswerAfterItsLoad<T>(Action<T> act) where T : Form
+        {
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form != null && !Application.OpenForms.OfType<MessageBoxError>().Any(f => f.Visible))
+                {
+                    timer.Stop();
+                    timer.Dispose();
+                    act(form);
+                }
+            };
+            timer.Start();
+        }
+
         [Fact]
         public void MainFormExaminationsTabShowsTheCheckedExamsStepsThePulsesAndClears()
         {
@@ -132,6 +153,27 @@ namespace CardioData.Tests
             Assert.False(Get<Control>(form, "ubSfixeisNext").Enabled);
             Call(form, "ubSfixeisPrevious_Click", form, EventArgs.Empty);
             Assert.StartsWith("1/2", label.Text);
+
+            // Print: the report form gets one block per tab with rows, one date column per exam.
+            DataTable patients = new DataTable();
+            patients.Columns.Add("lName", typeof(string));
+            patients.Columns.Add("fName", typeof(string));
+            Set(form, "spRow", patients.Rows.Add("ΠΑΠΑΔΟΠΟΥΛΟΣ", "ΓΙΩΡΓΟΣ"));
+            DataTable printed = null;
+            AnswerAfterItsLoad<CardioData.WinForms.GaldaTor.ExaminationReport2>(report => { printed = report.examsTbl; report.Close(); });
+            // Errors of the report's own rendering (the report stand-in) are not this job's.
+            Timer reportErrors = CloseErrors(new List<string>());
+            Call(form, "ubPrintExaminations_Click", form, EventArgs.Empty);
+            reportErrors.Stop();
+            Assert.NotNull(printed);
+            Assert.Contains(printed.Rows.Cast<DataRow>(), r => (string)r["FieldName"] == "Ύψος" && ((string[])r["Date1"])[0] == "181");
+
+            // Edit: one checked exam opens the edit form on it.
+            tree.Nodes[0].CheckedState = CheckState.Unchecked;
+            int edited = -1;
+            Answer<EditExamination>(edit => { edited = edit.selectedExaminationID; edit.Close(); });
+            Call(form, "ubEditExamination_Click", form, EventArgs.Empty);
+            Assert.Equal(exam2, edited);
 
             Call(form, "ClearExaminationControls");
             Assert.Null(swmatometrika.DataSource);
@@ -234,6 +276,9 @@ namespace CardioData.Tests
             Open(settings);
             Assert.True(Get<UltraTree>(settings, "utHxokardiografikesShow").Nodes.Count > 0);
             settings.Close();
+
+            // The examination report form (left unopened by the program) builds from its constructor.
+            new CardioData.WinForms.GaldaTor.ExaminationReport().Dispose();
 
             ImportFromCardioData import = new ImportFromCardioData();
             Open(import);
