@@ -17,7 +17,6 @@ namespace Infragistics.Win.UltraWinProgressBar
 
     public class UltraProgressBar : ProgressBar, ISupportInitialize
     {
-        private AppearanceBase appearance, fillAppearance;
         private ProgressBarStyle style;
 
         public new int Value
@@ -32,21 +31,6 @@ namespace Infragistics.Win.UltraWinProgressBar
             set { style = value; base.Style = value == ProgressBarStyle.Continuous ? System.Windows.Forms.ProgressBarStyle.Continuous : System.Windows.Forms.ProgressBarStyle.Blocks; }
         }
 
-        public AppearanceBase Appearance
-        {
-            get { return appearance ?? (appearance = new Infragistics.Win.Appearance()); }
-            set { appearance = value; }
-        }
-
-        public AppearanceBase FillAppearance
-        {
-            get { return fillAppearance ?? (fillAppearance = new Infragistics.Win.Appearance()); }
-            set { fillAppearance = value; }
-        }
-
-        public UIElementBorderStyle BorderStyle { get; set; }
-        public DefaultableBoolean UseOsThemes { get; set; }
-        public bool ShowText { get; set; }
 
         public void BeginInit() { }
         public void EndInit() { }
