@@ -29,6 +29,7 @@ namespace CardioData.Tests
         [Fact]
         public void MainWithoutTheVersionsFileShowsTheMissingFilesMessage()
         {
+            ProgramFilesBesideTheRunner();
             string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "cdwvf.txt");
             string aside = file + ".aside";
             if (File.Exists(file)) File.Move(file, aside);
@@ -49,10 +50,16 @@ namespace CardioData.Tests
         public void MainOnAnUnlistedSystemShowsTheFirstSupportedVersion()
         {
             // The program's folder lists the Windows versions it supports; this machine is not one of them.
+            ProgramFilesBesideTheRunner();
             Assert.DoesNotContain(Classes.OSInfo.Name, Program.WIN_VERSIONS);
             int shown = -2;
+            string error = null;
             Answer<OSNotSupported>(dialog => { shown = dialog.supportedWinVersion; dialog.Close(); });
+            Answer<MessageBoxError>(box => { error = box.ultraLabelMessage.Text; box.Close(); });
             RunMain();
+            // Main ends with Application.Exit, whose quit message would end the next test's dialogs.
+            Application.DoEvents();
+            Assert.Null(error);
             Assert.Equal(0, shown);
         }
 
