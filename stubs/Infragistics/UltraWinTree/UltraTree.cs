@@ -169,7 +169,13 @@ namespace Infragistics.Win.UltraWinTree
             // The change is made after the TreeView's own check handling has finished.
             if (this.IsHandleCreated)
             {
-                this.BeginInvoke(new MethodInvoker(delegate { node.CheckedState = next; }));
+                this.BeginInvoke(new MethodInvoker(delegate
+                {
+                    if (!this.IsDisposed)
+                    {
+                        node.CheckedState = next;
+                    }
+                }));
             }
             else
             {
