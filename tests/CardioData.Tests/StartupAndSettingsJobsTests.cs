@@ -167,6 +167,231 @@ namespace CardioData.Tests
             }
         }
 
+        [Fact]
+        public void BackupCopiesTheDatabaseImagesAndReportsIntoADatedFolder()
+        {
+            string database = FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            using (new KeptSettings())
+            {
+                string target = TempFolder();
+                string images = TempFolder();
+                string reports = TempFolder();
+                Directory.CreateDirectory(Path.Combine(images, "Π", "12"));
+                File.WriteAllText(Path.Combine(images, "Π", "12", "echo.jpg"), "image");
+                File.WriteAllText(Path.Combine(reports, "report.repx"), "report");
+                Settings.Default.BackupDefaultFolder = target;
+                Settings.Default.ImageFolderIsChanged = true;
+                Settings.Default.ImageFolderName = images;
+                Settings.Default.ReportsFolderIsChanged = true;
+                Settings.Default.ReportsFolderName = reports;
+
+                string shown = null;
+                Answer<BackupData>(dlg =>
+                {
+                    Get<UltraCheckEditor>(dlg, "uceCreateDirectory").Checked = true;
+                    Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); dlg.Close(); });
+                    Call(dlg, "ubBackupData_Click", dlg, EventArgs.Empty);
+                });
+                Click(form, "Backup");
+
+                Assert.Equal("Ο φάκελος Backup δημιουργήθηκε επιτυχώς!", shown);
+                string dated = Path.Combine(target, "CardioDataBackup" + DateTime.Now.Day + "_" + DateTime.Now.Month + "_" + DateTime.Now.Year);
+                Assert.Equal(File.ReadAllBytes(database), File.ReadAllBytes(Path.Combine(dated, Path.GetFileName(database))));
+                Assert.Equal("image", File.ReadAllText(Path.Combine(dated, Path.GetFileName(images), "Π", "12", "echo.jpg")));
+                Assert.Equal("report", File.ReadAllText(Path.Combine(dated, Path.GetFileName(reports), "report.repx")));
+            }
+        }
+
+        [Fact]
+        public void SelectingAnotherSqlCeFilePointsTheProgramAtIt()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            using (new KeptSettings())
+            {
+                string other = Path.Combine(TempFolder(), "other.sdf");
+                File.Copy(Settings.Default.sqlCEDBPath, other);
+                OpenFileDialog ofd = Get<OpenFileDialog>(form, "ofdSelectSqlCEDB");
+                ofd.FileName = other;
+                string shown = null;
+                Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
+                System.ComponentModel.CancelEventArgs args = new System.ComponentModel.CancelEventArgs();
+                Call(form, "ofdSelectSqlCEDB_FileOk", ofd, args);
+
+                Assert.False(args.Cancel);
+                Assert.StartsWith("Η διεύθυνση της βάσης δεδομένων", shown);
+                Assert.Equal(other, Settings.Default.sqlCEDBPath);
+                Assert.Contains(other, Program.sqlCeConn.ConnectionString);
+                Assert.Equal("Δ.Β.: " + other, Get<UltraStatusBar>(form, "ultraStatusBar1").Panels["connString"].Text);
+                Assert.Equal(1, Users().Rows.Count);
+
+                // A file that is not a CardioData database is refused and the dialog stays open.
+                string wrong = Path.Combine(TempFolder(), "wrong.sdf");
+                File.WriteAllText(wrong, "not a database");
+                ofd.FileName = wrong;
+                Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
+                Call(form, "ofdSelectSqlCEDB_FileOk", ofd, args);
+                Assert.True(args.Cancel);
+                Assert.StartsWith("Το άρχειο βάσης που επιλέξατε δεν είναι σωστό!", shown);
+                Assert.Equal(other, Settings.Default.sqlCEDBPath);
+            }
+        }
+
+        /// <summary>An Access file meets the OleDb stand-in's refusal: the program's own "wrong file" answer.</summary>
+        [Fact]
+        public void SelectingAnAccessFileEndsAtTheOleDbRefusal()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            using (new KeptSettings())
+            {
+                string access = Path.Combine(TempFolder(), "cd.mdb");
+                File.WriteAllText(access, "");
+                OpenFileDialog ofd = Get<OpenFileDialog>(form, "ofdSelectAccessDB");
+                ofd.FileName = access;
+                string shown = null;
+                Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
+                System.ComponentModel.CancelEventArgs args = new System.ComponentModel.CancelEventArgs();
+                Call(form, "ofdSelectAccessDB_FileOk", ofd, args);
+
+                Assert.True(args.Cancel);
+                Assert.StartsWith("Το άρχειο βάσης που επιλέξατε δεν είναι σωστό!", shown);
+                Assert.NotEqual(access, Settings.Default.accesDBPath);
+            }
+        }
+
+        [Fact]
+        public void SettingsSavedToAFileComeBackWhenLoaded()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            using (new KeptSettings())
+            {
+                string file = Path.Combine(TempFolder(), "Ρυθμίσεις CardioData." + Program.SETTINGS_FILE_EXTENSION);
+                Settings.Default.SelectedNomos = 7;
+                Settings.Default.SQLDataSource = "Διακομιστής";
+                Settings.Default.AppLoadHolidays = true;
+                List<string> shown = new List<string>();
+                Assert.True((bool)Call(form, "WriteSettingsToFile", file));
+                Assert.True(new FileInfo(file).Length > 0);
+
+                Settings.Default.SelectedNomos = 2;
+                Settings.Default.SQLDataSource = "άλλος";
+                Settings.Default.AppLoadHolidays = false;
+                Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); });
+                Assert.True((bool)Call(form, "ReadSettingFromFile", file));
+
+                Assert.Empty(shown);
+                Assert.Equal(7, Settings.Default.SelectedNomos);
+                Assert.Equal("Διακομιστής", Settings.Default.SQLDataSource);
+                Assert.True(Settings.Default.AppLoadHolidays);
+            }
+        }
+
+        private const string Source = "127.0.0.1,1;Connect Timeout=1";
+
+        [Fact]
+        public void SqlSettingsTestReportsTheErrorAndSaveStoresTheLogin()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            using (new KeptSettings())
+            {
+                List<string> shown = new List<string>();
+                string question = null;
+                DateTime started = DateTime.Now;
+                Answer<SQLSettings>(dlg =>
+                {
+                    // No SQL Server here. The client retries a refused connection for its whole
+                    // connect timeout (15 s), so the typed source carries a 1 s timeout.
+                    Get<UltraTextEditor>(dlg, "uteDataSource").Text = Source;
+                    Get<UltraTextEditor>(dlg, "uteDataBaseName").Text = "CardioData";
+                    Get<UltraTextEditor>(dlg, "uteLoginName").Text = "iatros";
+                    Get<UltraTextEditor>(dlg, "uteLoginPassword").Text = "kwdikos";
+                    Answer<MessageBoxError>(box =>
+                    {
+                        shown.Add(box.ultraLabelMessage.Text);
+                        box.Close();
+                        Answer<MessageBoxYesNo>(yn => { question = yn.ultraLabelMessage.Text; yn.DialogResult = DialogResult.Yes; });
+                        BeginInvokeOn(dlg, () => { Call(dlg, "ubSaveSettings_Click", dlg, EventArgs.Empty); dlg.Close(); });
+                    });
+                    Call(dlg, "ubCheckSqlSettings_Click", dlg, EventArgs.Empty);
+                });
+                Click(form, "SQLSettings");
+
+                Assert.True(DateTime.Now - started < TimeSpan.FromSeconds(8));
+                Assert.Single(shown);
+                Assert.StartsWith("ΣΦΑΛΜΑ ρυθμίσεων", shown[0]);
+                Assert.StartsWith("Οι ρυθμίσεις δεν είναι σωστές!", question);
+                Assert.Equal(Source, Settings.Default.SQLDataSource);
+                Assert.Contains("User ID=iatros", Program.SqlConnectionString);
+                Assert.Equal("CardioData", Settings.Default.SQLDataBase);
+                Assert.Equal("iatros", Settings.Default.SQLUserLoginID);
+                Assert.Equal("kwdikos", Settings.Default.SQLUserPassword);
+            }
+        }
+
+        [Fact]
+        public void AboutShowsVersionAndSystemAndNoLicence()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            string version = null, serial = null, system = null;
+            Answer<AboutCardioData>(dlg =>
+            {
+                version = Get<Control>(dlg, "ulVersion").Text;
+                serial = Get<Control>(dlg, "ulSN").Text;
+                system = Get<Control>(dlg, "ulOSInfo").Text;
+                dlg.Close();
+            });
+            Click(form, "AboutCardioData");
+
+            Assert.Equal(Program.VERSION, version);
+            Assert.Equal(CardioData.Classes.OSInfo.Name, system);
+            // The licence stand-in holds none: no serial number is shown.
+            Assert.Equal("", serial);
+        }
+
+        /// <summary>Behind the licence refusal there is no licence object: registering changes no tool.</summary>
+        [Fact]
+        public void RegisterWithoutALicenceEnablesNoTool()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            UltraToolbarsManager toolbars = Get<UltraToolbarsManager>(form, "ultraToolbarsManager1");
+            Assert.Null(Get<object>(form, "_cardioLicense"));
+            // Logged out, every tool but login (and the fund tools the licence decides) is off.
+            Click(form, "LogoutUser");
+            List<string> before = EnabledTools(toolbars);
+
+            Click(form, "RegisterCardioData");
+
+            Assert.Equal(before, EnabledTools(toolbars));
+            Assert.False(toolbars.Tools["InsertNewPatient"].SharedProps.Enabled);
+        }
+
+        private static List<string> EnabledTools(UltraToolbarsManager toolbars)
+        {
+            List<string> keys = new List<string>();
+            for (int i = 0; i < toolbars.Tools.Count; i++)
+                if (toolbars.Tools[i].SharedProps.Enabled)
+                    keys.Add(toolbars.Tools[i].Key);
+            return keys;
+        }
+
+        private static void BeginInvokeOn(Control control, Action action)
+        {
+            control.BeginInvoke(action);
+        }
+
+        private static DataTable Users()
+        {
+            DataTable table = new DataTable();
+            new SqlCeDataAdapter("select * from " + Program.UsersTable_Name, Program.sqlCeConn).Fill(table);
+            return table;
+        }
+
         private static void Click(MainForm form, string key)
         {
             UltraToolbarsManager toolbars = Get<UltraToolbarsManager>(form, "ultraToolbarsManager1");
