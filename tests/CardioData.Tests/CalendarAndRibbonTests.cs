@@ -188,6 +188,59 @@ namespace CardioData.Tests
             }
         }
 
+        /// <summary>The menu a form's toolbars manager puts on one of its controls, opened and its
+        /// item for a tool key clicked.</summary>
+        private static void ClickContextTool(Control control, string key)
+        {
+            ContextMenuStrip menu = control.ContextMenuStrip;
+            Assert.NotNull(menu);
+            menu.Show(new System.Drawing.Point(10, 10));
+            try
+            {
+                ToolStripItem item = menu.Items[key];
+                Assert.NotNull(item);
+                item.PerformClick();
+            }
+            finally
+            {
+                menu.Close();
+            }
+        }
+
+        [Fact]
+        public void FormsWithTheirOwnToolsRunTheirToolClickForATool()
+        {
+            FreshDatabase();
+
+            // A fund list: its preview's zoom menu.
+            using (Form list = new CardioData.WinForms.Tameia.ViewListOfIatrikesEpiskepsis2())
+            {
+                Infragistics.Win.Printing.UltraPrintPreviewControl preview = Get<Infragistics.Win.Printing.UltraPrintPreviewControl>(list, "ultraPrintPreviewControl1");
+                preview.Settings.ZoomMode = Infragistics.Win.Printing.ZoomMode.Standard;
+                ClickContextTool(preview, "WholePage");
+                Assert.Equal(Infragistics.Win.Printing.ZoomMode.WholePage, preview.Settings.ZoomMode);
+            }
+
+            // The examination report: its preview's zoom menu.
+            using (Form report = new CardioData.WinForms.GaldaTor.ExaminationReport())
+            {
+                Infragistics.Win.Printing.UltraPrintPreviewControl preview = Get<Infragistics.Win.Printing.UltraPrintPreviewControl>(report, "ultraPrintPreviewControl1");
+                ClickContextTool(preview, "Classic");
+                Assert.Equal(Infragistics.Win.Printing.ZoomMode.Standard, preview.Settings.ZoomMode);
+                ClickContextTool(preview, "WholePage");
+                Assert.Equal(Infragistics.Win.Printing.ZoomMode.WholePage, preview.Settings.ZoomMode);
+            }
+
+            // The statistics: the chart's menu.
+            using (Form stats = new CardioData.WinForms.EvriDor.SimplePatientsStats())
+            {
+                Control chart = Get<Control>(stats, "ultraChart1");
+                bool legend = ((Infragistics.Win.UltraWinChart.UltraChart)chart).Legend.Visible;
+                ClickContextTool(chart, "ShowHideLegend");
+                Assert.NotEqual(legend, ((Infragistics.Win.UltraWinChart.UltraChart)chart).Legend.Visible);
+            }
+        }
+
         /// <summary>A tenth of a second of silence as a PCM wave file (8 kHz, 16 bit, mono).</summary>
         private static byte[] SilentWave()
         {
