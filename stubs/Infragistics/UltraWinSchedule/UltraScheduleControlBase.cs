@@ -39,7 +39,7 @@ namespace Infragistics.Win.UltraWinSchedule
             List.HideSelection = false;
             List.MultiSelect = true;
             List.HeaderStyle = ColumnHeaderStyle.Nonclickable;
-            List.Columns.Add(TimeColumnCaption, 120);
+            List.Columns.Add(TimeColumnCaption, 220);
             List.Columns.Add("Θέμα", 400);
             List.SelectedIndexChanged += ListSelectedIndexChanged;
             List.KeyDown += ListKeyDown;
