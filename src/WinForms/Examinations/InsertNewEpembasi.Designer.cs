@@ -22,20 +22,12 @@ namespace CardioData.WinForms.Examinations
             Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
-            Infragistics.Win.UltraWinEditors.EditorButton editorButton1 = new Infragistics.Win.UltraWinEditors.EditorButton("add");
             Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
-            Infragistics.Win.UltraWinEditors.EditorButton editorButton2 = new Infragistics.Win.UltraWinEditors.EditorButton("add");
             Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance10 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance11 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance12 = new Infragistics.Win.Appearance();
-            Infragistics.Win.UltraWinEditors.EditorButton editorButton3 = new Infragistics.Win.UltraWinEditors.EditorButton("add");
             Infragistics.Win.Appearance appearance13 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance14 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance15 = new Infragistics.Win.Appearance();
-            Infragistics.Win.UltraWinEditors.EditorButton editorButton4 = new Infragistics.Win.UltraWinEditors.EditorButton("add");
             Infragistics.Win.Appearance appearance16 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance17 = new Infragistics.Win.Appearance();
             this.ultraGroupBox1 = new Infragistics.Win.Misc.UltraGroupBox();
@@ -187,14 +179,6 @@ namespace CardioData.WinForms.Examinations
             // 
             // uteBypassOther
             // 
-            appearance6.Image = global::CardioData.Properties.Resources.Paperclip32;
-            appearance6.ImageHAlign = Infragistics.Win.HAlign.Center;
-            appearance6.ImageVAlign = Infragistics.Win.VAlign.Middle;
-            editorButton1.Appearance = appearance6;
-            editorButton1.Key = "add";
-            editorButton1.Width = 34;
-            this.uteBypassOther.ButtonsRight.Add(editorButton1);
-            this.uteBypassOther.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.uteRecord_EditorButtonClick);
             this.uteBypassOther.Multiline = true;
             this.uteBypassOther.Scrollbars = System.Windows.Forms.ScrollBars.Vertical;
             this.uteBypassOther.Location = new System.Drawing.Point(380, 38);
@@ -214,14 +198,6 @@ namespace CardioData.WinForms.Examinations
             // 
             // uteBypassEpiplokes
             // 
-            appearance8.Image = global::CardioData.Properties.Resources.Paperclip32;
-            appearance8.ImageHAlign = Infragistics.Win.HAlign.Center;
-            appearance8.ImageVAlign = Infragistics.Win.VAlign.Middle;
-            editorButton2.Appearance = appearance8;
-            editorButton2.Key = "add";
-            editorButton2.Width = 34;
-            this.uteBypassEpiplokes.ButtonsRight.Add(editorButton2);
-            this.uteBypassEpiplokes.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.uteRecord_EditorButtonClick);
             this.uteBypassEpiplokes.Multiline = true;
             this.uteBypassEpiplokes.Scrollbars = System.Windows.Forms.ScrollBars.Vertical;
             this.uteBypassEpiplokes.Location = new System.Drawing.Point(380, 120);
@@ -369,14 +345,6 @@ namespace CardioData.WinForms.Examinations
             // 
             // uteValvidesEpiplokes
             // 
-            appearance12.Image = global::CardioData.Properties.Resources.Paperclip32;
-            appearance12.ImageHAlign = Infragistics.Win.HAlign.Center;
-            appearance12.ImageVAlign = Infragistics.Win.VAlign.Middle;
-            editorButton3.Appearance = appearance12;
-            editorButton3.Key = "add";
-            editorButton3.Width = 34;
-            this.uteValvidesEpiplokes.ButtonsRight.Add(editorButton3);
-            this.uteValvidesEpiplokes.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.uteRecord_EditorButtonClick);
             this.uteValvidesEpiplokes.Multiline = true;
             this.uteValvidesEpiplokes.Scrollbars = System.Windows.Forms.ScrollBars.Vertical;
             this.uteValvidesEpiplokes.Location = new System.Drawing.Point(120, 136);
@@ -435,14 +403,6 @@ namespace CardioData.WinForms.Examinations
             // 
             // uteParatiriseis
             // 
-            appearance15.Image = global::CardioData.Properties.Resources.Paperclip32;
-            appearance15.ImageHAlign = Infragistics.Win.HAlign.Center;
-            appearance15.ImageVAlign = Infragistics.Win.VAlign.Middle;
-            editorButton4.Appearance = appearance15;
-            editorButton4.Key = "add";
-            editorButton4.Width = 34;
-            this.uteParatiriseis.ButtonsRight.Add(editorButton4);
-            this.uteParatiriseis.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.uteRecord_EditorButtonClick);
             this.uteParatiriseis.Multiline = true;
             this.uteParatiriseis.Scrollbars = System.Windows.Forms.ScrollBars.Vertical;
             this.uteParatiriseis.Location = new System.Drawing.Point(6, 20);
