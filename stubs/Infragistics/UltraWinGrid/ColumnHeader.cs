@@ -16,11 +16,6 @@ namespace Infragistics.Win.UltraWinGrid
             this.column = column;
         }
 
-        public UltraGridColumn Column
-        {
-            get { return this.column; }
-        }
-
         /// <summary>The header text; the column's key until set.</summary>
         public string Caption
         {
@@ -46,12 +41,28 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 if (this.appearance == null)
                 {
-                    this.appearance = new Appearance();
-                    this.appearance.PropertyChanged += delegate { this.column.NotifyChanged(); };
+                    this.Appearance = new Appearance();
                 }
                 return this.appearance;
             }
-            set { this.appearance = value; this.column.NotifyChanged(); }
+            set
+            {
+                if (this.appearance != null)
+                {
+                    this.appearance.PropertyChanged -= this.OnAppearanceChanged;
+                }
+                this.appearance = value;
+                if (value != null)
+                {
+                    value.PropertyChanged += this.OnAppearanceChanged;
+                }
+                this.column.NotifyChanged();
+            }
+        }
+
+        private void OnAppearanceChanged(object sender, System.EventArgs e)
+        {
+            this.column.NotifyChanged();
         }
 
         internal bool HasAppearance
@@ -59,10 +70,6 @@ namespace Infragistics.Win.UltraWinGrid
             get { return this.appearance != null; }
         }
 
-        public TextOrientationInfo TextOrientation { get; set; }
-        public bool Fixed { get; set; }
-        public string ToolTipText { get; set; }
-        public bool Enabled { get; set; }
     }
 
     public class BandHeader
