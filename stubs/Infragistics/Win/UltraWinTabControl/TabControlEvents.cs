@@ -1,5 +1,5 @@
 // Stand-in for the tab control's event types of Infragistics.Win.UltraWinTabControl (Infragistics
-// Windows Forms suite): SelectedTabChanged(/ing) and TabMoved arguments and handlers, and the
+// Windows Forms suite): SelectedTabChanged and TabMoved arguments and handlers, and the
 // ViewStyle enumeration.
 using System;
 using System.ComponentModel;

@@ -3,7 +3,7 @@
 // whose tabs are UltraTabs. Each shown UltraTab's page (an UltraTabPageControl, a TabPage) sits
 // in TabPages in display order; hidden tabs' pages are taken out. The controls of the shared
 // controls page are shown on whichever page is selected. Selection by tab, index and key works,
-// with SelectedTabChanging/SelectedTabChanged; Reposition raises TabMoved.
+// with SelectedTabChanged; Reposition raises TabMoved.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
