@@ -227,17 +227,17 @@ namespace CardioData
         private void SetAIMA_TabHeaders()
         {
             utcExetasisAimatos.Tabs["tpGenikiAimatos"].Appearance.Image = 
-                AIMA_GenikiHasValues ? Properties.Resources.NeedleInjection32Alert : Properties.Resources.NeedleInjection32;
+                AIMA_GenikiHasValues ? Resources.NeedleInjection32Alert : Resources.NeedleInjection32;
             utcExetasisAimatos.Tabs["tpLipidaimikoProfil"].Appearance.Image = 
-                AIMA_LipidaimikoHasValues ? Properties.Resources.NeedleInjection32Alert : Properties.Resources.NeedleInjection32;
+                AIMA_LipidaimikoHasValues ? Resources.NeedleInjection32Alert : Resources.NeedleInjection32;
             utcExetasisAimatos.Tabs["tpBioximika"].Appearance.Image = 
-                AIMA_BioximikaHasValues ? Properties.Resources.NeedleInjection32Alert : Properties.Resources.NeedleInjection32;
+                AIMA_BioximikaHasValues ? Resources.NeedleInjection32Alert : Resources.NeedleInjection32;
             utcExetasisAimatos.Tabs["tpPiktikosElegxos"].Appearance.Image = 
-                AIMA_PiktikosHasValues ? Properties.Resources.NeedleInjection32Alert : Properties.Resources.NeedleInjection32;
+                AIMA_PiktikosHasValues ? Resources.NeedleInjection32Alert : Resources.NeedleInjection32;
             utcExetasisAimatos.Tabs["tpOther"].Appearance.Image = 
-                AIMA_AllesHasValues ? Properties.Resources.NeedleInjection32Alert : Properties.Resources.NeedleInjection32;
+                AIMA_AllesHasValues ? Resources.NeedleInjection32Alert : Resources.NeedleInjection32;
             utcExetasisAimatos.Tabs["tpAimaRemarks"].Appearance.Image = 
-                AIMA_RemarksHasValues ? Properties.Resources.Information24Alert : Properties.Resources.Information24;
+                AIMA_RemarksHasValues ? Resources.Information24Alert : Resources.Information24;
         }
         /// <summary>
         /// Clears the flags and shows the plain icons without loading anything.
@@ -251,12 +251,12 @@ namespace CardioData
             AIMA_AllesHasValues = false;
             AIMA_RemarksHasValues = false;
 
-            utcExetasisAimatos.Tabs["tpGenikiAimatos"].Appearance.Image = Properties.Resources.NeedleInjection32;
-            utcExetasisAimatos.Tabs["tpLipidaimikoProfil"].Appearance.Image = Properties.Resources.NeedleInjection32;
-            utcExetasisAimatos.Tabs["tpBioximika"].Appearance.Image = Properties.Resources.NeedleInjection32;
-            utcExetasisAimatos.Tabs["tpPiktikosElegxos"].Appearance.Image = Properties.Resources.NeedleInjection32;
-            utcExetasisAimatos.Tabs["tpOther"].Appearance.Image = Properties.Resources.NeedleInjection32;
-            utcExetasisAimatos.Tabs["tpAimaRemarks"].Appearance.Image = Properties.Resources.Information24;
+            utcExetasisAimatos.Tabs["tpGenikiAimatos"].Appearance.Image = Resources.NeedleInjection32;
+            utcExetasisAimatos.Tabs["tpLipidaimikoProfil"].Appearance.Image = Resources.NeedleInjection32;
+            utcExetasisAimatos.Tabs["tpBioximika"].Appearance.Image = Resources.NeedleInjection32;
+            utcExetasisAimatos.Tabs["tpPiktikosElegxos"].Appearance.Image = Resources.NeedleInjection32;
+            utcExetasisAimatos.Tabs["tpOther"].Appearance.Image = Resources.NeedleInjection32;
+            utcExetasisAimatos.Tabs["tpAimaRemarks"].Appearance.Image = Resources.Information24;
         }
 
         /// <summary>

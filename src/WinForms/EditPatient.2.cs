@@ -88,7 +88,7 @@ namespace CardioData.WinForms
             this.ulHowManyChildren.TabIndex = 0x22;
             this.ulHowManyChildren.Text = "Πόσα";
 
-            base3.Image = Properties.Resources.Add_Green16;
+            base3.Image = Resources.Add_Green16;
             base3.ImageHAlign = HAlign.Center;
             base3.ImageVAlign = VAlign.Middle;
             button.Appearance = base3;
@@ -117,7 +117,7 @@ namespace CardioData.WinForms
             this.ultraLabel15.TabIndex = 0x20;
             this.ultraLabel15.Text = "Αξιοπιστία ιστοριοδότη";
 
-            base5.Image = Properties.Resources.Add_Green16;
+            base5.Image = Resources.Add_Green16;
             base5.ImageHAlign = HAlign.Center;
             base5.ImageVAlign = VAlign.Middle;
             button2.Appearance = base5;
@@ -310,7 +310,7 @@ namespace CardioData.WinForms
             this.ultraLabel10.TabIndex = 0x15;
             this.ultraLabel10.Text = "Τηλ Οικίας";
 
-            base14.Image = Properties.Resources.Add_Green16;
+            base14.Image = Resources.Add_Green16;
             base14.ImageHAlign = HAlign.Center;
             base14.ImageVAlign = VAlign.Middle;
             button3.Appearance = base14;
@@ -342,14 +342,14 @@ namespace CardioData.WinForms
             this.uosSex.BorderStyle = UIElementBorderStyle.None;
             this.uosSex.CheckedIndex = 0;
 
-            base16.Image = Properties.Resources.MaleSign16;
+            base16.Image = Resources.MaleSign16;
 
             ValueListItem item3 = new ValueListItem();
             item3.Appearance = base16;
             item3.DataValue = 0;
             item3.DisplayText = "Άρρεν";
 
-            base17.Image = Properties.Resources.FemaleSign16;
+            base17.Image = Resources.FemaleSign16;
 
             ValueListItem item4 = new ValueListItem();
             item4.Appearance = base17;
@@ -505,7 +505,7 @@ namespace CardioData.WinForms
             this.ultraLabel22.TabIndex = 9;
             this.ultraLabel22.Text = "Ημερομηνία καταχώρησης";
 
-            base27.Image = Properties.Resources.User_Edit32;
+            base27.Image = Resources.User_Edit32;
             base27.ImageHAlign = HAlign.Right;
             this.ubInsert.Appearance = base27;
             this.ubInsert.ImageSize = new Size(0x20, 0x20);
@@ -516,7 +516,7 @@ namespace CardioData.WinForms
             this.ubInsert.Text = "Ενημέρωση";
             this.ubInsert.Click += new EventHandler(this.ubInsert_Click);
             
-            base28.Image = Properties.Resources.Cancel32;
+            base28.Image = Resources.Cancel32;
             base28.ImageHAlign = HAlign.Right;
             this.ubCancel.Appearance = base28;
             this.ubCancel.DialogResult = DialogResult.Cancel;
@@ -550,14 +550,14 @@ namespace CardioData.WinForms
             this.ultraGroupBox12.TabIndex = 5;
             this.ultraGroupBox12.Text = "ΠΑΡΑΤΗΡΗΣΕΙΣ ΓΙΑ ΤΟΥΣ ΠΑΡΑΓΟΝΤΕΣ ΚΙΝΔΥΝΟΥ";
             
-            base30.Image = Properties.Resources.MessageBalloon24;
+            base30.Image = Resources.MessageBalloon24;
             base30.ImageHAlign = HAlign.Center;
             base30.ImageVAlign = VAlign.Middle;
             button4.Appearance = base30;
             button4.Key = "tip";
             button4.Width = 0x22;
             this.uteREMARKS_ParagontesKindynou.ButtonsLeft.Add(button4);
-            base31.Image = Properties.Resources.Paperclip32;
+            base31.Image = Resources.Paperclip32;
             base31.ImageHAlign = HAlign.Center;
             base31.ImageVAlign = VAlign.Middle;
             button5.Appearance = base31;
@@ -592,7 +592,7 @@ namespace CardioData.WinForms
             
             base33.BackColorDisabled = Color.Transparent;
             base33.BackColorDisabled2 = Color.Transparent;
-            base33.Image = Properties.Resources.Add_Green24;
+            base33.Image = Resources.Add_Green24;
             base33.ImageHAlign = HAlign.Center;
             base33.ImageVAlign = VAlign.Middle;
             this.ubALLOI_InsertNew.Appearance = base33;
@@ -685,7 +685,7 @@ namespace CardioData.WinForms
             this.uteALLERGIES_Remarks.Appearance = base38;
             base39.BackColorDisabled = Color.Transparent;
             base39.BackColorDisabled2 = Color.Transparent;
-            base39.Image = Properties.Resources.MessageBalloon24;
+            base39.Image = Resources.MessageBalloon24;
             base39.ImageHAlign = HAlign.Center;
             base39.ImageVAlign = VAlign.Middle;
             button6.Appearance = base39;
@@ -694,7 +694,7 @@ namespace CardioData.WinForms
             this.uteALLERGIES_Remarks.ButtonsLeft.Add(button6);
             base40.BackColorDisabled = Color.Transparent;
             base40.BackColorDisabled2 = Color.Transparent;
-            base40.Image = Properties.Resources.Paperclip32;
+            base40.Image = Resources.Paperclip32;
             base40.ImageHAlign = HAlign.Center;
             base40.ImageVAlign = VAlign.Middle;
             button7.Appearance = base40;

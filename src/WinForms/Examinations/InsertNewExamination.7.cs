@@ -168,7 +168,7 @@ namespace CardioData.WinForms.Examinations
             this.uteKoiliaRemarks.Appearance = appearance7;
             appearance8.BackColorDisabled = Color.Transparent;
             appearance8.BackColorDisabled2 = Color.Transparent;
-            appearance8.Image = Properties.Resources.MessageBalloon24;
+            appearance8.Image = Resources.MessageBalloon24;
             appearance8.ImageHAlign = HAlign.Center;
             appearance8.ImageVAlign = VAlign.Middle;
             editorButton3.Appearance = appearance8;
@@ -177,7 +177,7 @@ namespace CardioData.WinForms.Examinations
             this.uteKoiliaRemarks.ButtonsLeft.Add(editorButton3);
             appearance9.BackColorDisabled = Color.Transparent;
             appearance9.BackColorDisabled2 = Color.Transparent;
-            appearance9.Image = (Properties.Resources.Paperclip32);
+            appearance9.Image = (Resources.Paperclip32);
             appearance9.ImageHAlign = HAlign.Center;
             appearance9.ImageVAlign = VAlign.Middle;
             editorButton4.Appearance = appearance9;
@@ -314,7 +314,7 @@ namespace CardioData.WinForms.Examinations
             this.utHlektrokardiografimaAllo.BeforeSelect += new BeforeNodeSelectEventHandler(this.utHlektrokardiografimaAllo_BeforeSelect);
             appearance17.BackColorDisabled = Color.Transparent;
             appearance17.BackColorDisabled2 = Color.Transparent;
-            appearance17.Image = (Properties.Resources.Add_Green24);
+            appearance17.Image = (Resources.Add_Green24);
             appearance17.ImageHAlign = HAlign.Center;
             appearance17.ImageVAlign = VAlign.Middle;
             this.ubHlektrokardiografimaAlloInsertNew.Appearance = appearance17;
@@ -354,7 +354,7 @@ namespace CardioData.WinForms.Examinations
             this.uteHlektrokardiografimaRemarks.Appearance = appearance20;
             appearance21.BackColorDisabled = Color.Transparent;
             appearance21.BackColorDisabled2 = Color.Transparent;
-            appearance21.Image = Properties.Resources.MessageBalloon24;
+            appearance21.Image = Resources.MessageBalloon24;
             appearance21.ImageHAlign = HAlign.Center;
             appearance21.ImageVAlign = VAlign.Middle;
             editorButton5.Appearance = appearance21;
@@ -363,7 +363,7 @@ namespace CardioData.WinForms.Examinations
             this.uteHlektrokardiografimaRemarks.ButtonsLeft.Add(editorButton5);
             appearance22.BackColorDisabled = Color.Transparent;
             appearance22.BackColorDisabled2 = Color.Transparent;
-            appearance22.Image = (Properties.Resources.Paperclip32);
+            appearance22.Image = (Resources.Paperclip32);
             appearance22.ImageHAlign = HAlign.Center;
             appearance22.ImageVAlign = VAlign.Middle;
             editorButton6.Appearance = appearance22;
@@ -486,7 +486,7 @@ namespace CardioData.WinForms.Examinations
             this.uteAktinografiaRemarks.Appearance = appearance26;
             appearance27.BackColorDisabled = Color.Transparent;
             appearance27.BackColorDisabled2 = Color.Transparent;
-            appearance27.Image = Properties.Resources.MessageBalloon24;
+            appearance27.Image = Resources.MessageBalloon24;
             appearance27.ImageHAlign = HAlign.Center;
             appearance27.ImageVAlign = VAlign.Middle;
             editorButton7.Appearance = appearance27;
@@ -495,7 +495,7 @@ namespace CardioData.WinForms.Examinations
             this.uteAktinografiaRemarks.ButtonsLeft.Add(editorButton7);
             appearance28.BackColorDisabled = Color.Transparent;
             appearance28.BackColorDisabled2 = Color.Transparent;
-            appearance28.Image = Properties.Resources.Paperclip32;
+            appearance28.Image = Resources.Paperclip32;
             appearance28.ImageHAlign = HAlign.Center;
             appearance28.ImageVAlign = VAlign.Middle;
             editorButton8.Appearance = appearance28;
@@ -522,7 +522,7 @@ namespace CardioData.WinForms.Examinations
             this.utAktinografiaKUD.BeforeSelect += new BeforeNodeSelectEventHandler(this.utAktinografiaKUD_BeforeSelect);
             appearance29.BackColorDisabled = Color.Transparent;
             appearance29.BackColorDisabled2 = Color.Transparent;
-            appearance29.Image = (Properties.Resources.Add_Green24);
+            appearance29.Image = (Resources.Add_Green24);
             appearance29.ImageHAlign = HAlign.Center;
             appearance29.ImageVAlign = VAlign.Middle;
             this.ubAktinografiaAlloInsertNew.Appearance = appearance29;
@@ -579,7 +579,7 @@ namespace CardioData.WinForms.Examinations
             this.uceAktinografiaSymforisi.Text = "Συμφόρηση";
             appearance31.BackColorDisabled = Color.Transparent;
             appearance31.BackColorDisabled2 = Color.Transparent;
-            appearance31.Image = (Properties.Resources.Add_Green24);
+            appearance31.Image = (Resources.Add_Green24);
             appearance31.ImageHAlign = HAlign.Center;
             appearance31.ImageVAlign = VAlign.Middle;
             this.ubAktinografiaKUDInsertNew.Appearance = appearance31;

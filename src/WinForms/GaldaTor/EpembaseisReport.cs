@@ -226,7 +226,7 @@ namespace CardioData.WinForms.GaldaTor
             
             UltraGridRow ugrHeader0 = allGrid.Rows[0];
             ugrHeader0.Height = 40;
-            ugrHeader0.Cells[0].Appearance.ImageBackground = Properties.Resources.epembaseis;
+            ugrHeader0.Cells[0].Appearance.ImageBackground = Resources.epembaseis;
             ugrHeader0.Cells[0].Appearance.ImageBackgroundStyle = ImageBackgroundStyle.Centered;
             ugrHeader0.Cells[1].Appearance.FontData.SizeInPoints = (int)uneHeaders.Value;
             ugrHeader0.Cells[1].Appearance.FontData.Bold = DefaultableBoolean.True;
@@ -445,7 +445,7 @@ namespace CardioData.WinForms.GaldaTor
                 currentCell0.Background = new Background(new Color(ugEpembaseis.DisplayLayout.Override.RowAlternateAppearance.BackColor));
                 currentCell0.Borders = new Borders(Pens.Black);
                 currentCell0.Paddings.All = 5;
-                Image image0 = new Image(Properties.Resources.epembaseis);
+                Image image0 = new Image(Resources.epembaseis);
                 currentCell0.AddImage(image0);
                 currentCell0.Alignment = ContentAlignment.Right;
 

@@ -386,8 +386,8 @@ namespace CardioData.WinForms.GaldaTor
                 // A height of 40 leaves room for the centred section icon that sits behind the
                 // label cell.
                 allGrid.Rows[0].Height = 40;
-                if (patientIsMale) allGrid.Rows[0].Cells[0].Appearance.ImageBackground = Properties.Resources.Patient32;
-                else allGrid.Rows[0].Cells[0].Appearance.ImageBackground = Properties.Resources.PatientFemale32;
+                if (patientIsMale) allGrid.Rows[0].Cells[0].Appearance.ImageBackground = Resources.Patient32;
+                else allGrid.Rows[0].Cells[0].Appearance.ImageBackground = Resources.PatientFemale32;
                 allGrid.Rows[0].Cells[0].Appearance.ImageBackgroundStyle = Infragistics.Win.ImageBackgroundStyle.Centered;
                 allGrid.Rows[0].Cells[1].Appearance.FontData.SizeInPoints = (int)uneHeaders.Value;
                 allGrid.Rows[0].Cells[1].Appearance.FontData.Bold = Infragistics.Win.DefaultableBoolean.True;
@@ -398,7 +398,7 @@ namespace CardioData.WinForms.GaldaTor
                 // countA is the index of the risk header because the identity rows come first.
                 // When identity is unchecked, countA is 0.
                 allGrid.Rows[countA].Height = 40;
-                allGrid.Rows[countA].Cells[0].Appearance.ImageBackground = Properties.Resources.Biohazard32;
+                allGrid.Rows[countA].Cells[0].Appearance.ImageBackground = Resources.Biohazard32;
                 allGrid.Rows[countA].Cells[0].Appearance.ImageBackgroundStyle = Infragistics.Win.ImageBackgroundStyle.Centered;
                 allGrid.Rows[countA].Cells[1].Appearance.FontData.SizeInPoints = (int)uneHeaders.Value;
                 allGrid.Rows[countA].Cells[1].Appearance.FontData.Bold = Infragistics.Win.DefaultableBoolean.True;
@@ -615,8 +615,8 @@ namespace CardioData.WinForms.GaldaTor
                     Image image110;
                     // The PDF uses the JPG variants of the section icons, while the preview grid
                     // uses the others.
-                    if (patientIsMale) image110 = new Image(Properties.Resources.Patient32JPG);
-                    else image110 = new Image(Properties.Resources.PatientFemale32JPG);
+                    if (patientIsMale) image110 = new Image(Resources.Patient32JPG);
+                    else image110 = new Image(Resources.PatientFemale32JPG);
                     cellPatientData0.AddImage(image110);
                     cellPatientData0.Alignment = Inn.ContentAlignment.Right;
                     Inn.Grid.IGridCell cellPatientData1 = rowPatientData0.AddCell();
@@ -735,7 +735,7 @@ namespace CardioData.WinForms.GaldaTor
                                                                            RowAlternateAppearance.BackColor));
                     cellKindynos0.Borders = new Inn.Borders(Pens.Black);
                     cellKindynos0.Paddings.All = 5;
-                    Image image113 = new Image(Properties.Resources.Biohazard32JPG);
+                    Image image113 = new Image(Resources.Biohazard32JPG);
                     cellKindynos0.AddImage(image113);
                     cellKindynos0.Alignment = Inn.ContentAlignment.Right;
                     Inn.Grid.IGridCell cellKindynos1 = rowKindynos0.AddCell();
@@ -815,7 +815,7 @@ namespace CardioData.WinForms.GaldaTor
                                                                            RowAlternateAppearance.BackColor));
                     cellAnamnisi0.Borders = new Inn.Borders(Pens.Black);
                     cellAnamnisi0.Paddings.All = 5;
-                    Image image130 = new Image(Properties.Resources.Heart32JPG);
+                    Image image130 = new Image(Resources.Heart32JPG);
                     cellAnamnisi0.AddImage(image130);
                     cellAnamnisi0.Alignment = Inn.ContentAlignment.Right;
                     Inn.Grid.IGridCell cellAnamnisi1 = rowAnamnisi0.AddCell();
@@ -883,7 +883,7 @@ namespace CardioData.WinForms.GaldaTor
                                                                            RowAlternateAppearance.BackColor));
                     cellLoipoAtomiko0.Borders = new Inn.Borders(Pens.Black);
                     cellLoipoAtomiko0.Paddings.All = 5;
-                    Image imageLoipoAtomiko0 = new Image(Properties.Resources.MedicalChart32JPG);
+                    Image imageLoipoAtomiko0 = new Image(Resources.MedicalChart32JPG);
                     cellLoipoAtomiko0.AddImage(imageLoipoAtomiko0);
                     cellLoipoAtomiko0.Alignment = Inn.ContentAlignment.Right;
                     Inn.Grid.IGridCell cellLoipoAtomiko1 = rowLoipoAtomiko0.AddCell();
@@ -1739,7 +1739,7 @@ namespace CardioData.WinForms.GaldaTor
             // ubApplyPrintSettings
             // 
             this.ubApplyPrintSettings.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            appearance24.Image = Properties.Resources.OK24;
+            appearance24.Image = Resources.OK24;
             appearance24.ImageHAlign = Infragistics.Win.HAlign.Right;
             appearance24.ImageVAlign = Infragistics.Win.VAlign.Middle;
             this.ubApplyPrintSettings.Appearance = appearance24;
@@ -1824,7 +1824,7 @@ namespace CardioData.WinForms.GaldaTor
             // ubCancel
             // 
             this.ubCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            appearance25.Image = Properties.Resources.Cancel24;
+            appearance25.Image = Resources.Cancel24;
             appearance25.ImageHAlign = Infragistics.Win.HAlign.Right;
             appearance25.ImageVAlign = Infragistics.Win.VAlign.Middle;
             this.ubCancel.Appearance = appearance25;
@@ -1839,7 +1839,7 @@ namespace CardioData.WinForms.GaldaTor
             // ubPrint
             // 
             this.ubPrint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            appearance26.Image = Properties.Resources.Printer24;
+            appearance26.Image = Resources.Printer24;
             appearance26.ImageHAlign = Infragistics.Win.HAlign.Right;
             appearance26.ImageVAlign = Infragistics.Win.VAlign.Middle;
             this.ubPrint.Appearance = appearance26;
@@ -1854,7 +1854,7 @@ namespace CardioData.WinForms.GaldaTor
             // ubPdfExport
             // 
             this.ubPdfExport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            appearance27.Image = Properties.Resources.pdf24;
+            appearance27.Image = Resources.pdf24;
             appearance27.ImageHAlign = Infragistics.Win.HAlign.Right;
             appearance27.ImageVAlign = Infragistics.Win.VAlign.Middle;
             this.ubPdfExport.Appearance = appearance27;
@@ -1869,7 +1869,7 @@ namespace CardioData.WinForms.GaldaTor
             // ultraButton2
             // 
             this.ultraButton2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            appearance28.Image = Properties.Resources.Excel200724;
+            appearance28.Image = Resources.Excel200724;
             appearance28.ImageHAlign = Infragistics.Win.HAlign.Right;
             appearance28.ImageVAlign = Infragistics.Win.VAlign.Middle;
             this.ultraButton2.Appearance = appearance28;
