@@ -2340,7 +2340,7 @@ namespace CardioData
 
                     if (this.spID != -1)
                     {
-
+                        ubDeleteSelectedPatient_Click(sender, e);
                     }
                     else
                         Functions.ShowCustomMessageBox(Program.NoPatientSelectedString);
