@@ -6,6 +6,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using CardioData.Properties;
 using CardioData.WinForms;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
 using Mono.Data.Sqlite;
@@ -24,7 +26,7 @@ namespace CardioData.Tests
         private string db;
 
         /// <summary>A patient with one exam and the six media folders; checked in the list, as a user does.</summary>
-        private MainForm PatientWithFolders()
+        private MainForm PatientWithFolders(params string[] files)
         {
             db = FreshDatabase();
             root = Path.Combine(Path.GetTempPath(), "cd-media-" + Guid.NewGuid().ToString("N"));
@@ -33,6 +35,12 @@ namespace CardioData.Tests
             foreach (string sub in new[] { Program.PATIENT_IMAGE_FOLDER, Program.PATIENT_VIDEO_FOLDER, Program.PATIENT_FILES_FOLDER,
                 Program.PATIENT_EXAM_IMAGE_FOLDER, Program.PATIENT_EXAM_VIDEO_FOLDER, Program.PATIENT_EXAM_FILES_FOLDER })
                 Directory.CreateDirectory(Path.Combine(root, "p1", sub));
+            foreach (string file in files)
+            {
+                string path = Path.Combine(root, "p1", file);
+                if (path.EndsWith(".png")) MakeImage(Path.GetDirectoryName(path), Path.GetFileName(path), Color.Green);
+                else File.WriteAllText(path, "x");
+            }
             Seed("PatientsTbl", "lName", "Παπάς", "fName", "Νίκος", "ImageFolderName", "p1");
             Seed("ExaminationsTbl", "PatientID", 1);
             MainForm form = MainFormBehindLicence();
@@ -42,6 +50,7 @@ namespace CardioData.Tests
             Answer<MessageBoxError>(box => { error = box.ultraLabelMessage.Text; box.Close(); });
             Get<UltraTree>(form, "utePatientsList").Nodes.Add("1", "Παπάς Νίκος").CheckedState = CheckState.Checked;
             Assert.Null(error);
+            ProgramFilesBesideTheRunner(); // drops the unused answer
             return form;
         }
 
@@ -148,6 +157,193 @@ namespace CardioData.Tests
             Tool(form, "InsertImagesFromFile");
             Assert.Equal("a.png", Sql("select ImgFileName from ExamImagesTbl where ExamID = 1"));
             Assert.Equal("a.png", Get<FileInfo[]>(form, "imageFilesOfPatientForExams").Single().Name);
+        }
+
+        [Fact]
+        public void ScannerPageIsSavedUnderTheNameTyped()
+        {
+            MainForm form = PatientWithFolders();
+            Settings.Default.ImagesAutoFileName = false;
+            string shown = null;
+            Answer<MessageBoxFileName>(dlg => { Get<Control>(dlg, "uteNewName").Text = "σάρωση"; Get<Button>(dlg, "ultraButtonYes").PerformClick(); });
+            Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
+            Tab(form, "tpImagesVideos");
+            Tool(form, "InsertImageFromScanner");
+            Assert.Contains("καταχωρήθηκε επιτυχώς", shown);
+            // Image.Save is native: the path's backslashes stay part of the file's name on this
+            // system (MONO_IOMAP maps managed file calls only), so the page lands beside the folder.
+            string saved = Directory.GetFiles(Path.GetTempPath(), Path.GetFileName(root) + "*").Single();
+            Assert.EndsWith(@"\p1\imgs\σάρωση.jpg", saved);
+        }
+
+        [Fact]
+        public void RefreshShowsNewImagesAndKeepsTheChecks()
+        {
+            MainForm form = PatientWithFolders("imgs/a.png", "imgs/b.png");
+            Get<UltraCheckEditor[]>(form, "imageCheckEditors")[1].Checked = true;
+            MakeImage(Folder(Program.PATIENT_IMAGE_FOLDER), "c.png", Color.Red);
+            Tab(form, "tpImagesVideos");
+            Tool(form, "RefreshImagesPanel");
+            Assert.Equal(3, Get<FileInfo[]>(form, "imageFilesOfPatient").Length);
+            Assert.Equal(new[] { false, true, false }, Get<UltraCheckEditor[]>(form, "imageCheckEditors").Select(c => c.Checked));
+        }
+
+        [Fact]
+        public void DeleteRemovesTheCheckedImagesAndRefusesWhenNoneIsChecked()
+        {
+            MainForm form = PatientWithFolders("imgs/a.png", "imgs/b.png");
+            Tab(form, "tpImagesVideos");
+            string shown = null;
+            Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
+            Tool(form, "DeleteSelectedImages");
+            Assert.Equal("Δεν έχετε επιλέξει εικόνες προς διαγραφή...", shown);
+
+            Get<UltraCheckEditor[]>(form, "imageCheckEditors")[0].Checked = true;
+            string[] names = Get<FileInfo[]>(form, "imageFilesOfPatient").Select(f => f.Name).ToArray();
+            Answer<MessageBoxConfirmDelete>(dlg => Get<Button>(dlg, "ubYes").PerformClick());
+            Tool(form, "DeleteSelectedImages");
+            Assert.False(File.Exists(Path.Combine(Folder(Program.PATIENT_IMAGE_FOLDER), names[0])));
+            Assert.Equal(names[1], Get<FileInfo[]>(form, "imageFilesOfPatient").Single().Name);
+        }
+
+        [Fact]
+        public void SelectAndUnselectAllImages()
+        {
+            MainForm form = PatientWithFolders("imgs/a.png", "imgs/b.png");
+            Tab(form, "tpImagesVideos");
+            Tool(form, "SelectAllImages");
+            Assert.All(Get<UltraCheckEditor[]>(form, "imageCheckEditors"), c => Assert.True(c.Checked));
+            Tool(form, "UnselectAllImages");
+            Assert.All(Get<UltraCheckEditor[]>(form, "imageCheckEditors"), c => Assert.False(c.Checked));
+        }
+
+        [Fact]
+        public void PrintPreviewHoldsTheCheckedImages()
+        {
+            MainForm form = PatientWithFolders("imgs/a.png", "imgs/b.png", "imgs/c.png");
+            UltraCheckEditor[] checks = Get<UltraCheckEditor[]>(form, "imageCheckEditors");
+            checks[0].Checked = checks[2].Checked = true;
+            Call(form, "ubPrintSelectedImages_Click", form, EventArgs.Empty);
+            DevExpress.XtraEditors.XtraForm preview = Application.OpenForms.OfType<DevExpress.XtraEditors.XtraForm>().Single();
+            DevExpress.XtraPrinting.Control.PrintControl pc = preview.Controls.OfType<DevExpress.XtraPrinting.Control.PrintControl>().Single();
+            Assert.Equal(2, pc.PrintingSystem.Document.Count(line => line == "[image 40x30]"));
+            preview.Close();
+        }
+
+        [Fact]
+        public void ThumbnailClickOpensThatImageAlone()
+        {
+            MainForm form = PatientWithFolders("imgs/a.png", "imgs/b.png");
+            UltraPictureBox thumbnail = Get<UltraPictureBox[]>(form, "imageThumbnails")[1];
+            Call(form, "ThumbnailClick", thumbnail, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            ViewSingleImage view = Application.OpenForms.OfType<ViewSingleImage>().Single();
+            Assert.Equal(Get<FileInfo[]>(form, "imageFilesOfPatient")[1].FullName, view.selectedImageFI.FullName);
+            view.Close();
+        }
+
+        [Fact]
+        public void SingleImageViewStepsToTheNextAndPreviousImage()
+        {
+            MainForm form = PatientWithFolders("imgs/a.png");
+            MakeImage(Folder(Program.PATIENT_IMAGE_FOLDER), "b.png", Color.Red);
+            Tab(form, "tpImagesVideos");
+            Tool(form, "RefreshImagesPanel");
+            Get<UltraOptionSet>(form, "uosImageView").CheckedIndex = 1;
+            // The window itself is not shown here: the panels' own visibility flags are read.
+            FieldInfo visible = typeof(Control).GetField("is_visible", BindingFlags.Instance | BindingFlags.NonPublic);
+            Assert.True((bool)visible.GetValue(Get<Panel>(form, "panelOneImage")));
+            Assert.False((bool)visible.GetValue(Get<Control>(form, "upImages")));
+            Func<Color> shown = () => ((Bitmap)Get<UltraPictureBox>(form, "upbOneImage").Image).GetPixel(1, 1);
+            Func<int, Color> colorOf = i => Get<FileInfo[]>(form, "imageFilesOfPatient")[i].Name == "b.png" ? Color.Red : Color.Green;
+            Call(form, "ubNextImage_Click", form, EventArgs.Empty);
+            Assert.Equal(colorOf(1).ToArgb(), shown().ToArgb());
+            Assert.False(Get<Control>(form, "ubNextImage").Enabled);
+            Call(form, "ubPreviousImage_Click", form, EventArgs.Empty);
+            Assert.Equal(colorOf(0).ToArgb(), shown().ToArgb());
+            Assert.False(Get<Control>(form, "ubPreviousImage").Enabled);
+        }
+
+        [Fact]
+        public void ImportVideosIntoThePatientFolderAndForTheExam()
+        {
+            MainForm form = PatientWithFolders();
+            string picked = Path.Combine(root, "echo.avi");
+            File.WriteAllText(picked, "video");
+            AnswerFileDialog(Get<OpenFileDialog>(form, "ofdInsertVideos"), picked);
+            Call(form, "ubInsertVideos_Click", form, EventArgs.Empty);
+            Assert.Equal("echo.avi", Get<UltraListView>(form, "ulvVideosOfPatient").Items[0].Text);
+
+            Get<UltraTree>(form, "utExaminations").Nodes[0].CheckedState = CheckState.Checked;
+            AnswerFileDialog(Get<OpenFileDialog>(form, "ofdInsertVideosForExams"), picked);
+            Call(form, "ubLoadVideosForExams_Click", form, EventArgs.Empty);
+            Assert.Equal("echo.avi", Sql("select VideoFileName from ExamVideosTbl where ExamID = 1"));
+            Assert.Equal("echo.avi", Get<UltraListView>(form, "ulvVideosForExams").Items[0].Text);
+        }
+
+        [Fact]
+        public void VideosAreRefreshedAndTheSelectedOnesDeleted()
+        {
+            MainForm form = PatientWithFolders("vids/a.avi");
+            File.WriteAllText(Path.Combine(Folder(Program.PATIENT_VIDEO_FOLDER), "b.avi"), "x");
+            UltraListView list = Get<UltraListView>(form, "ulvVideosOfPatient");
+            Call(form, "ubRefreshVideoListView_Click", form, EventArgs.Empty);
+            Assert.Equal(2, list.Items.Count);
+            list.Items.Cast<UltraListViewItem>().First(i => i.Text == "a.avi").Selected = true;
+            Answer<MessageBoxConfirmDelete>(dlg => Get<Button>(dlg, "ubYes").PerformClick());
+            Call(form, "ubDeleteSelectedVideos_Click", form, EventArgs.Empty);
+            Assert.False(File.Exists(Path.Combine(Folder(Program.PATIENT_VIDEO_FOLDER), "a.avi")));
+            Assert.Equal("b.avi", list.Items.Cast<UltraListViewItem>().Single().Text);
+        }
+
+        [Fact]
+        public void DoubleClickedVideoOrFileGoesToTheSystemOpenerAndItsRefusalIsShown()
+        {
+            // No program here opens .avi or .pdf files: the code's own error message follows.
+            MainForm form = PatientWithFolders("vids/a.avi", "files/a.pdf");
+            string shown = null;
+            Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
+            Call(form, "ulvVideosOfPatient_ItemDoubleClick", form, new ItemDoubleClickEventArgs(Get<UltraListView>(form, "ulvVideosOfPatient").Items[0]));
+            Assert.StartsWith("ΣΦΑΛΜΑ: ", shown);
+            shown = null;
+            Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
+            Call(form, "ulvFiles_ItemDoubleClick", form, new ItemDoubleClickEventArgs(Get<UltraListView>(form, "ulvFiles").Items[0]));
+            Assert.StartsWith("ΣΦΑΛΜΑ: ", shown);
+        }
+
+        [Fact]
+        public void AttachFilesToThePatientAndToTheExam()
+        {
+            MainForm form = PatientWithFolders("files/report.pdf");
+            string picked = Path.Combine(root, "report.pdf");
+            File.WriteAllText(picked, "pdf");
+            AnswerFileDialog(Get<OpenFileDialog>(form, "ofdInsertFiles"), picked);
+            Answer<MessageBoxFileExists>(dlg => { Get<Control>(dlg, "uteNewName").Text = "report2"; Get<Button>(dlg, "ultraButtonYes").PerformClick(); });
+            Call(form, "ubInsertFiles_Click", form, EventArgs.Empty);
+            Assert.Equal(new[] { "report.pdf", "report2.pdf" }, Get<UltraListView>(form, "ulvFiles").Items.Cast<UltraListViewItem>().Select(i => i.Text).OrderBy(n => n));
+
+            Get<UltraTree>(form, "utExaminations").Nodes[0].CheckedState = CheckState.Checked;
+            AnswerFileDialog(Get<OpenFileDialog>(form, "ofdIsertFilesForExams"), picked);
+            Call(form, "ubInsertNewFilesForExams_Click", form, EventArgs.Empty);
+            Assert.Equal("report.pdf", Sql("select FileFileName from ExamFilesTbl where ExamID = 1"));
+            Assert.Equal("report.pdf", Get<UltraListView>(form, "ulvFilesForExams").Items[0].Text);
+        }
+
+        [Fact]
+        public void ExamFilesAreRefreshedAndTheSelectedOnesDeletedWithTheirRows()
+        {
+            MainForm form = PatientWithFolders("ex_files/a.pdf", "ex_files/b.pdf");
+            Sql("insert into ExamFilesTbl (FileFileName, ExamID) values ('a.pdf', 1)");
+            Sql("insert into ExamFilesTbl (FileFileName, ExamID) values ('b.pdf', 1)");
+            Get<UltraTree>(form, "utExaminations").Nodes[0].CheckedState = CheckState.Checked;
+            UltraListView list = Get<UltraListView>(form, "ulvFilesForExams");
+            Call(form, "ubRefreshFilesForExams_Click", form, EventArgs.Empty);
+            Assert.Equal(2, list.Items.Count);
+            list.Items.Cast<UltraListViewItem>().First(i => i.Text == "a.pdf").Selected = true;
+            Answer<MessageBoxConfirmDelete>(dlg => Get<Button>(dlg, "ubYes").PerformClick());
+            Call(form, "ubDeleteFilesForExams_Click", form, EventArgs.Empty);
+            Assert.False(File.Exists(Path.Combine(Folder(Program.PATIENT_EXAM_FILES_FOLDER), "a.pdf")));
+            Assert.Equal(1L, Sql("select count(*) from ExamFilesTbl"));
+            Assert.Equal("b.pdf", list.Items.Cast<UltraListViewItem>().Single().Text);
         }
     }
 }
