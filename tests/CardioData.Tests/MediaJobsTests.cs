@@ -26,7 +26,9 @@ namespace CardioData.Tests
         private string db;
 
         /// <summary>A patient with one exam and the six media folders; checked in the list, as a user does.</summary>
-        private MainForm PatientWithFolders(params string[] files)
+        internal string Db { get { return db; } }
+
+        internal MainForm PatientWithFolders(params string[] files)
         {
             db = FreshDatabase();
             root = Path.Combine(Path.GetTempPath(), "cd-media-" + Guid.NewGuid().ToString("N"));
@@ -57,6 +59,11 @@ namespace CardioData.Tests
         /// <summary>A row with every column filled (0, false, today, ""), as the forms leave it; then the given values.</summary>
         private void Seed(string table, params object[] namesAndValues)
         {
+            SeedRow(db, table, namesAndValues);
+        }
+
+        internal static void SeedRow(string db, string table, params object[] namesAndValues)
+        {
             using (SqliteConnection conn = new SqliteConnection("Data Source=" + db))
             {
                 conn.Open();
@@ -81,6 +88,11 @@ namespace CardioData.Tests
         }
 
         private object Sql(string sql, params object[] values)
+        {
+            return SqlValue(db, sql, values);
+        }
+
+        internal static object SqlValue(string db, string sql, params object[] values)
         {
             using (SqliteConnection conn = new SqliteConnection("Data Source=" + db))
             using (SqliteCommand cmd = new SqliteCommand(sql, conn))
