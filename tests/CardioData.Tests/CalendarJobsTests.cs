@@ -193,5 +193,94 @@ namespace CardioData.Tests
             Assert.Equal(new[] { 1, 0, 1, 0, 1, 0, 0 }, Enumerable.Range(0, 7).Select(d => On(Monday.AddDays(d)).Length));
             Assert.True(Appointment.FromBytes((byte[])Sql("select AllProperties from AppointmentsTbl")).IsRecurringAppointmentRoot);
         }
+
+        private static AppointmentRecurrence Daily(int occurrences)
+        {
+            AppointmentRecurrence r = new AppointmentRecurrence();
+            r.PatternFrequency = RecurrencePatternFrequency.Daily;
+            r.PatternInterval = 1;
+            r.RangeLimit = RecurrenceRangeLimit.MaxOccurrences;
+            r.RangeMaxOccurrences = occurrences;
+            return r;
+        }
+
+        /// <summary>The control's own gesture (drag, resize) on the selected appointment, as a user makes it.</summary>
+        private static void Gesture(object view, string name, TimeSpan delta)
+        {
+            try { view.GetType().GetMethod(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view, new object[] { delta }); }
+            catch (System.Reflection.TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        [Fact]
+        public void EditSavesTheSelectedAppointmentAndRefusesWithoutASelection()
+        {
+            Calendar();
+            string shown = null;
+            Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
+            Tool("EditAppointments");
+            Assert.Equal("Δεν έχετε επιλέξει κάποιο ραντεβού...", shown);
+
+            Stored(Monday.AddHours(10), "Παλιό");
+            Tool("RefreshCalendar");
+            info.SelectedAppointments.Add(On(Monday).Single());
+            Answer<EditAppointment>(dlg =>
+            {
+                Get<Control>(dlg, "uteSubject").Text = "Νέο θέμα";
+                Call(dlg, "ubInsertAppointment_Click", dlg, EventArgs.Empty);
+            });
+            Tool("EditAppointments");
+            Assert.Equal("Νέο θέμα", Sql("select Subject from AppointmentsTbl"));
+            Assert.StartsWith("Νέο θέμα", On(Monday).Single().Subject);
+        }
+
+        [Fact]
+        public void DeleteRemovesAnAppointmentOneOccurrenceOrTheWholeSeries()
+        {
+            Calendar();
+            Stored(Monday.AddHours(8), "Απλό");
+            Stored(Monday.AddHours(10), "Σειρά", Daily(3));
+            Tool("RefreshCalendar");
+            info.SelectedAppointments.Add(On(Monday).Single(a => a.Subject.StartsWith("Απλό")));
+            Answer<MessageBoxConfirmDelete>(dlg => Get<Button>(dlg, "ubYes").PerformClick());
+            Tool("DeleteSelectedAppointments");
+            Assert.Equal("Σειρά", On(Monday).Single().Subject.Split('\n')[0]);
+
+            info.SelectedAppointments.Add(On(Monday.AddDays(1)).Single());
+            Answer<MessageBoxChoicesWithCancel>(dlg => { dlg.ultraOptionSetChoices.CheckedIndex = 0; dlg.ubChoose.PerformClick(); });
+            Tool("DeleteSelectedAppointments");
+            Assert.Equal(new[] { 1, 0, 1 }, Enumerable.Range(0, 3).Select(d => On(Monday.AddDays(d)).Length));
+
+            info.SelectedAppointments.Add(On(Monday.AddDays(2)).Single());
+            Answer<MessageBoxChoicesWithCancel>(dlg => { dlg.ultraOptionSetChoices.CheckedIndex = 1; dlg.ubChoose.PerformClick(); });
+            Tool("DeleteSelectedAppointments");
+            Assert.Equal(0L, Sql("select count(*) from AppointmentsTbl"));
+            Assert.Empty(On(Monday));
+        }
+
+        [Fact]
+        public void DraggedAppointmentIsSavedAtItsNewTime()
+        {
+            Calendar();
+            Stored(Monday.AddHours(10), "Παπάς");
+            Tool("RefreshCalendar");
+            info.SelectedAppointments.Add(On(Monday).Single());
+            Gesture(Get<UltraDayView>(form, "uDayView"), "MoveSelected", TimeSpan.FromDays(1) + TimeSpan.FromHours(1));
+            Assert.Equal(Monday.AddDays(1).AddHours(11), (DateTime)Sql("select StartDate from AppointmentsTbl"));
+            Assert.Equal(Monday.AddDays(1).AddHours(11), Appointment.FromBytes((byte[])Sql("select AllProperties from AppointmentsTbl")).StartDateTime);
+            Assert.Empty(On(Monday));
+            Assert.Single(On(Monday.AddDays(1)));
+        }
+
+        [Fact]
+        public void ResizedAppointmentIsSavedWithItsNewEnd()
+        {
+            Calendar();
+            Stored(Monday.AddHours(10), "Παπάς");
+            Tool("RefreshCalendar");
+            info.SelectedAppointments.Add(On(Monday).Single());
+            Gesture(Get<UltraDayView>(form, "uDayView"), "ResizeSelected", TimeSpan.FromMinutes(30));
+            Assert.Equal(Monday.AddHours(11), (DateTime)Sql("select EndDate from AppointmentsTbl"));
+            Assert.Equal(Monday.AddHours(11), Appointment.FromBytes((byte[])Sql("select AllProperties from AppointmentsTbl")).EndDateTime);
+        }
     }
 }
