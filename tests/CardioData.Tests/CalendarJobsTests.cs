@@ -55,11 +55,14 @@ namespace CardioData.Tests
             if (form != null) form.Dispose();
         }
 
-        private Appointment Stored(DateTime start, string subject, AppointmentRecurrence recurrence = null)
+        private Appointment Stored(DateTime start, string subject, AppointmentRecurrence recurrence = null, bool reminder = false)
         {
             Appointment a = new Appointment(start, start.AddMinutes(30));
             a.Subject = subject;
             a.Recurrence = recurrence;
+            a.Reminder.Enabled = reminder;
+            a.Reminder.DisplayInterval = 15;
+            a.Reminder.DisplayIntervalUnits = DisplayIntervalUnits.Minutes;
             MediaJobsTests.SeedRow(db, "AppointmentsTbl", "AllProperties", a.Save(), "StartDate", a.StartDateTime, "EndDate", a.EndDateTime,
                 "Subject", subject, "Location", "", "AppActionsText", "ΗΚΓ", "PatientID", -1);
             return a;
@@ -205,9 +208,9 @@ namespace CardioData.Tests
         }
 
         /// <summary>The control's own gesture (drag, resize) on the selected appointment, as a user makes it.</summary>
-        private static void Gesture(object view, string name, TimeSpan delta)
+        private static void Gesture(object view, string name, object value)
         {
-            try { view.GetType().GetMethod(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view, new object[] { delta }); }
+            try { view.GetType().GetMethod(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view, new object[] { value }); }
             catch (System.Reflection.TargetInvocationException e) { throw e.InnerException; }
         }
 
@@ -281,6 +284,109 @@ namespace CardioData.Tests
             Gesture(Get<UltraDayView>(form, "uDayView"), "ResizeSelected", TimeSpan.FromMinutes(30));
             Assert.Equal(Monday.AddHours(11), (DateTime)Sql("select EndDate from AppointmentsTbl"));
             Assert.Equal(Monday.AddHours(11), Appointment.FromBytes((byte[])Sql("select AllProperties from AppointmentsTbl")).EndDateTime);
+        }
+
+        private Appointment StoredAppointment(int id)
+        {
+            return Appointment.FromBytes((byte[])Sql("select AllProperties from AppointmentsTbl where ID = " + id));
+        }
+
+        [Fact]
+        public void DueRemindersAreListedThenCancelledOrSnoozed()
+        {
+            db = FreshDatabase();
+            Stored(Monday.AddHours(10), "Πρώτο", reminder: true);
+            Stored(Monday.AddHours(10), "Δεύτερο", reminder: true);
+            Calendar();
+            // The calendar's own reminder check at 9:50, when both are due.
+            Gesture(info, "CheckReminders", Monday.AddHours(9).AddMinutes(50));
+            AppReminder window = Application.OpenForms.OfType<AppReminder>().Single(f => f.Visible);
+            Assert.Equal(2, window.ugApps.Rows.Count);
+            // Every row comes ticked: the second is unticked, so only the first is cancelled.
+            window.ugApps.Rows[1].Cells[0].Value = false;
+            int cancelled = (int)window.appsForReminder[0].DataKey;
+            Call(window, "ubCancelSelectedRemiders_Click", window, EventArgs.Empty);
+            Assert.False(StoredAppointment(cancelled).Reminder.Enabled);
+            Assert.True(StoredAppointment(3 - cancelled).Reminder.Enabled);
+
+            Call(form, "ucInfo_BeforeDisplayReminderDialog", info, new CancelableAppointmentEventArgs(info.Appointments.Cast<Appointment>().Single(a => (int)a.DataKey == 3 - cancelled)));
+            window = Application.OpenForms.OfType<AppReminder>().Single(f => f.Visible);
+            Assert.Equal(1, window.ugApps.Rows.Count);
+            Call(window, "ubSnooze_Click", window, EventArgs.Empty);
+            Assert.True(StoredAppointment(3 - cancelled).Reminder.Snoozed);
+            Assert.False(window.Visible);
+        }
+
+        [Fact]
+        public void PrintPreviewAppliesTheChosenStyleAndHoursToTheCalendarsDocument()
+        {
+            Calendar();
+            UltraSchedulePrintDocument document = Get<UltraSchedulePrintDocument>(form, "uspdCalendar");
+            object previewed = null;
+            Answer<AppsPrintPreview>(dlg =>
+            {
+                Get<UltraOptionSet>(dlg, "uosPrintStyle").CheckedIndex = 1;
+                Get<UltraComboEditor>(dlg, "uceStartTimeFrom").SelectedIndex = 7;
+                Call(dlg, "ubApplyPrintSettings_Click", dlg, EventArgs.Empty);
+                previewed = dlg.uppcCalendar.Document;
+                dlg.Close();
+            });
+            Call(form, "ubPrintCalendar_Click", form, EventArgs.Empty);
+            Assert.Same(document, previewed);
+            Assert.Equal(SchedulePrintStyle.Weekly, document.PrintStyle);
+            Assert.Equal(TimeSpan.FromHours(7), document.StartTime);
+            Assert.Equal(TimeSpan.FromHours(22), document.EndTime);
+        }
+
+        [Fact]
+        public void NewHolidayIsStoredAndShownAndANamelessOneIsRefused()
+        {
+            Settings.Default.AppLoadHolidays = true;
+            Calendar();
+            string refused = null, saved = null;
+            Answer<InsertNewHoliday>(dlg =>
+            {
+                Answer<MessageBoxError>(box => { refused = box.ultraLabelMessage.Text; box.Close(); });
+                Call(dlg, "ubAddHoliday_Click", dlg, EventArgs.Empty);
+                Get<Control>(dlg, "uteHolidayName").Text = "Εθνική εορτή";
+                Get<UltraComboEditor>(dlg, "uceHolidayMonth").SelectedIndex = 2;
+                Get<UltraNumericEditor>(dlg, "uneHolidayDay").Value = 25;
+                Answer<MessageBoxError>(box => { saved = box.ultraLabelMessage.Text; box.Close(); });
+                Call(dlg, "ubAddHoliday_Click", dlg, EventArgs.Empty);
+                dlg.Close();
+            });
+            Tool("InsertNewHoliday");
+            Assert.Equal("Θα πρέπει να εισάγετε την ονομασία της αργίας...", refused);
+            Assert.Equal("Η Αργία καταχωρήθηκε με επιτυχία", saved);
+            Assert.Equal(1L, Sql("select count(*) from HolidaysTbl where HolName = 'Εθνική εορτή' and HolMonth = 3 and HolDay = 25 and IsForever = 1"));
+            Assert.Contains(info.Holidays.Cast<Holiday>(), h => h.StartDate == new DateTime(2026, 3, 25) && h.Name == "Εθνική εορτή");
+        }
+
+        [Fact]
+        public void HolidaysAreRenamedAndDeletedAndTheCalendarReloadsThem()
+        {
+            db = FreshDatabase();
+            Settings.Default.AppLoadHolidays = true;
+            MediaJobsTests.SeedRow(db, "HolidaysTbl", "IsForever", true, "HolYear", 2000, "HolMonth", 3, "HolDay", 25, "HolName", "Α");
+            MediaJobsTests.SeedRow(db, "HolidaysTbl", "IsForever", true, "HolYear", 2000, "HolMonth", 10, "HolDay", 28, "HolName", "Β");
+            Calendar();
+            Answer<EditHolidays>(dlg =>
+            {
+                Infragistics.Win.UltraWinTree.UltraTree tree = Get<Infragistics.Win.UltraWinTree.UltraTree>(dlg, "utHolidays");
+                tree.Nodes["1"].CheckedState = CheckState.Checked;
+                Get<Control>(dlg, "uteHolidayName").Text = "Ευαγγελισμός";
+                Answer<MessageBoxError>(box => box.Close());
+                Call(dlg, "ubAddHoliday_Click", dlg, EventArgs.Empty);
+                tree.Nodes["1"].CheckedState = CheckState.Unchecked;
+                tree.Nodes["2"].CheckedState = CheckState.Checked;
+                Answer<MessageBoxConfirmDelete>(box => Get<Button>(box, "ubYes").PerformClick());
+                Call(dlg, "ubDelete_Click", dlg, EventArgs.Empty);
+                dlg.Close();
+            });
+            Tool("EditHolidays");
+            Assert.Equal("Ευαγγελισμός", Sql("select group_concat(HolName) from HolidaysTbl"));
+            Assert.Contains(info.Holidays.Cast<Holiday>(), h => h.StartDate == new DateTime(2026, 3, 25) && h.Name == "Ευαγγελισμός");
+            Assert.DoesNotContain(info.Holidays.Cast<Holiday>(), h => h.Name == "Β");
         }
     }
 }
