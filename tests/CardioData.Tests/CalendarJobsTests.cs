@@ -22,6 +22,9 @@ namespace CardioData.Tests
         private MainForm form;
         private UltraCalendarInfo info;
         private string db;
+        private MediaJobsTests patient;
+        private readonly bool loadHolidays = Settings.Default.AppLoadHolidays;
+        private readonly int calendarView = Settings.Default.AppSelectedCalendarView;
 
         /// <summary>
         /// The window as the program shows it, then the calendar's own load steps. Its start-up
@@ -31,7 +34,7 @@ namespace CardioData.Tests
         {
             if (withPatient)
             {
-                MediaJobsTests patient = new MediaJobsTests();
+                patient = new MediaJobsTests();
                 form = patient.PatientWithFolders();
                 db = patient.Db;
             }
@@ -53,6 +56,9 @@ namespace CardioData.Tests
         public void Dispose()
         {
             if (form != null) form.Dispose();
+            if (patient != null) patient.Dispose();
+            Settings.Default.AppLoadHolidays = loadHolidays;
+            Settings.Default.AppSelectedCalendarView = calendarView;
         }
 
         private Appointment Stored(DateTime start, string subject, AppointmentRecurrence recurrence = null, bool reminder = false)
@@ -96,7 +102,6 @@ namespace CardioData.Tests
             Appointment shown = On(Monday).Single();
             Assert.Equal(1, shown.DataKey);
             Assert.Equal("Παπάς\nΗΚΓ", shown.Subject);
-            Settings.Default.AppSelectedCalendarView = 0;
         }
 
         [Fact]
@@ -261,17 +266,27 @@ namespace CardioData.Tests
         }
 
         [Fact]
-        public void DraggedAppointmentIsSavedAtItsNewTime()
+        public void DraggedAppointmentOrOccurrenceIsSavedAtItsNewTime()
         {
             Calendar();
             Stored(Monday.AddHours(10), "Παπάς");
+            Stored(Monday.AddHours(12), "Σειρά", Daily(3));
             Tool("RefreshCalendar");
-            info.SelectedAppointments.Add(On(Monday).Single());
-            Gesture(Get<UltraDayView>(form, "uDayView"), "MoveSelected", TimeSpan.FromDays(1) + TimeSpan.FromHours(1));
-            Assert.Equal(Monday.AddDays(1).AddHours(11), (DateTime)Sql("select StartDate from AppointmentsTbl"));
-            Assert.Equal(Monday.AddDays(1).AddHours(11), Appointment.FromBytes((byte[])Sql("select AllProperties from AppointmentsTbl")).StartDateTime);
-            Assert.Empty(On(Monday));
-            Assert.Single(On(Monday.AddDays(1)));
+            UltraDayView day = Get<UltraDayView>(form, "uDayView");
+            info.SelectedAppointments.Add(On(Monday).Single(a => a.Subject.StartsWith("Παπάς")));
+            Gesture(day, "MoveSelected", TimeSpan.FromDays(1) + TimeSpan.FromHours(1));
+            Assert.Equal(Monday.AddDays(1).AddHours(11), (DateTime)Sql("select StartDate from AppointmentsTbl where ID = 1"));
+            Assert.Equal(Monday.AddDays(1).AddHours(11), StoredAppointment(1).StartDateTime);
+
+            // An occurrence moved becomes a stored variance of its series; moved again, that row follows it.
+            info.SelectedAppointments.Add(On(Monday.AddDays(2)).Single());
+            Gesture(day, "MoveSelected", TimeSpan.FromHours(2));
+            Assert.True(StoredAppointment(3).IsVariance);
+            info.SelectedAppointments.Add(On(Monday.AddDays(2)).Single());
+            Gesture(day, "MoveSelected", TimeSpan.FromHours(1));
+            Assert.Equal(Monday.AddDays(2).AddHours(15), (DateTime)Sql("select StartDate from AppointmentsTbl where ID = 3"));
+            Assert.Equal(new[] { 12, 15 }, new[] { 0, 2 }.Select(d => On(Monday.AddDays(d)).Single().StartDateTime.Hour));
+            Assert.Equal(3L, Sql("select count(*) from AppointmentsTbl"));
         }
 
         [Fact]

@@ -20,10 +20,23 @@ namespace CardioData.Tests
     /// Jobs G: the patient's and the exam's images, videos and files, in the folders the settings
     /// name, on the main window behind the licence.
     /// </summary>
-    public class MediaJobsTests
+    public class MediaJobsTests : IDisposable
     {
         private string root;
         private string db;
+        private MainForm window;
+        private readonly string folderName = Settings.Default.ImageFolderName;
+        private readonly bool folderIsChanged = Settings.Default.ImageFolderIsChanged;
+        private readonly bool autoFileName = Settings.Default.ImagesAutoFileName;
+
+        /// <summary>The settings these tests change go back as they were.</summary>
+        public void Dispose()
+        {
+            if (window != null) window.Dispose();
+            Settings.Default.ImageFolderName = folderName;
+            Settings.Default.ImageFolderIsChanged = folderIsChanged;
+            Settings.Default.ImagesAutoFileName = autoFileName;
+        }
 
         /// <summary>A patient with one exam and the six media folders; checked in the list, as a user does.</summary>
         internal string Db { get { return db; } }
@@ -45,7 +58,7 @@ namespace CardioData.Tests
             }
             Seed("PatientsTbl", "lName", "Παπάς", "fName", "Νίκος", "ImageFolderName", "p1");
             Seed("ExaminationsTbl", "PatientID", 1);
-            MainForm form = MainFormBehindLicence();
+            MainForm form = window = MainFormBehindLicence();
             // The last step of the start (splashTimer_Tick) builds the custom exam tabs that a patient's check clears.
             Call(form, "InitializeCustomExams");
             string error = null;
