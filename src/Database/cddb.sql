@@ -542,7 +542,8 @@ create table [Records2] (
     [ID] integer primary key autoincrement,
     [RecordType] int,
     [RecordTitle] nvarchar(255),
-    [RecordText] ntext
+    [RecordText] ntext,
+    [IsOpened] bit
 );
 
 create table [StadiaTK] (

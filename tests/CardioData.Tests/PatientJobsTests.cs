@@ -300,7 +300,7 @@ namespace CardioData.Tests
         }
 
         /// <summary>Registers a patient through the program's own InsertNewPatient dialog.</summary>
-        private static int AddPatient(string last, string first, Action<InsertNewPatient> more = null)
+        internal static int AddPatient(string last, string first, Action<InsertNewPatient> more = null)
         {
             using (InsertNewPatient form = new InsertNewPatient())
             {
@@ -315,7 +315,7 @@ namespace CardioData.Tests
         }
 
         /// <summary>Lists a letter and clicks the patient's group, as the user does.</summary>
-        private static void Select(MainForm main, Program.LETTER letter, int id)
+        internal static void Select(MainForm main, Program.LETTER letter, int id)
         {
             Call(main, "GeneralLetterButtonClick", letter);
             Infragistics.Win.UltraWinExplorerBar.UltraExplorerBar list = Get<Infragistics.Win.UltraWinExplorerBar.UltraExplorerBar>(main, "ubePatientsList");
@@ -326,7 +326,7 @@ namespace CardioData.Tests
             Assert.Equal(id, Get<int>(main, "spID"));
         }
 
-        private static void Exec(string sql, params object[] values)
+        internal static void Exec(string sql, params object[] values)
         {
             using (SqlCeCommand cmd = new SqlCeCommand(sql, Program.sqlCeConn))
             {
@@ -340,7 +340,7 @@ namespace CardioData.Tests
         /// Stores a row as the program's dialogs leave it: every column filled (empty texts, no
         /// ticks, zero numbers), with the patient and the dates given.
         /// </summary>
-        private static void AddRecord(string table, int patientID, DateTime date)
+        internal static void AddRecord(string table, int patientID, DateTime date)
         {
             DataTable columns = new DataTable();
             new SqlCeDataAdapter("pragma table_info(" + table + ")", Program.sqlCeConn).Fill(columns);
@@ -358,7 +358,7 @@ namespace CardioData.Tests
             Exec("insert into " + table + " ([" + string.Join("], [", names) + "]) values (" + string.Join(", ", names.Select((n, i) => "@p" + i)) + ")", values);
         }
 
-        private static object Scalar(string sql)
+        internal static object Scalar(string sql)
         {
             using (SqlCeCommand cmd = new SqlCeCommand(sql, Program.sqlCeConn))
             {
@@ -368,14 +368,14 @@ namespace CardioData.Tests
         }
 
         /// <summary>The main window behind the licence, with the custom exam tabs MainForm_Load builds.</summary>
-        private static MainForm LoadedMainForm()
+        internal static MainForm LoadedMainForm()
         {
             MainForm main = MainFormBehindLicence();
             Call(main, "InitializeCustomExams");
             return main;
         }
 
-        private static void ClickTool(MainForm main, string key)
+        internal static void ClickTool(MainForm main, string key)
         {
             UltraToolbarsManager toolbars = Get<UltraToolbarsManager>(main, "ultraToolbarsManager1");
             Call(main, "ultraToolbarsManager1_ToolClick", toolbars, new ToolClickEventArgs(toolbars.Tools[key], null));
