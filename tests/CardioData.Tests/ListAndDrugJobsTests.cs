@@ -15,11 +15,13 @@ using static CardioData.Tests.TestSupport;
 namespace CardioData.Tests
 {
     /// <summary>Section D of the jobs: entry lists, stored texts and drugs.</summary>
-    public class ListAndDrugJobsTests
+    public class ListAndDrugJobsTests : IDisposable
     {
-        public ListAndDrugJobsTests()
+        private readonly FreshData data = new FreshData();
+
+        public void Dispose()
         {
-            FreshDatabase();
+            data.Dispose();
         }
 
         [Fact]

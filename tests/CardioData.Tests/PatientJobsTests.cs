@@ -16,23 +16,43 @@ namespace CardioData.Tests
     /// <summary>Section C of the jobs: patients, through MainForm's own code behind the licence.</summary>
     public class PatientJobsTests : IDisposable
     {
-        private readonly string images = Path.Combine(Path.GetTempPath(), "cardiodata-images-" + Guid.NewGuid().ToString("N"));
-        private readonly bool folderChanged = Settings.Default.ImageFolderIsChanged;
-        private readonly string folderName = Settings.Default.ImageFolderName;
+        private readonly FreshData data = new FreshData();
+        private readonly string images;
 
         public PatientJobsTests()
         {
-            FreshDatabase();
-            Directory.CreateDirectory(images);
-            Settings.Default.ImageFolderIsChanged = true;
-            Settings.Default.ImageFolderName = images;
+            images = data.Images;
         }
 
         public void Dispose()
         {
-            Settings.Default.ImageFolderIsChanged = folderChanged;
-            Settings.Default.ImageFolderName = folderName;
-            if (Directory.Exists(images)) Directory.Delete(images, true);
+            data.Dispose();
+        }
+
+        /// <summary>
+        /// A fresh database, and the patients' folders (Settings ImageFolderName with
+        /// ImageFolderIsChanged) in a temp folder; the settings are restored after.
+        /// </summary>
+        internal sealed class FreshData : IDisposable
+        {
+            public readonly string Images = Path.Combine(Path.GetTempPath(), "cardiodata-images-" + Guid.NewGuid().ToString("N"));
+            private readonly bool folderChanged = Settings.Default.ImageFolderIsChanged;
+            private readonly string folderName = Settings.Default.ImageFolderName;
+
+            public FreshData()
+            {
+                FreshDatabase();
+                Directory.CreateDirectory(Images);
+                Settings.Default.ImageFolderIsChanged = true;
+                Settings.Default.ImageFolderName = Images;
+            }
+
+            public void Dispose()
+            {
+                Settings.Default.ImageFolderIsChanged = folderChanged;
+                Settings.Default.ImageFolderName = folderName;
+                if (Directory.Exists(Images)) Directory.Delete(Images, true);
+            }
         }
 
         [Fact]
