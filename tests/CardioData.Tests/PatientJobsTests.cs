@@ -90,6 +90,32 @@ namespace CardioData.Tests
         }
 
         [Fact]
+        public void InsertNewPatientRefusesAnEmptySurnameAndAsksBeforeADuplicateFundCode()
+        {
+            Action<InsertNewPatient> fund = dlg =>
+            {
+                Get<UltraComboEditor>(dlg, "uceTameio").SelectedIndex = 0;
+                Get<UltraTextEditor>(dlg, "uteArithmosMitrwou").Text = "4455";
+            };
+            AddPatient("Παπαδόπουλος", "Γεώργιος", fund);
+            string refused = null, asked = null;
+            using (InsertNewPatient form = new InsertNewPatient())
+            {
+                form.Show();
+                Answer<MessageBoxError>(box => { refused = box.ultraLabelMessage.Text; box.Close(); });
+                Call(form, "ubInsert_Click", form, EventArgs.Empty);
+                Get<UltraTextEditor>(form, "uteLastName").Text = "Αντωνίου";
+                fund(form);
+                Answer<MessageBoxConfirmDelete>(box => { asked = box.ultraLabelTitle.Text; box.DialogResult = DialogResult.No; });
+                Call(form, "ubInsert_Click", form, EventArgs.Empty);
+                Assert.False(form.inserted);
+            }
+            Assert.Contains("επώνυμο", refused);
+            Assert.Equal("ΙΔΙΟΣ ΚΩΔΙΚΟΣ ΑΣΦΑΛΙΣΤΙΚΟΥ ΤΑΜΕΙΟΥ", asked);
+            Assert.Single(Patients());
+        }
+
+        [Fact]
         public void EditPatientSavesTheNewSurnameAndReselectsThePatientUnderItsNewLetter()
         {
             int id = AddPatient("Παπαδόπουλος", "Γεώργιος");
@@ -206,6 +232,7 @@ namespace CardioData.Tests
             AddRecord("AggeioplastikesTbl", id, day);
             AddRecord("EpembaseisTbl", id, day);
             AddRecord("TKTbl", id, day);
+            AddRecord("PatientsFarmakeytikesAgogesTbl", id, day);
             MainForm main = LoadedMainForm();
             Select(main, Program.LETTER.PI, id);
 
@@ -213,6 +240,7 @@ namespace CardioData.Tests
                 Assert.Equal(day.ToShortDateString(), Get<Infragistics.Win.UltraWinTree.UltraTree>(main, tree).Nodes.Cast<Infragistics.Win.UltraWinTree.UltraTreeNode>().Single().Text);
             Infragistics.Win.UltraWinGrid.UltraGrid details = Get<Infragistics.Win.UltraWinGrid.UltraGrid>(main, "ugPatientGeneralData");
             Assert.Equal("Παπαδόπουλος Γεώργιος", details.Rows[0].Cells[1].Value);
+            Assert.Equal(day, Get<Infragistics.Win.UltraWinGrid.UltraGrid>(main, "ugFarmakeutikesAgoges").Rows.Single().Cells[6].Value);
         }
 
         [Fact]
