@@ -130,7 +130,7 @@ namespace DevExpress.XtraReports.UI
     }
 
     /// <summary>Base of every report element: position, size, looks, text and child controls.</summary>
-    public class XRControl : Component
+    public class XRControl : Component, ISupportInitialize
     {
         private readonly XRControlCollection controls;
         private readonly XRBindingCollection dataBindings = new XRBindingCollection();
@@ -142,6 +142,10 @@ namespace DevExpress.XtraReports.UI
             Visible = true;
             Text = "";
         }
+
+        /// <summary>The designer code brackets its settings with these; nothing waits for them.</summary>
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public string Name { get; set; }
         public virtual string Text { get; set; }

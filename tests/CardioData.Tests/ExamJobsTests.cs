@@ -1,0 +1,392 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using CardioData.WinForms;
+using CardioData.WinForms.Examinations;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinExplorerBar;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinToolbars;
+using Infragistics.Win.UltraWinTree;
+using Mono.Data.Sqlite;
+using Xunit;
+using static CardioData.Tests.TestSupport;
+
+namespace CardioData.Tests
+{
+    /// <summary>What the exam job tests share: a patient chosen in the main window as the user does.</summary>
+    internal static class ExamJobs
+    {
+        /// <summary>Runs SQL on the test's database file and returns the first value (or null).</summary>
+        public static object Sql(string db, string sql, params object[] values)
+        {
+            using (SqliteConnection conn = new SqliteConnection("Data Source=" + db))
+            {
+                conn.Open();
+                using (SqliteCommand cmd = conn.CreateCommand())
+                {
+                    cmd.CommandText = sql;
+                    for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                    object first = cmd.ExecuteScalar();
+                    return first is DBNull ? null : first;
+                }
+            }
+        }
+
+        /// <summary>The first value of a query as invariant text.</summary>
+        public static string Text(string db, string sql, params object[] values)
+        {
+            return Convert.ToString(Sql(db, sql, values), System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// Adds one row with a plain INSERT: every column not named in values gets a value of its
+        /// declared type (0, false, today, ""), as the program's own forms leave them. Returns its ID.
+        /// </summary>
+        public static int InsertRow(string db, string table, params object[] namesAndValues)
+        {
+            Dictionary<string, object> given = new Dictionary<string, object>();
+            for (int i = 0; i < namesAndValues.Length; i += 2) given[(string)namesAndValues[i]] = namesAndValues[i + 1];
+            List<string> names = new List<string>();
+            List<object> data = new List<object>();
+            using (SqliteConnection conn = new SqliteConnection("Data Source=" + db))
+            {
+                conn.Open();
+                using (SqliteCommand info = conn.CreateCommand())
+                {
+                    info.CommandText = "pragma table_info([" + table + "])";
+                    using (SqliteDataReader r = info.ExecuteReader())
+                        while (r.Read())
+                        {
+                            string name = r.GetString(1), type = r.GetString(2).ToLowerInvariant();
+                            if (name == "ID") continue;
+                            names.Add(name);
+                            data.Add(given.ContainsKey(name) ? given[name]
+                                : type.StartsWith("int") || type.StartsWith("bit") ? (object)0
+                                : type.StartsWith("float") ? (object)0.0
+                                : type.StartsWith("datetime") ? (object)DateTime.Today
+                                : type.StartsWith("image") ? DBNull.Value : (object)"");
+                        }
+                }
+            }
+            Sql(db, "insert into [" + table + "] (" + string.Join(",", names.Select(n => "[" + n + "]")) + ") values (" +
+                string.Join(",", names.Select((n, i) => "@p" + i)) + ")", data.ToArray());
+            return Convert.ToInt32(Sql(db, "select max([ID]) from [" + table + "]"));
+        }
+
+        /// <summary>Adds a patient with a plain INSERT; returns its ID.</summary>
+        public static int InsertPatient(string db)
+        {
+            return InsertRow(db, "PatientsTbl", "lName", "ΠΑΠΑΔΟΠΟΥΛΟΣ", "fName", "ΓΙΩΡΓΟΣ", "BirthDate", new DateTime(1960, 5, 1),
+                "IsAmesaAsfalismenos", 1, "Profession", -1, "Nomos", -1, "AsfalistikoTameio", -1, "StoryTellerType", -1,
+                "StoryTellerIntegrity", -1, "IsSmokerHowMuch", -1, "KA_KardiakiAneparkiaTypeID", -1);
+        }
+
+        /// <summary>
+        /// The main window with the patient selected as the user does: the letter button loads the
+        /// list, the patient's group is clicked (its exam trees fill).
+        /// </summary>
+        public static MainForm Select(int patient)
+        {
+            MainForm form = MainFormBehindLicence();
+            // The end of the start (after the splash and the login): the custom exam tabs the patient handlers clear.
+            Call(form, "InitializeCustomExams");
+            UltraExplorerBar list = Get<UltraExplorerBar>(form, "ubePatientsList");
+            List<string> errors = Run(() =>
+            {
+                Call(form, "GeneralLetterButtonClick", Program.LETTER.PI);
+                Call(form, "ubePatientsList_GroupClick", list, new GroupEventArgs(list.Groups[patient.ToString()]));
+            });
+            // A patient added without the program's insert form has no media folders: the program says so.
+            Assert.All(errors, e => Assert.StartsWith("ΠΡΟΣΟΧΗ! Ο φάκελος", e));
+            Assert.Equal(patient, form.spID);
+            return form;
+        }
+
+        public static MainForm MainFormWithPatient(string db, out int patient)
+        {
+            patient = InsertPatient(db);
+            return Select(patient);
+        }
+
+        /// <summary>Adds a clinical exam row of the patient (the pulse positions and heart sounds set as the form leaves them).</summary>
+        public static int InsertExam(string db, int patient, DateTime date, params object[] namesAndValues)
+        {
+            return InsertRow(db, "ExaminationsTbl", new object[] { "PatientID", patient, "ProselefsiDate", date,
+                "KARDIAKH_EXETASI_S3", 1, "KARDIAKH_EXETASI_S4", 1, "KARDIAKH_EXETASI_KLIK", 1, "KARDIAKH_EXETASI_Fisimata", 1 }
+                .Concat(namesAndValues).ToArray());
+        }
+
+        /// <summary>
+        /// Closes the error boxes the code shows, keeping their texts, until the returned timer is
+        /// disposed (when the step is over, so no later step's box is taken).
+        /// </summary>
+        public static Timer CloseErrors(List<string> shown)
+        {
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += delegate
+            {
+                MessageBoxError box = Application.OpenForms.OfType<MessageBoxError>().FirstOrDefault(f => f.Visible);
+                if (box != null)
+                {
+                    System.IO.File.AppendAllText("/tmp/j15err.txt", box.ultraLabelMessage.Text + "\n");//DEBUG
+                    shown.Add(box.ultraLabelMessage.Text);
+                    box.Close();
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>Runs a ribbon tool of the main window, as its click does; returns the error messages it showed.</summary>
+        public static List<string> Tool(MainForm form, string key)
+        {
+            UltraToolbarsManager toolbars = Get<UltraToolbarsManager>(form, "ultraToolbarsManager1");
+            return Run(() => Call(form, "ultraToolbarsManager1_ToolClick", toolbars, new ToolClickEventArgs(toolbars.Tools[key], null)));
+        }
+
+        /// <summary>Runs a step of the program; returns the error messages it showed.</summary>
+        public static List<string> Run(Action step)
+        {
+            List<string> errors = new List<string>();
+            using (CloseErrors(errors))
+                step();
+            return errors;
+        }
+
+        /// <summary>Checks the tree's date nodes (keys are record IDs) as the user does, raising AfterCheck.</summary>
+        public static void CheckDates(MainForm form, string tree, params int[] ids)
+        {
+            UltraTree t = Get<UltraTree>(form, tree);
+            foreach (UltraTreeNode node in t.Nodes)
+                node.CheckedState = ids.Contains(Convert.ToInt32(node.Key)) ? CheckState.Checked : CheckState.Unchecked;
+            Call(form, tree + "_AfterCheck", t, new NodeEventArgs(t.Nodes[ids.Last().ToString()]));
+        }
+
+        /// <summary>A failure inside a dialog's answer, kept to be thrown again when the step is over.</summary>
+        public static Exception answerFailure;
+
+        /// <summary>
+        /// Answers the next dialog of type T as TestSupport.Answer does; a failure inside the answer
+        /// closes the dialog and is thrown again by Rethrow, so the test fails instead of waiting.
+        /// </summary>
+        public static void Reply<T>(Action<T> act) where T : Form
+        {
+            answerFailure = null;
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += delegate
+            {
+                // Only once the dialog's own load is over (no error box of it open).
+                T dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dlg == null || Application.OpenForms.OfType<MessageBoxError>().Any(f => f.Visible)) return;
+                timer.Dispose();
+                try { act(dlg); }
+                catch (Exception e) { answerFailure = e; dlg.Close(); }
+            };
+            timer.Start();
+        }
+
+        public static void Rethrow()
+        {
+            if (answerFailure != null) throw new Exception("In a dialog's answer", answerFailure);
+        }
+
+        /// <summary>Answers the "what next" choice box after a save with its first choice (close).</summary>
+        public static void AnswerDone()
+        {
+            Answer<MessageBoxChoices>(mb => { mb.ultraOptionSetChoices.CheckedIndex = 0; Call(mb, "ubContinue_Click", mb, EventArgs.Empty); });
+        }
+
+        /// <summary>Answers the delete confirmation with Yes.</summary>
+        public static void AnswerYesToDelete()
+        {
+            Answer<MessageBoxConfirmDelete>(box => Get<Infragistics.Win.Misc.UltraButton>(box, "ubYes").PerformClick());
+        }
+
+        /// <summary>The texts of a grid's column for each row, by the first column's text.</summary>
+        public static Dictionary<string, object> Column(UltraGrid grid, int column)
+        {
+            Dictionary<string, object> values = new Dictionary<string, object>();
+            foreach (UltraGridRow row in grid.Rows)
+                values[Convert.ToString(row.Cells[0].Value)] = row.Cells[column].Value;
+            return values;
+        }
+    }
+
+    /// <summary>J-EXM-* and J-BLD-*: the general clinical examination and the blood tests.</summary>
+    public class ExamJobsTests
+    {
+        private static T C<T>(object owner, string name) { return Get<T>(owner, name); }
+
+        [Fact]
+        public void InsertNewExamWritesEveryTabAndListsTheDate()
+        {
+            string db = FreshDatabase();
+            int patient;
+            MainForm form = ExamJobs.MainFormWithPatient(db, out patient);
+
+            ExamJobs.Reply<InsertNewExamination>(dlg =>
+            {
+                C<UltraDateTimeEditor>(dlg, "udteProseleusiDate").Value = new DateTime(2023, 4, 5);
+                C<UltraTextEditor>(dlg, "uteParousaNososRemarks").Text = "ΙΣΤΟΡΙΚΟ";
+                C<UltraNumericEditor>(dlg, "uneEmfanisi_Ypsos").Value = 178;
+                C<UltraNumericEditor>(dlg, "uneAntikeimeniki_SyxnotitaArtiriakouSfigmou").Value = 72;
+                C<UltraNumericEditor>(dlg, "uneArtiriakiPiesi_Systoliki").Value = 135;
+                C<UltraTextEditor>(dlg, "uteDermaAkraOidimaRemarks").Text = "ΔΕΡΜΑ";
+                C<UltraTextEditor>(dlg, "uteAnapneustikoRemarks").Text = "ΑΝΑΠΝΕΥΣΤΙΚΟ";
+                C<UltraTextEditor>(dlg, "uteKardiakiRemarks").Text = "ΚΑΡΔΙΑΚΗ";
+                C<UltraTextEditor>(dlg, "uteKoiliaRemarks").Text = "ΚΟΙΛΙΑ";
+                C<UltraTextEditor>(dlg, "uteHlektrokardiografimaRemarks").Text = "ΗΚΓ";
+                C<UltraTextEditor>(dlg, "uteAAIRemarks").Text = "ΑΑΙ";
+                C<UltraTextEditor>(dlg, "ute24WRHRemarks").Text = "ΡΥΘΜΟΣ";
+                C<UltraNumericEditor>(dlg, "uneHOLTER_24w_S").Value = 128;
+                C<UltraTextEditor>(dlg, "uteAktinografiaRemarks").Text = "ΑΚΤΙΝΟΓΡΑΦΙΑ";
+                C<UltraTextEditor>(dlg, "uteHolterRemarks").Text = "HOLTER";
+                C<UltraTextEditor>(dlg, "uteDiagnosiRemarks").Text = "ΔΙΑΓΝΩΣΗ";
+                ExamJobs.AnswerDone();
+                Call(dlg, "ubInsert_Click", dlg, EventArgs.Empty);
+            });
+            Assert.Empty(ExamJobs.Tool(form, "InsertNewExam"));
+            ExamJobs.Rethrow();
+
+            Assert.Equal(1L, ExamJobs.Sql(db, "select count(*) from [ExaminationsTbl] where [PatientID]=@p0", patient));
+            string[] columns = { "ParousaNososRemarks", "Ypsos", "SfigmosNotNormal", "ARTHRIAKH_PIESH_Systoliki", "DermaAkraOidimaRemarks",
+                "AnapneustikoRemarks", "KardiakiExetasiRemarks", "KoiliaRemarks", "HLEKTRO_Remarks", "ANAZHTHSH_SpinthirografimaRemarks",
+                "WRH_Remarks", "HOLTER_AP_24w_S", "THORAKOS_Remarks", "HOLTER_Remarks", "Diagnosi" };
+            string[] expected = { "ΙΣΤΟΡΙΚΟ", "178", "72", "135", "ΔΕΡΜΑ", "ΑΝΑΠΝΕΥΣΤΙΚΟ", "ΚΑΡΔΙΑΚΗ", "ΚΟΙΛΙΑ", "ΗΚΓ", "ΑΑΙ", "ΡΥΘΜΟΣ", "128",
+                "ΑΚΤΙΝΟΓΡΑΦΙΑ", "HOLTER", "ΔΙΑΓΝΩΣΗ" };
+            for (int i = 0; i < columns.Length; i++)
+                Assert.Equal(expected[i], ExamJobs.Text(db, "select [" + columns[i] + "] from [ExaminationsTbl] where [PatientID]=@p0", patient));
+            UltraTree tree = C<UltraTree>(form, "utExaminations");
+            Assert.Equal(new DateTime(2023, 4, 5).ToShortDateString(), tree.Nodes.Cast<UltraTreeNode>().Single().Text);
+        }
+
+        [Fact]
+        public void AppointmentBookedInTheExamDialogIsSavedWithTheExam()
+        {
+            string db = FreshDatabase();
+            int patient;
+            MainForm form = ExamJobs.MainFormWithPatient(db, out patient);
+
+            ExamJobs.Reply<InsertNewExamination>(dlg =>
+            {
+                C<UltraCheckEditor>(dlg, "uceUseAppointment").Checked = true;
+                Answer<CardioData.WinForms.InnAppointments.InsertNewAppointment>(app =>
+                {
+                    C<UltraTextEditor>(app, "uteSubject").Text = "ΕΠΑΝΕΞΕΤΑΣΗ";
+                    Call(app, "ubInsertAppointment_Click", app, EventArgs.Empty);
+                });
+                Call(dlg, "ubInsertNewAppointment_Click", dlg, EventArgs.Empty);
+                ExamJobs.AnswerDone();
+                Call(dlg, "ubInsert_Click", dlg, EventArgs.Empty);
+            });
+            Assert.Empty(ExamJobs.Tool(form, "InsertNewExam"));
+            ExamJobs.Rethrow();
+
+            Assert.Equal(patient.ToString(), ExamJobs.Text(db, "select [PatientID] from [AppointmentsTbl] where [Subject]=@p0", "ΕΠΑΝΕΞΕΤΑΣΗ"));
+            Assert.Equal(1L, ExamJobs.Sql(db, "select count(*) from [ExaminationsTbl] where [PatientID]=@p0", patient));
+        }
+
+        [Fact]
+        public void EditExaminationSavesTheCheckedExam()
+        {
+            string db = FreshDatabase();
+            int patient = ExamJobs.InsertPatient(db);
+            int exam = ExamJobs.InsertExam(db, patient, new DateTime(2022, 1, 10), "KoiliaRemarks", "ΠΑΛΙΟ");
+            MainForm form = ExamJobs.Select(patient);
+            ExamJobs.CheckDates(form, "utExaminations", exam);
+
+            ExamJobs.Reply<EditExamination>(dlg =>
+            {
+                Assert.Equal("ΠΑΛΙΟ", C<UltraTextEditor>(dlg, "uteKoiliaRemarks").Text);
+                C<UltraTextEditor>(dlg, "uteKoiliaRemarks").Text = "ΜΑΛΑΚΗ";
+                Call(dlg, "ubInsert_Click", dlg, EventArgs.Empty);
+                dlg.Close();
+            });
+            List<string> shown = ExamJobs.Tool(form, "EditExamination");
+            ExamJobs.Rethrow();
+
+            Assert.Equal(new[] { "Η επεξεργασία των στοιχείων της εξέτασης \nολοκληρώθηκε επιτυχώς." }, shown);
+            Assert.Equal("ΜΑΛΑΚΗ", ExamJobs.Text(db, "select [KoiliaRemarks] from [ExaminationsTbl] where [ID]=@p0", exam));
+            Assert.Equal("ΜΑΛΑΚΗ", ExamJobs.Column(C<UltraGrid>(form, "ugKoilia"), 1).Values.Last());
+        }
+
+        [Fact]
+        public void DeleteExaminationRemovesTheCheckedExamsAfterConfirmation()
+        {
+            string db = FreshDatabase();
+            int patient = ExamJobs.InsertPatient(db);
+            int kept = ExamJobs.InsertExam(db, patient, new DateTime(2021, 1, 10));
+            int deleted = ExamJobs.InsertExam(db, patient, new DateTime(2022, 1, 10));
+            MainForm form = ExamJobs.Select(patient);
+            ExamJobs.CheckDates(form, "utExaminations", deleted);
+
+            ExamJobs.AnswerYesToDelete();
+            Assert.Empty(ExamJobs.Tool(form, "DeleteExamination"));
+
+            Assert.Equal(kept.ToString(), ExamJobs.Text(db, "select group_concat([ID]) from [ExaminationsTbl]"));
+            Assert.Equal(new[] { kept.ToString() }, C<UltraTree>(form, "utExaminations").Nodes.Cast<UltraTreeNode>().Select(n => n.Key));
+        }
+
+        [Fact]
+        public void CheckedExamDatesFillTheGridsShowFilledRowsAndStepThePulses()
+        {
+            string db = FreshDatabase();
+            int patient = ExamJobs.InsertPatient(db);
+            int exam1 = ExamJobs.InsertExam(db, patient, new DateTime(2020, 1, 10), "Ypsos", 180, "Varos", 80.0, "PERIFERIKES_Thesi1", 2);
+            int exam2 = ExamJobs.InsertExam(db, patient, new DateTime(2021, 3, 5), "Ypsos", 181, "PERIFERIKES_Thesi1", -1, "KoiliaRemarks", "ΜΑΛΑΚΗ");
+            MainForm form = ExamJobs.Select(patient);
+            Assert.Equal(2, C<UltraTree>(form, "utExaminations").Nodes.Count);
+            ExamJobs.CheckDates(form, "utExaminations", exam1, exam2);
+
+            UltraGrid swmatometrika = C<UltraGrid>(form, "ugSwmatometrika");
+            Assert.Equal(3, swmatometrika.DisplayLayout.Bands[0].Columns.Count);
+            Assert.Equal("Ύψος", swmatometrika.Rows[0].Cells[0].Value);
+            Assert.Equal("180", swmatometrika.Rows[0].Cells[1].Value);
+            Assert.Equal("181", swmatometrika.Rows[0].Cells[2].Value);
+            Assert.Equal("ΜΑΛΑΚΗ", ExamJobs.Column(C<UltraGrid>(form, "ugKoilia"), 2).Values.Last());
+
+            // Show filled rows only: the empty WHR row is hidden, the height row stays.
+            C<UltraOptionSet>(form, "uosExamWhatToShow").CheckedIndex = 1;
+            Call(form, "uosExamWhatToShow_ValueChanged", form, EventArgs.Empty);
+            Assert.False(swmatometrika.Rows[0].Hidden);
+            Assert.True(swmatometrika.Rows[3].Hidden);
+
+            // The pulse figure shows the first exam and steps to the second.
+            Infragistics.Win.Misc.UltraLabel label = C<Infragistics.Win.Misc.UltraLabel>(form, "ulSfixeis");
+            Assert.StartsWith("1/2", label.Text);
+            Call(form, "ubSfixeisNext_Click", form, EventArgs.Empty);
+            Assert.StartsWith("2/2", label.Text);
+            Assert.False(C<Control>(form, "ubSfixeisNext").Enabled);
+            Call(form, "ubSfixeisPrevious_Click", form, EventArgs.Empty);
+            Assert.StartsWith("1/2", label.Text);
+        }
+
+        [Fact]
+        public void PrintExaminationsFillsTheReportWithTheCheckedExams()
+        {
+            string db = FreshDatabase();
+            int patient = ExamJobs.InsertPatient(db);
+            int exam = ExamJobs.InsertExam(db, patient, new DateTime(2021, 3, 5), "Ypsos", 181, "KoiliaRemarks", "ΜΑΛΑΚΗ");
+            MainForm form = ExamJobs.Select(patient);
+            ExamJobs.CheckDates(form, "utExaminations", exam);
+
+            IList<string> printed = null;
+            ExamJobs.Reply<CardioData.WinForms.GaldaTor.ExaminationReport2>(report =>
+            {
+                printed = Get<CardioData.SelreRia.xrAima>(report, "aimareport").PrintingSystem.Document;
+                report.Close();
+            });
+            Assert.Empty(ExamJobs.Run(() => Call(form, "ubPrintExaminations_Click", form, EventArgs.Empty)));
+            ExamJobs.Rethrow();
+
+            Assert.Contains("ΑΝΑΦΟΡΑ ΕΞΕΤΑΣΕΩΝ ΤΟΥ: ΠΑΠΑΔΟΠΟΥΛΟΣ ΓΙΩΡΓΟΣ", printed);
+            Assert.Contains("Ύψος | 181", printed);
+            Assert.Contains(printed, line => line.EndsWith("| ΜΑΛΑΚΗ"));
+        }
+    }
+}
