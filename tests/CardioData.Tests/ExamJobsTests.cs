@@ -120,6 +120,30 @@ namespace CardioData.Tests
         }
 
         /// <summary>
+        /// The blood test's fields: the shipped database holds the practice's standard fields
+        /// (DefaultFieldsTbl rows named after ExetasisAimatosTbl's Field*/Color* columns; the
+        /// forms build their insert from them), here one, haemoglobin in the general tab; and one
+        /// user-added extra field, cholesterol in the lipid tab. Returns the extra field's ID.
+        /// </summary>
+        public static int BloodFields(string db)
+        {
+            Sql(db, "alter table [ExetasisAimatosTbl] add column [FieldHb] nvarchar(255)");
+            Sql(db, "alter table [ExetasisAimatosTbl] add column [ColorHb] int");
+            InsertRow(db, "DefaultFieldsTbl", "FieldOrder", 1, "FieldExamination", (int)Program.EXAMINATIONS.AIMATOS,
+                "FieldCategory", (int)Program.AIMATOS_CATEGORIES.GENIKH, "ShowField", 1, "FieldClientName", "Αιμοσφαιρίνη", "FieldName", "FieldHb");
+            return InsertRow(db, "ExtraFieldsTbl", "FieldOrder", 2, "FieldExamination", (int)Program.EXAMINATIONS.AIMATOS,
+                "FieldCategory", (int)Program.AIMATOS_CATEGORIES.LIPIDAIMIKO_PROFIL, "ShowField", 1, "FieldName", "Χοληστερίνη");
+        }
+
+        /// <summary>A blood test of the patient with its haemoglobin and its cholesterol (extra field) values.</summary>
+        public static int InsertBloodTest(string db, int patient, int extraField, DateTime date, string hb, string cholesterol)
+        {
+            int id = InsertRow(db, "ExetasisAimatosTbl", "PatientID", patient, "ExetasiDate", date, "FieldHb", hb, "ColorHb", 0, "AimatosRemarks", "");
+            InsertRow(db, "ExtraFieldsValuesTbl", "ExamID", id, "FieldExaminationID", extraField, "FieldValue", cholesterol, "FieldColor", 0);
+            return id;
+        }
+
+        /// <summary>
         /// Closes the error boxes the code shows, keeping their texts, until the returned timer is
         /// disposed (when the step is over, so no later step's box is taken).
         /// </summary>
@@ -288,7 +312,7 @@ namespace CardioData.Tests
             ExamJobs.Rethrow();
 
             Assert.Equal(patient.ToString(), ExamJobs.Text(db, "select [PatientID] from [AppointmentsTbl] where [Subject]=@p0", "ΕΠΑΝΕΞΕΤΑΣΗ"));
-            Assert.Equal(1L, ExamJobs.Sql(db, "select count(*) from [ExaminationsTbl] where [PatientID]=@p0", patient));
+            Assert.Equal("1", ExamJobs.Text(db, "select count(*) from [ExaminationsTbl] where [PatientID]=@p0", patient));
         }
 
         [Fact]
@@ -387,6 +411,129 @@ namespace CardioData.Tests
             Assert.Contains("ΑΝΑΦΟΡΑ ΕΞΕΤΑΣΕΩΝ ΤΟΥ: ΠΑΠΑΔΟΠΟΥΛΟΣ ΓΙΩΡΓΟΣ", printed);
             Assert.Contains("Ύψος | 181", printed);
             Assert.Contains(printed, line => line.EndsWith("| ΜΑΛΑΚΗ"));
+        }
+
+        [Fact]
+        public void InsertNewBloodTestWritesItsStandardAndExtraFields()
+        {
+            string db = FreshDatabase();
+            int patient = ExamJobs.InsertPatient(db);
+            int extra = ExamJobs.BloodFields(db);
+            MainForm form = ExamJobs.Select(patient);
+
+            ExamJobs.Reply<InsertNewExetasiAimatos>(dlg =>
+            {
+                C<UltraDateTimeEditor>(dlg, "udtExetasiDate").Value = new DateTime(2023, 2, 3);
+                C<UltraGrid>(dlg, "ugGenikiAimatos").Rows[0].Cells[3].Value = "14,2";
+                C<UltraGrid>(dlg, "ugLipidaimiko").Rows[0].Cells[3].Value = "210";
+                C<UltraTextEditor>(dlg, "uteRemarks").Text = "ΝΗΣΤΕΙΑ";
+                ExamJobs.AnswerDone();
+                Call(dlg, "ubInsertNewExetasi_Click", dlg, EventArgs.Empty);
+            });
+            Assert.Empty(ExamJobs.Tool(form, "InsertNewExetasiAimatos"));
+            ExamJobs.Rethrow();
+
+            string id = ExamJobs.Text(db, "select [ID] from [ExetasisAimatosTbl] where [PatientID]=@p0 and [FieldHb]='14,2' and [AimatosRemarks]='ΝΗΣΤΕΙΑ'", patient);
+            Assert.Equal("210", ExamJobs.Text(db, "select [FieldValue] from [ExtraFieldsValuesTbl] where [ExamID]=@p0 and [FieldExaminationID]=@p1", id, extra));
+            UltraTreeNode node = C<UltraTree>(form, "utExetasisAimatos").Nodes.Cast<UltraTreeNode>().Single();
+            Assert.Equal(id, node.Key);
+            Assert.Equal(new DateTime(2023, 2, 3).ToShortDateString(), node.Text);
+        }
+
+        [Fact]
+        public void EditBloodTestSavesTheCheckedTest()
+        {
+            string db = FreshDatabase();
+            int patient = ExamJobs.InsertPatient(db);
+            int extra = ExamJobs.BloodFields(db);
+            int test = ExamJobs.InsertBloodTest(db, patient, extra, new DateTime(2022, 5, 6), "13", "190");
+            MainForm form = ExamJobs.Select(patient);
+            ExamJobs.CheckDates(form, "utExetasisAimatos", test);
+
+            ExamJobs.Reply<EditExetasiAimatos>(dlg =>
+            {
+                UltraGrid geniki = C<UltraGrid>(dlg, "ugGenikiAimatos"), lipidaimiko = C<UltraGrid>(dlg, "ugLipidaimiko");
+                Assert.Equal("13", geniki.Rows[0].Cells[3].Value);
+                Assert.Equal("190", lipidaimiko.Rows[0].Cells[3].Value);
+                geniki.Rows[0].Cells[3].Value = "12";
+                lipidaimiko.Rows[0].Cells[3].Value = "230";
+                Call(dlg, "ubInsertNewExetasi_Click", dlg, EventArgs.Empty);
+                dlg.Close();
+            });
+            List<string> shown = ExamJobs.Tool(form, "EditExetasiAimatos");
+            ExamJobs.Rethrow();
+
+            Assert.Equal(new[] { "Η ενημέρωση των στοιχείων της εξέτασης αίματος\nολοκληρώθηκε επιτυχώς!" }, shown);
+            Assert.Equal("12", ExamJobs.Text(db, "select [FieldHb] from [ExetasisAimatosTbl] where [ID]=@p0", test));
+            Assert.Equal("230", ExamJobs.Text(db, "select group_concat([FieldValue]) from [ExtraFieldsValuesTbl] where [ExamID]=@p0", test));
+            Assert.Equal(test.ToString(), C<UltraTree>(form, "utExetasisAimatos").Nodes.Cast<UltraTreeNode>().Single().Key);
+        }
+
+        [Fact]
+        public void DeleteBloodTestsRemovesTheCheckedTestsAndTheirExtraValues()
+        {
+            string db = FreshDatabase();
+            int patient = ExamJobs.InsertPatient(db);
+            int extra = ExamJobs.BloodFields(db);
+            int kept = ExamJobs.InsertBloodTest(db, patient, extra, new DateTime(2021, 5, 6), "13", "190");
+            int deleted = ExamJobs.InsertBloodTest(db, patient, extra, new DateTime(2022, 5, 6), "12", "230");
+            MainForm form = ExamJobs.Select(patient);
+            ExamJobs.CheckDates(form, "utExetasisAimatos", deleted);
+
+            ExamJobs.AnswerYesToDelete();
+            Assert.Empty(ExamJobs.Tool(form, "DeleteExetasiAimatos"));
+
+            Assert.Equal(kept.ToString(), ExamJobs.Text(db, "select group_concat([ID]) from [ExetasisAimatosTbl]"));
+            Assert.Equal(kept.ToString(), ExamJobs.Text(db, "select group_concat([ExamID]) from [ExtraFieldsValuesTbl]"));
+            Assert.Equal(new[] { kept.ToString() }, C<UltraTree>(form, "utExetasisAimatos").Nodes.Cast<UltraTreeNode>().Select(n => n.Key));
+        }
+
+        [Fact]
+        public void CheckedBloodTestDatesFillTheTabsAndShowFilledRows()
+        {
+            string db = FreshDatabase();
+            int patient = ExamJobs.InsertPatient(db);
+            int extra = ExamJobs.BloodFields(db);
+            int test1 = ExamJobs.InsertBloodTest(db, patient, extra, new DateTime(2021, 5, 6), "13", "190");
+            int test2 = ExamJobs.InsertBloodTest(db, patient, extra, new DateTime(2022, 5, 6), "", "230");
+            MainForm form = ExamJobs.Select(patient);
+            ExamJobs.CheckDates(form, "utExetasisAimatos", test1, test2);
+
+            UltraGrid geniki = C<UltraGrid>(form, "ugGenikiAimatos"), lipidaimiko = C<UltraGrid>(form, "ugLipidaimiko");
+            Assert.Equal(3, geniki.DisplayLayout.Bands[0].Columns.Count);
+            Assert.Equal(new object[] { "Αιμοσφαιρίνη", "13", "" }, new[] { 0, 1, 2 }.Select(c => geniki.Rows[0].Cells[c].Value));
+            Assert.Equal(new object[] { "Χοληστερίνη", "190", "230" }, new[] { 0, 1, 2 }.Select(c => lipidaimiko.Rows[0].Cells[c].Value));
+
+            // Only the second test: its haemoglobin is empty, so "filled rows only" hides the row.
+            ExamJobs.CheckDates(form, "utExetasisAimatos", test2);
+            C<UltraOptionSet>(form, "uosExetasisAimatosWhatToShow").CheckedIndex = 1;
+            Call(form, "uosExetasisAimatosWhatToShow_ValueChanged", form, EventArgs.Empty);
+            Assert.True(geniki.Rows[0].Hidden);
+            Assert.False(lipidaimiko.Rows[0].Hidden);
+        }
+
+        [Fact]
+        public void PrintBloodTestsFillsTheReportWithStandardAndExtraFields()
+        {
+            string db = FreshDatabase();
+            int patient = ExamJobs.InsertPatient(db);
+            int extra = ExamJobs.BloodFields(db);
+            int test = ExamJobs.InsertBloodTest(db, patient, extra, new DateTime(2022, 5, 6), "13", "190");
+            MainForm form = ExamJobs.Select(patient);
+            ExamJobs.CheckDates(form, "utExetasisAimatos", test);
+
+            IList<string> printed = null;
+            ExamJobs.Reply<CardioData.WinForms.GaldaTor.AimatosReport2>(report =>
+            {
+                printed = Get<CardioData.SelreRia.xrAima>(report, "aimareport").PrintingSystem.Document;
+                report.Close();
+            });
+            Assert.Empty(ExamJobs.Run(() => Call(form, "ubPrintExetasisAimatos_Click", form, EventArgs.Empty)));
+            ExamJobs.Rethrow();
+
+            Assert.Contains("ΕΞΕΤΑΣΕΙΣ ΑΙΜΑΤΟΣ ΤΟΥ: ΠΑΠΑΔΟΠΟΥΛΟΣ ΓΙΩΡΓΟΣ", printed);
+            Assert.Contains("Αιμοσφαιρίνη | 13", printed);
+            Assert.Contains("Χοληστερίνη | 190", printed);
         }
     }
 }
