@@ -1502,6 +1502,20 @@ namespace CardioData
 
                     break;
 
+                case "EditFarmakeutikiAgogi":
+
+                    if (ugFarmakeutikesAgoges.ActiveRow != null)
+                        ugFarmakeutikesAgoges_ClickCellButton(sender, new CellEventArgs(ugFarmakeutikesAgoges.ActiveRow.Cells[0]));
+
+                    break;
+
+                case "DeleteFarmakeutikesAgoges":
+
+                    if (ugFarmakeutikesAgoges.ActiveRow != null)
+                        ugFarmakeutikesAgoges_ClickCellButton(sender, new CellEventArgs(ugFarmakeutikesAgoges.ActiveRow.Cells[2]));
+
+                    break;
+
                 case "DeleteExamination": // #35
 
                     if (this.spID != -1)

@@ -774,3 +774,13 @@ insert into [TameiaTbl] ([ArxikaTameiou], [PosostoMeiwsis]) values ('ΤΑΜΕΙ�
 insert into [TameiaTbl] ([ArxikaTameiou], [PosostoMeiwsis]) values ('ΤΑΜΕΙΟ ΝΟΜΙΚΩΝ', 0);
 insert into [TameiaTbl] ([ArxikaTameiou], [PosostoMeiwsis]) values ('Ο.Α.Ε.Ε.', 0);
 insert into [TameiaTbl] ([ArxikaTameiou], [PosostoMeiwsis]) values ('ΠΑΝΕΠΙΣΤΗΜΙΟ', 0);
+
+-- The stress-test stages: nothing in the program adds them, InsertNewTestKoposis builds one grid
+-- row per stage from this table. The Bruce protocol (speed km/h, slope %, minutes).
+insert into [StadiaTK] ([StadioOrder], [StadioName], [StadioSpeed], [StadioKlisi], [StadioDiarkeia]) values (1, '1', 2.7, 10, 3);
+insert into [StadiaTK] ([StadioOrder], [StadioName], [StadioSpeed], [StadioKlisi], [StadioDiarkeia]) values (2, '2', 4.0, 12, 3);
+insert into [StadiaTK] ([StadioOrder], [StadioName], [StadioSpeed], [StadioKlisi], [StadioDiarkeia]) values (3, '3', 5.5, 14, 3);
+insert into [StadiaTK] ([StadioOrder], [StadioName], [StadioSpeed], [StadioKlisi], [StadioDiarkeia]) values (4, '4', 6.8, 16, 3);
+insert into [StadiaTK] ([StadioOrder], [StadioName], [StadioSpeed], [StadioKlisi], [StadioDiarkeia]) values (5, '5', 8.0, 18, 3);
+insert into [StadiaTK] ([StadioOrder], [StadioName], [StadioSpeed], [StadioKlisi], [StadioDiarkeia]) values (6, '6', 8.9, 20, 3);
+insert into [StadiaTK] ([StadioOrder], [StadioName], [StadioSpeed], [StadioKlisi], [StadioDiarkeia]) values (7, '7', 9.7, 22, 3);

@@ -21,7 +21,7 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class CellEventArgs : EventArgs
     {
-        internal CellEventArgs(UltraGridCell cell)
+        public CellEventArgs(UltraGridCell cell)
         {
             this.Cell = cell;
         }
