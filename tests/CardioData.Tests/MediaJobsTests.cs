@@ -263,6 +263,12 @@ namespace CardioData.Tests
             Call(form, "ThumbnailClick", thumbnail, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
             ViewSingleImage view = Application.OpenForms.OfType<ViewSingleImage>().Single();
             Assert.Equal(Get<FileInfo[]>(form, "imageFilesOfPatient")[1].FullName, view.selectedImageFI.FullName);
+            Assert.EndsWith("Διαστάσεις: 40 X 30", Get<Control>(view, "ulImageInfo").Text);
+            // Its print button previews the image's page (no printer here to print on).
+            Call(view, "ubPrint_Click", view, EventArgs.Empty);
+            Infragistics.Win.Printing.UltraPrintPreviewDialog preview = Get<Infragistics.Win.Printing.UltraPrintPreviewDialog>(view, "uppdPrintImage");
+            Assert.Equal(1, preview.PrintPreviewControl.PageCount);
+            preview.Close();
             view.Close();
         }
 
