@@ -237,9 +237,9 @@ namespace CardioData.Tests
             MainForm form = PatientWithFolders("imgs/a.png", "imgs/b.png");
             Tab(form, "tpImagesVideos");
             Tool(form, "SelectAllImages");
-            Assert.All(Get<UltraCheckEditor[]>(form, "imageCheckEditors"), c => Assert.True(c.Checked));
+            Assert.Equal(new[] { true, true }, Get<UltraCheckEditor[]>(form, "imageCheckEditors").Select(c => c.Checked));
             Tool(form, "UnselectAllImages");
-            Assert.All(Get<UltraCheckEditor[]>(form, "imageCheckEditors"), c => Assert.False(c.Checked));
+            Assert.Equal(new[] { false, false }, Get<UltraCheckEditor[]>(form, "imageCheckEditors").Select(c => c.Checked));
         }
 
         [Fact]
