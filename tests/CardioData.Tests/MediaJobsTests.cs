@@ -199,6 +199,16 @@ namespace CardioData.Tests
             // system (MONO_IOMAP maps managed file calls only), so the page lands beside the folder.
             string saved = Directory.GetFiles(Path.GetTempPath(), Path.GetFileName(root) + "*").Single();
             Assert.EndsWith(@"\p1\imgs\σάρωση.jpg", saved);
+
+            // For the checked exam, with names made by the program, the page is linked to the exam.
+            Settings.Default.ImagesAutoFileName = true;
+            Get<UltraTree>(form, "utExaminations").Nodes[0].CheckedState = CheckState.Checked;
+            Tab(form, "tpExams");
+            shown = null;
+            Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
+            Tool(form, "InsertImageFromScanner");
+            Assert.Contains("καταχωρήθηκε επιτυχώς", shown);
+            Assert.EndsWith(".jpg", (string)Sql("select ImgFileName from ExamImagesTbl where ExamID = 1"));
         }
 
         [Fact]
@@ -211,6 +221,18 @@ namespace CardioData.Tests
             Tool(form, "RefreshImagesPanel");
             Assert.Equal(3, Get<FileInfo[]>(form, "imageFilesOfPatient").Length);
             Assert.Equal(new[] { false, true, false }, Get<UltraCheckEditor[]>(form, "imageCheckEditors").Select(c => c.Checked));
+
+            // The exam's panel lists only the images linked to the checked exam.
+            MakeImage(Folder(Program.PATIENT_EXAM_IMAGE_FOLDER), "e1.png", Color.Red);
+            MakeImage(Folder(Program.PATIENT_EXAM_IMAGE_FOLDER), "other.png", Color.Red);
+            Sql("insert into ExamImagesTbl (ExamID, ImgFileName) values (1, 'e1.png')");
+            Get<UltraTree>(form, "utExaminations").Nodes[0].CheckedState = CheckState.Checked;
+            Call(form, "MainForm_ResizeEnd", form, EventArgs.Empty);
+            MakeImage(Folder(Program.PATIENT_EXAM_IMAGE_FOLDER), "e2.png", Color.Red);
+            Sql("insert into ExamImagesTbl (ExamID, ImgFileName) values (1, 'e2.png')");
+            Tab(form, "tpExams");
+            Tool(form, "RefreshImagesPanel");
+            Assert.Equal(new[] { "e1.png", "e2.png" }, Get<FileInfo[]>(form, "imageFilesOfPatientForExams").Select(f => f.Name).OrderBy(n => n));
         }
 
         [Fact]
@@ -229,6 +251,18 @@ namespace CardioData.Tests
             Tool(form, "DeleteSelectedImages");
             Assert.False(File.Exists(Path.Combine(Folder(Program.PATIENT_IMAGE_FOLDER), names[0])));
             Assert.Equal(names[1], Get<FileInfo[]>(form, "imageFilesOfPatient").Single().Name);
+
+            // An exam's checked image goes with its row.
+            MakeImage(Folder(Program.PATIENT_EXAM_IMAGE_FOLDER), "e1.png", Color.Red);
+            Sql("insert into ExamImagesTbl (ExamID, ImgFileName) values (1, 'e1.png')");
+            Get<UltraTree>(form, "utExaminations").Nodes[0].CheckedState = CheckState.Checked;
+            Call(form, "MainForm_ResizeEnd", form, EventArgs.Empty);
+            Get<UltraCheckEditor[]>(form, "imageCheckEditorsForExams")[0].Checked = true;
+            Tab(form, "tpExams");
+            Answer<MessageBoxConfirmDelete>(dlg => Get<Button>(dlg, "ubYes").PerformClick());
+            Tool(form, "DeleteSelectedImages");
+            Assert.False(File.Exists(Path.Combine(Folder(Program.PATIENT_EXAM_IMAGE_FOLDER), "e1.png")));
+            Assert.Equal(0L, Sql("select count(*) from ExamImagesTbl"));
         }
 
         [Fact]
