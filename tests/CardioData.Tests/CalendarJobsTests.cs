@@ -239,6 +239,20 @@ namespace CardioData.Tests
             Tool("EditAppointments");
             Assert.Equal("Νέο θέμα", Sql("select Subject from AppointmentsTbl"));
             Assert.StartsWith("Νέο θέμα", On(Monday).Single().Subject);
+
+            // One occurrence of a series, edited alone, is stored as its own row; the series stays.
+            Stored(Monday.AddDays(1).AddHours(12), "Σειρά", Daily(3));
+            Tool("RefreshCalendar");
+            info.SelectedAppointments.Add(On(Monday.AddDays(2)).Single());
+            Answer<MessageBoxChoices>(dlg => { dlg.ultraOptionSetChoices.CheckedIndex = 0; Call(dlg, "ubContinue_Click", dlg, EventArgs.Empty); });
+            Answer<EditAppointment>(dlg =>
+            {
+                Get<Control>(dlg, "uteSubject").Text = "Μόνο αυτό";
+                Call(dlg, "ubInsertAppointment_Click", dlg, EventArgs.Empty);
+            });
+            Tool("EditAppointments");
+            Assert.Equal(3L, Sql("select count(*) from AppointmentsTbl"));
+            Assert.Equal(new[] { "Σειρά", "Μόνο αυτό", "Σειρά" }, Enumerable.Range(1, 3).Select(d => On(Monday.AddDays(d)).Single().Subject.Split('\n')[0]));
         }
 
         [Fact]
