@@ -251,7 +251,8 @@ create table [ExetasiTameiouTbl] (
     [OrderOfAppearence] int,
     [IsActive] bit,
     [TypeOfExetasi] nvarchar(255),
-    [KostosExetasis] float
+    [KostosExetasis] float,
+    [ReportOnoma] nvarchar(255)
 );
 
 create table [ExetasisAimatosTbl] (

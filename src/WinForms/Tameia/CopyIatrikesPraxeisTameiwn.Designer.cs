@@ -8,7 +8,6 @@ namespace CardioData.WinForms.Tameia
         private Infragistics.Win.UltraWinTree.UltraTree ultraTreeIatrikesPraxis;
         private Infragistics.Win.UltraWinTree.UltraTree ultraTreeAvailableTameia;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor ultraComboEditorTameio;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceSelectAll;
         private Infragistics.Win.Misc.UltraButton ultraButtonCopy;
         private Infragistics.Win.Misc.UltraButton ultraButtonClose;
         private System.Windows.Forms.Label label5;
@@ -33,7 +32,6 @@ namespace CardioData.WinForms.Tameia
             this.ultraGroupBox2 = new Infragistics.Win.Misc.UltraGroupBox();
             this.ultraTreeAvailableTameia = new Infragistics.Win.UltraWinTree.UltraTree();
             this.ultraComboEditorTameio = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
-            this.uceSelectAll = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.ultraButtonCopy = new Infragistics.Win.Misc.UltraButton();
             this.ultraButtonClose = new Infragistics.Win.Misc.UltraButton();
             this.label5 = new System.Windows.Forms.Label();
@@ -44,7 +42,6 @@ namespace CardioData.WinForms.Tameia
             this.ultraGroupBox2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ultraTreeAvailableTameia)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraComboEditorTameio)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.uceSelectAll)).BeginInit();
             this.SuspendLayout();
             // 
             // label5
@@ -87,15 +84,6 @@ namespace CardioData.WinForms.Tameia
             this.ultraTreeIatrikesPraxis.Size = new System.Drawing.Size(384, 378);
             this.ultraTreeIatrikesPraxis.TabIndex = 0;
             this.ultraTreeIatrikesPraxis.BeforeSelect += new Infragistics.Win.UltraWinTree.BeforeNodeSelectEventHandler(this.ultraTree_BeforeSelect);
-            // 
-            // uceSelectAll
-            // 
-            this.uceSelectAll.Location = new System.Drawing.Point(12, 448);
-            this.uceSelectAll.Name = "uceSelectAll";
-            this.uceSelectAll.Size = new System.Drawing.Size(390, 20);
-            this.uceSelectAll.TabIndex = 2;
-            this.uceSelectAll.Text = "Επιλογή όλων των ιατρικών πράξεων";
-            this.uceSelectAll.CheckedChanged += new System.EventHandler(this.uceSelectAll_CheckedChanged);
             // 
             // ultraGroupBox2
             // 
@@ -154,7 +142,6 @@ namespace CardioData.WinForms.Tameia
             this.Controls.Add(this.ultraButtonClose);
             this.Controls.Add(this.ultraButtonCopy);
             this.Controls.Add(this.ultraGroupBox2);
-            this.Controls.Add(this.uceSelectAll);
             this.Controls.Add(this.ultraGroupBox1);
             this.Controls.Add(this.ultraComboEditorTameio);
             this.Controls.Add(this.label5);
@@ -174,7 +161,6 @@ namespace CardioData.WinForms.Tameia
             this.ultraGroupBox2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ultraTreeAvailableTameia)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraComboEditorTameio)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.uceSelectAll)).EndInit();
             this.ResumeLayout(false);
         }
     }

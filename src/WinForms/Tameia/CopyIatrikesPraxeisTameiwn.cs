@@ -13,8 +13,7 @@ namespace CardioData.WinForms.Tameia
     /// <summary>
     /// Αντιγραφή των ιατρικών πράξεων ενός ταμείου σε άλλα ταμεία. Ο χρήστης επιλέγει το ταμείο
     /// προέλευσης, τσεκάρει τις πράξεις του που θα αντιγραφούν και τα ταμεία προορισμού. Κάθε
-    /// πράξη γράφεται ως νέα εγγραφή του ταμείου προορισμού, εκτός αν εκείνο έχει ήδη πράξη με
-    /// το ίδιο όνομα.
+    /// πράξη γράφεται ως νέα εγγραφή του ταμείου προορισμού.
     /// </summary>
     public partial class CopyIatrikesPraxeisTameiwn : System.Windows.Forms.Form
     {
@@ -89,15 +88,6 @@ namespace CardioData.WinForms.Tameia
         {
             this.LoadTameiaOnTree();
             this.LoadPraxisTameiou();
-            this.uceSelectAll.Checked = false;
-        }
-
-        private void uceSelectAll_CheckedChanged(object sender, EventArgs e)
-        {
-            foreach (UltraTreeNode node in this.ultraTreeIatrikesPraxis.Nodes)
-            {
-                node.CheckedState = this.uceSelectAll.Checked ? CheckState.Checked : CheckState.Unchecked;
-            }
         }
 
         private List<int> GetCheckedKeys(UltraTree tree)
@@ -164,7 +154,6 @@ namespace CardioData.WinForms.Tameia
                 DataTable table = dsAll.Tables["praxeistameiou"];
 
                 int copied = 0;
-                int skipped = 0;
                 foreach (DataRow source in this.ds.Tables["praxeistameiou"].Rows)
                 {
                     if (!praxeisIDs.Contains((int) source["ID"]))
@@ -173,20 +162,6 @@ namespace CardioData.WinForms.Tameia
                     }
                     foreach (int tameioID in tameiaIDs)
                     {
-                        bool exists = false;
-                        foreach (DataRow existing in table.Rows)
-                        {
-                            if (existing.RowState != DataRowState.Deleted && ((int) existing["TameioID"]) == tameioID && ((string) existing["OnomaPraxis"]) == ((string) source["OnomaPraxis"]))
-                            {
-                                exists = true;
-                                break;
-                            }
-                        }
-                        if (exists)
-                        {
-                            skipped++;
-                            continue;
-                        }
                         // Every column is copied but the key and the fund; the copy starts as
                         // not opened, as a new act does.
                         DataRow copy = table.NewRow();
@@ -222,12 +197,7 @@ namespace CardioData.WinForms.Tameia
                 }
                 this.Cursor = Cursors.Default;
 
-                string message = "Αντιγράφηκαν " + copied.ToString() + " ιατρικές πράξεις.";
-                if (skipped > 0)
-                {
-                    message += "\n" + skipped.ToString() + " ιατρικές πράξεις υπήρχαν ήδη στα ταμεία προορισμού και δεν αντιγράφηκαν.";
-                }
-                Functions.ShowCustomMessageBox(message);
+                Functions.ShowCustomMessageBox("Αντιγράφηκαν " + copied.ToString() + " ιατρικές πράξεις.");
             }
             catch (Exception exc)
             {

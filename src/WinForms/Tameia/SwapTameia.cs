@@ -137,12 +137,6 @@ namespace CardioData.WinForms.Tameia
                 return;
             }
             DataRow row = this.ds.Tables["patients"].Rows.Find(patientID);
-            if (row == null)
-            {
-                Functions.ShowCustomMessageBox("Ο ασθενής έχει διαγραφεί από τα δεδομένα!");
-                this.LoadData();
-                return;
-            }
 
             try
             {
