@@ -665,6 +665,7 @@ create table [TameiaEntriesTbl] (
 create table [TameiaTbl] (
     [ID] integer primary key autoincrement,
     [ArxikaTameiou] nvarchar(255),
+    [Name] nvarchar(255),
     [PosostoMeiwsis] money
 );
 
@@ -775,3 +776,5 @@ insert into [TameiaTbl] ([ArxikaTameiou], [PosostoMeiwsis]) values ('ΤΑΜΕΙ�
 insert into [TameiaTbl] ([ArxikaTameiou], [PosostoMeiwsis]) values ('ΤΑΜΕΙΟ ΝΟΜΙΚΩΝ', 0);
 insert into [TameiaTbl] ([ArxikaTameiou], [PosostoMeiwsis]) values ('Ο.Α.Ε.Ε.', 0);
 insert into [TameiaTbl] ([ArxikaTameiou], [PosostoMeiwsis]) values ('ΠΑΝΕΠΙΣΤΗΜΙΟ', 0);
+-- The act price list names each fund by Name and initials; the initials stand for both here.
+update [TameiaTbl] set [Name] = [ArxikaTameiou];

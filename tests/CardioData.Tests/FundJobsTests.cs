@@ -5,6 +5,7 @@ using System.Data.SqlServerCe;
 using System.Linq;
 using System.Windows.Forms;
 using CardioData.WinForms;
+using CardioData.Properties;
 using CardioData.WinForms.Tameia;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
@@ -170,6 +171,126 @@ namespace CardioData.Tests
             Assert.Equal("ΣΤΗΘΑΓΧΗ", row["EntryName"]);
             Assert.Equal((int)Program.TYPE_OF_TAMEIA_ENTRIES.DIAGNOSI_PRAXIS, row["EntryType"]);
             Assert.True((bool)row["EntryIsActive"]);
+        }
+
+        [Fact]
+        public void EditFundEntriesRenamesButNotOntoAnotherEntryAndDeletes()
+        {
+            FreshDatabase();
+            int renamed = Insert("TameiaEntriesTbl", "EntryName", "ΑΡΡΥΘΜΙΑ", "EntryType", 0, "EntryIsActive", true);
+            int gone = Insert("TameiaEntriesTbl", "EntryName", "ΣΤΗΘΑΓΧΗ", "EntryType", 0, "EntryIsActive", true);
+            MainForm form = MainFormBehindLicence();
+            List<string> shown = new List<string>();
+            Answer<EditEntryTameiou>(dlg =>
+            {
+                Get<UltraTree>(dlg, "ultraTreeEntryType").Nodes["0"].CheckedState = CheckState.Checked;
+                UltraTree entries = Get<UltraTree>(dlg, "ultraTreeSelectedTypeEntries");
+                entries.Nodes[renamed.ToString()].CheckedState = CheckState.Checked;
+                Get<UltraTextEditor>(dlg, "ultraTextEditorNewEntryName").Text = "ΣΤΗΘΑΓΧΗ";
+                Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); });
+                Call(dlg, "ultraButtonInsert_Click", dlg, EventArgs.Empty);
+                Get<UltraTextEditor>(dlg, "ultraTextEditorNewEntryName").Text = "ΚΟΛΠΙΚΗ ΜΑΡΜΑΡΥΓΗ";
+                Call(dlg, "ultraButtonInsert_Click", dlg, EventArgs.Empty);
+                entries.Nodes[gone.ToString()].CheckedState = CheckState.Checked;
+                Answer<MessageBoxConfirmDelete>(box => box.DialogResult = DialogResult.Yes);
+                Call(dlg, "ultraButtonDelete_Click", dlg, EventArgs.Empty);
+                dlg.Close();
+            });
+            Click(form, "EditEggrafesTameiwn");
+
+            Assert.Equal(new[] { "Η εγγραφή που θέλετε να εισάγετε υπάρχει ήδη. Παρακαλώ εισάγετε μια καινούργια ονομασία" }, shown);
+            Assert.Equal(new[] { renamed + " ΚΟΛΠΙΚΗ ΜΑΡΜΑΡΥΓΗ" }, Rows("select * from TameiaEntriesTbl").Select(r => r["ID"] + " " + r["EntryName"]));
+        }
+
+        [Fact]
+        public void EditFundActsRepricesAndDeletesTheCheckedAct()
+        {
+            FreshDatabase();
+            int repriced = AddAct(OPAD, "ΗΚΓ", 10);
+            int gone = AddAct(OPAD, "ΥΠΕΡΗΧΟΣ", 40);
+            MainForm form = MainFormBehindLicence();
+            string node = null;
+            Answer<EditPraxiTameiou>(dlg =>
+            {
+                Get<UltraComboEditor>(dlg, "ultraComboEditorTameio2").Value = OPAD;
+                UltraTree acts = Get<UltraTree>(dlg, "ultraTreeIatrikesPraxis");
+                acts.Nodes[repriced.ToString()].CheckedState = CheckState.Checked;
+                Get<UltraTextEditor>(dlg, "ultraTextEditorOnomaPraxis").Text = "ΗΚΓ ΗΡΕΜΙΑΣ";
+                Get<UltraCurrencyEditor>(dlg, "ultraCurrencyEditorKostosPraxis").Value = 15M;
+                Call(dlg, "ultraButtonInserIatrikiPraxi_Click", dlg, EventArgs.Empty);
+                node = acts.Nodes[repriced.ToString()].Text;
+                acts.Nodes[repriced.ToString()].CheckedState = CheckState.Unchecked;
+                acts.Nodes[gone.ToString()].CheckedState = CheckState.Checked;
+                Answer<MessageBoxConfirmDelete>(box => box.DialogResult = DialogResult.Yes);
+                Call(dlg, "ultraButtonDelete_Click", dlg, EventArgs.Empty);
+                dlg.Close();
+            });
+            Click(form, "EditPraxeisTameiwn");
+
+            Assert.StartsWith("ΗΚΓ ΗΡΕΜΙΑΣ (Κ: 15", node);
+            Assert.Equal(new[] { "ΗΚΓ ΗΡΕΜΙΑΣ 15" }, Rows("select * from IatrikesPraxisTameiouTbl").Select(r => r["OnomaPraxis"] + " " + r["KostosPraxisTameiou"]));
+        }
+
+        [Fact]
+        public void FundSettingsWriteTheReductionAndTheShownFunds()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            bool shownOpad = Settings.Default.ShowOPAD, shownOaee = Settings.Default.SHOW_OAEE;
+            try
+            {
+                Answer<TameiaSettings>(dlg =>
+                {
+                    Get<UltraNumericEditor>(dlg, "ultraNumericEditorOAEE").Value = 15.0;
+                    UltraTree tree = Get<UltraTree>(dlg, "ultraTree1");
+                    tree.Nodes[0].CheckedState = CheckState.Unchecked;
+                    tree.Nodes[15].CheckedState = CheckState.Checked;
+                    Call(dlg, "ubApplySettings_Click", dlg, EventArgs.Empty);
+                });
+                Click(form, "TameiaSettings");
+
+                Assert.Equal(15m, Rows("select * from TameiaTbl where ID=" + OAEE).Single()["PosostoMeiwsis"]);
+                Assert.False(Settings.Default.ShowOPAD);
+                Assert.True(Settings.Default.SHOW_OAEE);
+            }
+            finally
+            {
+                Settings.Default.ShowOPAD = shownOpad;
+                Settings.Default.SHOW_OAEE = shownOaee;
+                Settings.Default.Save();
+            }
+        }
+
+        [Fact]
+        public void FundPrintoutTextsAndApplicationWordingAreSaved()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            string header = Settings.Default.OpadEpiskepsisHeaderLeft, wording = Settings.Default.OPADAitisi1;
+            try
+            {
+                Answer<TameiaStringSettings>(dlg =>
+                {
+                    Get<UltraTextEditor>(dlg, "ultraTextEditorOpadEpiskepsisHeaderLeft").Text = "ΙΑΤΡΕΙΟ Χ";
+                    Call(dlg, "ultraButtonApply_Click", dlg, EventArgs.Empty);
+                });
+                Click(form, "TameiaStringSettings");
+                Answer<AitisiSettings>(dlg =>
+                {
+                    Get<UltraTextEditor>(dlg, "uteOPADAitisi1").Text = "ΠΡΟΣ ΤΟΝ Ο.Π.Α.Δ.";
+                    Call(dlg, "ultraButtonApply_Click", dlg, EventArgs.Empty);
+                });
+                Click(form, "TameiaAitisisSettings");
+
+                Assert.Equal("ΙΑΤΡΕΙΟ Χ", Settings.Default.OpadEpiskepsisHeaderLeft);
+                Assert.Equal("ΠΡΟΣ ΤΟΝ Ο.Π.Α.Δ.", Settings.Default.OPADAitisi1);
+            }
+            finally
+            {
+                Settings.Default.OpadEpiskepsisHeaderLeft = header;
+                Settings.Default.OPADAitisi1 = wording;
+                Settings.Default.Save();
+            }
         }
 
         // ---- helpers ----
