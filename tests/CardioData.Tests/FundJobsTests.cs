@@ -293,6 +293,92 @@ namespace CardioData.Tests
             }
         }
 
+        [Fact]
+        public void NewOaeeClaimWritesTheCheckedActsWithTheFundShare()
+        {
+            FreshDatabase();
+            Exec("update TameiaTbl set PosostoMeiwsis=25 where ID=" + OAEE);
+            int act = AddAct(OAEE, "ΗΚΓ", 20);
+            int doc = AddDoctor("Νίκος", "Παππάς");
+            MainForm form = MainFormBehindLicence();
+            List<string> shown = new List<string>();
+            Answer<InsertOAEEPraxi>(dlg =>
+            {
+                Get<UltraComboEditor>(dlg, "uceDoctor").Value = doc;
+                Get<UltraTextEditor>(dlg, "uteArithmosParapemptikou").Text = "P-1";
+                Get<UltraTextEditor>(dlg, "uteDeltioParoxis").Text = "D-1";
+                // No act checked in the grid: refused.
+                Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); });
+                Call(dlg, "ultraButtonInsert_Click", dlg, EventArgs.Empty);
+                UltraGrid grid = Get<UltraGrid>(dlg, "ugPraxeis");
+                grid.Rows[0].Cells[4].Value = 2;
+                grid.Rows[0].Cells[0].Value = true;
+                Call(dlg, "ugPraxeis_CellChange", grid, CellArgs(grid.Rows[0].Cells[0]));
+                Answer<MessageBoxChoices>(box => Call(box, "ubContinue_Click", box, EventArgs.Empty));
+                Call(dlg, "ultraButtonInsert_Click", dlg, EventArgs.Empty);
+            });
+            Click(form, "NewOAEEPraxi");
+
+            Assert.Equal(new[] { "Δεν έχετε επιλέξει κάποια ιατρική πράξη από τον πίνακα των πράξεων..." }, shown);
+            DataRow row = Rows("select * from OAEE_PraxisTbl").Single();
+            Assert.Equal(doc, row["DocID"]);
+            Assert.Equal(act + "X2X", row["PraxiID"]);
+            Assert.Equal(new object[] { 40.0, 10.0, 30.0 }, new[] { row["OlikoPoso"], row["PosoSymmetoxis"], row["AitoumenoPoso"] });
+            Assert.Equal("P-1 D-1", row["ArithmosParapemptikou"] + " " + row["ArithmosDeltiouParoxis"]);
+        }
+
+        [Fact]
+        public void OaeeClaimListOpensTheClaimForEditingAndDeletesIt()
+        {
+            FreshDatabase();
+            int praxi = AddClaim(AddAct(OAEE, "ΗΚΓ", 20), AddDoctor("Νίκος", "Παππάς"));
+            MainForm form = MainFormBehindLicence();
+            string listed = null, edited = null;
+            int left = -1;
+            Answer<ViewPraxeisOAEE>(dlg =>
+            {
+                UltraGrid grid = Get<UltraGrid>(dlg, "ugPraxis");
+                listed = grid.Rows[0].Cells[3].Value + " / " + grid.Rows[0].Cells[4].Value;
+                Answer<EditOAEEPraxi>(edit =>
+                {
+                    Get<UltraTextEditor>(edit, "uteArithmosParapemptikou").Text = "P-2";
+                    Call(edit, "ultraButtonInsert_Click", edit, EventArgs.Empty);
+                });
+                Call(dlg, "ugPraxis_ClickCellButton", grid, CellArgs(grid.Rows[0].Cells[2]));
+                edited = (string)grid.Rows[0].Cells[6].Value;
+                Answer<MessageBoxConfirmDelete>(box => box.DialogResult = DialogResult.Yes);
+                Call(dlg, "ugPraxis_ClickCellButton", grid, CellArgs(grid.Rows[0].Cells[1]));
+                left = grid.Rows.Count;
+                dlg.Close();
+            });
+            Click(form, "EditOAEEPraxeis");
+
+            Assert.StartsWith("ΗΚΓ", listed);
+            Assert.EndsWith("/ Παππάς Νίκος", listed);
+            Assert.Equal("P-2", edited);
+            Assert.Equal(0, left);
+            Assert.Empty(Rows("select * from OAEE_PraxisTbl"));
+        }
+
+        [Fact]
+        public void OaeeListForPrintHandsTheMonthsClaimsToTheReport()
+        {
+            FreshDatabase();
+            int doc = AddDoctor("Νίκος", "Παππάς");
+            AddClaim(AddAct(OAEE, "ΗΚΓ", 20), doc);
+            MainForm form = MainFormBehindLicence();
+            Shown(form);
+            string report = null, error = null;
+            Answer<MessageBoxError>(box => { error = box.ultraLabelMessage.Text; box.Close(); });
+            Answer<ViewPraxeisOAEEForPrint>(dlg => { report = Get<Microsoft.Reporting.WinForms.ReportViewer>(dlg, "reportViewer1").ReportText; dlg.Close(); });
+            Click(form, "PrintOAEEList");
+
+            Assert.Null(error);
+            Assert.Contains("iatros: Παππάς Νίκος", report);
+            Assert.Contains("parapemptiko: P-1", report);
+            Assert.Contains("totalAitoumeno: " + 30.0.ToString("0.00") + " €", report);
+        }
+
         // ---- helpers ----
 
         private static void Click(MainForm form, string key)
@@ -349,6 +435,34 @@ namespace CardioData.Tests
         private static int AddPatient(int tameio)
         {
             return Insert("PatientsTbl", "lName", "Γεωργίου", "fName", "Ελένη", "AsfalistikoTameio", tameio, "KwdikosTameiou", "T1", "KwdikosMelous", "M1");
+        }
+
+        private static int AddClaim(int act, int doc)
+        {
+            return Insert("OAEE_PraxisTbl", "EktelesiDate", DateTime.Today, "DocID", doc, "ArithmosParapemptikou", "P-1", "OlikoPoso", 40.0,
+                "ArithmosDeltiouParoxis", "D-1", "DeltioDate", DateTime.Today, "PosoSymmetoxis", 10.0, "AitoumenoPoso", 30.0, "PraxiID", act + "X2X");
+        }
+
+        private static void Exec(string sql)
+        {
+            using (SqlCeCommand cmd = new SqlCeCommand(sql, Program.sqlCeConn))
+            {
+                cmd.Connection.Open();
+                try { cmd.ExecuteNonQuery(); } finally { cmd.Connection.Close(); }
+            }
+        }
+
+        /// <summary>The event arguments the grid gives its cell events (made by the grid itself in a click).</summary>
+        private static CellEventArgs CellArgs(UltraGridCell cell)
+        {
+            return (CellEventArgs)Activator.CreateInstance(typeof(CellEventArgs), System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new object[] { cell }, null);
+        }
+
+        /// <summary>The main window's Shown: it reads the doctor's own data, here already filled in.</summary>
+        private static void Shown(MainForm form)
+        {
+            Exec("update UserDocDataTbl set IsUpdated=1, Surname='Ιατρίδης', Name='Γιάννης', AFM='123456789'");
+            Call(form, "MainForm_Shown", form, EventArgs.Empty);
         }
 
         private static int AddDoctor(string name, string surname)
