@@ -9,6 +9,7 @@ using System.Linq;
 using System.Windows.Forms;
 using CardioData.Properties;
 using CardioData.WinForms;
+using CardioData.WinForms.DataBaseManagment;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinToolbars;
@@ -369,6 +370,102 @@ namespace CardioData.Tests
 
             Assert.Equal(before, EnabledTools(toolbars));
             Assert.False(toolbars.Tools["InsertNewPatient"].SharedProps.Enabled);
+        }
+
+        /// <summary>
+        /// The other CardioData database is an Access file: reading it meets the OleDb stand-in's
+        /// refusal, which the form reports as an invalid file; nothing is imported, nothing reset.
+        /// </summary>
+        [Fact]
+        public void ImportFromCardioDataEndsAtTheAccessRefusal()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            string file = Path.Combine(TempFolder(), "CardioData.mdb");
+            File.WriteAllText(file, "");
+            string shown = null;
+            ImportFromCardioDataForm(form, dlg =>
+            {
+                OpenFileDialog ofd = Get<OpenFileDialog>(dlg, "ofdDBFile");
+                ofd.FileName = file;
+                Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); dlg.Close(); });
+                Call(dlg, "ofdDBFile_FileOk", ofd, new System.ComponentModel.CancelEventArgs());
+            });
+
+            Assert.StartsWith("Το επιλεγμένο αρχείο βάσης δεν είναι έγκυρο!", shown);
+            Assert.Equal(1, Users().Rows.Count);
+        }
+
+        /// <summary>The EMR data folder holds EMR.mdb, an Access file: the import ends at the refusal.</summary>
+        [Fact]
+        public void ImportFromEmrAsksForTheFolderThenEndsAtTheAccessRefusal()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            string folder = TempFolder();
+            File.WriteAllText(Path.Combine(folder, "EMR.mdb"), "");
+            List<string> shown = new List<string>();
+            ImportFromCardioDataForm(form, dlg =>
+            {
+                Answer<ImportFromEMR>(emr =>
+                {
+                    Answer<MessageBoxError>(box =>
+                    {
+                        shown.Add(box.ultraLabelMessage.Text);
+                        box.Close();
+                        Set(emr, "selectedPath", folder);
+                        Set(emr, "pathSelected", true);
+                        Answer<MessageBoxError>(box2 => { shown.Add(box2.ultraLabelMessage.Text); box2.Close(); emr.Close(); dlg.Close(); });
+                        emr.BeginInvoke((Action)(() => Call(emr, "ubImportData_Click", emr, EventArgs.Empty)));
+                    });
+                    Call(emr, "ubImportData_Click", emr, EventArgs.Empty);
+                });
+                Call(dlg, "ubImportFromEmr_Click", dlg, EventArgs.Empty);
+            });
+
+            Assert.Equal(2, shown.Count);
+            Assert.Equal("Δεν έχετε επιλέξει τον φάκελο των δεδομένων...", shown[0]);
+            Assert.StartsWith("Το επιλεγμένο αρχείο βάσης δεν είναι έγκυρο!", shown[1]);
+            Assert.Equal(0, Count(Program.PatientsTable_Name));
+        }
+
+        /// <summary>The fund manager's database is an Access file: the import ends at the refusal.</summary>
+        [Fact]
+        public void ImportFromTameiaEndsAtTheAccessRefusal()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            string file = Path.Combine(TempFolder(), "TameiaManager.mdb");
+            File.WriteAllText(file, "");
+            string shown = null;
+            bool imported = true;
+            Answer<ImportFromTameiaManager>(dlg =>
+            {
+                OpenFileDialog ofd = Get<OpenFileDialog>(dlg, "ofdDBFile");
+                ofd.FileName = file;
+                Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); imported = dlg.imported; dlg.Close(); });
+                Call(dlg, "ofdDBFile_FileOk", ofd, new System.ComponentModel.CancelEventArgs());
+            });
+            Click(form, "ImportFromTameia");
+
+            Assert.StartsWith("Το επιλεγμένο αρχείο βάσης δεν είναι έγκυρο!", shown);
+            Assert.False(imported);
+            Assert.Equal(0, Count(Program.PatientsTable_Name));
+        }
+
+        private static void ImportFromCardioDataForm(MainForm form, Action<CardioData.WinForms.DataBaseManagment.ImportFromCardioData> act)
+        {
+            bool imported = true;
+            Answer<CardioData.WinForms.DataBaseManagment.ImportFromCardioData>(dlg => { act(dlg); imported = dlg.imported; });
+            Click(form, "ImportFromCardioData");
+            Assert.False(imported);
+        }
+
+        private static int Count(string table)
+        {
+            DataTable t = new DataTable();
+            new SqlCeDataAdapter("select * from " + table, Program.sqlCeConn).Fill(t);
+            return t.Rows.Count;
         }
 
         private static List<string> EnabledTools(UltraToolbarsManager toolbars)
