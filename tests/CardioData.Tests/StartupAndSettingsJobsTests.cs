@@ -468,6 +468,75 @@ namespace CardioData.Tests
             return t.Rows.Count;
         }
 
+        [Fact]
+        public void AppSettingsAppliesOptionsToTheMainWindowAndResetsTheDefaults()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            using (new KeptSettings())
+            {
+                int field = AddDefaultField("Αιμοσφαιρίνη");
+                Settings.Default.EXAM_Koilia = true;
+                Settings.Default.UseSimplePatientsList = false;
+                bool listedChecked = false;
+                Answer<AppSettings>(dlg =>
+                {
+                    Infragistics.Win.UltraWinTree.UltraTree geniki = Get<Infragistics.Win.UltraWinTree.UltraTree>(dlg, "utAimatos_Geniki");
+                    listedChecked = geniki.Nodes[field.ToString()].CheckedState == CheckState.Checked;
+                    geniki.Nodes[field.ToString()].CheckedState = CheckState.Unchecked;
+                    Get<UltraCheckEditor>(dlg, "uceExaminationShowKoilia").Checked = false;
+                    Get<UltraCheckEditor>(dlg, "uceUseSimplePatientsList").Checked = true;
+                    Call(dlg, "ubApply_Click", dlg, EventArgs.Empty);
+                });
+                Click(form, "AppSettings");
+
+                Assert.True(listedChecked);
+                Assert.False(Settings.Default.EXAM_Koilia);
+                Assert.True(Settings.Default.UseSimplePatientsList);
+                Assert.False(ShowField(field));
+                // Back on the main window through LoadSettingsForMainForm.
+                Assert.False(Get<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "utcAntikeimenikiExetasi").Tabs["Koilia"].Visible);
+
+                // The defaults: every field shown again and the options back to their defaults.
+                Answer<AppSettings>(dlg =>
+                {
+                    Answer<MessageBoxYesNo>(box => box.DialogResult = DialogResult.Yes);
+                    Call(dlg, "ubReset_Click", dlg, EventArgs.Empty);
+                });
+                Click(form, "AppSettings");
+
+                Assert.True(ShowField(field));
+                Assert.True(Settings.Default.EXAM_Koilia);
+                Assert.False(Settings.Default.UseSimplePatientsList);
+                Assert.True(Get<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "utcAntikeimenikiExetasi").Tabs["Koilia"].Visible);
+            }
+        }
+
+        private static int AddDefaultField(string name)
+        {
+            using (SqlCeCommand cmd = new SqlCeCommand("insert into DefaultFieldsTbl (FieldOrder, FieldExamination, FieldCategory, ShowField, FisiologikiTimi, FieldClientName, FieldName) values (0, @exam, @category, 1, '', @name, 'Field1')", Program.sqlCeConn))
+            {
+                cmd.Parameters.AddWithValue("@exam", (int)Program.EXAMINATIONS.AIMATOS);
+                cmd.Parameters.AddWithValue("@category", (int)Program.AIMATOS_CATEGORIES.GENIKH);
+                cmd.Parameters.AddWithValue("@name", name);
+                cmd.Connection.Open();
+                try
+                {
+                    cmd.ExecuteNonQuery();
+                    cmd.CommandText = "select @@identity";
+                    return Convert.ToInt32(cmd.ExecuteScalar());
+                }
+                finally { cmd.Connection.Close(); }
+            }
+        }
+
+        private static bool ShowField(int id)
+        {
+            DataTable t = new DataTable();
+            new SqlCeDataAdapter("select * from DefaultFieldsTbl where ID=" + id, Program.sqlCeConn).Fill(t);
+            return (bool)t.Rows[0]["ShowField"];
+        }
+
         private static List<string> EnabledTools(UltraToolbarsManager toolbars)
         {
             List<string> keys = new List<string>();
