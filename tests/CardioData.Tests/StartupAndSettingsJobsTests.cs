@@ -273,6 +273,7 @@ namespace CardioData.Tests
                 Settings.Default.SelectedNomos = 7;
                 Settings.Default.SQLDataSource = "Διακομιστής";
                 Settings.Default.AppLoadHolidays = true;
+                Settings.Default.EXAM_Koilia = false;
                 List<string> shown = new List<string>();
                 Assert.True((bool)Call(form, "WriteSettingsToFile", file));
                 Assert.True(new FileInfo(file).Length > 0);
@@ -280,6 +281,8 @@ namespace CardioData.Tests
                 Settings.Default.SelectedNomos = 2;
                 Settings.Default.SQLDataSource = "άλλος";
                 Settings.Default.AppLoadHolidays = false;
+                Settings.Default.EXAM_Koilia = true;
+                Assert.True(Get<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "utcAntikeimenikiExetasi").Tabs["Koilia"].Visible);
                 Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); });
                 Assert.True((bool)Call(form, "ReadSettingFromFile", file));
 
@@ -287,6 +290,8 @@ namespace CardioData.Tests
                 Assert.Equal(7, Settings.Default.SelectedNomos);
                 Assert.Equal("Διακομιστής", Settings.Default.SQLDataSource);
                 Assert.True(Settings.Default.AppLoadHolidays);
+                // The main window is refreshed from what was loaded.
+                Assert.False(Get<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "utcAntikeimenikiExetasi").Tabs["Koilia"].Visible);
             }
         }
 

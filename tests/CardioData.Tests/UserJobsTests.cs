@@ -14,8 +14,14 @@ using static CardioData.Tests.TestSupport;
 namespace CardioData.Tests
 {
     /// <summary>J-USR-*: the application users, from the ribbon of the main window.</summary>
-    public class UserJobsTests
+    public class UserJobsTests : IDisposable
     {
+        /// <summary>No test leaves a user logged in for the next.</summary>
+        public void Dispose()
+        {
+            LogOut();
+        }
+
         [Fact]
         public void LoginWithTheSeededAdministratorEnablesTheToolsAndTheUserTools()
         {
