@@ -3,5 +3,5 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build CardioData.sln -c Release -clp:ErrorsOnly -v q
-MONO_IOMAP=all xvfb-run -a mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
+ALSA_CONFIG_PATH="$PWD/tests/alsa-null.conf" MONO_IOMAP=all xvfb-run -a mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
   tests/CardioData.Tests/bin/Release/net48/CardioData.Tests.dll -parallel none -noappdomain

@@ -32,7 +32,8 @@ namespace CardioData.Tests
             ProgramFilesBesideTheRunner();
             string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "cdwvf.txt");
             string aside = file + ".aside";
-            if (File.Exists(file)) File.Move(file, aside);
+            File.Copy(file, aside, true);
+            File.Delete(file);
             try
             {
                 string shown = null;
@@ -42,7 +43,7 @@ namespace CardioData.Tests
             }
             finally
             {
-                if (File.Exists(aside)) File.Move(aside, file);
+                File.Copy(aside, file, true);
             }
         }
 
