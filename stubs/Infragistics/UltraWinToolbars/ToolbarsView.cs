@@ -273,6 +273,9 @@ namespace Infragistics.Win.UltraWinToolbars
 
             item.Name = tool.Key;
             item.Tag = tool;
+            // Mono's control host finalizer lays out its strip again and can fail once the
+            // display is gone; hosts are disposed with their strip instead.
+            if (item is ToolStripControlHost) GC.SuppressFinalize(item);
             if (large)
             {
                 item.TextImageRelation = TextImageRelation.ImageAboveText;
