@@ -7,6 +7,7 @@ using Infragistics.Win.UltraWinGrid;
 using System.Drawing.Printing;
 using CardioData.Classes;
 using CardioData.Properties;
+using Resources = CardioData.Properties.Resources;
 using Infragistics.Documents.Graphics;
 using Infragistics.Documents.Report;
 using Infragistics.Documents.Report.Grid;
@@ -567,7 +568,7 @@ namespace CardioData.WinForms.GaldaTor
                     // Title rows are 40 high, with the group image centred in column 0 and the
                     // name in column 1, bold at the header size.
                     ugAllGrid.Rows[gridCounter1].Height = 40;
-                    ugAllGrid.Rows[gridCounter1].Cells[0].Appearance.ImageBackground = CardioData.Properties.Resources.hxokardiografikes;
+                    ugAllGrid.Rows[gridCounter1].Cells[0].Appearance.ImageBackground = Resources.hxokardiografikes;
                     ugAllGrid.Rows[gridCounter1].Cells[0].Appearance.ImageBackgroundStyle = ImageBackgroundStyle.Centered;
                     ugAllGrid.Rows[gridCounter1].Cells[1].Appearance.FontData.SizeInPoints = (int)uneHeaders.Value;
                     ugAllGrid.Rows[gridCounter1].Cells[1].Appearance.FontData.Bold = DefaultableBoolean.True;
@@ -863,7 +864,7 @@ namespace CardioData.WinForms.GaldaTor
 						cell00.Background = new Background(new InfraGraphColor(exetaseisGrids[i].DisplayLayout.Override.RowAlternateAppearance.BackColor));
 						cell00.Borders = new Borders(Pens.Black);
 						cell00.Paddings.All = 5;
-						Image normalImage = new Image(CardioData.Properties.Resources.hxokardiografikes);
+						Image normalImage = new Image(Resources.hxokardiografikes);
 						cell00.AddImage(normalImage);
 						cell00.Alignment = Infragistics.Documents.Report.ContentAlignment.Right;
 
