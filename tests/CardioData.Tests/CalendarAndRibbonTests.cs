@@ -188,6 +188,42 @@ namespace CardioData.Tests
             }
         }
 
+        [Fact]
+        public void ADueReminderOpensTheProgramsReminderWindowOnce()
+        {
+            string db = FreshDatabase();
+            Appointment soon = new Appointment(DateTime.Now.AddMinutes(5), DateTime.Now.AddMinutes(35));
+            soon.Subject = "Υπενθύμιση";
+            soon.Reminder.Enabled = true;
+            soon.Reminder.DisplayInterval = 15;
+            soon.Reminder.DisplayIntervalUnits = DisplayIntervalUnits.Minutes;
+            InsertAppointment(db, soon, "");
+            MainForm form = MainFormBehindLicence();
+            Call(form, "LoadAppointmentsFromDataBase");
+            UltraCalendarInfo info = Get<UltraCalendarInfo>(form, "ucInfo");
+
+            // The reminder window plays reminder.wav from the program folder (see mb.wav below).
+            string sound = Path.Combine(Application.StartupPath, "reminder.wav");
+            bool ownSound = !File.Exists(sound);
+            if (ownSound) File.WriteAllBytes(sound, SilentWave());
+            try
+            {
+                // The calendar's reminder timer does this every few seconds.
+                Invoke(info, "CheckReminders", DateTime.Now);
+                Invoke(info, "CheckReminders", DateTime.Now);
+                Application.DoEvents();
+                CardioData.WinForms.InnAppointments.AppReminder reminder =
+                    Application.OpenForms.OfType<CardioData.WinForms.InnAppointments.AppReminder>().Single();
+                Assert.Single(reminder.allApps);
+                Assert.StartsWith("Υπενθύμιση", reminder.allApps[0].Subject);
+                reminder.Close();
+            }
+            finally
+            {
+                if (ownSound) File.Delete(sound);
+            }
+        }
+
         /// <summary>The menu a form's toolbars manager puts on one of its controls, opened and its
         /// item for a tool key clicked.</summary>
         private static void ClickContextTool(Control control, string key)
