@@ -244,6 +244,29 @@ namespace CardioData.Tests
         }
 
         [Fact]
+        public void InTheSimpleListTickingAPatientsNodeSelectsThePatient()
+        {
+            int id = AddPatient("Παπαδόπουλος", "Γεώργιος");
+            AddPatient("Πετρίδης", "Νίκος");
+            bool simple = Settings.Default.UseSimplePatientsList;
+            Settings.Default.UseSimplePatientsList = true;
+            try
+            {
+                MainForm main = LoadedMainForm();
+                Call(main, "ubP_Click", main, EventArgs.Empty);
+                Infragistics.Win.UltraWinTree.UltraTree list = Get<Infragistics.Win.UltraWinTree.UltraTree>(main, "utePatientsList");
+                Assert.Equal(2, list.Nodes.Count);
+                list.Nodes[id.ToString()].CheckedState = CheckState.Checked;
+                Assert.Equal(id, Get<int>(main, "spID"));
+                Assert.Equal("Παπαδόπουλος Γεώργιος", Get<Infragistics.Win.UltraWinGrid.UltraGrid>(main, "ugPatientGeneralData").Rows[0].Cells[1].Value);
+            }
+            finally
+            {
+                Settings.Default.UseSimplePatientsList = simple;
+            }
+        }
+
+        [Fact]
         public void ShowingOnlyFilledSectionsHidesTheEmptyDetailRows()
         {
             int id = AddPatient("Παπαδόπουλος", "Γεώργιος", dlg => Get<UltraTextEditor>(dlg, "uteAddress").Text = "Οδός 1");
