@@ -230,6 +230,7 @@ namespace CardioData.Tests
         {
             int category = AddEntry("EntryLists2Tbl", (int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY, "Αντιαιμοπεταλιακά");
             string master = Path.Combine(Application.StartupPath, "fdb.sdf");
+            File.Delete(master);
             using (SqliteConnection conn = new SqliteConnection("Data Source=" + master))
             {
                 conn.Open();
