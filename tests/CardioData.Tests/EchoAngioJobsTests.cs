@@ -39,6 +39,42 @@ namespace CardioData.Tests
             return id;
         }
 
+        /// <summary>Types a value into a grid's shown cell as the user does (the last row index is the new-row line).</summary>
+        private static void Type(UltraGrid grid, int row, int column, object value)
+        {
+            ((System.Windows.Forms.DataGridView)grid).Rows[row].Cells[column].Value = value;
+        }
+
+        /// <summary>Answers the next on-demand entry dialog: types the new entry's name, adds it, closes.</summary>
+        private static void AddEntry(string name)
+        {
+            Answer<CardioData.WinForms.InsertNewEntryOnDemand>(entry =>
+            {
+                C<UltraTextEditor>(entry, "ultraTextEditorNewEntryName").Text = name;
+                Call(entry, "ultraButtonInsert_Click", entry, EventArgs.Empty);
+                entry.Close();
+            });
+        }
+
+        private static int EntryID(string db, Program.TYPE_OF_ENTRY_LISTS type, string name)
+        {
+            return Convert.ToInt32(ExamJobs.Sql(db, "select [ID] from [EntryListsTbl] where [EntryType]=@p0 and [EntryName]=@p1", (int)type, name));
+        }
+
+        private static int InsertAngiography(string db, int patient, DateTime date, int stenosis, string remarks)
+        {
+            return ExamJobs.InsertRow(db, "StefaniografiesTbl", "PatientID", patient, "StefDate", date,
+                "StelexosExists", 1, "StelexosEggisExists", 1, "StelexosEggisStenosi", stenosis, "Aggeioplastiki", "", "Remarks", remarks);
+        }
+
+        private static int InsertAngioplasty(string db, int patient, DateTime date, string initial, string remarks)
+        {
+            int id = ExamJobs.InsertRow(db, "AggeioplastikesTbl", "PatientID", patient, "ExamDate", date, "NoOfAggeia", 1, "NoOfStenwseis", 1, "Remarks", remarks);
+            ExamJobs.InsertRow(db, "StenwsisTbl", "StenosiOrder", "0", "AggeioplastikiID", id, "ArxikiStenosi", initial, "YpolimatikiStenosi", "0%",
+                "OdigosKathetiras", -1, "OdigoSyrma", -1);
+            return id;
+        }
+
         [Fact]
         public void InsertNewEchoWritesItsStandardAndExtraFields()
         {
@@ -193,6 +229,280 @@ namespace CardioData.Tests
             Assert.Contains(printed, line => line.Contains("ΠΑΠΑΔΟΠΟΥΛΟΣ ΓΙΩΡΓΟΣ"));
             Assert.Contains("LVEDD | 50", printed);
             Assert.Contains("Strain | -20", printed);
+        }
+
+        [Fact]
+        public void InsertNewAngiographyWritesVesselsStenosesAndStentsAddedOnDemand()
+        {
+            string db = FreshDatabase();
+            int patient = ExamJobs.InsertPatient(db);
+            MainForm form = ExamJobs.Select(patient);
+
+            ExamJobs.Reply<InsertNewStefaniografia>(dlg =>
+            {
+                C<UltraDateTimeEditor>(dlg, "udtExetasiDate").Value = new DateTime(2023, 8, 9);
+                C<UltraCheckEditor>(dlg, "uceStelexos").Checked = true;
+                C<UltraCheckEditor>(dlg, "uceStelexos_Eggis").Checked = true;
+                C<UltraNumericEditor>(dlg, "uneStelexos_Eggis").Value = 70;
+                AddEntry("LAD");
+                Call(dlg, "ubAddAggeio_Click", dlg, EventArgs.Empty);
+                AddEntry("DES");
+                Call(dlg, "ubAddStent_Click", dlg, EventArgs.Empty);
+                UltraGrid stents = C<UltraGrid>(dlg, "ugAggioplastiki");
+                Type(stents, 0, 0, "LAD");
+                Type(stents, 0, 1, "DES");
+                C<UltraTextEditor>(dlg, "uteRemarks").Text = "ΕΠΙΤΥΧΗΣ";
+                ExamJobs.AnswerDone();
+                Call(dlg, "ubInsertNewExetasi_Click", dlg, EventArgs.Empty);
+            });
+            Assert.Empty(ExamJobs.Tool(form, "InsertNewStefaniografia"));
+            ExamJobs.Rethrow();
+
+            int lad = EntryID(db, Program.TYPE_OF_ENTRY_LISTS.AGGEIA, "LAD"), des = EntryID(db, Program.TYPE_OF_ENTRY_LISTS.STENT, "DES");
+            string id = ExamJobs.Text(db, "select [ID] from [StefaniografiesTbl] where [PatientID]=@p0 and [StelexosEggisExists]=1 and [StelexosEggisStenosi]=70 and [Remarks]='ΕΠΙΤΥΧΗΣ'", patient);
+            Assert.Equal("" + lad + Program.ID_DELIMETER + des + Program.ID_DELIMETER, ExamJobs.Text(db, "select [Aggeioplastiki] from [StefaniografiesTbl] where [ID]=@p0", id));
+            UltraTreeNode node = C<UltraTree>(form, "utStefaniografies").Nodes.Cast<UltraTreeNode>().Single();
+            Assert.Equal(id, node.Key);
+            Assert.Equal(new DateTime(2023, 8, 9).ToShortDateString(), node.Text);
+        }
+
+        [Fact]
+        public void EditAngiographySavesTheCheckedAngiography()
+        {
+            string db = FreshDatabase();
+            int patient = ExamJobs.InsertPatient(db);
+            int stef = InsertAngiography(db, patient, new DateTime(2022, 8, 9), 50, "ΑΡΧΙΚΗ");
+            MainForm form = ExamJobs.Select(patient);
+            ExamJobs.CheckDates(form, "utStefaniografies", stef);
+
+            ExamJobs.Reply<EditStefaniografia>(dlg =>
+            {
+                Assert.Equal("ΑΡΧΙΚΗ", C<UltraTextEditor>(dlg, "uteRemarks").Text);
+                Assert.Equal(50, Convert.ToInt32(C<UltraNumericEditor>(dlg, "uneStelexos_Eggis").Value));
+                C<UltraNumericEditor>(dlg, "uneStelexos_Eggis").Value = 80;
+                C<UltraTextEditor>(dlg, "uteRemarks").Text = "ΕΠΑΝΕΛΕΓΧΟΣ";
+                Call(dlg, "ubInsertNewExetasi_Click", dlg, EventArgs.Empty);
+                dlg.Close();
+            });
+            List<string> shown = ExamJobs.Tool(form, "EditStefaniografia");
+            ExamJobs.Rethrow();
+
+            Assert.Equal(new[] { "Η ενημέρωση της στεφανιογραφίας\nολοκληρώθηκε επιτυχώς" }, shown);
+            Assert.Equal("80|ΕΠΑΝΕΛΕΓΧΟΣ", ExamJobs.Text(db, "select [StelexosEggisStenosi] || '|' || [Remarks] from [StefaniografiesTbl] where [ID]=@p0", stef));
+        }
+
+        [Fact]
+        public void DeleteAngiographiesRemovesTheCheckedOnes()
+        {
+            string db = FreshDatabase();
+            int patient = ExamJobs.InsertPatient(db);
+            int kept = InsertAngiography(db, patient, new DateTime(2021, 8, 9), 50, "");
+            int deleted = InsertAngiography(db, patient, new DateTime(2022, 8, 9), 60, "");
+            MainForm form = ExamJobs.Select(patient);
+            ExamJobs.CheckDates(form, "utStefaniografies", deleted);
+
+            ExamJobs.AnswerYesToDelete();
+            Assert.Empty(ExamJobs.Tool(form, "DeleteStefaniografies"));
+
+            Assert.Equal(kept.ToString(), ExamJobs.Text(db, "select group_concat([ID]) from [StefaniografiesTbl]"));
+            Assert.Equal(new[] { kept.ToString() }, C<UltraTree>(form, "utStefaniografies").Nodes.Cast<UltraTreeNode>().Select(n => n.Key));
+        }
+
+        [Fact]
+        public void CheckedAngiographyDatesFillTheGridAndShowFilledRows()
+        {
+            string db = FreshDatabase();
+            int patient = ExamJobs.InsertPatient(db);
+            int stef1 = InsertAngiography(db, patient, new DateTime(2021, 8, 9), 50, "");
+            int stef2 = InsertAngiography(db, patient, new DateTime(2022, 8, 9), 60, "ΣΤΑΘΕΡΗ");
+            MainForm form = ExamJobs.Select(patient);
+            ExamJobs.CheckDates(form, "utStefaniografies", stef1, stef2);
+
+            UltraGrid grid = C<UltraGrid>(form, "ugStefaniografies");
+            Assert.Equal(3, grid.DisplayLayout.Bands[0].Columns.Count);
+            Dictionary<string, object> second = ExamJobs.Column(grid, 2);
+            Assert.Contains("Εγγύς: 60", (string)second.Values.First(v => ((string)v).Contains("Εγγύς")));
+            Assert.Equal("ΣΤΑΘΕΡΗ", second["Παρατηρήσεις"]);
+
+            ExamJobs.CheckDates(form, "utStefaniografies", stef1);
+            C<UltraOptionSet>(form, "uosStefaniografiesWhatToShow").CheckedIndex = 1;
+            Call(form, "uosStefaniografiesWhatToShow_ValueChanged", form, EventArgs.Empty);
+            UltraGridRow remarks = grid.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells[0].Value == "Παρατηρήσεις");
+            Assert.True(remarks.Hidden);
+            Assert.Contains(grid.Rows.Cast<UltraGridRow>(), r => !r.Hidden);
+        }
+
+        [Fact]
+        public void PrintAngiographiesFillsTheReport()
+        {
+            string db = FreshDatabase();
+            int patient = ExamJobs.InsertPatient(db);
+            int stef = InsertAngiography(db, patient, new DateTime(2022, 8, 9), 60, "ΣΤΑΘΕΡΗ");
+            MainForm form = ExamJobs.Select(patient);
+            ExamJobs.CheckDates(form, "utStefaniografies", stef);
+
+            IList<string> printed = null;
+            ExamJobs.Reply<CardioData.WinForms.GaldaTor.StefaniografiesReport2>(report =>
+            {
+                printed = Get<CardioData.SelreRia.xrStefaniografia>(report, "stefreport").PrintingSystem.Document;
+                report.Close();
+            });
+            Assert.Empty(ExamJobs.Run(() => Call(form, "ubPrintStefaniografies_Click", form, EventArgs.Empty)));
+            ExamJobs.Rethrow();
+
+            Assert.Contains(printed, line => line.Contains("ΠΑΠΑΔΟΠΟΥΛΟΣ ΓΙΩΡΓΟΣ"));
+            Assert.Contains("Παρατηρήσεις | ΣΤΑΘΕΡΗ", printed);
+        }
+
+        [Fact]
+        public void InsertNewAngioplastyWritesItsStenosesWithEntriesAddedOnDemand()
+        {
+            string db = FreshDatabase();
+            int patient = ExamJobs.InsertPatient(db);
+            MainForm form = ExamJobs.Select(patient);
+
+            ExamJobs.Reply<InsertNewAggeioplastiki>(dlg =>
+            {
+                C<UltraDateTimeEditor>(dlg, "udteAggeioDate").Value = new DateTime(2023, 9, 10);
+                AddEntry("ΜΗΡΙΑΙΑ");
+                Call(dlg, "ubInsertNewOdo_Click", dlg, EventArgs.Empty);
+                AddEntry("ΣΤΗΘΑΓΧΗ");
+                Call(dlg, "ubInsertNewEndixi_Click", dlg, EventArgs.Empty);
+                AddEntry("LAD ΜΕΣΟ");
+                Call(dlg, "ubEntopisiInsertNew_Click", dlg, EventArgs.Empty);
+                AddEntry("JL4");
+                Call(dlg, "ubAddKathetira_Click", dlg, EventArgs.Empty);
+                AddEntry("NC 3.0");
+                Call(dlg, "ubAddMpaloni_Click", dlg, EventArgs.Empty);
+                AddEntry("DES");
+                Call(dlg, "ubAddStent_Click", dlg, EventArgs.Empty);
+
+                // The drop-downs list the new entries; the user checks them.
+                Call(dlg, "uddbOdosProspelasis_DroppingDown", dlg, new System.ComponentModel.CancelEventArgs());
+                C<UltraTree>(dlg, "utOdos").Nodes[0].CheckedState = System.Windows.Forms.CheckState.Checked;
+                Call(dlg, "uddbEndixi_DroppingDown", dlg, new System.ComponentModel.CancelEventArgs());
+                C<UltraTree>(dlg, "utEndeixi").Nodes[0].CheckedState = System.Windows.Forms.CheckState.Checked;
+                C<UltraNumericEditor>(dlg, "uneAggeia").Value = 1;
+                C<UltraNumericEditor>(dlg, "uneStenosis").Value = 1;
+                Call(dlg, "uddbEntopisi_DroppingDown", dlg, new System.ComponentModel.CancelEventArgs());
+                C<UltraTree>(dlg, "utEntopisi").Nodes[0].CheckedState = System.Windows.Forms.CheckState.Checked;
+                C<UltraTextEditor>(dlg, "uteArxikiStenosi").Text = "90%";
+                C<UltraTextEditor>(dlg, "uteYpoleimatikiStenosi").Text = "0%";
+                UltraGrid kathetires = C<UltraGrid>(dlg, "ugKathetires");
+                Type(kathetires, 0, 0, "JL4");
+                Type(kathetires, 0, 1, "NC 3.0");
+                Type(kathetires, 0, 4, "DES");
+                C<UltraTextEditor>(dlg, "uteRemarks").Text = "ΧΩΡΙΣ ΕΠΙΠΛΟΚΕΣ";
+                ExamJobs.AnswerDone();
+                Call(dlg, "ubInsertNewExetasi_Click", dlg, EventArgs.Empty);
+            });
+            Assert.Empty(ExamJobs.Tool(form, "InsertNewAggeioplastiki"));
+            ExamJobs.Rethrow();
+
+            string id = ExamJobs.Text(db, "select [ID] from [AggeioplastikesTbl] where [PatientID]=@p0 and [NoOfStenwseis]=1 and [Remarks]='ΧΩΡΙΣ ΕΠΙΠΛΟΚΕΣ'", patient);
+            Assert.Equal("" + EntryID(db, Program.TYPE_OF_ENTRY_LISTS.ODOS_PROSPELASIS_AGGEIOPLASTIKHS, "ΜΗΡΙΑΙΑ") + Program.ID_DELIMETER,
+                ExamJobs.Text(db, "select [OdosIDs] from [AggeioplastikesTbl] where [ID]=@p0", id));
+            Assert.Equal("" + EntryID(db, Program.TYPE_OF_ENTRY_LISTS.ENDEIXEIS_AGGEIOPLASTIKHS, "ΣΤΗΘΑΓΧΗ") + Program.ID_DELIMETER,
+                ExamJobs.Text(db, "select [EndeixiIDs] from [AggeioplastikesTbl] where [ID]=@p0", id));
+            Assert.Equal("90%|0%|" + EntryID(db, Program.TYPE_OF_ENTRY_LISTS.ENTOPISH_AGGEIOPLASTIKHS, "LAD ΜΕΣΟ") + Program.ID_DELIMETER,
+                ExamJobs.Text(db, "select [ArxikiStenosi] || '|' || [YpolimatikiStenosi] || '|' || [EntopisiIDs] from [StenwsisTbl] where [AggeioplastikiID]=@p0", id));
+            string details = ExamJobs.Text(db, "select [KathetiresDetails] from [StenwsisTbl] where [AggeioplastikiID]=@p0", id);
+            // Catheter|balloon|length|diameter|stent|...: the row of the catheters grid.
+            Assert.StartsWith(EntryID(db, Program.TYPE_OF_ENTRY_LISTS.TYPOS_KATHETIRA_AGGEIOPLASTIKHS, "JL4") + "|"
+                + EntryID(db, Program.TYPE_OF_ENTRY_LISTS.MPALONIA_AGGEIOPLASTIKHS, "NC 3.0") + "|||"
+                + EntryID(db, Program.TYPE_OF_ENTRY_LISTS.STENT, "DES") + "|", details);
+            Assert.Equal(id, C<UltraTree>(form, "utAggeioplastikes").Nodes.Cast<UltraTreeNode>().Single().Key);
+        }
+
+        [Fact]
+        public void EditAngioplastySavesTheCheckedAngioplasty()
+        {
+            string db = FreshDatabase();
+            int patient = ExamJobs.InsertPatient(db);
+            int agg = InsertAngioplasty(db, patient, new DateTime(2022, 9, 10), "80%", "ΑΡΧΙΚΗ");
+            MainForm form = ExamJobs.Select(patient);
+            ExamJobs.CheckDates(form, "utAggeioplastikes", agg);
+
+            ExamJobs.Reply<EditAggeioplastiki>(dlg =>
+            {
+                Assert.Equal("ΑΡΧΙΚΗ", C<UltraTextEditor>(dlg, "uteRemarks").Text);
+                Assert.Equal("80%", C<UltraTextEditor>(dlg, "uteArxikiStenosi").Text);
+                C<UltraTextEditor>(dlg, "uteArxikiStenosi").Text = "95%";
+                C<UltraTextEditor>(dlg, "uteRemarks").Text = "ΔΙΟΡΘΩΣΗ";
+                Call(dlg, "ubInsertNewExetasi_Click", dlg, EventArgs.Empty);
+                dlg.Close();
+            });
+            List<string> shown = ExamJobs.Tool(form, "EditAggeioplastiki");
+            ExamJobs.Rethrow();
+
+            Assert.Equal(new[] { "Η ενημέρωση της αγγειοπλαστικής\nολοκληρώθηκε επιτυχώς!" }, shown);
+            Assert.Equal("ΔΙΟΡΘΩΣΗ", ExamJobs.Text(db, "select [Remarks] from [AggeioplastikesTbl] where [ID]=@p0", agg));
+            Assert.Equal("95%", ExamJobs.Text(db, "select group_concat([ArxikiStenosi]) from [StenwsisTbl] where [AggeioplastikiID]=@p0", agg));
+        }
+
+        [Fact]
+        public void DeleteAngioplastiesRemovesTheCheckedOnesAndTheirStenoses()
+        {
+            string db = FreshDatabase();
+            int patient = ExamJobs.InsertPatient(db);
+            int kept = InsertAngioplasty(db, patient, new DateTime(2021, 9, 10), "80%", "");
+            int deleted = InsertAngioplasty(db, patient, new DateTime(2022, 9, 10), "70%", "");
+            MainForm form = ExamJobs.Select(patient);
+            ExamJobs.CheckDates(form, "utAggeioplastikes", deleted);
+
+            ExamJobs.AnswerYesToDelete();
+            Assert.Empty(ExamJobs.Tool(form, "DeleteAggeioplastiki"));
+
+            Assert.Equal(kept.ToString(), ExamJobs.Text(db, "select group_concat([ID]) from [AggeioplastikesTbl]"));
+            Assert.Equal(kept.ToString(), ExamJobs.Text(db, "select group_concat([AggeioplastikiID]) from [StenwsisTbl]"));
+            Assert.Equal(new[] { kept.ToString() }, C<UltraTree>(form, "utAggeioplastikes").Nodes.Cast<UltraTreeNode>().Select(n => n.Key));
+        }
+
+        [Fact]
+        public void CheckedAngioplastyDatesFillTheGridAndShowFilledRows()
+        {
+            string db = FreshDatabase();
+            int patient = ExamJobs.InsertPatient(db);
+            int agg1 = InsertAngioplasty(db, patient, new DateTime(2021, 9, 10), "80%", "");
+            int agg2 = InsertAngioplasty(db, patient, new DateTime(2022, 9, 10), "70%", "ΚΑΛΟ ΑΠΟΤΕΛΕΣΜΑ");
+            MainForm form = ExamJobs.Select(patient);
+            ExamJobs.CheckDates(form, "utAggeioplastikes", agg1, agg2);
+
+            UltraGrid grid = C<UltraGrid>(form, "ugAggeioplastikes");
+            Dictionary<string, object> first = ExamJobs.Column(grid, 1), second = ExamJobs.Column(grid, 2);
+            Assert.StartsWith("1η ΣΤΕΝΩΣΗ", (string)first["Στενώσεις"]);
+            Assert.Contains("80%", (string)first["Στενώσεις"]);
+            Assert.Contains("70%", (string)second["Στενώσεις"]);
+            Assert.Equal("ΚΑΛΟ ΑΠΟΤΕΛΕΣΜΑ", second["Παρατηρήσεις"]);
+
+            ExamJobs.CheckDates(form, "utAggeioplastikes", agg1);
+            C<UltraOptionSet>(form, "uosAggeioplastikesWhatToShow").CheckedIndex = 1;
+            Call(form, "uosAggeioplastikesWhatToShow_ValueChanged", form, EventArgs.Empty);
+            Assert.True(grid.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells[0].Value == "Παρατηρήσεις").Hidden);
+            Assert.False(grid.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells[0].Value == "Στενώσεις").Hidden);
+        }
+
+        [Fact]
+        public void PrintAngioplastiesFillsTheReport()
+        {
+            string db = FreshDatabase();
+            int patient = ExamJobs.InsertPatient(db);
+            int agg = InsertAngioplasty(db, patient, new DateTime(2022, 9, 10), "70%", "ΚΑΛΟ ΑΠΟΤΕΛΕΣΜΑ");
+            MainForm form = ExamJobs.Select(patient);
+            ExamJobs.CheckDates(form, "utAggeioplastikes", agg);
+
+            IList<string> printed = null;
+            ExamJobs.Reply<CardioData.WinForms.GaldaTor.AggeioplastikesReport2>(report =>
+            {
+                printed = Get<CardioData.SelreRia.xrAggeioplastiki>(report, "aggreport").PrintingSystem.Document;
+                report.Close();
+            });
+            Assert.Empty(ExamJobs.Run(() => Call(form, "ubPrintAggeioplastikes_Click", form, EventArgs.Empty)));
+            ExamJobs.Rethrow();
+
+            Assert.Contains(printed, line => line.Contains("ΠΑΠΑΔΟΠΟΥΛΟΣ ΓΙΩΡΓΟΣ"));
+            Assert.Contains("Παρατηρήσεις | ΚΑΛΟ ΑΠΟΤΕΛΕΣΜΑ", printed);
+            Assert.Contains(printed, line => line.Contains("70%"));
         }
     }
 }
