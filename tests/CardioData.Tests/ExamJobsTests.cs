@@ -156,7 +156,6 @@ namespace CardioData.Tests
                 MessageBoxError box = Application.OpenForms.OfType<MessageBoxError>().FirstOrDefault(f => f.Visible);
                 if (box != null)
                 {
-                    System.IO.File.AppendAllText("/tmp/j15err.txt", box.ultraLabelMessage.Text + "\n");//DEBUG
                     shown.Add(box.ultraLabelMessage.Text);
                     box.Close();
                 }
@@ -253,6 +252,7 @@ namespace CardioData.Tests
             int patient;
             MainForm form = ExamJobs.MainFormWithPatient(db, out patient);
 
+            bool cleared = false;
             ExamJobs.Reply<InsertNewExamination>(dlg =>
             {
                 C<UltraDateTimeEditor>(dlg, "udteProseleusiDate").Value = new DateTime(2023, 4, 5);
@@ -271,8 +271,12 @@ namespace CardioData.Tests
                 C<UltraTextEditor>(dlg, "uteAktinografiaRemarks").Text = "ΑΚΤΙΝΟΓΡΑΦΙΑ";
                 C<UltraTextEditor>(dlg, "uteHolterRemarks").Text = "HOLTER";
                 C<UltraTextEditor>(dlg, "uteDiagnosiRemarks").Text = "ΔΙΑΓΝΩΣΗ";
-                ExamJobs.AnswerDone();
+                C<UltraOptionSet>(dlg, "uosKardiakiS3").CheckedIndex = 0;
+                // "New exam with a cleared form": the form clears and stays open.
+                Answer<MessageBoxChoices>(mb => { mb.ultraOptionSetChoices.CheckedIndex = 2; Call(mb, "ubContinue_Click", mb, EventArgs.Empty); });
                 Call(dlg, "ubInsert_Click", dlg, EventArgs.Empty);
+                cleared = C<UltraTextEditor>(dlg, "uteKoiliaRemarks").Text == "" && C<UltraOptionSet>(dlg, "uosKardiakiS3").CheckedIndex == 1;
+                dlg.Close();
             });
             Assert.Empty(ExamJobs.Tool(form, "InsertNewExam"));
             ExamJobs.Rethrow();
@@ -285,6 +289,8 @@ namespace CardioData.Tests
                 "ΑΚΤΙΝΟΓΡΑΦΙΑ", "HOLTER", "ΔΙΑΓΝΩΣΗ" };
             for (int i = 0; i < columns.Length; i++)
                 Assert.Equal(expected[i], ExamJobs.Text(db, "select [" + columns[i] + "] from [ExaminationsTbl] where [PatientID]=@p0", patient));
+            Assert.Equal("0", ExamJobs.Text(db, "select [KARDIAKH_EXETASI_S3] from [ExaminationsTbl] where [PatientID]=@p0", patient));
+            Assert.True(cleared);
             UltraTree tree = C<UltraTree>(form, "utExaminations");
             Assert.Equal(new DateTime(2023, 4, 5).ToShortDateString(), tree.Nodes.Cast<UltraTreeNode>().Single().Text);
         }
