@@ -1,0 +1,473 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlServerCe;
+using System.Linq;
+using System.Windows.Forms;
+using CardioData.WinForms;
+using CardioData.Properties;
+using CardioData.WinForms.Tameia;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinToolbars;
+using Infragistics.Win.UltraWinTree;
+using Xunit;
+using static CardioData.Tests.TestSupport;
+
+namespace CardioData.Tests
+{
+    /// <summary>J-TAM-*: the insurance funds ("Tameia"): their price lists, entries, doctors and claims.</summary>
+    public class FundJobsTests
+    {
+        private const int OPAD = 1, TYDKY = 2, OAEE = 16;
+
+        [Fact]
+        public void NewActIsWrittenForTheFundAndCopiedToTheCheckedFunds()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            List<string> shown = new List<string>();
+            Answer<InsertIatrikiPraxiTameiou>(dlg =>
+            {
+                // An act without a name is refused.
+                Get<UltraComboEditor>(dlg, "ultraComboEditorTameio2").Value = OPAD;
+                Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); });
+                Call(dlg, "ultraButtonInserIatrikiPraxi_Click", dlg, EventArgs.Empty);
+                Get<UltraTextEditor>(dlg, "ultraTextEditorOnomaPraxis").Text = "ΗΚΓ";
+                Get<UltraCurrencyEditor>(dlg, "ultraCurrencyEditorKostosPraxis").Value = 12.5M;
+                Get<UltraTree>(dlg, "ultraTreeAvailableTameia").Nodes[TYDKY.ToString()].CheckedState = CheckState.Checked;
+                Call(dlg, "ultraButtonInserIatrikiPraxi_Click", dlg, EventArgs.Empty);
+                shown.Add(Get<UltraTree>(dlg, "ultraTreeIatrikesPraxis").Nodes[0].Text);
+                dlg.Close();
+            });
+            Click(form, "InsertNewPraxiTameiou");
+
+            Assert.Equal(new[] { "Θα πρέπει να εισάγετε το όνομα της ιατρικής πράξης!", "ΗΚΓ (" + 12.5.ToString() + " €)" }, shown);
+            Assert.Equal(new[] { OPAD + " ΗΚΓ 12.5", TYDKY + " ΗΚΓ 12.5" },
+                Rows("select * from IatrikesPraxisTameiouTbl order by TameioID").Select(r => r["TameioID"] + " " + r["OnomaPraxis"] + " " + ((double)r["KostosPraxisTameiou"]).ToString(System.Globalization.CultureInfo.InvariantCulture)));
+        }
+
+        [Fact]
+        public void CopyActsWritesTheCheckedActsToTheCheckedFunds()
+        {
+            FreshDatabase();
+            int act = AddAct(OPAD, "ΥΠΕΡΗΧΟΣ", 40);
+            AddAct(OPAD, "ΗΚΓ", 10);
+            AddAct(TYDKY, "ΥΠΕΡΗΧΟΣ", 30);
+            MainForm form = MainFormBehindLicence();
+            string shown = null;
+            Answer<CopyIatrikesPraxeisTameiwn>(dlg =>
+            {
+                Get<UltraComboEditor>(dlg, "ultraComboEditorTameio").Value = OPAD;
+                Get<UltraTree>(dlg, "ultraTreeIatrikesPraxis").Nodes[act.ToString()].CheckedState = CheckState.Checked;
+                Get<UltraTree>(dlg, "ultraTreeAvailableTameia").Nodes[TYDKY.ToString()].CheckedState = CheckState.Checked;
+                Get<UltraTree>(dlg, "ultraTreeAvailableTameia").Nodes[OAEE.ToString()].CheckedState = CheckState.Checked;
+                Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); dlg.Close(); });
+                Call(dlg, "ultraButtonCopy_Click", dlg, EventArgs.Empty);
+            });
+            Click(form, "CopyPraxeisTameiwn");
+
+            Assert.Equal("Αντιγράφηκαν 2 ιατρικές πράξεις.", shown);
+            Assert.Equal(new[] { "ΥΠΕΡΗΧΟΣ 30", "ΥΠΕΡΗΧΟΣ 40" }, Rows("select * from IatrikesPraxisTameiouTbl where TameioID=" + TYDKY + " order by KostosPraxisTameiou").Select(r => r["OnomaPraxis"] + " " + r["KostosPraxisTameiou"]));
+            Assert.Equal(new[] { "ΥΠΕΡΗΧΟΣ 40" }, Rows("select * from IatrikesPraxisTameiouTbl where TameioID=" + OAEE).Select(r => r["OnomaPraxis"] + " " + r["KostosPraxisTameiou"]));
+        }
+
+        [Fact]
+        public void SwapMovesThePatientToTheNewFund()
+        {
+            FreshDatabase();
+            int patient = AddPatient(OPAD);
+            MainForm form = MainFormBehindLicence();
+            string current = null, shown = null;
+            bool changed = false;
+            Answer<SwapTameia>(dlg =>
+            {
+                Get<UltraTree>(dlg, "utPatients").Nodes[patient.ToString()].CheckedState = CheckState.Checked;
+                current = Get<Infragistics.Win.Misc.UltraLabel>(dlg, "ulCurrentTameio").Text;
+                Get<UltraComboEditor>(dlg, "ultraComboEditorTameio").Value = OAEE;
+                Get<UltraTextEditor>(dlg, "ultraTextEditorKwdikosMelous").Text = "M-77";
+                Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); changed = dlg.changed; dlg.Close(); });
+                Call(dlg, "ultraButtonSwap_Click", dlg, EventArgs.Empty);
+            });
+            Click(form, "SwapTameia");
+
+            Assert.Equal("Ο.Π.Α.Δ.", current);
+            Assert.Equal("Η αλλαγή του ταμείου του ασθενούς ολοκληρώθηκε", shown);
+            Assert.True(changed);
+            DataRow row = Rows("select * from PatientsTbl where ID=" + patient).Single();
+            Assert.Equal(OAEE, row["AsfalistikoTameio"]);
+            Assert.Equal("M-77", row["KwdikosMelous"]);
+        }
+
+        [Fact]
+        public void NewOaeeDoctorIsWrittenAndListed()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            List<string> shown = new List<string>();
+            bool inserted = false;
+            Answer<InsertNewDoctorForOAEE>(dlg =>
+            {
+                Get<UltraTextEditor>(dlg, "ultraTextEditorName").Text = "Νίκος";
+                Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); });
+                Call(dlg, "ultraButtonInsert_Click", dlg, EventArgs.Empty);
+                Get<UltraTextEditor>(dlg, "ultraTextEditorName").Text = "Νίκος";
+                Get<UltraTextEditor>(dlg, "ultraTextEditorSurname").Text = "Παππάς";
+                Call(dlg, "ultraButtonInsert_Click", dlg, EventArgs.Empty);
+                shown.Add(Get<UltraTree>(dlg, "utDocs").Nodes[0].Text);
+                inserted = dlg.inserted;
+                dlg.Close();
+            });
+            Click(form, "NewTameiaDoctor");
+
+            Assert.Equal(new[] { "Θα πρέπει να εισάγετε το επώνυμο...", "Παππάς Νίκος" }, shown);
+            Assert.True(inserted);
+            Assert.Equal("Νίκος Παππάς", Rows("select * from OAEE_DoctorsTbl").Select(r => r["Name"] + " " + r["Surname"]).Single());
+        }
+
+        [Fact]
+        public void EditOaeeDoctorsRenamesAndDeletesTheCheckedDoctor()
+        {
+            FreshDatabase();
+            int kept = AddDoctor("Νίκος", "Παππάς");
+            int gone = AddDoctor("Άννα", "Ζήση");
+            MainForm form = MainFormBehindLicence();
+            Answer<EditDoctorForOAEE>(dlg =>
+            {
+                UltraTree docs = Get<UltraTree>(dlg, "utDocs");
+                docs.Nodes[kept.ToString()].CheckedState = CheckState.Checked;
+                Get<UltraTextEditor>(dlg, "ultraTextEditorSurname").Text = "Παππάς-Λ";
+                Call(dlg, "ultraButtonUpdate_Click", dlg, EventArgs.Empty);
+                docs.Nodes[kept.ToString()].CheckedState = CheckState.Unchecked;
+                docs.Nodes[gone.ToString()].CheckedState = CheckState.Checked;
+                Answer<MessageBoxConfirmDelete>(box => box.DialogResult = DialogResult.Yes);
+                Call(dlg, "ubDelete_Click", dlg, EventArgs.Empty);
+                dlg.Close();
+            });
+            Click(form, "EditTameiDoctors");
+
+            Assert.Equal("Νίκος Παππάς-Λ", Rows("select * from OAEE_DoctorsTbl").Select(r => r["Name"] + " " + r["Surname"]).Single());
+        }
+
+        [Fact]
+        public void NewFundEntryIsWrittenUnderTheCheckedCategoryAndNotTwice()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            List<string> shown = new List<string>();
+            Answer<InsertNewTameiaEntry>(dlg =>
+            {
+                Get<UltraTree>(dlg, "ultraTreeEntryType").Nodes["1"].CheckedState = CheckState.Checked;
+                Get<UltraTextEditor>(dlg, "ultraTextEditorNewEntryName").Text = "ΣΤΗΘΑΓΧΗ";
+                Call(dlg, "ultraButtonInsert_Click", dlg, EventArgs.Empty);
+                Get<UltraTextEditor>(dlg, "ultraTextEditorNewEntryName").Text = "ΣΤΗΘΑΓΧΗ";
+                Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); dlg.Close(); });
+                Call(dlg, "ultraButtonInsert_Click", dlg, EventArgs.Empty);
+            });
+            Click(form, "InsertNewTameiaEggrafes");
+
+            Assert.Equal(new[] { "Η εγγραφή που θέλετε να εισάγετε υπάρχει ήδη. Παρακαλώ εισάγετε μια καινούργια ονομασία" }, shown);
+            DataRow row = Rows("select * from TameiaEntriesTbl").Single();
+            Assert.Equal("ΣΤΗΘΑΓΧΗ", row["EntryName"]);
+            Assert.Equal((int)Program.TYPE_OF_TAMEIA_ENTRIES.DIAGNOSI_PRAXIS, row["EntryType"]);
+            Assert.True((bool)row["EntryIsActive"]);
+        }
+
+        [Fact]
+        public void EditFundEntriesRenamesButNotOntoAnotherEntryAndDeletes()
+        {
+            FreshDatabase();
+            int renamed = Insert("TameiaEntriesTbl", "EntryName", "ΑΡΡΥΘΜΙΑ", "EntryType", 0, "EntryIsActive", true);
+            int gone = Insert("TameiaEntriesTbl", "EntryName", "ΣΤΗΘΑΓΧΗ", "EntryType", 0, "EntryIsActive", true);
+            MainForm form = MainFormBehindLicence();
+            List<string> shown = new List<string>();
+            Answer<EditEntryTameiou>(dlg =>
+            {
+                Get<UltraTree>(dlg, "ultraTreeEntryType").Nodes["0"].CheckedState = CheckState.Checked;
+                UltraTree entries = Get<UltraTree>(dlg, "ultraTreeSelectedTypeEntries");
+                entries.Nodes[renamed.ToString()].CheckedState = CheckState.Checked;
+                Get<UltraTextEditor>(dlg, "ultraTextEditorNewEntryName").Text = "ΣΤΗΘΑΓΧΗ";
+                Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); });
+                Call(dlg, "ultraButtonInsert_Click", dlg, EventArgs.Empty);
+                Get<UltraTextEditor>(dlg, "ultraTextEditorNewEntryName").Text = "ΚΟΛΠΙΚΗ ΜΑΡΜΑΡΥΓΗ";
+                Call(dlg, "ultraButtonInsert_Click", dlg, EventArgs.Empty);
+                entries.Nodes[gone.ToString()].CheckedState = CheckState.Checked;
+                Answer<MessageBoxConfirmDelete>(box => box.DialogResult = DialogResult.Yes);
+                Call(dlg, "ultraButtonDelete_Click", dlg, EventArgs.Empty);
+                dlg.Close();
+            });
+            Click(form, "EditEggrafesTameiwn");
+
+            Assert.Equal(new[] { "Η εγγραφή που θέλετε να εισάγετε υπάρχει ήδη. Παρακαλώ εισάγετε μια καινούργια ονομασία" }, shown);
+            Assert.Equal(new[] { renamed + " ΚΟΛΠΙΚΗ ΜΑΡΜΑΡΥΓΗ" }, Rows("select * from TameiaEntriesTbl").Select(r => r["ID"] + " " + r["EntryName"]));
+        }
+
+        [Fact]
+        public void EditFundActsRepricesAndDeletesTheCheckedAct()
+        {
+            FreshDatabase();
+            int repriced = AddAct(OPAD, "ΗΚΓ", 10);
+            int gone = AddAct(OPAD, "ΥΠΕΡΗΧΟΣ", 40);
+            MainForm form = MainFormBehindLicence();
+            string node = null;
+            Answer<EditPraxiTameiou>(dlg =>
+            {
+                Get<UltraComboEditor>(dlg, "ultraComboEditorTameio2").Value = OPAD;
+                UltraTree acts = Get<UltraTree>(dlg, "ultraTreeIatrikesPraxis");
+                acts.Nodes[repriced.ToString()].CheckedState = CheckState.Checked;
+                Get<UltraTextEditor>(dlg, "ultraTextEditorOnomaPraxis").Text = "ΗΚΓ ΗΡΕΜΙΑΣ";
+                Get<UltraCurrencyEditor>(dlg, "ultraCurrencyEditorKostosPraxis").Value = 15M;
+                Call(dlg, "ultraButtonInserIatrikiPraxi_Click", dlg, EventArgs.Empty);
+                node = acts.Nodes[repriced.ToString()].Text;
+                acts.Nodes[repriced.ToString()].CheckedState = CheckState.Unchecked;
+                acts.Nodes[gone.ToString()].CheckedState = CheckState.Checked;
+                Answer<MessageBoxConfirmDelete>(box => box.DialogResult = DialogResult.Yes);
+                Call(dlg, "ultraButtonDelete_Click", dlg, EventArgs.Empty);
+                dlg.Close();
+            });
+            Click(form, "EditPraxeisTameiwn");
+
+            Assert.StartsWith("ΗΚΓ ΗΡΕΜΙΑΣ (Κ: 15", node);
+            Assert.Equal(new[] { "ΗΚΓ ΗΡΕΜΙΑΣ 15" }, Rows("select * from IatrikesPraxisTameiouTbl").Select(r => r["OnomaPraxis"] + " " + r["KostosPraxisTameiou"]));
+        }
+
+        [Fact]
+        public void FundSettingsWriteTheReductionAndTheShownFunds()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            bool shownOpad = Settings.Default.ShowOPAD, shownOaee = Settings.Default.SHOW_OAEE;
+            try
+            {
+                Answer<TameiaSettings>(dlg =>
+                {
+                    Get<UltraNumericEditor>(dlg, "ultraNumericEditorOAEE").Value = 15.0;
+                    UltraTree tree = Get<UltraTree>(dlg, "ultraTree1");
+                    tree.Nodes[0].CheckedState = CheckState.Unchecked;
+                    tree.Nodes[15].CheckedState = CheckState.Checked;
+                    Call(dlg, "ubApplySettings_Click", dlg, EventArgs.Empty);
+                });
+                Click(form, "TameiaSettings");
+
+                Assert.Equal(15m, Rows("select * from TameiaTbl where ID=" + OAEE).Single()["PosostoMeiwsis"]);
+                Assert.False(Settings.Default.ShowOPAD);
+                Assert.True(Settings.Default.SHOW_OAEE);
+            }
+            finally
+            {
+                Settings.Default.ShowOPAD = shownOpad;
+                Settings.Default.SHOW_OAEE = shownOaee;
+                Settings.Default.Save();
+            }
+        }
+
+        [Fact]
+        public void FundPrintoutTextsAndApplicationWordingAreSaved()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            string header = Settings.Default.OpadEpiskepsisHeaderLeft, wording = Settings.Default.OPADAitisi1;
+            try
+            {
+                Answer<TameiaStringSettings>(dlg =>
+                {
+                    Get<UltraTextEditor>(dlg, "ultraTextEditorOpadEpiskepsisHeaderLeft").Text = "ΙΑΤΡΕΙΟ Χ";
+                    Call(dlg, "ultraButtonApply_Click", dlg, EventArgs.Empty);
+                });
+                Click(form, "TameiaStringSettings");
+                Answer<AitisiSettings>(dlg =>
+                {
+                    Get<UltraTextEditor>(dlg, "uteOPADAitisi1").Text = "ΠΡΟΣ ΤΟΝ Ο.Π.Α.Δ.";
+                    Call(dlg, "ultraButtonApply_Click", dlg, EventArgs.Empty);
+                });
+                Click(form, "TameiaAitisisSettings");
+
+                Assert.Equal("ΙΑΤΡΕΙΟ Χ", Settings.Default.OpadEpiskepsisHeaderLeft);
+                Assert.Equal("ΠΡΟΣ ΤΟΝ Ο.Π.Α.Δ.", Settings.Default.OPADAitisi1);
+            }
+            finally
+            {
+                Settings.Default.OpadEpiskepsisHeaderLeft = header;
+                Settings.Default.OPADAitisi1 = wording;
+                Settings.Default.Save();
+            }
+        }
+
+        [Fact]
+        public void NewOaeeClaimWritesTheCheckedActsWithTheFundShare()
+        {
+            FreshDatabase();
+            Exec("update TameiaTbl set PosostoMeiwsis=25 where ID=" + OAEE);
+            int act = AddAct(OAEE, "ΗΚΓ", 20);
+            int doc = AddDoctor("Νίκος", "Παππάς");
+            MainForm form = MainFormBehindLicence();
+            List<string> shown = new List<string>();
+            Answer<InsertOAEEPraxi>(dlg =>
+            {
+                Get<UltraComboEditor>(dlg, "uceDoctor").Value = doc;
+                Get<UltraTextEditor>(dlg, "uteArithmosParapemptikou").Text = "P-1";
+                Get<UltraTextEditor>(dlg, "uteDeltioParoxis").Text = "D-1";
+                // No act checked in the grid: refused.
+                Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); });
+                Call(dlg, "ultraButtonInsert_Click", dlg, EventArgs.Empty);
+                UltraGrid grid = Get<UltraGrid>(dlg, "ugPraxeis");
+                grid.Rows[0].Cells[4].Value = 2;
+                grid.Rows[0].Cells[0].Value = true;
+                Call(dlg, "ugPraxeis_CellChange", grid, CellArgs(grid.Rows[0].Cells[0]));
+                Answer<MessageBoxChoices>(box => Call(box, "ubContinue_Click", box, EventArgs.Empty));
+                Call(dlg, "ultraButtonInsert_Click", dlg, EventArgs.Empty);
+            });
+            Click(form, "NewOAEEPraxi");
+
+            Assert.Equal(new[] { "Δεν έχετε επιλέξει κάποια ιατρική πράξη από τον πίνακα των πράξεων..." }, shown);
+            DataRow row = Rows("select * from OAEE_PraxisTbl").Single();
+            Assert.Equal(doc, row["DocID"]);
+            Assert.Equal(act + "X2X", row["PraxiID"]);
+            Assert.Equal(new object[] { 40.0, 10.0, 30.0 }, new[] { row["OlikoPoso"], row["PosoSymmetoxis"], row["AitoumenoPoso"] });
+            Assert.Equal("P-1 D-1", row["ArithmosParapemptikou"] + " " + row["ArithmosDeltiouParoxis"]);
+        }
+
+        [Fact]
+        public void OaeeClaimListOpensTheClaimForEditingAndDeletesIt()
+        {
+            FreshDatabase();
+            int praxi = AddClaim(AddAct(OAEE, "ΗΚΓ", 20), AddDoctor("Νίκος", "Παππάς"));
+            MainForm form = MainFormBehindLicence();
+            string listed = null, edited = null;
+            int left = -1;
+            Answer<ViewPraxeisOAEE>(dlg =>
+            {
+                UltraGrid grid = Get<UltraGrid>(dlg, "ugPraxis");
+                listed = grid.Rows[0].Cells[3].Value + " / " + grid.Rows[0].Cells[4].Value;
+                Answer<EditOAEEPraxi>(edit =>
+                {
+                    Get<UltraTextEditor>(edit, "uteArithmosParapemptikou").Text = "P-2";
+                    Call(edit, "ultraButtonInsert_Click", edit, EventArgs.Empty);
+                });
+                Call(dlg, "ugPraxis_ClickCellButton", grid, CellArgs(grid.Rows[0].Cells[2]));
+                edited = (string)grid.Rows[0].Cells[6].Value;
+                Answer<MessageBoxConfirmDelete>(box => box.DialogResult = DialogResult.Yes);
+                Call(dlg, "ugPraxis_ClickCellButton", grid, CellArgs(grid.Rows[0].Cells[1]));
+                left = grid.Rows.Count;
+                dlg.Close();
+            });
+            Click(form, "EditOAEEPraxeis");
+
+            Assert.StartsWith("ΗΚΓ", listed);
+            Assert.EndsWith("/ Παππάς Νίκος", listed);
+            Assert.Equal("P-2", edited);
+            Assert.Equal(0, left);
+            Assert.Empty(Rows("select * from OAEE_PraxisTbl"));
+        }
+
+        [Fact]
+        public void OaeeListForPrintHandsTheMonthsClaimsToTheReport()
+        {
+            FreshDatabase();
+            int doc = AddDoctor("Νίκος", "Παππάς");
+            AddClaim(AddAct(OAEE, "ΗΚΓ", 20), doc);
+            MainForm form = MainFormBehindLicence();
+            Shown(form);
+            string report = null, error = null;
+            Answer<MessageBoxError>(box => { error = box.ultraLabelMessage.Text; box.Close(); });
+            Answer<ViewPraxeisOAEEForPrint>(dlg => { report = Get<Microsoft.Reporting.WinForms.ReportViewer>(dlg, "reportViewer1").ReportText; dlg.Close(); });
+            Click(form, "PrintOAEEList");
+
+            Assert.Null(error);
+            Assert.Contains("iatros: Παππάς Νίκος", report);
+            Assert.Contains("parapemptiko: P-1", report);
+            Assert.Contains("totalAitoumeno: " + 30.0.ToString("0.00") + " €", report);
+        }
+
+        // ---- helpers ----
+
+        private static void Click(MainForm form, string key)
+        {
+            UltraToolbarsManager toolbars = Get<UltraToolbarsManager>(form, "ultraToolbarsManager1");
+            Call(form, "ultraToolbarsManager1_ToolClick", toolbars, new ToolClickEventArgs(toolbars.Tools[key], null));
+        }
+
+        private static List<DataRow> Rows(string sql)
+        {
+            DataTable table = new DataTable();
+            new SqlCeDataAdapter(sql, Program.sqlCeConn).Fill(table);
+            return table.Rows.Cast<DataRow>().ToList();
+        }
+
+        /// <summary>Adds a row, every column not named given a value of its declared type, and returns its ID.</summary>
+        private static int Insert(string table, params object[] namesAndValues)
+        {
+            Dictionary<string, object> values = new Dictionary<string, object>();
+            for (int i = 0; i < namesAndValues.Length; i += 2) values[(string)namesAndValues[i]] = namesAndValues[i + 1];
+            DataTable schema = new DataTable();
+            new SqlCeDataAdapter("select * from " + table + " where 1=0", Program.sqlCeConn).FillSchema(schema, SchemaType.Source);
+            List<string> names = new List<string>();
+            using (SqlCeCommand cmd = new SqlCeCommand("", Program.sqlCeConn))
+            {
+                foreach (DataColumn c in schema.Columns)
+                {
+                    if (c.ColumnName == "ID") continue;
+                    object v;
+                    if (!values.TryGetValue(c.ColumnName, out v))
+                        v = c.DataType == typeof(string) ? "" : c.DataType == typeof(DateTime) ? (object)DateTime.Today
+                          : c.DataType == typeof(bool) ? (object)false : c.DataType == typeof(byte[]) ? DBNull.Value : (object)0;
+                    names.Add(c.ColumnName);
+                    cmd.Parameters.AddWithValue("@p" + names.Count, v);
+                }
+                cmd.CommandText = "insert into " + table + " (" + string.Join(",", names.Select(n => "[" + n + "]")) + ") values (" +
+                    string.Join(",", names.Select((n, i) => "@p" + (i + 1))) + ")";
+                cmd.Connection.Open();
+                try
+                {
+                    cmd.ExecuteNonQuery();
+                    cmd.CommandText = "select @@identity";
+                    return Convert.ToInt32(cmd.ExecuteScalar());
+                }
+                finally { cmd.Connection.Close(); }
+            }
+        }
+
+        private static int AddAct(int tameio, string name, double cost)
+        {
+            return Insert("IatrikesPraxisTameiouTbl", "TameioID", tameio, "OnomaPraxis", name, "KostosPraxisTameiou", cost, "IsActive", true, "CategoryID", -1);
+        }
+
+        private static int AddPatient(int tameio)
+        {
+            return Insert("PatientsTbl", "lName", "Γεωργίου", "fName", "Ελένη", "AsfalistikoTameio", tameio, "KwdikosTameiou", "T1", "KwdikosMelous", "M1");
+        }
+
+        private static int AddClaim(int act, int doc)
+        {
+            return Insert("OAEE_PraxisTbl", "EktelesiDate", DateTime.Today, "DocID", doc, "ArithmosParapemptikou", "P-1", "OlikoPoso", 40.0,
+                "ArithmosDeltiouParoxis", "D-1", "DeltioDate", DateTime.Today, "PosoSymmetoxis", 10.0, "AitoumenoPoso", 30.0, "PraxiID", act + "X2X");
+        }
+
+        private static void Exec(string sql)
+        {
+            using (SqlCeCommand cmd = new SqlCeCommand(sql, Program.sqlCeConn))
+            {
+                cmd.Connection.Open();
+                try { cmd.ExecuteNonQuery(); } finally { cmd.Connection.Close(); }
+            }
+        }
+
+        /// <summary>The event arguments the grid gives its cell events (made by the grid itself in a click).</summary>
+        private static CellEventArgs CellArgs(UltraGridCell cell)
+        {
+            return (CellEventArgs)Activator.CreateInstance(typeof(CellEventArgs), System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new object[] { cell }, null);
+        }
+
+        /// <summary>The main window's Shown: it reads the doctor's own data, here already filled in.</summary>
+        private static void Shown(MainForm form)
+        {
+            Exec("update UserDocDataTbl set IsUpdated=1, Surname='Ιατρίδης', Name='Γιάννης', AFM='123456789'");
+            Call(form, "MainForm_Shown", form, EventArgs.Empty);
+        }
+
+        private static int AddDoctor(string name, string surname)
+        {
+            return Insert("OAEE_DoctorsTbl", "Name", name, "Surname", surname);
+        }
+    }
+}
