@@ -207,7 +207,7 @@ namespace CardioData
 											// string[] that the DateN column expects, so a
 											// multi-line value such as "a\nb" becomes { "a", "b"
 											// }.
-											temp["Date" + index.ToString()] = ((string)dr.Cells[index + 1].Value).Split(new char[] { '\n' });
+											temp["Date" + index.ToString()] = Convert.ToString(dr.Cells[index + 1].Value).Split(new char[] { '\n' });
 											Color clr = dr.Cells[index + 1].Appearance.ForeColor;
 											// An unset ForeColor is Color.Empty, whose Name is
 											// "0"; that case prints in black.

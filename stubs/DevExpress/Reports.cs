@@ -259,7 +259,7 @@ namespace DevExpress.XtraReports.UI
         }
     }
 
-    public class XRTable : XRControl
+    public class XRTable : XRControl, ISupportInitialize
     {
         public XRControlCollection Rows { get { return Controls; } }
 
@@ -267,8 +267,10 @@ namespace DevExpress.XtraReports.UI
         public void EndInit() { }
     }
 
-    public class XRRichText : XRLabel
+    public class XRRichText : XRLabel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public string SerializableRtfString { get; set; }
         public string Rtf { get; set; }
     }
@@ -331,8 +333,10 @@ namespace DevExpress.XtraReports.UI
         }
     }
 
-    public class XtraReport : Band
+    public class XtraReport : Band, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private readonly BandCollection bands = new BandCollection();
         private readonly XRControlStyleSheet styleSheet = new XRControlStyleSheet();
         private readonly PrintingSystem printingSystem = new PrintingSystem();

@@ -68,6 +68,11 @@ namespace CardioData.Tests
             }
         }
 
+        internal static string Text(string db, string sql)
+        {
+            return Convert.ToString(Scalar(db, sql), System.Globalization.CultureInfo.InvariantCulture);
+        }
+
         internal static int Patient(string db)
         {
             return Row(db, "PatientsTbl", new Dictionary<string, object> {
@@ -107,11 +112,32 @@ namespace CardioData.Tests
             tree.Nodes[id.ToString()].CheckedState = CheckState.Checked;
         }
 
+        /// <summary>
+        /// Answers the report form of type T once its Load is over (no error box of it open): act
+        /// gets the form and the report its Load built, held in the field named report.
+        /// </summary>
+        internal static void AnswerReport<T>(string report, Action<T, object> act) where T : Form
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null || Application.OpenForms.OfType<MessageBoxError>().Any(f => f.Visible)) return;
+                timer.Dispose();
+                act(form, Get<object>(form, report));
+                form.Close();
+            };
+            timer.Start();
+        }
+
+        private static Timer errorTimer;
+
         /// <summary>Closes every error box the code shows, keeping its text.</summary>
         internal static List<string> Errors()
         {
+            if (errorTimer != null) errorTimer.Dispose();
             List<string> shown = new List<string>();
-            Timer timer = new Timer { Interval = 50 };
+            Timer timer = errorTimer = new Timer { Interval = 50 };
             timer.Tick += delegate
             {
                 foreach (MessageBoxError box in Application.OpenForms.OfType<MessageBoxError>().Where(f => f.Visible).ToList())
@@ -142,10 +168,273 @@ namespace CardioData.Tests
             });
             Tool(form, "InsertNewTestKoposis");
 
-            Assert.Equal(130L, Scalar(db, "select HREMIA_BPS from TKTbl where PatientID=" + patient));
+            Assert.Equal("130", Text(db, "select HREMIA_BPS from TKTbl where PatientID=" + patient));
             Assert.Contains("150", (string)Scalar(db, "select TKVars from TKTbl"));
             UltraTree tree = Get<UltraTree>(form, "utTestKoposis");
             Assert.Equal(new DateTime(2023, 4, 5).ToShortDateString(), tree.Nodes[0].Text);
+        }
+
+        private static int StressTest(string db, int patient)
+        {
+            return Row(db, "TKTbl", new Dictionary<string, object> { { "PatientID", patient }, { "TKDate", new DateTime(2023, 1, 2) },
+                { "HREMIA_BPS", 125 }, { "Remarks", "ΑΡΝΗΤΙΚΟ" } });
+        }
+
+        /// <summary>Checks a date in an exam tree as a click does, which refills the grids.</summary>
+        private static void CheckDate(MainForm form, string tree, string handler, int id)
+        {
+            UltraTree t = Get<UltraTree>(form, tree);
+            Check(t, id);
+            Call(form, handler, t, new NodeEventArgs(t.Nodes[id.ToString()]));
+        }
+
+        private static string GridText(UltraGrid grid)
+        {
+            return string.Join("|", grid.Rows.Cast<UltraGridRow>().SelectMany(r => Enumerable.Range(0, r.Cells.Count).Select(i => Convert.ToString(r.Cells[i].Value))));
+        }
+
+        [Fact]
+        public void TestKoposisViewShowsTheCheckedTestsAndEditSavesThem()
+        {
+            string db = FreshDatabase();
+            int patient = Patient(db);
+            int tk = StressTest(db, patient);
+            MainForm form = Selected(patient);
+            CheckDate(form, "utTestKoposis", "utTestKoposis_AfterCheck", tk);
+            string shown = GridText(Get<UltraGrid>(form, "ugTestKoposis"));
+            Assert.Contains("Σταδιο: 1", shown);
+            Assert.Contains("ΑΡΝΗΤΙΚΟ", shown);
+
+            Answer<EditTestKoposis>(dialog =>
+            {
+                Assert.Equal("ΑΡΝΗΤΙΚΟ", Get<Control>(dialog, "uteRemarks").Text);
+                Get<Control>(dialog, "uteRemarks").Text = "ΘΕΤΙΚΟ";
+                Answer<MessageBoxError>(box => box.Close());
+                Call(dialog, "ubInsertNewExetasi_Click", dialog, EventArgs.Empty);
+                dialog.Close();
+            });
+            Tool(form, "EditTestKoposis");
+            Assert.Equal("ΘΕΤΙΚΟ", Text(db, "select Remarks from TKTbl where ID=" + tk));
+        }
+
+        [Fact]
+        public void DeleteTestKoposisRemovesTheCheckedTestAfterConfirmation()
+        {
+            string db = FreshDatabase();
+            int patient = Patient(db);
+            int tk = StressTest(db, patient);
+            MainForm form = Selected(patient);
+            Check(Get<UltraTree>(form, "utTestKoposis"), tk);
+            Answer<MessageBoxConfirmDelete>(box => Get<Button>(box, "ubYes").PerformClick());
+            Tool(form, "DeleteTestKoposis");
+            Assert.Equal("0", Text(db, "select count(*) from TKTbl"));
+        }
+
+        [Fact]
+        public void PrintTestKoposisHandsTheShownRowsToTheReport()
+        {
+            string db = FreshDatabase();
+            int patient = Patient(db);
+            int tk = StressTest(db, patient);
+            MainForm form = Selected(patient);
+            CheckDate(form, "utTestKoposis", "utTestKoposis_AfterCheck", tk);
+            DataTable printed = null;
+            object report = null;
+            AnswerReport<CardioData.WinForms.GaldaTor.TKReport2>("tkreport", (r, x) => { printed = r.examsTbl; report = x; });
+            List<string> errors = Errors();
+            Call(form, "ubPrintTK_Click", form, EventArgs.Empty);
+            Assert.Equal(new string[0], errors);
+            Assert.IsType<CardioData.SelreRia.xrTestKoposis>(report);
+            Assert.Contains(printed.Rows.Cast<DataRow>(), r => ((string[])r["Date0"]).Contains("ΑΡΝΗΤΙΚΟ"));
+        }
+
+        private static int Operation(string db, int patient)
+        {
+            return Row(db, "EpembaseisTbl", new Dictionary<string, object> { { "PatientID", patient }, { "EpembasiDate", new DateTime(2022, 6, 7) },
+                { "VALVIDES_ValvidaAortis", -1 }, { "VALVIDES_ValvidaMitroeidis", -1 }, { "VALVIDES_ValvidaTriglwxinas", -1 },
+                { "VALVIDES_ValvidaPneumonikis", -1 }, { "Paratiriseis", "ΧΩΡΙΣ ΕΠΙΠΛΟΚΕΣ" } });
+        }
+
+        [Fact]
+        public void InsertNewEpembasiSavesTheOperationAndTheTreeListsIt()
+        {
+            string db = FreshDatabase();
+            int patient = Patient(db);
+            MainForm form = Selected(patient);
+            Answer<InsertNewEpembasi>(dialog =>
+            {
+                Get<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(dialog, "udtEpembasiDate").Value = new DateTime(2022, 6, 7);
+                Get<Control>(dialog, "uteParatiriseis").Text = "ΚΑΛΗ ΕΞΕΛΙΞΗ";
+                Get<CheckBox>(dialog, "uceDiaxwristikoAneurismaAortis").Checked = true;
+                Answer<MessageBoxChoices>(choice => Call(choice, "ubContinue_Click", choice, EventArgs.Empty));
+                Call(dialog, "ubInsertNewEpembasi_Click", dialog, EventArgs.Empty);
+            });
+            Tool(form, "InsertNewEpembasi");
+            Assert.Equal("ΚΑΛΗ ΕΞΕΛΙΞΗ", Text(db, "select Paratiriseis from EpembaseisTbl where PatientID=" + patient));
+            Assert.Equal("True", Text(db, "select REST_HasDiaxwristikoAneurismaAortis from EpembaseisTbl"));
+            Assert.Equal(new DateTime(2022, 6, 7).ToShortDateString(), Get<UltraTree>(form, "utEpembaseis").Nodes[0].Text);
+        }
+
+        [Fact]
+        public void EpembaseisViewShowsTheCheckedOperationAndEditSavesIt()
+        {
+            string db = FreshDatabase();
+            int patient = Patient(db);
+            int op = Operation(db, patient);
+            MainForm form = Selected(patient);
+            CheckDate(form, "utEpembaseis", "utEpembaseis_AfterCheck", op);
+            Assert.Contains("ΧΩΡΙΣ ΕΠΙΠΛΟΚΕΣ", GridText(Get<UltraGrid>(form, "ugEpembaseis")));
+
+            Answer<EditEpembasi>(dialog =>
+            {
+                Assert.Equal("ΧΩΡΙΣ ΕΠΙΠΛΟΚΕΣ", Get<Control>(dialog, "uteParatiriseis").Text);
+                Get<Control>(dialog, "uteParatiriseis").Text = "ΑΙΜΟΡΡΑΓΙΑ";
+                Call(dialog, "ubSaveEpembasi_Click", dialog, EventArgs.Empty);
+                if (dialog.Visible) dialog.Close();
+            });
+            Tool(form, "EditEpembasi");
+            Assert.Equal("ΑΙΜΟΡΡΑΓΙΑ", Text(db, "select Paratiriseis from EpembaseisTbl where ID=" + op));
+            Assert.Contains("ΑΙΜΟΡΡΑΓΙΑ", GridText(Get<UltraGrid>(form, "ugEpembaseis")));
+        }
+
+        [Fact]
+        public void DeleteEpembasisRemovesTheCheckedOperationAfterConfirmation()
+        {
+            string db = FreshDatabase();
+            int patient = Patient(db);
+            int op = Operation(db, patient);
+            MainForm form = Selected(patient);
+            Check(Get<UltraTree>(form, "utEpembaseis"), op);
+            Answer<MessageBoxConfirmDelete>(box => Get<Button>(box, "ubYes").PerformClick());
+            Tool(form, "DeleteEpembasis");
+            Assert.Equal("0", Text(db, "select count(*) from EpembaseisTbl"));
+        }
+
+        [Fact]
+        public void PrintEpembaseisHandsTheShownRowsToTheReport()
+        {
+            string db = FreshDatabase();
+            int patient = Patient(db);
+            int op = Operation(db, patient);
+            MainForm form = Selected(patient);
+            CheckDate(form, "utEpembaseis", "utEpembaseis_AfterCheck", op);
+            DataTable printed = null;
+            object report = null;
+            AnswerReport<CardioData.WinForms.GaldaTor.EpembaseisReport2>("epembaseisreport", (r, x) => { printed = r.examsTbl; report = x; });
+            Call(form, "ubPrintEpembaseis_Click", form, EventArgs.Empty);
+            Assert.IsType<CardioData.SelreRia.xrEpembaseis>(report);
+            Assert.Contains(printed.Rows.Cast<DataRow>(), r => r.ItemArray.OfType<string[]>().Any(a => a.Contains("ΧΩΡΙΣ ΕΠΙΠΛΟΚΕΣ")));
+        }
+
+        /// <summary>A drug category and a drug in it; returns the drug's ID.</summary>
+        private static int Drug(string db)
+        {
+            int category = Row(db, "EntryLists2Tbl", new Dictionary<string, object> { { "EntryType", 0 }, { "EntryName", "ΑΝΤΙΥΠΕΡΤΑΣΙΚΑ" } });
+            return Row(db, "FarmakaTbl", new Dictionary<string, object> { { "CategoryID", category }, { "Name", "ΑΜΛΟΔΙΠΙΝΗ" },
+                { "Periektikotita", "5MG" }, { "Morfi", -1 }, { "Syskeuasia", -1 } });
+        }
+
+        private static int Course(string db, int patient, int drug)
+        {
+            return Row(db, "PatientsFarmakeytikesAgogesTbl", new Dictionary<string, object> { { "PatientID", patient }, { "AgogiDate", new DateTime(2023, 3, 3) },
+                { "FarmakoID", drug }, { "FarmakoCategoryID", Convert.ToInt32(Scalar(db, "select CategoryID from FarmakaTbl where ID=" + drug)) },
+                { "Dosologia", "1X1" }, { "Syxnotita", "30" } });
+        }
+
+        [Fact]
+        public void InsertNewFarmakeutikiAgogiWarnsOfTheAllergyAndSavesTheCourse()
+        {
+            string db = FreshDatabase();
+            int drug = Drug(db);
+            int patient = Patient(db);
+            using (SqliteConnection conn = new SqliteConnection("Data Source=" + db))
+            {
+                conn.Open();
+                SqliteCommand cmd = conn.CreateCommand();
+                cmd.CommandText = "update PatientsTbl set Allergies=1, AllergiesFarmakaIDs=@ids where ID=@id";
+                cmd.Parameters.AddWithValue("@ids", drug + "X");
+                cmd.Parameters.AddWithValue("@id", patient);
+                cmd.ExecuteNonQuery();
+            }
+            MainForm form = Selected(patient);
+            bool warned = false;
+            Answer<InsertNewFarAgogi>(dialog =>
+            {
+                UltraTree categories = Get<UltraTree>(dialog, "utCategories");
+                categories.Nodes[0].CheckedState = CheckState.Checked;
+                Call(dialog, "utCategories_AfterCheck", categories, new NodeEventArgs(categories.Nodes[0]));
+                UltraTree drugs = Get<UltraTree>(dialog, "utFarmaka");
+                drugs.Nodes[drug.ToString()].CheckedState = CheckState.Checked;
+                Call(dialog, "utFarmaka_AfterCheck", drugs, new NodeEventArgs(drugs.Nodes[drug.ToString()]));
+                warned = Get<Control>(dialog, "ulPatientIsAllergic").Visible;
+                Get<Control>(dialog, "uteDosologia").Text = "1X2";
+                Answer<MessageBoxChoices>(choice => Call(choice, "ubContinue_Click", choice, EventArgs.Empty));
+                Call(dialog, "ubInsertAgogi_Click", dialog, EventArgs.Empty);
+            });
+            Tool(form, "InsertNewFarmakeutikiAgogi");
+            Assert.True(warned);
+            Assert.Equal("1X2", Text(db, "select Dosologia from PatientsFarmakeytikesAgogesTbl where PatientID=" + patient + " and FarmakoID=" + drug));
+            Assert.Equal(1, Get<UltraGrid>(form, "ugFarmakeutikesAgoges").Rows.Count);
+        }
+
+        [Fact]
+        public void EditFarmakeutikiAgogiFromTheRibbonSavesTheActiveCourse()
+        {
+            string db = FreshDatabase();
+            int patient = Patient(db);
+            int course = Course(db, patient, Drug(db));
+            MainForm form = Selected(patient);
+            UltraGrid grid = Get<UltraGrid>(form, "ugFarmakeutikesAgoges");
+            grid.ActiveRow = grid.Rows[0];
+            Answer<EditFarAgogi>(dialog =>
+            {
+                Assert.Equal("1X1", Get<Control>(dialog, "uteDosologia").Text);
+                Get<Control>(dialog, "uteDosologia").Text = "2X1";
+                Answer<MessageBoxError>(box => box.Close());
+                Call(dialog, "ubInsertAgogi_Click", dialog, EventArgs.Empty);
+                dialog.Close();
+            });
+            Tool(form, "EditFarmakeutikiAgogi");
+            Assert.Equal("2X1", Text(db, "select Dosologia from PatientsFarmakeytikesAgogesTbl where ID=" + course));
+            Assert.Contains("2X1", GridText(grid));
+        }
+
+        [Fact]
+        public void DeleteFarmakeutikesAgogesFromTheRibbonRemovesTheActiveCourse()
+        {
+            string db = FreshDatabase();
+            int patient = Patient(db);
+            Course(db, patient, Drug(db));
+            MainForm form = Selected(patient);
+            UltraGrid grid = Get<UltraGrid>(form, "ugFarmakeutikesAgoges");
+            grid.ActiveRow = grid.Rows[0];
+            Answer<MessageBoxConfirmDelete>(box => Get<Button>(box, "ubYes").PerformClick());
+            Tool(form, "DeleteFarmakeutikesAgoges");
+            Assert.Equal("0", Text(db, "select count(*) from PatientsFarmakeytikesAgogesTbl"));
+            Assert.Equal(0, grid.Rows.Count);
+        }
+
+        [Fact]
+        public void PrintAgogesAndSyntagiHandTheCoursesToTheirReports()
+        {
+            string db = FreshDatabase();
+            int patient = Patient(db);
+            Course(db, patient, Drug(db));
+            MainForm form = Selected(patient);
+            DataTable courses = null;
+            AnswerReport<CardioData.WinForms.GaldaTor.FarAgogesReport2>("farreport", (r, x) => courses = r.examsTbl);
+            Call(form, "ubPrintAgoges_Click", form, EventArgs.Empty);
+            Assert.Contains(courses.Rows.Cast<DataRow>().SelectMany(r => r.ItemArray), v => Convert.ToString(v).Contains("ΑΜΛΟΔΙΠΙΝΗ"));
+
+            Get<UltraGrid>(form, "ugFarmakeutikesAgoges").Rows[0].Cells[5].Value = true;
+            DataTable script = null;
+            object report = null;
+            AnswerReport<CardioData.WinForms.GaldaTor.PrintSyntagi2>("sintagiReport", (r, x) => { script = r.tblSelectedAgoges; report = x; });
+            List<string> errors = Errors();
+            Call(form, "ubPrintSyntagi_Click", form, EventArgs.Empty);
+            Assert.Empty(errors);
+            Assert.StartsWith(" ΑΜΛΟΔΙΠΙΝΗ 5MG", (string)script.Rows[0][0]);
+            Assert.IsType<CardioData.SelreRia.xrSintagi>(report);
         }
     }
 }
