@@ -368,7 +368,8 @@ namespace CardioData.Tests
                 Call(dialog, "utFarmaka_AfterCheck", drugs, new NodeEventArgs(drugs.Nodes[drug.ToString()]));
                 warned = Get<Control>(dialog, "ulPatientIsAllergic").Visible;
                 Get<Control>(dialog, "uteDosologia").Text = "1X2";
-                Answer<MessageBoxChoices>(choice => Call(choice, "ubContinue_Click", choice, EventArgs.Empty));
+                // "Ολοκλήρωση" (the dialog offers another course first).
+                Answer<MessageBoxChoices>(choice => { choice.ultraOptionSetChoices.CheckedIndex = 0; Call(choice, "ubContinue_Click", choice, EventArgs.Empty); });
                 Call(dialog, "ubInsertAgogi_Click", dialog, EventArgs.Empty);
             });
             Tool(form, "InsertNewFarmakeutikiAgogi");
