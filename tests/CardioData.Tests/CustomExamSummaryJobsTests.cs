@@ -205,6 +205,59 @@ namespace CardioData.Tests
             Assert.Equal("<15", Text(db, "select FisiologikiTimi from ExtraFieldsTbl where FieldName='ΟΜΟΚΥΣΤΕΪΝΗ'"));
         }
 
+        /// <summary>An extra field of the first blood-test category; returns its ID.</summary>
+        private static int ExtraField(string db)
+        {
+            return Row(db, "ExtraFieldsTbl", new Dictionary<string, object> { { "FieldExamination", 0 }, { "FieldCategory", 0 },
+                { "FieldOrder", 1 }, { "ShowField", 1 }, { "FieldName", "ΟΜΟΚΥΣΤΕΪΝΗ" }, { "FisiologikiTimi", "<15" } });
+        }
+
+        /// <summary>Chooses the blood tests, their first category and the extra field in a field dialog's trees.</summary>
+        private static void ChooseExtraField(Form dialog, int field)
+        {
+            Get<Infragistics.Win.UltraWinEditors.UltraOptionSet>(dialog, "uosExamination").CheckedIndex = 0;
+            Get<UltraTree>(dialog, "utEcaminationCategories").Nodes[0].CheckedState = CheckState.Checked;
+            Get<UltraTree>(dialog, "utFields").Nodes[(-field).ToString()].CheckedState = CheckState.Checked;
+        }
+
+        [Fact]
+        public void EditFieldsUpdatesTheChosenExtraField()
+        {
+            string db = FreshDatabase();
+            int field = ExtraField(db);
+            MainForm form = Selected(Patient(db));
+            Answer<EditField>(dialog =>
+            {
+                ChooseExtraField(dialog, field);
+                Assert.Equal("ΟΜΟΚΥΣΤΕΪΝΗ", Get<Control>(dialog, "uteFieldName").Text);
+                Get<Control>(dialog, "uteFysiologiki").Text = "<12";
+                Answer<MessageBoxError>(box => box.Close());
+                Call(dialog, "ubInsertNew_Click", dialog, EventArgs.Empty);
+                dialog.Close();
+            });
+            Tool(form, "EditFields");
+            Assert.Equal("<12", Text(db, "select FisiologikiTimi from ExtraFieldsTbl where ID=" + field));
+        }
+
+        [Fact]
+        public void EditFisiologikesTimesSavesTheNormalValueOfTheChosenField()
+        {
+            string db = FreshDatabase();
+            int field = ExtraField(db);
+            MainForm form = Selected(Patient(db));
+            Answer<EditFisiologikesTimes>(dialog =>
+            {
+                ChooseExtraField(dialog, field);
+                Assert.Equal("<15", Get<Control>(dialog, "uteFieldName").Text);
+                Get<Control>(dialog, "uteFieldName").Text = "5-15";
+                Answer<MessageBoxError>(box => box.Close());
+                Call(dialog, "ubInsertNew_Click", dialog, EventArgs.Empty);
+                dialog.Close();
+            });
+            Tool(form, "EditFisiologikesTimes");
+            Assert.Equal("5-15", Text(db, "select FisiologikiTimi from ExtraFieldsTbl where ID=" + field));
+        }
+
         [Fact]
         public void SinopsiShowsThePatientsExamsAndPrintsThem()
         {
