@@ -251,7 +251,8 @@ create table [ExetasiTameiouTbl] (
     [OrderOfAppearence] int,
     [IsActive] bit,
     [TypeOfExetasi] nvarchar(255),
-    [KostosExetasis] float
+    [KostosExetasis] float,
+    [ReportOnoma] nvarchar(255)
 );
 
 create table [ExetasisAimatosTbl] (
@@ -542,7 +543,8 @@ create table [Records2] (
     [ID] integer primary key autoincrement,
     [RecordType] int,
     [RecordTitle] nvarchar(255),
-    [RecordText] ntext
+    [RecordText] ntext,
+    [IsOpened] bit
 );
 
 create table [StadiaTK] (
@@ -664,6 +666,7 @@ create table [TameiaEntriesTbl] (
 create table [TameiaTbl] (
     [ID] integer primary key autoincrement,
     [ArxikaTameiou] nvarchar(255),
+    [Name] nvarchar(255),
     [PosostoMeiwsis] money
 );
 
@@ -784,3 +787,6 @@ insert into [StadiaTK] ([StadioOrder], [StadioName], [StadioSpeed], [StadioKlisi
 insert into [StadiaTK] ([StadioOrder], [StadioName], [StadioSpeed], [StadioKlisi], [StadioDiarkeia]) values (5, '5', 8.0, 18, 3);
 insert into [StadiaTK] ([StadioOrder], [StadioName], [StadioSpeed], [StadioKlisi], [StadioDiarkeia]) values (6, '6', 8.9, 20, 3);
 insert into [StadiaTK] ([StadioOrder], [StadioName], [StadioSpeed], [StadioKlisi], [StadioDiarkeia]) values (7, '7', 9.7, 22, 3);
+
+-- The act price list names each fund by Name and initials; the initials stand for both here.
+update [TameiaTbl] set [Name] = [ArxikaTameiou];
