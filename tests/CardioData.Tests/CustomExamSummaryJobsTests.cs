@@ -187,8 +187,7 @@ namespace CardioData.Tests
         [Fact]
         public void InsertNewFieldAddsAnExtraFieldToTheChosenCategory()
         {
-            FreshDatabase();
-            string db = Settings.Default.sqlCEDBPath;
+            string db = FreshDatabase();
             MainForm form = Selected(Patient(db));
             Answer<InsertNewField>(dialog =>
             {
