@@ -437,5 +437,30 @@ namespace CardioData.Tests
             Assert.StartsWith(" ΑΜΛΟΔΙΠΙΝΗ 5MG", (string)script.Rows[0][0]);
             Assert.IsType<CardioData.SelreRia.xrSintagi>(report);
         }
+
+        [Fact]
+        public void InsertFormsRefuseARepeatedStageAndAMissingDrug()
+        {
+            string db = FreshDatabase();
+            Drug(db);
+            MainForm form = Selected(Patient(db));
+            List<string> refused = Errors();
+            Answer<InsertNewTestKoposis>(dialog =>
+            {
+                UltraGrid stages = Get<UltraGrid>(dialog, "ugTest");
+                stages.Rows[1].Cells[1].Value = stages.Rows[0].Cells[1].Value;
+                Call(dialog, "ubInsertNewExetasi_Click", dialog, EventArgs.Empty);
+                dialog.Close();
+            });
+            Tool(form, "InsertNewTestKoposis");
+            Answer<InsertNewFarAgogi>(dialog =>
+            {
+                Call(dialog, "ubInsertAgogi_Click", dialog, EventArgs.Empty);
+                dialog.Close();
+            });
+            Tool(form, "InsertNewFarmakeutikiAgogi");
+            Assert.Equal(new[] { "Δεν μπορείτε να επιλέξετε το ίδιο στάδιο πολλές φορές...", "Δεν έχετε επιλέξει κατηγορία φαρμάκων..." }, refused);
+            Assert.Equal("0", Text(db, "select (select count(*) from TKTbl) + (select count(*) from PatientsFarmakeytikesAgogesTbl)"));
+        }
     }
 }
