@@ -379,6 +379,125 @@ namespace CardioData.Tests
             Assert.Contains("totalAitoumeno: " + 30.0.ToString("0.00") + " €", report);
         }
 
+        [Fact]
+        public void FundTabShowsTheFundsVisitTypesActsAndThePatientsVisitsAndActs()
+        {
+            FreshDatabase();
+            int patient = AddPatient(OPAD);
+            AddVisitType(OPAD, "1η ΕΠΙΣΚΕΨΗ", 20);
+            AddVisitType(TYDKY, "ΑΛΛΟΥ ΤΑΜΕΙΟΥ", 99);
+            AddAct(OPAD, "ΗΚΓ", 10);
+            AddVisit(patient, "E-1", DateTime.Today);
+            Insert("IatrikesPraxisExetasisTbl", "PatientID", patient, "TameioID", OPAD, "OnomaPraxis", "ΗΚΓ", "ArithmosEntolis", "A-1",
+                "DateOfPraxi", DateTime.Today, "KostosPraxis", 10.0, "KostosPraxisOriginal", 10.0, "IsActive", true, "Diagnosi", -1, "ExetasiID", -1);
+            MainForm form = PatientSelected(patient);
+
+            Infragistics.Win.UltraWinEditors.UltraOptionSet types = Get<Infragistics.Win.UltraWinEditors.UltraOptionSet>(form, "ultraOptionSetExetasi");
+            Assert.Equal(new[] { "1η ΕΠΙΣΚΕΨΗ (20 €)" }, types.Items.Cast<Infragistics.Win.ValueListItem>().Select(i => i.DisplayText));
+            Assert.Contains("ΗΚΓ", Texts(Get<UltraGrid>(form, "ultraGridPraxisToSelect").Rows[0]));
+            Assert.Contains("E-1", Texts(Get<UltraGrid>(form, "ultraGridExetasis").Rows.Single()));
+            Assert.Contains("A-1", Texts(Get<UltraGrid>(form, "ultraGridIatrikesPraxeis").Rows.Single()));
+        }
+
+        [Fact]
+        public void RecordVisitChecksTheOrderNumberAndAsksBeforeASecondVisitInTheMonth()
+        {
+            FreshDatabase();
+            int patient = AddPatient(OPAD);
+            int type = AddVisitType(OPAD, "1η ΕΠΙΣΚΕΨΗ", 20);
+            AddVisit(patient, "E-1", DateTime.Today);
+            MainForm form = PatientSelected(patient);
+            List<string> shown = new List<string>();
+            Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); });
+            Get<Infragistics.Win.UltraWinEditors.UltraOptionSet>(form, "ultraOptionSetExetasi").Value = type;
+            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditorDateOfExetasi").Value = DateTime.Today;
+            Call(form, "ultraButtonInsertExetasi_Click", form, EventArgs.Empty);
+
+            // The order number of a visit already recorded: asked, declined.
+            UltraTextEditor entoli = Get<UltraTextEditor>(form, "ultraTextEditorArithmosEntolisExetasis");
+            entoli.Text = "E-1";
+            Answer<MessageBoxConfirmDelete>(box => { shown.Add(box.ultraLabelTitle.Text); box.DialogResult = DialogResult.No; });
+            Call(form, "ultraButtonInsertExetasi_Click", form, EventArgs.Empty);
+
+            // A new number, but a visit of the same type this month: asked, declined, then accepted.
+            entoli.Text = "E-2";
+            Answer<ExistingEpiskepsis>(dlg => { shown.Add("existing " + dlg.existingIDS.Count); dlg.DialogResult = DialogResult.No; });
+            Call(form, "ultraButtonInsertExetasi_Click", form, EventArgs.Empty);
+            Assert.Single(Rows("select * from ExetasisTbl"));
+            Answer<ExistingEpiskepsis>(dlg => dlg.DialogResult = DialogResult.Yes);
+            Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); });
+            Call(form, "ultraButtonInsertExetasi_Click", form, EventArgs.Empty);
+
+            Assert.Equal(new[] { "Δεν έχετε εισάγει τον αριθμό εντολής για την εξέταση!", "ΙΔΙΟΣ ΑΡΙΘΜΟΣ ΕΝΤΟΛΗΣ ΕΞΕΤΑΣΗΣ", "existing 1",
+                "Η καταχώρηση ολοκληρώθηκε με επιτυχία" }, shown);
+            DataRow row = Rows("select * from ExetasisTbl where ArithmosEntolis='E-2'").Single();
+            Assert.Equal(new object[] { patient, OPAD, "1η ΕΠΙΣΚΕΨΗ", 20.0 }, new[] { row["PatientID"], row["TameioID"], row["TypeOfExetasi"], row["KostosExetasis"] });
+            Assert.Equal(2, Get<UltraGrid>(form, "ultraGridExetasis").Rows.Count);
+        }
+
+        [Fact]
+        public void RecordActsOnlyWritesTheCheckedActsWithTheirOrderNumber()
+        {
+            FreshDatabase();
+            int patient = AddPatient(OPAD);
+            int act = AddAct(OPAD, "ΗΚΓ", 10);
+            AddAct(OPAD, "ΥΠΕΡΗΧΟΣ", 40);
+            MainForm form = PatientSelected(patient);
+            Get<UltraCheckEditor>(form, "ultraCheckEditorOnlyIatrikesPraxeis").Checked = true;
+            Assert.False(Get<UltraTextEditor>(form, "ultraTextEditorArithmosEntolisExetasis").Enabled);
+            UltraGrid grid = Get<UltraGrid>(form, "ultraGridPraxisToSelect");
+            UltraGridRow row = grid.Rows.Cast<UltraGridRow>().Single(r => (int)r.Cells[0].Value == act);
+            row.Cells[1].Value = true;
+            row.Cells[5].Value = 2;
+            List<string> shown = new List<string>();
+            Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); });
+            Call(form, "ultraButtonInsertExetasi_Click", form, EventArgs.Empty);
+            row.Cells[4].Value = "A-7";
+            Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); });
+            Call(form, "ultraButtonInsertExetasi_Click", form, EventArgs.Empty);
+
+            Assert.Equal(new[] { "Υπάρχουν ιατρικές πράξεις για τις οποίες δεν έχετε εισάγει τον αριθμό εντολής!", "Η καταχώρηση ολοκληρώθηκε με επιτυχία" }, shown);
+            Assert.Empty(Rows("select * from ExetasisTbl"));
+            DataRow written = Rows("select * from IatrikesPraxisExetasisTbl").Single();
+            Assert.Equal(new object[] { "ΗΚΓ", "A-7", 20.0 }, new[] { written["OnomaPraxis"], written["ArithmosEntolis"], written["KostosPraxis"] });
+        }
+
+        [Fact]
+        public void OneOrderNumberForAllActsShowsTheActDiagnosis()
+        {
+            FreshDatabase();
+            int patient = AddPatient(OPAD);
+            AddAct(OPAD, "ΗΚΓ", 10);
+            Insert("TameiaEntriesTbl", "EntryName", "ΑΡΡΥΘΜΙΑ", "EntryType", 1, "EntryIsActive", true);
+            MainForm form = PatientSelected(patient);
+            Get<UltraCheckEditor>(form, "ultraCheckEditorUseOneAE").Checked = true;
+
+            Assert.True(Get<UltraTextEditor>(form, "ultraTextEditorOneAEForPraxis").Enabled);
+            Assert.Equal(new[] { "ΑΡΡΥΘΜΙΑ" }, Get<UltraComboEditor>(form, "ultraComboEditorDiagnosiForOneAE").Items.Cast<Infragistics.Win.ValueListItem>().Select(i => i.DisplayText));
+            Assert.Contains("ΗΚΓ", Texts(Get<UltraGrid>(form, "ultraGridPraxisToSelect").Rows[0]));
+        }
+
+        [Fact]
+        public void NewDiagnosisOnDemandIsWrittenAndOfferedInTheVisitDiagnoses()
+        {
+            FreshDatabase();
+            int patient = AddPatient(OPAD);
+            MainForm form = PatientSelected(patient);
+            Answer<InsertNewEntryOnDemandTameia>(dlg =>
+            {
+                Get<UltraTextEditor>(dlg, "ultraTextEditorNewEntryName").Text = "ΥΠΕΡΤΑΣΗ";
+                Call(dlg, "ultraButtonInsert_Click", dlg, EventArgs.Empty);
+                dlg.Close();
+            });
+            UltraComboEditor combo = Get<UltraComboEditor>(form, "ultraComboEditorDiagnosiExetasis");
+            Call(form, "ultraComboEditorDiagnosiExetasis_EditorButtonClick", combo, null);
+            Call(form, "ultraComboEditorDiagnosiExetasis_BeforeDropDown", combo, new System.ComponentModel.CancelEventArgs());
+
+            DataRow row = Rows("select * from TameiaEntriesTbl").Single();
+            Assert.Equal(new object[] { "ΥΠΕΡΤΑΣΗ", (int)Program.TYPE_OF_TAMEIA_ENTRIES.DIAGNOSI_EXETASIS }, new[] { row["EntryName"], row["EntryType"] });
+            Assert.Equal(new[] { "ΥΠΕΡΤΑΣΗ" }, combo.Items.Cast<Infragistics.Win.ValueListItem>().Select(i => i.DisplayText));
+        }
+
         // ---- helpers ----
 
         private static void Click(MainForm form, string key)
@@ -463,6 +582,37 @@ namespace CardioData.Tests
         {
             Exec("update UserDocDataTbl set IsUpdated=1, Surname='Ιατρίδης', Name='Γιάννης', AFM='123456789'");
             Call(form, "MainForm_Shown", form, EventArgs.Empty);
+        }
+
+        /// <summary>The patient picked in the main window: its record loaded, then the fund tab.</summary>
+        private static MainForm PatientSelected(int patient)
+        {
+            MainForm form = MainFormBehindLicence();
+            Set(form, "spID", patient);
+            // The patient has no media folders yet: the program warns about each (closed here).
+            Timer warnings = new Timer { Interval = 50 };
+            warnings.Tick += delegate { foreach (MessageBoxError box in Application.OpenForms.OfType<MessageBoxError>().Where(b => b.Visible).ToList()) box.Close(); };
+            warnings.Start();
+            try { Call(form, "LoadPatientOnMainForm", patient); }
+            finally { warnings.Dispose(); }
+            Call(form, "LoadAsfaslistikaTameiaControls");
+            return form;
+        }
+
+        private static string Texts(UltraGridRow row)
+        {
+            return string.Join(" | ", Enumerable.Range(0, row.Cells.Count).Select(i => Convert.ToString(row.Cells[i].Value)));
+        }
+
+        private static int AddVisitType(int tameio, string name, double cost)
+        {
+            return Insert("ExetasiTameiouTbl", "TameioID", tameio, "IsActive", true, "TypeOfExetasi", name, "KostosExetasis", cost, "ReportOnoma", name);
+        }
+
+        private static int AddVisit(int patient, string entoli, DateTime date)
+        {
+            return Insert("ExetasisTbl", "PatientID", patient, "TameioID", OPAD, "DateOfExetasi", date, "ArithmosEntolis", entoli, "IsInIatreio", true,
+                "TypeOfExetasi", "1η ΕΠΙΣΚΕΨΗ", "KostosExetasis", 20.0, "Diagnosi", -1, "IsActive", true, "IatrikesPraxeisIDs", "");
         }
 
         private static int AddDoctor(string name, string surname)
