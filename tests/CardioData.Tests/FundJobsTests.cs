@@ -498,6 +498,63 @@ namespace CardioData.Tests
             Assert.Equal(new[] { "ΥΠΕΡΤΑΣΗ" }, combo.Items.Cast<Infragistics.Win.ValueListItem>().Select(i => i.DisplayText));
         }
 
+        [Fact]
+        public void VisitGridButtonsEditAndDeleteTheRecordedVisit()
+        {
+            FreshDatabase();
+            int patient = AddPatient(OPAD);
+            AddVisitType(OPAD, "1η ΕΠΙΣΚΕΨΗ", 20);
+            int visit = AddVisit(patient, "E-1", DateTime.Today);
+            MainForm form = PatientSelected(patient);
+            UltraGrid grid = Get<UltraGrid>(form, "ultraGridExetasis");
+            string shown = null;
+            Answer<EditExetasi>(dlg =>
+            {
+                Get<UltraTextEditor>(dlg, "ultraTextEditorArithmosEntolisExetasis").Text = "E-9";
+                Get<UltraCheckEditor>(dlg, "ultraCheckEditorIsEpistrofi").Checked = true;
+                Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); dlg.Close(); });
+                Call(dlg, "ultraButtonInsert_Click", dlg, EventArgs.Empty);
+            });
+            Call(form, "ultraGridExetasis_ClickCellButton", grid, CellArgs(grid.Rows[0].Cells[0]));
+
+            Assert.Equal("Η ενημέρωση της επίσκεψης\nολοκληρώθηκε επιτυχώς.", shown);
+            DataRow row = Rows("select * from ExetasisTbl").Single();
+            Assert.Equal(new object[] { visit, "E-9", true }, new[] { row["ID"], row["ArithmosEntolis"], row["IsEpistrofi"] });
+            Assert.Contains("E-9", Texts(grid.Rows[0]));
+
+            Answer<MessageBoxConfirmDelete>(box => box.DialogResult = DialogResult.Yes);
+            Call(form, "ultraGridExetasis_ClickCellButton", grid, CellArgs(grid.Rows[0].Cells[1]));
+            Assert.Empty(Rows("select * from ExetasisTbl"));
+            Assert.Equal(0, grid.Rows.Count);
+        }
+
+        [Fact]
+        public void ActGridButtonsEditAndDeleteTheRecordedAct()
+        {
+            FreshDatabase();
+            int patient = AddPatient(OPAD);
+            int act = AddAct(OPAD, "ΗΚΓ", 10);
+            Insert("IatrikesPraxisExetasisTbl", "PatientID", patient, "TameioID", OPAD, "OnomaPraxis", "ΗΚΓ", "ArithmosEntolis", "A-1", "PraxeisIds", act + "X1X",
+                "DateOfPraxi", DateTime.Today, "KostosPraxis", 10.0, "KostosPraxisOriginal", 10.0, "IsActive", true, "Diagnosi", -1, "ExetasiID", -1);
+            MainForm form = PatientSelected(patient);
+            UltraGrid grid = Get<UltraGrid>(form, "ultraGridIatrikesPraxeis");
+            List<string> shown = new List<string>();
+            Answer<EditPraxi>(dlg =>
+            {
+                Get<UltraTextEditor>(dlg, "ultraTextEditorArithmosEntolisIatrikisPraxis").Text = "A-9";
+                Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); dlg.Close(); });
+                Call(dlg, "ultraButtonInsert_Click", dlg, EventArgs.Empty);
+            });
+            Call(form, "ultraGridIatrikesPraxeis_ClickCellButton", grid, CellArgs(grid.Rows[0].Cells[0]));
+
+            Assert.Equal("A-9", Rows("select * from IatrikesPraxisExetasisTbl").Single()["ArithmosEntolis"]);
+            Assert.Contains("A-9", Texts(grid.Rows[0]));
+
+            Answer<MessageBoxConfirmDelete>(box => box.DialogResult = DialogResult.Yes);
+            Call(form, "ultraGridIatrikesPraxeis_ClickCellButton", grid, CellArgs(grid.Rows[0].Cells[1]));
+            Assert.Empty(Rows("select * from IatrikesPraxisExetasisTbl"));
+        }
+
         // ---- helpers ----
 
         private static void Click(MainForm form, string key)
