@@ -555,6 +555,53 @@ namespace CardioData.Tests
             Assert.Empty(Rows("select * from IatrikesPraxisExetasisTbl"));
         }
 
+        [Fact]
+        public void ReturnedVisitsAreFilteredByMonthAndTheirReturnCleared()
+        {
+            FreshDatabase();
+            int patient = AddPatient(OPAD);
+            int march = AddVisit(patient, "E-3", new DateTime(DateTime.Today.Year, 3, 10));
+            int may = AddVisit(patient, "E-5", new DateTime(DateTime.Today.Year, 5, 10));
+            Exec("update ExetasisTbl set IsEpistrofi=1");
+            Assert.Equal(new[] { may }, UndoReturnsOfMay(MainFormBehindLicence(), "EpistrofesEpiskepsewn"));
+            Assert.Equal(new[] { march + " True", may + " False" }, Rows("select * from ExetasisTbl order by ID").Select(r => r["ID"] + " " + r["IsEpistrofi"]));
+        }
+
+        [Fact]
+        public void ReturnedActsAreFilteredByMonthAndTheirReturnCleared()
+        {
+            FreshDatabase();
+            int patient = AddPatient(OPAD);
+            int act = AddAct(OPAD, "ΗΚΓ", 10);
+            int[] ids = new[] { 3, 5 }.Select(month => Insert("IatrikesPraxisExetasisTbl", "PatientID", patient, "TameioID", OPAD, "OnomaPraxis", "ΗΚΓ",
+                "ArithmosEntolis", "A-" + month, "PraxeisIds", act + "X1X", "DateOfPraxi", new DateTime(DateTime.Today.Year, month, 10), "KostosPraxis", 10.0,
+                "KostosPraxisOriginal", 10.0, "IsActive", true, "IsEpistrofi", true, "Diagnosi", -1, "ExetasiID", -1)).ToArray();
+            Assert.Equal(new[] { ids[1] }, UndoReturnsOfMay(MainFormBehindLicence(), "EpistrofesPraxewn"));
+            Assert.Equal(new[] { ids[0] + " True", ids[1] + " False" }, Rows("select * from IatrikesPraxisExetasisTbl order by ID").Select(r => r["ID"] + " " + r["IsEpistrofi"]));
+        }
+
+        /// <summary>In the returns dialog: filters May, clears the return of what it lists; hands back the IDs listed.</summary>
+        private static List<int> UndoReturnsOfMay(MainForm form, string key)
+        {
+            List<int> listed = new List<int>();
+            int left = -1;
+            Answer<EpistrofesTameiouPopUp>(dlg =>
+            {
+                UltraTree months = Get<UltraTree>(dlg, "ultraTreeMonths");
+                months.Nodes[4].CheckedState = CheckState.Checked;
+                Call(dlg, "ultraButtonLoadFilters_Click", dlg, EventArgs.Empty);
+                UltraGrid grid = Get<UltraGrid>(dlg, "ultraGridExetasis");
+                foreach (UltraGridRow row in grid.Rows) { listed.Add((int)row.Cells[1].Value); row.Cells[0].Value = true; }
+                Answer<MessageBoxConfirmDelete>(box => box.DialogResult = DialogResult.Yes);
+                Call(dlg, "ultraButtonUndoEpistrofes_Click", dlg, EventArgs.Empty);
+                left = grid.Rows.Count;
+                dlg.Close();
+            });
+            Click(form, key);
+            Assert.Equal(0, left);
+            return listed;
+        }
+
         // ---- helpers ----
 
         private static void Click(MainForm form, string key)
