@@ -602,6 +602,39 @@ namespace CardioData.Tests
             return listed;
         }
 
+        [Fact]
+        public void VisitAnalysisCountsTheMonthsVisitsPrintsAndExportsThem()
+        {
+            FreshDatabase();
+            int patient = AddPatient(OPAD);
+            AddVisitType(OPAD, "1η ΕΠΙΣΚΕΨΗ", 20);
+            AddVisit(patient, "E-1", DateTime.Today);
+            AddVisit(patient, "E-2", DateTime.Today);
+            MainForm form = MainFormBehindLicence();
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "analysis-" + Guid.NewGuid().ToString("N") + ".xls");
+            string first = null, header = null;
+            Answer<ExetasisAnalysis>(dlg =>
+            {
+                DataTable shown = (DataTable)Get<UltraGrid>(dlg, "ultraGridExetasis").DataSource;
+                first = string.Join(" | ", shown.Rows[0].ItemArray);
+                Answer<Infragistics.Win.Printing.UltraPrintPreviewDialog>(preview =>
+                {
+                    header = Get<UltraGridPrintDocument>(dlg, "ultraGridPrintDocument1").Header.TextCenter;
+                    preview.Close();
+                });
+                Call(dlg, "ultraButtonPrint_Click", dlg, EventArgs.Empty);
+                AnswerFileDialog(Get<SaveFileDialog>(dlg, "saveFileDialog1"), file);
+                Answer<MessageBoxYesNo>(box => box.DialogResult = DialogResult.No);
+                Call(dlg, "ultraButtonExcelExport_Click", dlg, EventArgs.Empty);
+                dlg.Close();
+            });
+            Click(form, "EpiskepseisAnalisis");
+
+            Assert.StartsWith("1η ΕΠΙΣΚΕΨΗ | 2 |", first);
+            Assert.StartsWith("ΑΝΑΛΥΣΗ ΕΠΙΣΚΕΨΕΩΝ Ο.Π.Α.Δ.", header);
+            Assert.True(System.IO.File.Exists(file));
+        }
+
         // ---- helpers ----
 
         private static void Click(MainForm form, string key)
@@ -717,6 +750,22 @@ namespace CardioData.Tests
         {
             return Insert("ExetasisTbl", "PatientID", patient, "TameioID", OPAD, "DateOfExetasi", date, "ArithmosEntolis", entoli, "IsInIatreio", true,
                 "TypeOfExetasi", "1η ΕΠΙΣΚΕΨΗ", "KostosExetasis", 20.0, "Diagnosi", -1, "IsActive", true, "IatrikesPraxeisIDs", "");
+        }
+
+        /// <summary>Answers the system's file dialog as a user does: types the file's path and presses Save.</summary>
+        private static void AnswerFileDialog(FileDialog dialog, string path)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                Form shown = (Form)typeof(FileDialog).GetField("form", flags).GetValue(dialog);
+                if (shown == null || !shown.Visible) return;
+                timer.Dispose();
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(dialog)).Text = path;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(dialog)).PerformClick();
+            };
+            timer.Start();
         }
 
         private static int AddDoctor(string name, string surname)
