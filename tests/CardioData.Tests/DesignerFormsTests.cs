@@ -20,7 +20,7 @@ namespace CardioData.Tests
     /// The forms whose designer code, fields and handlers were written from their callers and
     /// siblings: each opens from its own constructor, and the job that uses the written handlers
     /// runs through them (J-EXM-VIEW/EDIT/PRINT, J-ECH-EDIT, J-EXM-INSERT, J-PAT-INSERT/EDIT,
-    /// J-DB-IMPORTCD, J-STA-SIMPLE, J-SET-APP, J-TAM-LIST*).
+    /// J-DB-IMPORTCD, J-STA-SIMPLE, J-SET-APP; J-TAM-LIST* are in FundJobsTests).
     /// </summary>
     public class DesignerFormsTests
     {
@@ -305,61 +305,6 @@ namespace CardioData.Tests
             };
             timer.Start();
             return timer;
-        }
-
-        [Fact]
-        public void FundListsCreateTheirReport()
-        {
-            string db = FreshDatabase();
-            int patient = InsertPatient(db);
-            // The forms open on the patients' default fund: Ο.Π.Α.Δ., the first of the shipped list.
-            int tameio = 1;
-            CardioData.Properties.Settings.Default.PAT_Tameio = tameio;
-            InsertRow(db, "ExetasisTbl", new Dictionary<string, object> {
-                { "PatientID", patient }, { "TameioID", tameio }, { "DateOfExetasi", new DateTime(DateTime.Today.Year, 3, 3) },
-                { "TypeOfExetasi", "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ" }, { "KostosExetasis", 20.0 }, { "ArithmosEntolis", "123" } });
-
-            // Each fund lists its visit types (the forms check the first one when a fund is chosen).
-            using (SqliteConnection conn = new SqliteConnection("Data Source=" + db))
-            {
-                conn.Open();
-                SqliteCommand cmd = conn.CreateCommand();
-                cmd.CommandText = "select count(*) from pragma_table_info('ExetasiTameiouTbl') where name='ReportOnoma'";
-                if (Convert.ToInt32(cmd.ExecuteScalar()) == 0)
-                {
-                    cmd.CommandText = "alter table [ExetasiTameiouTbl] add column [ReportOnoma] nvarchar(255)";
-                    cmd.ExecuteNonQuery();
-                }
-                cmd.CommandText = "insert into [ExetasiTameiouTbl] ([TameioID],[OrderOfAppearence],[IsActive],[TypeOfExetasi],[KostosExetasis],[ReportOnoma]) " +
-                    "select [ID], 0, 1, '1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ', 20.0, '1η ΕΠΙΣΚΕΨΗ' from [TameiaTbl]";
-                cmd.ExecuteNonQuery();
-            }
-
-            foreach (Form form in new Form[] { new ViewListOfIatrikesEpiskepsis2(), new ViewListOfIatrikesPraxeis2(), new ViewSygentrotiko2() })
-            {
-                // Without a printer the print document's page settings fail in the form's load,
-                // which says so in an error box.
-                Timer loadErrors = CloseErrors(new List<string>());
-                Open(form);
-                loadErrors.Stop();
-                UltraTree tameia = Get<UltraTree>(form, "ultraTreeTameia");
-                Assert.Equal(CheckState.Checked, tameia.Nodes[tameio.ToString()].CheckedState);
-                UltraTree months = Get<UltraTree>(form, "ultraTreeMonths");
-                foreach (UltraTreeNode node in months.Nodes) node.CheckedState = node.Key == "3" ? CheckState.Checked : CheckState.Unchecked;
-                Get<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(form, "ultraNumericEditorYear").Value = DateTime.Today.Year;
-                UltraTree types = (form is ViewSygentrotiko2) ? null : Get<UltraTree>(form, "ultraTreeTypeOfEpiskepsi");
-                if (types != null && types.Nodes.Count > 0) types.Nodes[0].CheckedState = CheckState.Checked;
-
-                List<string> errors = new List<string>();
-                Timer printErrors = CloseErrors(errors);
-                Call(form, "ultraButtonPrint_Click", form, EventArgs.Empty);
-                printErrors.Stop();
-                Assert.Empty(errors);
-                DataTable shown = (DataTable)Get<UltraGrid>(form, "ultraGrid1").DataSource;
-                Assert.NotNull(shown);
-                Assert.Equal("ΣΥΝΟΛΟ", shown.Rows[shown.Rows.Count - 1][form is ViewSygentrotiko2 ? 0 : 6]);
-                form.Close();
-            }
         }
     }
 }

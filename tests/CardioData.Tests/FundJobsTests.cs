@@ -313,7 +313,7 @@ namespace CardioData.Tests
                 UltraGrid grid = Get<UltraGrid>(dlg, "ugPraxeis");
                 grid.Rows[0].Cells[4].Value = 2;
                 grid.Rows[0].Cells[0].Value = true;
-                Call(dlg, "ugPraxeis_CellChange", grid, CellArgs(grid.Rows[0].Cells[0]));
+                Call(dlg, "ugPraxeis_CellChange", grid, new CellEventArgs(grid.Rows[0].Cells[0]));
                 Answer<MessageBoxChoices>(box => Call(box, "ubContinue_Click", box, EventArgs.Empty));
                 Call(dlg, "ultraButtonInsert_Click", dlg, EventArgs.Empty);
             });
@@ -344,10 +344,10 @@ namespace CardioData.Tests
                     Get<UltraTextEditor>(edit, "uteArithmosParapemptikou").Text = "P-2";
                     Call(edit, "ultraButtonInsert_Click", edit, EventArgs.Empty);
                 });
-                Call(dlg, "ugPraxis_ClickCellButton", grid, CellArgs(grid.Rows[0].Cells[2]));
+                Call(dlg, "ugPraxis_ClickCellButton", grid, new CellEventArgs(grid.Rows[0].Cells[2]));
                 edited = (string)grid.Rows[0].Cells[6].Value;
                 Answer<MessageBoxConfirmDelete>(box => box.DialogResult = DialogResult.Yes);
-                Call(dlg, "ugPraxis_ClickCellButton", grid, CellArgs(grid.Rows[0].Cells[1]));
+                Call(dlg, "ugPraxis_ClickCellButton", grid, new CellEventArgs(grid.Rows[0].Cells[1]));
                 left = grid.Rows.Count;
                 dlg.Close();
             });
@@ -384,7 +384,7 @@ namespace CardioData.Tests
         {
             FreshDatabase();
             int patient = AddPatient(OPAD);
-            AddVisitType(OPAD, "1η ΕΠΙΣΚΕΨΗ", 20);
+            AddVisitType(OPAD, "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", 20);
             AddVisitType(TYDKY, "ΑΛΛΟΥ ΤΑΜΕΙΟΥ", 99);
             AddAct(OPAD, "ΗΚΓ", 10);
             AddVisit(patient, "E-1", DateTime.Today);
@@ -393,7 +393,7 @@ namespace CardioData.Tests
             MainForm form = PatientSelected(patient);
 
             Infragistics.Win.UltraWinEditors.UltraOptionSet types = Get<Infragistics.Win.UltraWinEditors.UltraOptionSet>(form, "ultraOptionSetExetasi");
-            Assert.Equal(new[] { "1η ΕΠΙΣΚΕΨΗ (20 €)" }, types.Items.Cast<Infragistics.Win.ValueListItem>().Select(i => i.DisplayText));
+            Assert.Equal(new[] { "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ (20 €)" }, types.Items.Cast<Infragistics.Win.ValueListItem>().Select(i => i.DisplayText));
             Assert.Contains("ΗΚΓ", Texts(Get<UltraGrid>(form, "ultraGridPraxisToSelect").Rows[0]));
             Assert.Contains("E-1", Texts(Get<UltraGrid>(form, "ultraGridExetasis").Rows.Single()));
             Assert.Contains("A-1", Texts(Get<UltraGrid>(form, "ultraGridIatrikesPraxeis").Rows.Single()));
@@ -404,7 +404,7 @@ namespace CardioData.Tests
         {
             FreshDatabase();
             int patient = AddPatient(OPAD);
-            int type = AddVisitType(OPAD, "1η ΕΠΙΣΚΕΨΗ", 20);
+            int type = AddVisitType(OPAD, "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", 20);
             AddVisit(patient, "E-1", DateTime.Today);
             MainForm form = PatientSelected(patient);
             List<string> shown = new List<string>();
@@ -431,7 +431,7 @@ namespace CardioData.Tests
             Assert.Equal(new[] { "Δεν έχετε εισάγει τον αριθμό εντολής για την εξέταση!", "ΙΔΙΟΣ ΑΡΙΘΜΟΣ ΕΝΤΟΛΗΣ ΕΞΕΤΑΣΗΣ", "existing 1",
                 "Η καταχώρηση ολοκληρώθηκε με επιτυχία" }, shown);
             DataRow row = Rows("select * from ExetasisTbl where ArithmosEntolis='E-2'").Single();
-            Assert.Equal(new object[] { patient, OPAD, "1η ΕΠΙΣΚΕΨΗ", 20.0 }, new[] { row["PatientID"], row["TameioID"], row["TypeOfExetasi"], row["KostosExetasis"] });
+            Assert.Equal(new object[] { patient, OPAD, "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", 20.0 }, new[] { row["PatientID"], row["TameioID"], row["TypeOfExetasi"], row["KostosExetasis"] });
             Assert.Equal(2, Get<UltraGrid>(form, "ultraGridExetasis").Rows.Count);
         }
 
@@ -503,7 +503,7 @@ namespace CardioData.Tests
         {
             FreshDatabase();
             int patient = AddPatient(OPAD);
-            AddVisitType(OPAD, "1η ΕΠΙΣΚΕΨΗ", 20);
+            AddVisitType(OPAD, "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", 20);
             int visit = AddVisit(patient, "E-1", DateTime.Today);
             MainForm form = PatientSelected(patient);
             UltraGrid grid = Get<UltraGrid>(form, "ultraGridExetasis");
@@ -515,7 +515,7 @@ namespace CardioData.Tests
                 Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); dlg.Close(); });
                 Call(dlg, "ultraButtonInsert_Click", dlg, EventArgs.Empty);
             });
-            Call(form, "ultraGridExetasis_ClickCellButton", grid, CellArgs(grid.Rows[0].Cells[0]));
+            Call(form, "ultraGridExetasis_ClickCellButton", grid, new CellEventArgs(grid.Rows[0].Cells[0]));
 
             Assert.Equal("Η ενημέρωση της επίσκεψης\nολοκληρώθηκε επιτυχώς.", shown);
             DataRow row = Rows("select * from ExetasisTbl").Single();
@@ -523,7 +523,7 @@ namespace CardioData.Tests
             Assert.Contains("E-9", Texts(grid.Rows[0]));
 
             Answer<MessageBoxConfirmDelete>(box => box.DialogResult = DialogResult.Yes);
-            Call(form, "ultraGridExetasis_ClickCellButton", grid, CellArgs(grid.Rows[0].Cells[1]));
+            Call(form, "ultraGridExetasis_ClickCellButton", grid, new CellEventArgs(grid.Rows[0].Cells[1]));
             Assert.Empty(Rows("select * from ExetasisTbl"));
             Assert.Equal(0, grid.Rows.Count);
         }
@@ -545,13 +545,13 @@ namespace CardioData.Tests
                 Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); dlg.Close(); });
                 Call(dlg, "ultraButtonInsert_Click", dlg, EventArgs.Empty);
             });
-            Call(form, "ultraGridIatrikesPraxeis_ClickCellButton", grid, CellArgs(grid.Rows[0].Cells[0]));
+            Call(form, "ultraGridIatrikesPraxeis_ClickCellButton", grid, new CellEventArgs(grid.Rows[0].Cells[0]));
 
             Assert.Equal("A-9", Rows("select * from IatrikesPraxisExetasisTbl").Single()["ArithmosEntolis"]);
             Assert.Contains("A-9", Texts(grid.Rows[0]));
 
             Answer<MessageBoxConfirmDelete>(box => box.DialogResult = DialogResult.Yes);
-            Call(form, "ultraGridIatrikesPraxeis_ClickCellButton", grid, CellArgs(grid.Rows[0].Cells[1]));
+            Call(form, "ultraGridIatrikesPraxeis_ClickCellButton", grid, new CellEventArgs(grid.Rows[0].Cells[1]));
             Assert.Empty(Rows("select * from IatrikesPraxisExetasisTbl"));
         }
 
@@ -607,7 +607,7 @@ namespace CardioData.Tests
         {
             FreshDatabase();
             int patient = AddPatient(OPAD);
-            AddVisitType(OPAD, "1η ΕΠΙΣΚΕΨΗ", 20);
+            AddVisitType(OPAD, "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", 20);
             AddVisit(patient, "E-1", DateTime.Today);
             AddVisit(patient, "E-2", DateTime.Today);
             MainForm form = MainFormBehindLicence();
@@ -630,9 +630,66 @@ namespace CardioData.Tests
             });
             Click(form, "EpiskepseisAnalisis");
 
-            Assert.StartsWith("1η ΕΠΙΣΚΕΨΗ | 2 |", first);
+            Assert.StartsWith("1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ | 2 |", first);
             Assert.StartsWith("ΑΝΑΛΥΣΗ ΕΠΙΣΚΕΨΕΩΝ Ο.Π.Α.Δ.", header);
             Assert.True(System.IO.File.Exists(file));
+        }
+
+        [Fact]
+        public void VisitListOfTheFundAndMonthEndsInItsTotal()
+        {
+            Assert.Equal(new[] { "1", "Γεωργίου", "E-3", "20.00", "ΣΥΝΟΛΟ" }, FundListRows<ViewListOfIatrikesEpiskepsis2>("PrintEpiskepsis", r => new[] { r[0], r[2], r[6], r[7] }));
+        }
+
+        [Fact]
+        public void ActListOfTheFundAndMonthEndsInItsTotal()
+        {
+            Assert.Equal(new[] { "1", "Γεωργίου", "A-3", "ΣΥΝΟΛΟ" }, FundListRows<ViewListOfIatrikesPraxeis2>("PrintPraxeis", r => new[] { r[0], r[2], r[6], r[r.Table.Columns.Count - 2] }));
+        }
+
+        [Fact]
+        public void SummaryListOfTheFundEndsInItsTotal()
+        {
+            Assert.Equal(new[] { "1η επίσκεψη στο ιατρείο", "1", "20.00", "ΣΥΝΟΛΟ", "2", "30.00" }, FundListRows<ViewSygentrotiko2>("PrintSygentrotiko", r => r.ItemArray));
+        }
+
+        /// <summary>
+        /// Opens a fund list from its ribbon tool (enabled by the licence, here behind it), chooses
+        /// Ο.Π.Α.Δ., March of this year and the first visit type, creates the report and hands back
+        /// the first and last rows the list shows, as chosen by pick.
+        /// </summary>
+        private static List<string> FundListRows<TForm>(string key, Func<DataRow, object[]> pick) where TForm : Form
+        {
+            FreshDatabase();
+            int patient = AddPatient(OPAD);
+            AddVisitType(OPAD, "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", 20);
+            int act = AddAct(OPAD, "ΗΚΓ", 10);
+            int visit = AddVisit(patient, "E-3", new DateTime(DateTime.Today.Year, 3, 3));
+            Insert("IatrikesPraxisExetasisTbl", "PatientID", patient, "TameioID", OPAD, "OnomaPraxis", "ΗΚΓ", "ArithmosEntolis", "A-3", "PraxeisIds", act + "X1X",
+                "DateOfPraxi", new DateTime(DateTime.Today.Year, 3, 3), "KostosPraxis", 10.0, "KostosPraxisOriginal", 10.0, "IsActive", true, "Diagnosi", -1, "ExetasiID", visit);
+            Settings.Default.PAT_Tameio = OPAD;
+            MainForm form = MainFormBehindLicence();
+            Shown(form);
+            List<string> errors = new List<string>();
+            Timer closer = new Timer { Interval = 50 };
+            closer.Tick += delegate { foreach (MessageBoxError box in Application.OpenForms.OfType<MessageBoxError>().Where(b => b.Visible).ToList()) { errors.Add(box.ultraLabelMessage.Text); box.Close(); } };
+            closer.Start();
+            DataTable shown = null;
+            try
+            {
+                Answer<TForm>(list =>
+                {
+                    foreach (UltraTreeNode node in Get<UltraTree>(list, "ultraTreeMonths").Nodes) node.CheckedState = node.Key == "3" ? CheckState.Checked : CheckState.Unchecked;
+                    Get<UltraNumericEditor>(list, "ultraNumericEditorYear").Value = DateTime.Today.Year;
+                    Call(list, "ultraButtonPrint_Click", list, EventArgs.Empty);
+                    shown = (DataTable)Get<UltraGrid>(list, "ultraGrid1").DataSource;
+                    list.Close();
+                });
+                Click(form, key);
+            }
+            finally { closer.Dispose(); }
+            Assert.Empty(errors);
+            return pick(shown.Rows[0]).Concat(pick(shown.Rows[shown.Rows.Count - 1])).Select(Convert.ToString).Where(t => t != "").Distinct().ToList();
         }
 
         // ---- helpers ----
@@ -708,12 +765,6 @@ namespace CardioData.Tests
             }
         }
 
-        /// <summary>The event arguments the grid gives its cell events (made by the grid itself in a click).</summary>
-        private static CellEventArgs CellArgs(UltraGridCell cell)
-        {
-            return (CellEventArgs)Activator.CreateInstance(typeof(CellEventArgs), System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new object[] { cell }, null);
-        }
-
         /// <summary>The main window's Shown: it reads the doctor's own data, here already filled in.</summary>
         private static void Shown(MainForm form)
         {
@@ -749,7 +800,7 @@ namespace CardioData.Tests
         private static int AddVisit(int patient, string entoli, DateTime date)
         {
             return Insert("ExetasisTbl", "PatientID", patient, "TameioID", OPAD, "DateOfExetasi", date, "ArithmosEntolis", entoli, "IsInIatreio", true,
-                "TypeOfExetasi", "1η ΕΠΙΣΚΕΨΗ", "KostosExetasis", 20.0, "Diagnosi", -1, "IsActive", true, "IatrikesPraxeisIDs", "");
+                "TypeOfExetasi", "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", "KostosExetasis", 20.0, "Diagnosi", -1, "IsActive", true, "IatrikesPraxeisIDs", "");
         }
 
         /// <summary>Answers the system's file dialog as a user does: types the file's path and presses Save.</summary>

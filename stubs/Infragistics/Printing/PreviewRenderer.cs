@@ -56,8 +56,17 @@ namespace Infragistics.Win.Printing
             Size paper = new Size(827, 1169);
             Margins margins = UltraPrintDocument.SafeMargins(document);
             bool landscape = false;
-            try { landscape = document.DefaultPageSettings.Landscape; } catch (Exception) { }
-            try { PaperSize p = document.DefaultPageSettings.PaperSize; paper = new Size(p.Width, p.Height); } catch (Exception) { }
+            if (document is UltraPrintDocument)
+            {
+                PrintDocumentPageSettings own = ((UltraPrintDocument)document).DefaultPageSettings;
+                landscape = own.Landscape;
+                paper = new Size(own.PaperSize.Width, own.PaperSize.Height);
+            }
+            else
+            {
+                try { landscape = document.DefaultPageSettings.Landscape; } catch (Exception) { }
+                try { PaperSize p = document.DefaultPageSettings.PaperSize; paper = new Size(p.Width, p.Height); } catch (Exception) { }
+            }
             if (landscape) paper = new Size(paper.Height, paper.Width);
 
             PrintPageEventArgs e;

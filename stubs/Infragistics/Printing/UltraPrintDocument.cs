@@ -2,7 +2,9 @@
 // HeaderFooterPageSection (Infragistics Windows Forms suite): a PrintDocument with a page
 // header and footer (left/centre/right texts, height, appearance), a page and a page body
 // section with margins. Each page prints the header and footer texts, then raises PrintPage
-// for the body; CurrentPageNumber counts the pages of the current print.
+// for the body; CurrentPageNumber counts the pages of the current print. The document keeps its
+// own default page settings (margins, orientation, paper), which a printer's page settings can
+// only give when a printer is installed.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -51,9 +53,33 @@ namespace Infragistics.Win.Printing
         }
     }
 
+    /// <summary>The page settings a print document keeps itself: margins, orientation and paper (A4).</summary>
+    public class PrintDocumentPageSettings
+    {
+        private readonly Margins margins = new Margins(100, 100, 100, 100);
+        private PaperSize paperSize = new PaperSize("A4", 827, 1169);
+
+        public Margins Margins { get { return margins; } }
+
+        public bool Landscape { get; set; }
+
+        public PaperSize PaperSize
+        {
+            get { return paperSize; }
+            set { paperSize = value; }
+        }
+
+        /// <summary>The page's size, turned when the page is landscape.</summary>
+        public Rectangle Bounds
+        {
+            get { return Landscape ? new Rectangle(0, 0, paperSize.Height, paperSize.Width) : new Rectangle(0, 0, paperSize.Width, paperSize.Height); }
+        }
+    }
+
     [ToolboxItem(true)]
     public class UltraPrintDocument : PrintDocument
     {
+        private readonly PrintDocumentPageSettings defaultPageSettings = new PrintDocumentPageSettings();
         private readonly HeaderFooterPageSection header = new HeaderFooterPageSection();
         private readonly HeaderFooterPageSection footer = new HeaderFooterPageSection();
         private readonly PageSection page = new PageSection();
@@ -70,6 +96,8 @@ namespace Infragistics.Win.Printing
         public HeaderFooterPageSection Footer { get { return footer; } }
         public PageSection Page { get { return page; } }
         public PageSection PageBody { get { return pageBody; } }
+
+        public new PrintDocumentPageSettings DefaultPageSettings { get { return defaultPageSettings; } }
 
         /// <summary>Number of the page being printed (1 for the first page of a print).</summary>
         public int CurrentPageNumber { get; private set; }
@@ -178,6 +206,7 @@ namespace Infragistics.Win.Printing
         /// <summary>The document's margins, or one inch each when no printer can tell them.</summary>
         internal static Margins SafeMargins(PrintDocument document)
         {
+            if (document is UltraPrintDocument) return ((UltraPrintDocument)document).DefaultPageSettings.Margins;
             try { return document.DefaultPageSettings.Margins; }
             catch (Exception) { return new Margins(100, 100, 100, 100); }
         }
