@@ -692,6 +692,49 @@ namespace CardioData.Tests
             return pick(shown.Rows[0]).Concat(pick(shown.Rows[shown.Rows.Count - 1])).Select(Convert.ToString).Where(t => t != "").Distinct().ToList();
         }
 
+        [Fact]
+        public void ApplicationOfTheFundHandsItsMonthsAmountToTheFundsReport()
+        {
+            string report = Aitisi<CardioData.Reports.AitisiOPADPreview>(OPAD);
+            Assert.Contains("amount: " + string.Format("{0:0,0.00}", 40m) + " €", report);
+            Assert.Contains("lastname: Ιατρίδης", report);
+        }
+
+        /// <summary>The applications of Τ.Α.Π.Ο.Τ.Ε. and of the lawyers' fund also state the number of orders.</summary>
+        [Fact]
+        public void ApplicationsOfTapoteAndLawyersStateTheNumberOfOrders()
+        {
+            Assert.Contains("arithmosentolwn: α. 2 εντολές", Aitisi<CardioData.Reports.AitisiTAPOTEPreview>(7));
+            Assert.Contains("arithmosentolwn: α. 2 εντολές", Aitisi<CardioData.Reports.AitisiNOMIKWNPreview>(15));
+        }
+
+        /// <summary>
+        /// Two visits of the fund in March: the application (from its ribbon tool, enabled by the
+        /// licence, here behind it) for March with the amount, handed to the fund's own preview.
+        /// </summary>
+        private static string Aitisi<TPreview>(int tameio) where TPreview : Form
+        {
+            FreshDatabase();
+            int patient = AddPatient(tameio);
+            AddVisit(patient, "E-1", new DateTime(DateTime.Today.Year, 3, 3), tameio);
+            AddVisit(patient, "E-2", new DateTime(DateTime.Today.Year, 3, 20), tameio);
+            MainForm form = MainFormBehindLicence();
+            Shown(form);
+            string report = null;
+            Answer<PrintAitisi>(dlg =>
+            {
+                Get<UltraTree>(dlg, "ultraTreeTameia").Nodes[tameio.ToString()].CheckedState = CheckState.Checked;
+                foreach (UltraTreeNode node in Get<UltraTree>(dlg, "ultraTreeMonths").Nodes) node.CheckedState = node.Key == "3" ? CheckState.Checked : CheckState.Unchecked;
+                Get<UltraNumericEditor>(dlg, "ultraNumericEditorYear").Value = DateTime.Today.Year;
+                Get<UltraCheckEditor>(dlg, "uceUseAmount").Checked = true;
+                Answer<TPreview>(preview => { report = Get<Microsoft.Reporting.WinForms.ReportViewer>(preview, "reportViewer1").ReportText; preview.Close(); });
+                Call(dlg, "ultraButtonPrintAitisi_Click", dlg, EventArgs.Empty);
+                dlg.Close();
+            });
+            Click(form, "PrintAitisi");
+            return report;
+        }
+
         // ---- helpers ----
 
         private static void Click(MainForm form, string key)
@@ -797,9 +840,9 @@ namespace CardioData.Tests
             return Insert("ExetasiTameiouTbl", "TameioID", tameio, "IsActive", true, "TypeOfExetasi", name, "KostosExetasis", cost, "ReportOnoma", name);
         }
 
-        private static int AddVisit(int patient, string entoli, DateTime date)
+        private static int AddVisit(int patient, string entoli, DateTime date, int tameio = OPAD)
         {
-            return Insert("ExetasisTbl", "PatientID", patient, "TameioID", OPAD, "DateOfExetasi", date, "ArithmosEntolis", entoli, "IsInIatreio", true,
+            return Insert("ExetasisTbl", "PatientID", patient, "TameioID", tameio, "DateOfExetasi", date, "ArithmosEntolis", entoli, "IsInIatreio", true,
                 "TypeOfExetasi", "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", "KostosExetasis", 20.0, "Diagnosi", -1, "IsActive", true, "IatrikesPraxeisIDs", "");
         }
 
