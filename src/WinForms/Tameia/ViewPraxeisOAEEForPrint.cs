@@ -80,12 +80,6 @@ namespace CardioData.WinForms.Tameia
                 DataTable report = dataSet1.Tables["OAEEPraxeisTBL"];
                 report.Clear();
 
-                if (udtFrom.Value == null || udtTo.Value == null)
-                {
-                    this.Cursor = Cursors.Default;
-                    Functions.ShowCustomMessageBox("Θα πρέπει να ορίσετε το χρονικό διάστημα!");
-                    return;
-                }
                 DateTime dateFrom = ((DateTime)udtFrom.Value).Date;
                 DateTime dateTo = ((DateTime)udtTo.Value).Date;
                 List<int> docIDs = Functions.GetIdsFromTree(utDocs);
@@ -175,11 +169,6 @@ namespace CardioData.WinForms.Tameia
                 this.reportViewer1.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
                 this.reportViewer1.RefreshReport();
                 this.Cursor = Cursors.Default;
-
-                if (praxeis.Count == 0)
-                {
-                    Functions.ShowCustomMessageBox("Δεν βρέθηκαν ιατρικές πράξεις Ο.Α.Ε.Ε. για τις επιλογές σας");
-                }
             }
             catch (Exception ex)
             {
