@@ -313,7 +313,7 @@ namespace CardioData.Tests
                 UltraGrid grid = Get<UltraGrid>(dlg, "ugPraxeis");
                 grid.Rows[0].Cells[4].Value = 2;
                 grid.Rows[0].Cells[0].Value = true;
-                Call(dlg, "ugPraxeis_CellChange", grid, CellArgs(grid.Rows[0].Cells[0]));
+                Call(dlg, "ugPraxeis_CellChange", grid, new CellEventArgs(grid.Rows[0].Cells[0]));
                 Answer<MessageBoxChoices>(box => Call(box, "ubContinue_Click", box, EventArgs.Empty));
                 Call(dlg, "ultraButtonInsert_Click", dlg, EventArgs.Empty);
             });
@@ -344,10 +344,10 @@ namespace CardioData.Tests
                     Get<UltraTextEditor>(edit, "uteArithmosParapemptikou").Text = "P-2";
                     Call(edit, "ultraButtonInsert_Click", edit, EventArgs.Empty);
                 });
-                Call(dlg, "ugPraxis_ClickCellButton", grid, CellArgs(grid.Rows[0].Cells[2]));
+                Call(dlg, "ugPraxis_ClickCellButton", grid, new CellEventArgs(grid.Rows[0].Cells[2]));
                 edited = (string)grid.Rows[0].Cells[6].Value;
                 Answer<MessageBoxConfirmDelete>(box => box.DialogResult = DialogResult.Yes);
-                Call(dlg, "ugPraxis_ClickCellButton", grid, CellArgs(grid.Rows[0].Cells[1]));
+                Call(dlg, "ugPraxis_ClickCellButton", grid, new CellEventArgs(grid.Rows[0].Cells[1]));
                 left = grid.Rows.Count;
                 dlg.Close();
             });
@@ -377,6 +377,362 @@ namespace CardioData.Tests
             Assert.Contains("iatros: Παππάς Νίκος", report);
             Assert.Contains("parapemptiko: P-1", report);
             Assert.Contains("totalAitoumeno: " + 30.0.ToString("0.00") + " €", report);
+        }
+
+        [Fact]
+        public void FundTabShowsTheFundsVisitTypesActsAndThePatientsVisitsAndActs()
+        {
+            FreshDatabase();
+            int patient = AddPatient(OPAD);
+            AddVisitType(OPAD, "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", 20);
+            AddVisitType(TYDKY, "ΑΛΛΟΥ ΤΑΜΕΙΟΥ", 99);
+            AddAct(OPAD, "ΗΚΓ", 10);
+            AddVisit(patient, "E-1", DateTime.Today);
+            Insert("IatrikesPraxisExetasisTbl", "PatientID", patient, "TameioID", OPAD, "OnomaPraxis", "ΗΚΓ", "ArithmosEntolis", "A-1",
+                "DateOfPraxi", DateTime.Today, "KostosPraxis", 10.0, "KostosPraxisOriginal", 10.0, "IsActive", true, "Diagnosi", -1, "ExetasiID", -1);
+            MainForm form = PatientSelected(patient);
+
+            Infragistics.Win.UltraWinEditors.UltraOptionSet types = Get<Infragistics.Win.UltraWinEditors.UltraOptionSet>(form, "ultraOptionSetExetasi");
+            Assert.Equal(new[] { "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ (20 €)" }, types.Items.Cast<Infragistics.Win.ValueListItem>().Select(i => i.DisplayText));
+            Assert.Contains("ΗΚΓ", Texts(Get<UltraGrid>(form, "ultraGridPraxisToSelect").Rows[0]));
+            Assert.Contains("E-1", Texts(Get<UltraGrid>(form, "ultraGridExetasis").Rows.Single()));
+            Assert.Contains("A-1", Texts(Get<UltraGrid>(form, "ultraGridIatrikesPraxeis").Rows.Single()));
+        }
+
+        [Fact]
+        public void RecordVisitChecksTheOrderNumberAndAsksBeforeASecondVisitInTheMonth()
+        {
+            FreshDatabase();
+            int patient = AddPatient(OPAD);
+            int type = AddVisitType(OPAD, "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", 20);
+            AddVisit(patient, "E-1", DateTime.Today);
+            MainForm form = PatientSelected(patient);
+            List<string> shown = new List<string>();
+            Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); });
+            Get<Infragistics.Win.UltraWinEditors.UltraOptionSet>(form, "ultraOptionSetExetasi").Value = type;
+            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditorDateOfExetasi").Value = DateTime.Today;
+            Call(form, "ultraButtonInsertExetasi_Click", form, EventArgs.Empty);
+
+            // The order number of a visit already recorded: asked, declined.
+            UltraTextEditor entoli = Get<UltraTextEditor>(form, "ultraTextEditorArithmosEntolisExetasis");
+            entoli.Text = "E-1";
+            Answer<MessageBoxConfirmDelete>(box => { shown.Add(box.ultraLabelTitle.Text); box.DialogResult = DialogResult.No; });
+            Call(form, "ultraButtonInsertExetasi_Click", form, EventArgs.Empty);
+
+            // A new number, but a visit of the same type this month: asked, declined, then accepted.
+            entoli.Text = "E-2";
+            Answer<ExistingEpiskepsis>(dlg => { shown.Add("existing " + dlg.existingIDS.Count); dlg.DialogResult = DialogResult.No; });
+            Call(form, "ultraButtonInsertExetasi_Click", form, EventArgs.Empty);
+            Assert.Single(Rows("select * from ExetasisTbl"));
+            Answer<ExistingEpiskepsis>(dlg => dlg.DialogResult = DialogResult.Yes);
+            Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); });
+            Call(form, "ultraButtonInsertExetasi_Click", form, EventArgs.Empty);
+
+            Assert.Equal(new[] { "Δεν έχετε εισάγει τον αριθμό εντολής για την εξέταση!", "ΙΔΙΟΣ ΑΡΙΘΜΟΣ ΕΝΤΟΛΗΣ ΕΞΕΤΑΣΗΣ", "existing 1",
+                "Η καταχώρηση ολοκληρώθηκε με επιτυχία" }, shown);
+            DataRow row = Rows("select * from ExetasisTbl where ArithmosEntolis='E-2'").Single();
+            Assert.Equal(new object[] { patient, OPAD, "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", 20.0 }, new[] { row["PatientID"], row["TameioID"], row["TypeOfExetasi"], row["KostosExetasis"] });
+            Assert.Equal(2, Get<UltraGrid>(form, "ultraGridExetasis").Rows.Count);
+        }
+
+        [Fact]
+        public void RecordActsOnlyWritesTheCheckedActsWithTheirOrderNumber()
+        {
+            FreshDatabase();
+            int patient = AddPatient(OPAD);
+            int act = AddAct(OPAD, "ΗΚΓ", 10);
+            AddAct(OPAD, "ΥΠΕΡΗΧΟΣ", 40);
+            MainForm form = PatientSelected(patient);
+            Get<UltraCheckEditor>(form, "ultraCheckEditorOnlyIatrikesPraxeis").Checked = true;
+            Assert.False(Get<UltraTextEditor>(form, "ultraTextEditorArithmosEntolisExetasis").Enabled);
+            UltraGrid grid = Get<UltraGrid>(form, "ultraGridPraxisToSelect");
+            UltraGridRow row = grid.Rows.Cast<UltraGridRow>().Single(r => (int)r.Cells[0].Value == act);
+            row.Cells[1].Value = true;
+            row.Cells[5].Value = 2;
+            List<string> shown = new List<string>();
+            Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); });
+            Call(form, "ultraButtonInsertExetasi_Click", form, EventArgs.Empty);
+            row.Cells[4].Value = "A-7";
+            Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); });
+            Call(form, "ultraButtonInsertExetasi_Click", form, EventArgs.Empty);
+
+            Assert.Equal(new[] { "Υπάρχουν ιατρικές πράξεις για τις οποίες δεν έχετε εισάγει τον αριθμό εντολής!", "Η καταχώρηση ολοκληρώθηκε με επιτυχία" }, shown);
+            Assert.Empty(Rows("select * from ExetasisTbl"));
+            DataRow written = Rows("select * from IatrikesPraxisExetasisTbl").Single();
+            Assert.Equal(new object[] { "ΗΚΓ", "A-7", 20.0 }, new[] { written["OnomaPraxis"], written["ArithmosEntolis"], written["KostosPraxis"] });
+        }
+
+        [Fact]
+        public void OneOrderNumberForAllActsShowsTheActDiagnosis()
+        {
+            FreshDatabase();
+            int patient = AddPatient(OPAD);
+            AddAct(OPAD, "ΗΚΓ", 10);
+            Insert("TameiaEntriesTbl", "EntryName", "ΑΡΡΥΘΜΙΑ", "EntryType", 1, "EntryIsActive", true);
+            MainForm form = PatientSelected(patient);
+            Get<UltraCheckEditor>(form, "ultraCheckEditorUseOneAE").Checked = true;
+
+            Assert.True(Get<UltraTextEditor>(form, "ultraTextEditorOneAEForPraxis").Enabled);
+            Assert.Equal(new[] { "ΑΡΡΥΘΜΙΑ" }, Get<UltraComboEditor>(form, "ultraComboEditorDiagnosiForOneAE").Items.Cast<Infragistics.Win.ValueListItem>().Select(i => i.DisplayText));
+            Assert.Contains("ΗΚΓ", Texts(Get<UltraGrid>(form, "ultraGridPraxisToSelect").Rows[0]));
+        }
+
+        [Fact]
+        public void NewDiagnosisOnDemandIsWrittenAndOfferedInTheVisitDiagnoses()
+        {
+            FreshDatabase();
+            int patient = AddPatient(OPAD);
+            MainForm form = PatientSelected(patient);
+            Answer<InsertNewEntryOnDemandTameia>(dlg =>
+            {
+                Get<UltraTextEditor>(dlg, "ultraTextEditorNewEntryName").Text = "ΥΠΕΡΤΑΣΗ";
+                Call(dlg, "ultraButtonInsert_Click", dlg, EventArgs.Empty);
+                dlg.Close();
+            });
+            UltraComboEditor combo = Get<UltraComboEditor>(form, "ultraComboEditorDiagnosiExetasis");
+            Call(form, "ultraComboEditorDiagnosiExetasis_EditorButtonClick", combo, null);
+            Call(form, "ultraComboEditorDiagnosiExetasis_BeforeDropDown", combo, new System.ComponentModel.CancelEventArgs());
+
+            DataRow row = Rows("select * from TameiaEntriesTbl").Single();
+            Assert.Equal(new object[] { "ΥΠΕΡΤΑΣΗ", (int)Program.TYPE_OF_TAMEIA_ENTRIES.DIAGNOSI_EXETASIS }, new[] { row["EntryName"], row["EntryType"] });
+            Assert.Equal(new[] { "ΥΠΕΡΤΑΣΗ" }, combo.Items.Cast<Infragistics.Win.ValueListItem>().Select(i => i.DisplayText));
+        }
+
+        [Fact]
+        public void VisitGridButtonsEditAndDeleteTheRecordedVisit()
+        {
+            FreshDatabase();
+            int patient = AddPatient(OPAD);
+            AddVisitType(OPAD, "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", 20);
+            int visit = AddVisit(patient, "E-1", DateTime.Today);
+            MainForm form = PatientSelected(patient);
+            UltraGrid grid = Get<UltraGrid>(form, "ultraGridExetasis");
+            string shown = null;
+            Answer<EditExetasi>(dlg =>
+            {
+                Get<UltraTextEditor>(dlg, "ultraTextEditorArithmosEntolisExetasis").Text = "E-9";
+                Get<UltraCheckEditor>(dlg, "ultraCheckEditorIsEpistrofi").Checked = true;
+                Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); dlg.Close(); });
+                Call(dlg, "ultraButtonInsert_Click", dlg, EventArgs.Empty);
+            });
+            Call(form, "ultraGridExetasis_ClickCellButton", grid, new CellEventArgs(grid.Rows[0].Cells[0]));
+
+            Assert.Equal("Η ενημέρωση της επίσκεψης\nολοκληρώθηκε επιτυχώς.", shown);
+            DataRow row = Rows("select * from ExetasisTbl").Single();
+            Assert.Equal(new object[] { visit, "E-9", true }, new[] { row["ID"], row["ArithmosEntolis"], row["IsEpistrofi"] });
+            Assert.Contains("E-9", Texts(grid.Rows[0]));
+
+            Answer<MessageBoxConfirmDelete>(box => box.DialogResult = DialogResult.Yes);
+            Call(form, "ultraGridExetasis_ClickCellButton", grid, new CellEventArgs(grid.Rows[0].Cells[1]));
+            Assert.Empty(Rows("select * from ExetasisTbl"));
+            Assert.Equal(0, grid.Rows.Count);
+        }
+
+        [Fact]
+        public void ActGridButtonsEditAndDeleteTheRecordedAct()
+        {
+            FreshDatabase();
+            int patient = AddPatient(OPAD);
+            int act = AddAct(OPAD, "ΗΚΓ", 10);
+            Insert("IatrikesPraxisExetasisTbl", "PatientID", patient, "TameioID", OPAD, "OnomaPraxis", "ΗΚΓ", "ArithmosEntolis", "A-1", "PraxeisIds", act + "X1X",
+                "DateOfPraxi", DateTime.Today, "KostosPraxis", 10.0, "KostosPraxisOriginal", 10.0, "IsActive", true, "Diagnosi", -1, "ExetasiID", -1);
+            MainForm form = PatientSelected(patient);
+            UltraGrid grid = Get<UltraGrid>(form, "ultraGridIatrikesPraxeis");
+            List<string> shown = new List<string>();
+            Answer<EditPraxi>(dlg =>
+            {
+                Get<UltraTextEditor>(dlg, "ultraTextEditorArithmosEntolisIatrikisPraxis").Text = "A-9";
+                Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); dlg.Close(); });
+                Call(dlg, "ultraButtonInsert_Click", dlg, EventArgs.Empty);
+            });
+            Call(form, "ultraGridIatrikesPraxeis_ClickCellButton", grid, new CellEventArgs(grid.Rows[0].Cells[0]));
+
+            Assert.Equal("A-9", Rows("select * from IatrikesPraxisExetasisTbl").Single()["ArithmosEntolis"]);
+            Assert.Contains("A-9", Texts(grid.Rows[0]));
+
+            Answer<MessageBoxConfirmDelete>(box => box.DialogResult = DialogResult.Yes);
+            Call(form, "ultraGridIatrikesPraxeis_ClickCellButton", grid, new CellEventArgs(grid.Rows[0].Cells[1]));
+            Assert.Empty(Rows("select * from IatrikesPraxisExetasisTbl"));
+        }
+
+        [Fact]
+        public void ReturnedVisitsAreFilteredByMonthAndTheirReturnCleared()
+        {
+            FreshDatabase();
+            int patient = AddPatient(OPAD);
+            int march = AddVisit(patient, "E-3", new DateTime(DateTime.Today.Year, 3, 10));
+            int may = AddVisit(patient, "E-5", new DateTime(DateTime.Today.Year, 5, 10));
+            Exec("update ExetasisTbl set IsEpistrofi=1");
+            Assert.Equal(new[] { may }, UndoReturnsOfMay(MainFormBehindLicence(), "EpistrofesEpiskepsewn"));
+            Assert.Equal(new[] { march + " True", may + " False" }, Rows("select * from ExetasisTbl order by ID").Select(r => r["ID"] + " " + r["IsEpistrofi"]));
+        }
+
+        [Fact]
+        public void ReturnedActsAreFilteredByMonthAndTheirReturnCleared()
+        {
+            FreshDatabase();
+            int patient = AddPatient(OPAD);
+            int act = AddAct(OPAD, "ΗΚΓ", 10);
+            int[] ids = new[] { 3, 5 }.Select(month => Insert("IatrikesPraxisExetasisTbl", "PatientID", patient, "TameioID", OPAD, "OnomaPraxis", "ΗΚΓ",
+                "ArithmosEntolis", "A-" + month, "PraxeisIds", act + "X1X", "DateOfPraxi", new DateTime(DateTime.Today.Year, month, 10), "KostosPraxis", 10.0,
+                "KostosPraxisOriginal", 10.0, "IsActive", true, "IsEpistrofi", true, "Diagnosi", -1, "ExetasiID", -1)).ToArray();
+            Assert.Equal(new[] { ids[1] }, UndoReturnsOfMay(MainFormBehindLicence(), "EpistrofesPraxewn"));
+            Assert.Equal(new[] { ids[0] + " True", ids[1] + " False" }, Rows("select * from IatrikesPraxisExetasisTbl order by ID").Select(r => r["ID"] + " " + r["IsEpistrofi"]));
+        }
+
+        /// <summary>In the returns dialog: filters May, clears the return of what it lists; hands back the IDs listed.</summary>
+        private static List<int> UndoReturnsOfMay(MainForm form, string key)
+        {
+            List<int> listed = new List<int>();
+            int left = -1;
+            Answer<EpistrofesTameiouPopUp>(dlg =>
+            {
+                UltraTree months = Get<UltraTree>(dlg, "ultraTreeMonths");
+                months.Nodes[4].CheckedState = CheckState.Checked;
+                Call(dlg, "ultraButtonLoadFilters_Click", dlg, EventArgs.Empty);
+                UltraGrid grid = Get<UltraGrid>(dlg, "ultraGridExetasis");
+                foreach (UltraGridRow row in grid.Rows) { listed.Add((int)row.Cells[1].Value); row.Cells[0].Value = true; }
+                Answer<MessageBoxConfirmDelete>(box => box.DialogResult = DialogResult.Yes);
+                Call(dlg, "ultraButtonUndoEpistrofes_Click", dlg, EventArgs.Empty);
+                left = grid.Rows.Count;
+                dlg.Close();
+            });
+            Click(form, key);
+            Assert.Equal(0, left);
+            return listed;
+        }
+
+        [Fact]
+        public void VisitAnalysisCountsTheMonthsVisitsPrintsAndExportsThem()
+        {
+            FreshDatabase();
+            int patient = AddPatient(OPAD);
+            AddVisitType(OPAD, "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", 20);
+            AddVisit(patient, "E-1", DateTime.Today);
+            AddVisit(patient, "E-2", DateTime.Today);
+            MainForm form = MainFormBehindLicence();
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "analysis-" + Guid.NewGuid().ToString("N") + ".xls");
+            string first = null, header = null;
+            Answer<ExetasisAnalysis>(dlg =>
+            {
+                DataTable shown = (DataTable)Get<UltraGrid>(dlg, "ultraGridExetasis").DataSource;
+                first = string.Join(" | ", shown.Rows[0].ItemArray);
+                Answer<Infragistics.Win.Printing.UltraPrintPreviewDialog>(preview =>
+                {
+                    header = Get<UltraGridPrintDocument>(dlg, "ultraGridPrintDocument1").Header.TextCenter;
+                    preview.Close();
+                });
+                Call(dlg, "ultraButtonPrint_Click", dlg, EventArgs.Empty);
+                AnswerFileDialog(Get<SaveFileDialog>(dlg, "saveFileDialog1"), file);
+                Answer<MessageBoxYesNo>(box => box.DialogResult = DialogResult.No);
+                Call(dlg, "ultraButtonExcelExport_Click", dlg, EventArgs.Empty);
+                dlg.Close();
+            });
+            Click(form, "EpiskepseisAnalisis");
+
+            Assert.StartsWith("1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ | 2 |", first);
+            Assert.StartsWith("ΑΝΑΛΥΣΗ ΕΠΙΣΚΕΨΕΩΝ Ο.Π.Α.Δ.", header);
+            Assert.True(System.IO.File.Exists(file));
+        }
+
+        [Fact]
+        public void VisitListOfTheFundAndMonthEndsInItsTotal()
+        {
+            Assert.Equal(new[] { "1", "Γεωργίου", "E-3", "20.00", "ΣΥΝΟΛΟ" }, FundListRows<ViewListOfIatrikesEpiskepsis2>("PrintEpiskepsis", r => new[] { r[0], r[2], r[6], r[7] }));
+        }
+
+        [Fact]
+        public void ActListOfTheFundAndMonthEndsInItsTotal()
+        {
+            Assert.Equal(new[] { "1", "Γεωργίου", "A-3", "ΣΥΝΟΛΟ" }, FundListRows<ViewListOfIatrikesPraxeis2>("PrintPraxeis", r => new[] { r[0], r[2], r[6], r[r.Table.Columns.Count - 2] }));
+        }
+
+        [Fact]
+        public void SummaryListOfTheFundEndsInItsTotal()
+        {
+            Assert.Equal(new[] { "1η επίσκεψη στο ιατρείο", "1", "20.00", "ΣΥΝΟΛΟ", "2", "30.00" }, FundListRows<ViewSygentrotiko2>("PrintSygentrotiko", r => r.ItemArray));
+        }
+
+        /// <summary>
+        /// Opens a fund list from its ribbon tool (enabled by the licence, here behind it), chooses
+        /// Ο.Π.Α.Δ., March of this year and the first visit type, creates the report and hands back
+        /// the first and last rows the list shows, as chosen by pick.
+        /// </summary>
+        private static List<string> FundListRows<TForm>(string key, Func<DataRow, object[]> pick) where TForm : Form
+        {
+            FreshDatabase();
+            int patient = AddPatient(OPAD);
+            AddVisitType(OPAD, "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", 20);
+            int act = AddAct(OPAD, "ΗΚΓ", 10);
+            int visit = AddVisit(patient, "E-3", new DateTime(DateTime.Today.Year, 3, 3));
+            Insert("IatrikesPraxisExetasisTbl", "PatientID", patient, "TameioID", OPAD, "OnomaPraxis", "ΗΚΓ", "ArithmosEntolis", "A-3", "PraxeisIds", act + "X1X",
+                "DateOfPraxi", new DateTime(DateTime.Today.Year, 3, 3), "KostosPraxis", 10.0, "KostosPraxisOriginal", 10.0, "IsActive", true, "Diagnosi", -1, "ExetasiID", visit);
+            Settings.Default.PAT_Tameio = OPAD;
+            MainForm form = MainFormBehindLicence();
+            Shown(form);
+            List<string> errors = new List<string>();
+            Timer closer = new Timer { Interval = 50 };
+            closer.Tick += delegate { foreach (MessageBoxError box in Application.OpenForms.OfType<MessageBoxError>().Where(b => b.Visible).ToList()) { errors.Add(box.ultraLabelMessage.Text); box.Close(); } };
+            closer.Start();
+            DataTable shown = null;
+            try
+            {
+                Answer<TForm>(list =>
+                {
+                    foreach (UltraTreeNode node in Get<UltraTree>(list, "ultraTreeMonths").Nodes) node.CheckedState = node.Key == "3" ? CheckState.Checked : CheckState.Unchecked;
+                    Get<UltraNumericEditor>(list, "ultraNumericEditorYear").Value = DateTime.Today.Year;
+                    Call(list, "ultraButtonPrint_Click", list, EventArgs.Empty);
+                    shown = (DataTable)Get<UltraGrid>(list, "ultraGrid1").DataSource;
+                    list.Close();
+                });
+                Click(form, key);
+            }
+            finally { closer.Dispose(); }
+            Assert.Empty(errors);
+            return pick(shown.Rows[0]).Concat(pick(shown.Rows[shown.Rows.Count - 1])).Select(Convert.ToString).Where(t => t != "").Distinct().ToList();
+        }
+
+        [Fact]
+        public void ApplicationOfTheFundHandsItsMonthsAmountToTheFundsReport()
+        {
+            string report = Aitisi<CardioData.Reports.AitisiOPADPreview>(OPAD);
+            Assert.Contains("amount: " + string.Format("{0:0,0.00}", 40m) + " €", report);
+            Assert.Contains("lastname: Ιατρίδης", report);
+        }
+
+        /// <summary>The applications of Τ.Α.Π.Ο.Τ.Ε. and of the lawyers' fund also state the number of orders.</summary>
+        [Fact]
+        public void ApplicationsOfTapoteAndLawyersStateTheNumberOfOrders()
+        {
+            Assert.Contains("arithmosentolwn: α. 2 εντολές", Aitisi<CardioData.Reports.AitisiTAPOTEPreview>(7));
+            Assert.Contains("arithmosentolwn: α. 2 εντολές", Aitisi<CardioData.Reports.AitisiNOMIKWNPreview>(15));
+        }
+
+        /// <summary>
+        /// Two visits of the fund in March: the application (from its ribbon tool, enabled by the
+        /// licence, here behind it) for March with the amount, handed to the fund's own preview.
+        /// </summary>
+        private static string Aitisi<TPreview>(int tameio) where TPreview : Form
+        {
+            FreshDatabase();
+            int patient = AddPatient(tameio);
+            AddVisit(patient, "E-1", new DateTime(DateTime.Today.Year, 3, 3), tameio);
+            AddVisit(patient, "E-2", new DateTime(DateTime.Today.Year, 3, 20), tameio);
+            MainForm form = MainFormBehindLicence();
+            Shown(form);
+            string report = null;
+            Answer<PrintAitisi>(dlg =>
+            {
+                Get<UltraTree>(dlg, "ultraTreeTameia").Nodes[tameio.ToString()].CheckedState = CheckState.Checked;
+                foreach (UltraTreeNode node in Get<UltraTree>(dlg, "ultraTreeMonths").Nodes) node.CheckedState = node.Key == "3" ? CheckState.Checked : CheckState.Unchecked;
+                Get<UltraNumericEditor>(dlg, "ultraNumericEditorYear").Value = DateTime.Today.Year;
+                Get<UltraCheckEditor>(dlg, "uceUseAmount").Checked = true;
+                Answer<TPreview>(preview => { report = Get<Microsoft.Reporting.WinForms.ReportViewer>(preview, "reportViewer1").ReportText; preview.Close(); });
+                Call(dlg, "ultraButtonPrintAitisi_Click", dlg, EventArgs.Empty);
+                dlg.Close();
+            });
+            Click(form, "PrintAitisi");
+            return report;
         }
 
         // ---- helpers ----
@@ -452,17 +808,58 @@ namespace CardioData.Tests
             }
         }
 
-        /// <summary>The event arguments the grid gives its cell events (made by the grid itself in a click).</summary>
-        private static CellEventArgs CellArgs(UltraGridCell cell)
-        {
-            return (CellEventArgs)Activator.CreateInstance(typeof(CellEventArgs), System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new object[] { cell }, null);
-        }
-
         /// <summary>The main window's Shown: it reads the doctor's own data, here already filled in.</summary>
         private static void Shown(MainForm form)
         {
             Exec("update UserDocDataTbl set IsUpdated=1, Surname='Ιατρίδης', Name='Γιάννης', AFM='123456789'");
             Call(form, "MainForm_Shown", form, EventArgs.Empty);
+        }
+
+        /// <summary>The patient picked in the main window: its record loaded, then the fund tab.</summary>
+        private static MainForm PatientSelected(int patient)
+        {
+            MainForm form = MainFormBehindLicence();
+            Set(form, "spID", patient);
+            // The patient has no media folders yet: the program warns about each (closed here).
+            Timer warnings = new Timer { Interval = 50 };
+            warnings.Tick += delegate { foreach (MessageBoxError box in Application.OpenForms.OfType<MessageBoxError>().Where(b => b.Visible).ToList()) box.Close(); };
+            warnings.Start();
+            try { Call(form, "LoadPatientOnMainForm", patient); }
+            finally { warnings.Dispose(); }
+            Call(form, "LoadAsfaslistikaTameiaControls");
+            return form;
+        }
+
+        private static string Texts(UltraGridRow row)
+        {
+            return string.Join(" | ", Enumerable.Range(0, row.Cells.Count).Select(i => Convert.ToString(row.Cells[i].Value)));
+        }
+
+        private static int AddVisitType(int tameio, string name, double cost)
+        {
+            return Insert("ExetasiTameiouTbl", "TameioID", tameio, "IsActive", true, "TypeOfExetasi", name, "KostosExetasis", cost, "ReportOnoma", name);
+        }
+
+        private static int AddVisit(int patient, string entoli, DateTime date, int tameio = OPAD)
+        {
+            return Insert("ExetasisTbl", "PatientID", patient, "TameioID", tameio, "DateOfExetasi", date, "ArithmosEntolis", entoli, "IsInIatreio", true,
+                "TypeOfExetasi", "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", "KostosExetasis", 20.0, "Diagnosi", -1, "IsActive", true, "IatrikesPraxeisIDs", "");
+        }
+
+        /// <summary>Answers the system's file dialog as a user does: types the file's path and presses Save.</summary>
+        private static void AnswerFileDialog(FileDialog dialog, string path)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                Form shown = (Form)typeof(FileDialog).GetField("form", flags).GetValue(dialog);
+                if (shown == null || !shown.Visible) return;
+                timer.Dispose();
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(dialog)).Text = path;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(dialog)).PerformClick();
+            };
+            timer.Start();
         }
 
         private static int AddDoctor(string name, string surname)
