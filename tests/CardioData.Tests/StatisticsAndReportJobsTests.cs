@@ -1,0 +1,147 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CardioData.WinForms;
+using CardioData.WinForms.EvriDor;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinToolbars;
+using Infragistics.Win.UltraWinTree;
+using Mono.Data.Sqlite;
+using NPOI.HSSF.UserModel;
+using Xunit;
+using static CardioData.Tests.TestSupport;
+
+namespace CardioData.Tests
+{
+    /// <summary>J-STA-*: statistics forms; J-BLK-*: blank printouts; J-LEG-REPORTS: the older report forms.</summary>
+    public class StatisticsAndReportJobsTests
+    {
+        [Fact]
+        public void SimpleStatisticsCountThePatientsInTheFiltersAndExportThemToExcel()
+        {
+            string db = FreshDatabase();
+            // Two men and a woman; one man and the woman have hypertension.
+            Patient(db, 0, true);
+            Patient(db, 1, true);
+            Patient(db, 0, false);
+            string xls = Path.Combine(Path.GetTempPath(), "stats-" + Guid.NewGuid().ToString("N") + ".xls");
+            string filtered = null;
+            List<string> rows = null;
+            Answer<SimplePatientsStats>(stats =>
+            {
+                // "Ανά Φύλο" over the patients with hypertension.
+                Get<UltraTree>(stats, "utTypeOfStatistics").Nodes[0].CheckedState = CheckState.Checked;
+                Get<UltraCheckEditor>(stats, "uceArtiriakiYpertasi").Checked = true;
+                Call(stats, "ubCreateStatistics_Click", stats, EventArgs.Empty);
+                filtered = Get<Label>(stats, "ulFilters").Text;
+                rows = ((DataTable)Get<UltraGrid>(stats, "ugStats").DataSource).Rows.Cast<DataRow>()
+                    .Select(r => r[0] + "=" + r[1]).OrderBy(s => s).ToList();
+                AnswerFileDialog(Get<SaveFileDialog>(stats, "saveFileDialogExcel"), xls);
+                Answer<MessageBoxYesNo>(box => box.DialogResult = DialogResult.No);
+                Call(stats, "ubExportToExcel_Click", stats, EventArgs.Empty);
+                stats.Close();
+            });
+            Tool(MainFormBehindLicence(), "SimplePatientsStats");
+
+            Assert.Equal("Ασθενείς στα φίλτρα: 2", filtered);
+            Assert.Equal(2, rows.Count);
+            using (FileStream file = File.OpenRead(xls))
+            {
+                NPOI.SS.UserModel.ISheet sheet = new HSSFWorkbook(file).GetSheetAt(0);
+                List<string> exported = Enumerable.Range(1, sheet.LastRowNum).Select(i => sheet.GetRow(i))
+                    .Select(r => r.GetCell(0).ToString() + "=" + r.GetCell(1).ToString()).OrderBy(s => s).ToList();
+                Assert.Equal(rows, exported);
+            }
+        }
+
+        [Fact]
+        public void BlankPatientPrintoutShowsThePatientCardSections()
+        {
+            FreshDatabase();
+            string shown = null;
+            Answer<CardioData.WinForms.GaldaTor.BlankReports.PatientReport2>(f =>
+            {
+                shown = Get<DevExpress.XtraPrinting.Control.PrintControl>(f, "printControl1").DocumentText;
+                f.Close();
+            });
+            Tool(MainFormBehindLicence(), "PatientBlank");
+            Assert.Contains("ΚΑΡΤΕΛΑ ΑΣΘΕΝΟΥΣ", shown);
+            Assert.Contains("ΠΑΡΑΓΟΝΤΕΣ ΚΙΝΔΥΝΟΥ", shown);
+        }
+
+        [Fact]
+        public void BlankExamPrintoutShowsTheExaminationSections()
+        {
+            FreshDatabase();
+            string shown = null;
+            Answer<CardioData.WinForms.GaldaTor.BlankReports.ExamReport2>(f =>
+            {
+                shown = Get<DevExpress.XtraPrinting.Control.PrintControl>(f, "printControl1").DocumentText;
+                f.Close();
+            });
+            string error = null;
+            Answer<MessageBoxError>(b => { error = b.ultraLabelMessage.Text; b.Close(); });
+            Tool(MainFormBehindLicence(), "ExamBlank");
+            Assert.Null(error);
+            Assert.Contains("ΚΛΙΝΙΚΗ ΕΞΕΤΑΣΗ", shown);
+            Assert.Contains("Καρδιακή εξέταση", shown);
+        }
+
+        private static void Tool(MainForm form, string key)
+        {
+            UltraToolbarsManager toolbars = Get<UltraToolbarsManager>(form, "ultraToolbarsManager1");
+            Call(form, "ultraToolbarsManager1_ToolClick", toolbars, new ToolClickEventArgs(toolbars.Tools[key], null));
+        }
+
+        /// <summary>A patient of the given sex (0 man, 1 woman), with or without hypertension; other columns empty.</summary>
+        private static void Patient(string db, int sex, bool hypertension)
+        {
+            using (SqliteConnection conn = new SqliteConnection("Data Source=" + db))
+            {
+                conn.Open();
+                List<string> names = new List<string>();
+                using (SqliteCommand info = conn.CreateCommand())
+                {
+                    info.CommandText = "pragma table_info(PatientsTbl)";
+                    using (SqliteDataReader r = info.ExecuteReader())
+                        while (r.Read()) names.Add(r.GetString(1) + " " + r.GetString(2).ToLowerInvariant());
+                }
+                using (SqliteCommand cmd = conn.CreateCommand())
+                {
+                    names.RemoveAll(n => n.StartsWith("ID "));
+                    cmd.CommandText = "insert into PatientsTbl (" + string.Join(",", names.Select(n => "[" + n.Split(' ')[0] + "]"))
+                        + ") values (" + string.Join(",", names.Select((n, i) => "@p" + i)) + ")";
+                    for (int i = 0; i < names.Count; i++)
+                    {
+                        string name = names[i].Split(' ')[0], type = names[i].Split(' ')[1];
+                        object value = name == "Sex" ? sex : name == "ArtiriakiYpertasi" ? (hypertension ? 1 : 0) : name == "lName" ? "ΑΣΘΕΝΗΣ"
+                            : type.StartsWith("int") ? -1 : type.StartsWith("bit") ? 0 : type.StartsWith("float") ? 0.0
+                            : type.StartsWith("datetime") ? new DateTime(1960, 5, 1) : type.StartsWith("image") ? (object)DBNull.Value : "";
+                        cmd.Parameters.AddWithValue("@p" + i, value);
+                    }
+                    cmd.ExecuteNonQuery();
+                }
+            }
+        }
+
+        /// <summary>Answers the system's file dialog as a user does: types the file's path and presses its button.</summary>
+        private static void AnswerFileDialog(FileDialog dialog, string path)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                Form shown = (Form)typeof(FileDialog).GetField("form", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                if (shown == null || !shown.Visible) return;
+                timer.Dispose();
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = path;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
+            };
+            timer.Start();
+        }
+    }
+}
