@@ -60,6 +60,45 @@ namespace CardioData.Tests
         }
 
         [Fact]
+        public void MultiStatisticsCrossTheTwoAxesAfterClearedFiltersExportAndPrint()
+        {
+            string db = FreshDatabase();
+            Patient(db, 0, true);
+            Patient(db, 1, true);
+            Patient(db, 0, false);
+            string xls = Path.Combine(Path.GetTempPath(), "multi-" + Guid.NewGuid().ToString("N") + ".xls");
+            List<string> cells = null;
+            int pages = 0;
+            Answer<MultiPatientStats>(stats =>
+            {
+                // Sex across hypertension (Program's field 10), after a women-only filter is cleared.
+                Get<UltraTree>(stats, "utXAxis").Nodes[0].CheckedState = CheckState.Checked;
+                Get<UltraTree>(stats, "utYAxis").Nodes[10].CheckedState = CheckState.Checked;
+                Get<UltraCheckEditor>(stats, "uceSex").Checked = true;
+                Get<UltraOptionSet>(stats, "uosSex").CheckedIndex = 1;
+                Call(stats, "ubClearFilters_Click", stats, EventArgs.Empty);
+                Call(stats, "ubCreateStatistics_Click", stats, EventArgs.Empty);
+                AnswerFileDialog(Get<SaveFileDialog>(stats, "saveFileDialogExcel"), xls);
+                Answer<MessageBoxYesNo>(box => box.DialogResult = DialogResult.No);
+                Call(stats, "ubExportToExcel_Click", stats, EventArgs.Empty);
+                Answer<Infragistics.Win.Printing.UltraPrintPreviewDialog>(preview => { pages = preview.PrintPreviewControl.PageCount; preview.Close(); });
+                Call(stats, "ubPrintStats_Click", stats, EventArgs.Empty);
+                stats.Close();
+            });
+            Tool(MainFormBehindLicence(), "PatientByPatientStats");
+
+            using (FileStream file = File.OpenRead(xls))
+            {
+                NPOI.SS.UserModel.ISheet sheet = new HSSFWorkbook(file).GetSheetAt(0);
+                cells = Enumerable.Range(0, sheet.LastRowNum + 1).Select(i => sheet.GetRow(i)).Where(r => r != null)
+                    .Select(r => string.Join("|", r.Cells.Take(2).Select(c => c.ToString()))).ToList();
+            }
+            // All three patients count (the cleared filter no longer keeps the women alone).
+            Assert.Equal(new[] { "Άρρεν", "ΌΧΙ|1", "ΝΑΙ|1", "Θήλυ", "ΌΧΙ|0", "ΝΑΙ|1" }, cells.Where(c => !c.StartsWith("Φύλο") && !c.StartsWith("Αρτηριακή")));
+            Assert.True(pages > 0);
+        }
+
+        [Fact]
         public void BlankPatientPrintoutShowsThePatientCardSections()
         {
             FreshDatabase();
