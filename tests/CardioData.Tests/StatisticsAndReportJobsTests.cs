@@ -11,6 +11,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
+using Infragistics.UltraChart.Shared.Styles;
 using Mono.Data.Sqlite;
 using NPOI.HSSF.UserModel;
 using Xunit;
@@ -96,6 +97,60 @@ namespace CardioData.Tests
             // All three patients count (the cleared filter no longer keeps the women alone).
             Assert.Equal(new[] { "Άρρεν", "ΌΧΙ|1", "ΝΑΙ|1", "Θήλυ", "ΌΧΙ|0", "ΝΑΙ|1" }, cells.Where(c => !c.StartsWith("Φύλο") && !c.StartsWith("Αρτηριακή")));
             Assert.True(pages > 0);
+        }
+
+        [Fact]
+        public void ChartToolbarChangesTheChartTheFilterTreeTheSavedImageAndThePrintout()
+        {
+            string db = FreshDatabase();
+            Patient(db, 0, true);
+            Patient(db, 1, false);
+            string png = Path.Combine(Path.GetTempPath(), "chart-" + Guid.NewGuid().ToString("N") + ".png");
+            SimplePatientsStats stats = new SimplePatientsStats();
+            stats.Show();
+            Application.DoEvents();
+            Get<UltraTree>(stats, "utTypeOfStatistics").Nodes[0].CheckedState = CheckState.Checked;
+            Call(stats, "ubCreateStatistics_Click", stats, EventArgs.Empty);
+            Infragistics.Win.UltraWinChart.UltraChart chart = Get<Infragistics.Win.UltraWinChart.UltraChart>(stats, "ultraChart1");
+            Assert.Equal(ChartType.PieChart, chart.ChartType);
+
+            ChartTool(stats, "Columns");
+            // The column graph lays the labels flat; rotate turns them upright.
+            Assert.Equal(TextOrientation.Horizontal, chart.Axis.X.Labels.Orientation);
+            bool legend = chart.Legend.Visible;
+            ChartTool(stats, "RotateXAxis");
+            ChartTool(stats, "ShowHideLegend");
+            Assert.Equal(ChartType.ColumnChart, chart.ChartType);
+            Assert.Equal(TextOrientation.VerticalLeftFacing, chart.Axis.X.Labels.Orientation);
+            Assert.NotEqual(legend, chart.Legend.Visible);
+
+            // Select/clear all work on the filter list last dropped down: the funds.
+            UltraTree tameia = Get<UltraTree>(stats, "utTameia");
+            Call(stats, "uddbTameia_DroppingDown", stats, new System.ComponentModel.CancelEventArgs());
+            ChartTool(stats, "SelectAll");
+            Assert.True(tameia.Nodes.Count > 0 && tameia.Nodes.Cast<UltraTreeNode>().All(n => n.CheckedState == CheckState.Checked));
+            ChartTool(stats, "ClearAll");
+            Assert.True(tameia.Nodes.Cast<UltraTreeNode>().All(n => n.CheckedState == CheckState.Unchecked));
+
+            string message = null;
+            AnswerFileDialog(Get<SaveFileDialog>(stats, "saveFileDialog1"), png);
+            Answer<MessageBoxError>(box => { message = box.ultraLabelMessage.Text; box.Close(); });
+            ChartTool(stats, "ExportGraphToImage");
+            Assert.Equal("Το αρχείο εικόνας δημιουργήθηκε επιτυχώς", message);
+            using (System.Drawing.Image image = System.Drawing.Image.FromFile(png))
+                Assert.Equal(System.Drawing.Imaging.ImageFormat.Png.Guid, image.RawFormat.Guid);
+
+            int pages = 0;
+            Answer<Infragistics.Win.Printing.UltraPrintPreviewDialog>(preview => { pages = preview.PrintPreviewControl.PageCount; preview.Close(); });
+            ChartTool(stats, "PrintGraph");
+            Assert.Equal(1, pages);
+            stats.Close();
+        }
+
+        private static void ChartTool(Form stats, string key)
+        {
+            UltraToolbarsManager toolbars = Get<UltraToolbarsManager>(stats, "ultraToolbarsManager2");
+            Call(stats, "ultraToolbarsManager2_ToolClick", toolbars, new ToolClickEventArgs(toolbars.Tools[key], null));
         }
 
         [Fact]
