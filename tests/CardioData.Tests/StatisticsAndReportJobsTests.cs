@@ -186,6 +186,33 @@ namespace CardioData.Tests
             Assert.Contains("Καρδιακή εξέταση", shown);
         }
 
+        [Fact]
+        public void OlderAngioplastyReportPublishesThePatientsDataToPdf()
+        {
+            string db = FreshDatabase();
+            Patient(db, 0, true);
+            string pdf = Path.Combine(Path.GetTempPath(), "legacy-" + Guid.NewGuid().ToString("N") + ".pdf");
+            // The source grid its caller hands it: the patient's rows from the database, as text.
+            DataTable rows = new DataTable();
+            new System.Data.SqlServerCe.SqlCeDataAdapter("select lName, fName from PatientsTbl", Program.sqlCeConn).Fill(rows);
+            UltraGrid grid = new UltraGrid { BindingContext = new BindingContext() };
+            grid.DataSource = rows;
+            string error = null;
+            Answer<CardioData.WinForms.GaldaTor.AggeioplastikesReport>(report =>
+            {
+                AnswerFileDialog(Get<SaveFileDialog>(report, "sfdPdf"), pdf);
+                Answer<MessageBoxYesNo>(box => box.DialogResult = DialogResult.No);
+                Call(report, "ubPdfExport_Click", report, EventArgs.Empty);
+                report.Close();
+            });
+            Answer<MessageBoxError>(box => { error = box.ultraLabelMessage.Text; box.Close(); });
+            new CardioData.WinForms.GaldaTor.AggeioplastikesReport { ugStefs = grid, patientFullName = "Π. Κ." }.ShowDialog();
+            Assert.Null(error);
+            string text = File.ReadAllText(pdf);
+            Assert.Contains("ΑΓΓΕΙΟΠΛΑΣΤΙΚΗ", text);
+            Assert.Contains("ΑΣΘΕΝΗΣ", text);
+        }
+
         private static void Tool(MainForm form, string key)
         {
             UltraToolbarsManager toolbars = Get<UltraToolbarsManager>(form, "ultraToolbarsManager1");

@@ -56,8 +56,9 @@ namespace Infragistics.Win.Printing
             Size paper = new Size(827, 1169);
             Margins margins = UltraPrintDocument.SafeMargins(document);
             bool landscape = false;
-            try { landscape = document.DefaultPageSettings.Landscape; } catch (Exception) { }
-            try { PaperSize p = document.DefaultPageSettings.PaperSize; paper = new Size(p.Width, p.Height); } catch (Exception) { }
+            UltraPrintDocument own = document as UltraPrintDocument;
+            try { landscape = own != null ? own.DefaultPageSettings.Landscape : document.DefaultPageSettings.Landscape; } catch (Exception) { }
+            try { PaperSize p = own != null ? own.DefaultPageSettings.PaperSize : document.DefaultPageSettings.PaperSize; paper = new Size(p.Width, p.Height); } catch (Exception) { }
             if (landscape) paper = new Size(paper.Height, paper.Width);
 
             PrintPageEventArgs e;

@@ -2,7 +2,9 @@
 // HeaderFooterPageSection (Infragistics Windows Forms suite): a PrintDocument with a page
 // header and footer (left/centre/right texts, height, appearance), a page and a page body
 // section with margins. Each page prints the header and footer texts, then raises PrintPage
-// for the body; CurrentPageNumber counts the pages of the current print.
+// for the body; CurrentPageNumber counts the pages of the current print. The document keeps its own
+// page settings (orientation, margins, paper), because Mono's PageSettings refuses every read
+// while no printer is installed; they are handed to the printer's page settings when it prints.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -51,9 +53,43 @@ namespace Infragistics.Win.Printing
         }
     }
 
+    /// <summary>The page settings a print document keeps for itself, in hundredths of an inch.</summary>
+    public class DocumentPageSettings
+    {
+        private readonly Margins margins = new Margins(100, 100, 100, 100);
+
+        public DocumentPageSettings()
+        {
+            PaperSize = new PaperSize("A4", 827, 1169);
+        }
+
+        public bool Landscape { get; set; }
+        public Margins Margins { get { return margins; } }
+        public PaperSize PaperSize { get; set; }
+
+        /// <summary>The page's size, turned for landscape.</summary>
+        public Rectangle Bounds
+        {
+            get { return Landscape ? new Rectangle(0, 0, PaperSize.Height, PaperSize.Width) : new Rectangle(0, 0, PaperSize.Width, PaperSize.Height); }
+        }
+
+        /// <summary>Hands these settings to the printer's page settings.</summary>
+        internal void ApplyTo(PageSettings settings)
+        {
+            try
+            {
+                settings.Landscape = Landscape;
+                settings.Margins = new Margins(margins.Left, margins.Right, margins.Top, margins.Bottom);
+                settings.PaperSize = PaperSize;
+            }
+            catch (Exception) { }
+        }
+    }
+
     [ToolboxItem(true)]
     public class UltraPrintDocument : PrintDocument
     {
+        private readonly DocumentPageSettings pageSettings = new DocumentPageSettings();
         private readonly HeaderFooterPageSection header = new HeaderFooterPageSection();
         private readonly HeaderFooterPageSection footer = new HeaderFooterPageSection();
         private readonly PageSection page = new PageSection();
@@ -76,6 +112,8 @@ namespace Infragistics.Win.Printing
 
         public object Theme { get; set; }
 
+        public new DocumentPageSettings DefaultPageSettings { get { return pageSettings; } }
+
         /// <summary>The size left for the body on a page of this size, after margins, header and footer.</summary>
         public Size CalculateAvailablePageSize(Size pageSize)
         {
@@ -86,6 +124,12 @@ namespace Infragistics.Win.Printing
                          - pageBody.Margins.Top - pageBody.Margins.Bottom
                          - SectionHeight(header, null) - SectionHeight(footer, null);
             return new Size(Math.Max(0, width), Math.Max(0, height));
+        }
+
+        protected override void OnQueryPageSettings(QueryPageSettingsEventArgs e)
+        {
+            pageSettings.ApplyTo(e.PageSettings);
+            base.OnQueryPageSettings(e);
         }
 
         protected override void OnBeginPrint(PrintEventArgs e)
@@ -178,6 +222,7 @@ namespace Infragistics.Win.Printing
         /// <summary>The document's margins, or one inch each when no printer can tell them.</summary>
         internal static Margins SafeMargins(PrintDocument document)
         {
+            if (document is UltraPrintDocument) return ((UltraPrintDocument)document).DefaultPageSettings.Margins;
             try { return document.DefaultPageSettings.Margins; }
             catch (Exception) { return new Margins(100, 100, 100, 100); }
         }
