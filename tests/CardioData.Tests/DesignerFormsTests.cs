@@ -258,20 +258,6 @@ namespace CardioData.Tests
             string db = FreshDatabase();
             InsertPatient(db);
 
-            SimplePatientsStats stats = new SimplePatientsStats();
-            Open(stats);
-            UltraTree types = Get<UltraTree>(stats, "utTypeOfStatistics");
-            types.Nodes[0].CheckedState = CheckState.Checked;
-            Call(stats, "ubCreateStatistics_Click", stats, EventArgs.Empty);
-            Assert.NotNull(Get<UltraGrid>(stats, "ugStats").DataSource);
-            Infragistics.Win.UltraWinEditors.UltraCheckEditor sex = Get<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(stats, "uceSex");
-            sex.Checked = true;
-            Call(stats, "uceSex_CheckedChanged", sex, EventArgs.Empty);
-            Assert.True(Get<Control>(stats, "uosSex").Enabled);
-            Call(stats, "ubClearFilters_Click", stats, EventArgs.Empty);
-            Assert.False(sex.Checked);
-            stats.Close();
-
             AppSettings settings = new AppSettings();
             Open(settings);
             Assert.True(Get<UltraTree>(settings, "utHxokardiografikesShow").Nodes.Count > 0);

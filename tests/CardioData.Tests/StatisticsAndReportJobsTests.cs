@@ -35,6 +35,12 @@ namespace CardioData.Tests
             List<string> rows = null;
             Answer<SimplePatientsStats>(stats =>
             {
+                // A sex filter turns its choice on; clearing the filters drops it again.
+                UltraCheckEditor sex = Get<UltraCheckEditor>(stats, "uceSex");
+                sex.Checked = true;
+                Assert.True(Get<Control>(stats, "uosSex").Enabled);
+                Call(stats, "ubClearFilters_Click", stats, EventArgs.Empty);
+                Assert.False(sex.Checked || Get<Control>(stats, "uosSex").Enabled);
                 // "Ανά Φύλο" over the patients with hypertension.
                 Get<UltraTree>(stats, "utTypeOfStatistics").Nodes[0].CheckedState = CheckState.Checked;
                 Get<UltraCheckEditor>(stats, "uceArtiriakiYpertasi").Checked = true;
