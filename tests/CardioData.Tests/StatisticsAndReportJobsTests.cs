@@ -53,8 +53,11 @@ namespace CardioData.Tests
                 Call(stats, "ubExportToExcel_Click", stats, EventArgs.Empty);
                 stats.Close();
             });
-            Tool(MainFormBehindLicence(), "SimplePatientsStats");
+            List<string> errors = new List<string>();
+            using (CloseErrors(errors))
+                Tool(MainFormBehindLicence(), "SimplePatientsStats");
 
+            Assert.Empty(errors);
             Assert.Equal("Ασθενείς στα φίλτρα: 2", filtered);
             Assert.Equal(2, rows.Count);
             using (FileStream file = File.OpenRead(xls))
@@ -92,7 +95,10 @@ namespace CardioData.Tests
                 Call(stats, "ubPrintStats_Click", stats, EventArgs.Empty);
                 stats.Close();
             });
-            Tool(MainFormBehindLicence(), "PatientByPatientStats");
+            List<string> errors = new List<string>();
+            using (CloseErrors(errors))
+                Tool(MainFormBehindLicence(), "PatientByPatientStats");
+            Assert.Empty(errors);
 
             using (FileStream file = File.OpenRead(xls))
             {
@@ -112,6 +118,8 @@ namespace CardioData.Tests
             Patient(db, 0, true);
             Patient(db, 1, false);
             string png = Path.Combine(Path.GetTempPath(), "chart-" + Guid.NewGuid().ToString("N") + ".png");
+            List<string> messages = new List<string>();
+            Timer closer = CloseErrors(messages);
             SimplePatientsStats stats = new SimplePatientsStats();
             stats.Show();
             Application.DoEvents();
@@ -138,11 +146,10 @@ namespace CardioData.Tests
             ChartTool(stats, "ClearAll");
             Assert.True(tameia.Nodes.Cast<UltraTreeNode>().All(n => n.CheckedState == CheckState.Unchecked));
 
-            string message = null;
             AnswerFileDialog(Get<SaveFileDialog>(stats, "saveFileDialog1"), png);
-            Answer<MessageBoxError>(box => { message = box.ultraLabelMessage.Text; box.Close(); });
             ChartTool(stats, "ExportGraphToImage");
-            Assert.Equal("Το αρχείο εικόνας δημιουργήθηκε επιτυχώς", message);
+            Application.DoEvents();
+            Assert.Equal(new[] { "Το αρχείο εικόνας δημιουργήθηκε επιτυχώς" }, messages);
             using (System.Drawing.Image image = System.Drawing.Image.FromFile(png))
                 Assert.Equal(System.Drawing.Imaging.ImageFormat.Png.Guid, image.RawFormat.Guid);
 
@@ -151,6 +158,7 @@ namespace CardioData.Tests
             ChartTool(stats, "PrintGraph");
             Assert.Equal(1, pages);
             stats.Close();
+            closer.Dispose();
         }
 
         private static void ChartTool(Form stats, string key)
@@ -162,14 +170,7 @@ namespace CardioData.Tests
         [Fact]
         public void BlankPatientPrintoutShowsThePatientCardSections()
         {
-            FreshDatabase();
-            string shown = null;
-            Answer<CardioData.WinForms.GaldaTor.BlankReports.PatientReport2>(f =>
-            {
-                shown = Get<DevExpress.XtraPrinting.Control.PrintControl>(f, "printControl1").DocumentText;
-                f.Close();
-            });
-            Tool(MainFormBehindLicence(), "PatientBlank");
+            string shown = BlankPrintout<CardioData.WinForms.GaldaTor.BlankReports.PatientReport2>("PatientBlank");
             Assert.Contains("ΚΑΡΤΕΛΑ ΑΣΘΕΝΟΥΣ", shown);
             Assert.Contains("ΠΑΡΑΓΟΝΤΕΣ ΚΙΝΔΥΝΟΥ", shown);
         }
@@ -177,19 +178,31 @@ namespace CardioData.Tests
         [Fact]
         public void BlankExamPrintoutShowsTheExaminationSections()
         {
-            FreshDatabase();
-            string shown = null;
-            Answer<CardioData.WinForms.GaldaTor.BlankReports.ExamReport2>(f =>
-            {
-                shown = Get<DevExpress.XtraPrinting.Control.PrintControl>(f, "printControl1").DocumentText;
-                f.Close();
-            });
-            string error = null;
-            Answer<MessageBoxError>(b => { error = b.ultraLabelMessage.Text; b.Close(); });
-            Tool(MainFormBehindLicence(), "ExamBlank");
-            Assert.Null(error);
+            string shown = BlankPrintout<CardioData.WinForms.GaldaTor.BlankReports.ExamReport2>("ExamBlank");
             Assert.Contains("ΚΛΙΝΙΚΗ ΕΞΕΤΑΣΗ", shown);
             Assert.Contains("Καρδιακή εξέταση", shown);
+        }
+
+        /// <summary>The text the blank form's preview shows once the ribbon tool opened it; no error on its load.</summary>
+        private static string BlankPrintout<T>(string key) where T : Form
+        {
+            FreshDatabase();
+            string shown = null, error = null;
+            Answer<MessageBoxError>(b => { error = b.ultraLabelMessage.Text; b.Close(); });
+            // Read once its load is over (an error box of the load is closed first).
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                if (f == null || Application.OpenForms.OfType<MessageBoxError>().Any()) return;
+                timer.Dispose();
+                shown = Get<DevExpress.XtraPrinting.Control.PrintControl>(f, "printControl1").DocumentText;
+                f.Close();
+            };
+            timer.Start();
+            Tool(MainFormBehindLicence(), key);
+            Assert.Null(error);
+            return shown;
         }
 
         [Fact]
@@ -203,7 +216,6 @@ namespace CardioData.Tests
             new System.Data.SqlServerCe.SqlCeDataAdapter("select lName, fName from PatientsTbl", Program.sqlCeConn).Fill(rows);
             UltraGrid grid = new UltraGrid { BindingContext = new BindingContext() };
             grid.DataSource = rows;
-            string error = null;
             Answer<CardioData.WinForms.GaldaTor.AggeioplastikesReport>(report =>
             {
                 AnswerFileDialog(Get<SaveFileDialog>(report, "sfdPdf"), pdf);
@@ -211,12 +223,28 @@ namespace CardioData.Tests
                 Call(report, "ubPdfExport_Click", report, EventArgs.Empty);
                 report.Close();
             });
-            Answer<MessageBoxError>(box => { error = box.ultraLabelMessage.Text; box.Close(); });
-            new CardioData.WinForms.GaldaTor.AggeioplastikesReport { ugStefs = grid, patientFullName = "Π. Κ." }.ShowDialog();
-            Assert.Null(error);
+            List<string> errors = new List<string>();
+            using (CloseErrors(errors))
+                new CardioData.WinForms.GaldaTor.AggeioplastikesReport { ugStefs = grid, patientFullName = "Π. Κ." }.ShowDialog();
+            Assert.Empty(errors);
             string text = File.ReadAllText(pdf);
             Assert.Contains("ΑΓΓΕΙΟΠΛΑΣΤΙΚΗ", text);
             Assert.Contains("ΑΣΘΕΝΗΣ", text);
+        }
+
+        /// <summary>Closes every error box the code shows until disposed, keeping its text (so a failure fails, not hangs).</summary>
+        private static Timer CloseErrors(List<string> shown)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                MessageBoxError box = Application.OpenForms.OfType<MessageBoxError>().FirstOrDefault(f => f.Visible);
+                if (box == null) return;
+                shown.Add(box.ultraLabelMessage.Text);
+                box.Close();
+            };
+            timer.Start();
+            return timer;
         }
 
         private static void Tool(MainForm form, string key)
