@@ -33,14 +33,15 @@ namespace CardioData.Tests
             string xls = Path.Combine(Path.GetTempPath(), "stats-" + Guid.NewGuid().ToString("N") + ".xls");
             string filtered = null;
             List<string> rows = null;
+            bool switchedOn = false, clearedOff = false;
             Answer<SimplePatientsStats>(stats =>
             {
                 // A sex filter turns its choice on; clearing the filters drops it again.
                 UltraCheckEditor sex = Get<UltraCheckEditor>(stats, "uceSex");
                 sex.Checked = true;
-                Assert.True(Get<Control>(stats, "uosSex").Enabled);
+                switchedOn = Get<Control>(stats, "uosSex").Enabled;
                 Call(stats, "ubClearFilters_Click", stats, EventArgs.Empty);
-                Assert.False(sex.Checked || Get<Control>(stats, "uosSex").Enabled);
+                clearedOff = !sex.Checked && !Get<Control>(stats, "uosSex").Enabled;
                 // "Ανά Φύλο" over the patients with hypertension.
                 Get<UltraTree>(stats, "utTypeOfStatistics").Nodes[0].CheckedState = CheckState.Checked;
                 Get<UltraCheckEditor>(stats, "uceArtiriakiYpertasi").Checked = true;
@@ -58,8 +59,11 @@ namespace CardioData.Tests
                 Tool(MainFormBehindLicence(), "SimplePatientsStats");
 
             Assert.Empty(errors);
+            Assert.True(switchedOn && clearedOff);
             Assert.Equal("Ασθενείς στα φίλτρα: 2", filtered);
+            // One man and one woman among them.
             Assert.Equal(2, rows.Count);
+            Assert.All(rows, r => Assert.EndsWith("=1", r));
             using (FileStream file = File.OpenRead(xls))
             {
                 NPOI.SS.UserModel.ISheet sheet = new HSSFWorkbook(file).GetSheetAt(0);
