@@ -139,7 +139,7 @@ namespace CardioData.Tests
         /// </summary>
         private static Timer CloseErrors(List<string> shown)
         {
-            Timer timer = new Timer();
+            Timer timer = TestSupport.Tracked(new Timer());
             timer.Interval = 50;
             timer.Tick += delegate
             {

@@ -149,7 +149,7 @@ namespace CardioData.Tests
         /// </summary>
         public static Timer CloseErrors(List<string> shown)
         {
-            Timer timer = new Timer();
+            Timer timer = TestSupport.Tracked(new Timer());
             timer.Interval = 50;
             timer.Tick += delegate
             {
@@ -199,7 +199,7 @@ namespace CardioData.Tests
         public static void Reply<T>(Action<T> act) where T : Form
         {
             answerFailure = null;
-            Timer timer = new Timer();
+            Timer timer = TestSupport.Tracked(new Timer());
             timer.Interval = 50;
             timer.Tick += delegate
             {

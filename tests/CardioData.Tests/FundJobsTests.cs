@@ -671,7 +671,7 @@ namespace CardioData.Tests
             MainForm form = MainFormBehindLicence();
             Shown(form);
             List<string> errors = new List<string>();
-            Timer closer = new Timer { Interval = 50 };
+            Timer closer = TestSupport.Tracked(new Timer { Interval = 50 });
             closer.Tick += delegate { foreach (MessageBoxError box in Application.OpenForms.OfType<MessageBoxError>().Where(b => b.Visible).ToList()) { errors.Add(box.ultraLabelMessage.Text); box.Close(); } };
             closer.Start();
             DataTable shown = null;
@@ -821,7 +821,7 @@ namespace CardioData.Tests
             MainForm form = MainFormBehindLicence();
             Set(form, "spID", patient);
             // The patient has no media folders yet: the program warns about each (closed here).
-            Timer warnings = new Timer { Interval = 50 };
+            Timer warnings = TestSupport.Tracked(new Timer { Interval = 50 });
             warnings.Tick += delegate { foreach (MessageBoxError box in Application.OpenForms.OfType<MessageBoxError>().Where(b => b.Visible).ToList()) box.Close(); };
             warnings.Start();
             try { Call(form, "LoadPatientOnMainForm", patient); }
@@ -849,7 +849,7 @@ namespace CardioData.Tests
         /// <summary>Answers the system's file dialog as a user does: types the file's path and presses Save.</summary>
         private static void AnswerFileDialog(FileDialog dialog, string path)
         {
-            Timer timer = new Timer { Interval = 50 };
+            Timer timer = TestSupport.Tracked(new Timer { Interval = 50 });
             timer.Tick += delegate
             {
                 System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;

@@ -138,7 +138,7 @@ namespace CardioData.Tests
         /// <summary>Answers the system's file dialog as a user does: types the file's path and presses Open.</summary>
         private static void AnswerFileDialog(FileDialog dialog, string path)
         {
-            Timer timer = new Timer { Interval = 50 };
+            Timer timer = TestSupport.Tracked(new Timer { Interval = 50 });
             timer.Tick += delegate
             {
                 Form shown = (Form)typeof(FileDialog).GetField("form", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);

@@ -194,7 +194,7 @@ namespace CardioData.Tests
             string shown = null, error = null;
             Answer<MessageBoxError>(b => { error = b.ultraLabelMessage.Text; b.Close(); });
             // Read once its load is over (an error box of the load is closed first).
-            Timer timer = new Timer { Interval = 50 };
+            Timer timer = TestSupport.Tracked(new Timer { Interval = 50 });
             timer.Tick += delegate
             {
                 T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
@@ -239,7 +239,7 @@ namespace CardioData.Tests
         /// <summary>Closes every error box the code shows until disposed, keeping its text (so a failure fails, not hangs).</summary>
         private static Timer CloseErrors(List<string> shown)
         {
-            Timer timer = new Timer { Interval = 50 };
+            Timer timer = TestSupport.Tracked(new Timer { Interval = 50 });
             timer.Tick += delegate
             {
                 MessageBoxError box = Application.OpenForms.OfType<MessageBoxError>().FirstOrDefault(f => f.Visible);
@@ -291,7 +291,7 @@ namespace CardioData.Tests
         /// <summary>Answers the system's file dialog as a user does: types the file's path and presses its button.</summary>
         private static void AnswerFileDialog(FileDialog dialog, string path)
         {
-            Timer timer = new Timer { Interval = 50 };
+            Timer timer = TestSupport.Tracked(new Timer { Interval = 50 });
             timer.Tick += delegate
             {
                 Form shown = (Form)typeof(FileDialog).GetField("form", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);

@@ -118,7 +118,7 @@ namespace CardioData.Tests
         /// </summary>
         internal static void AnswerReport<T>(string report, Action<T, object> act) where T : Form
         {
-            Timer timer = new Timer { Interval = 50 };
+            Timer timer = TestSupport.Tracked(new Timer { Interval = 50 });
             timer.Tick += delegate
             {
                 T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
@@ -137,7 +137,7 @@ namespace CardioData.Tests
         {
             if (errorTimer != null) errorTimer.Dispose();
             List<string> shown = new List<string>();
-            Timer timer = errorTimer = new Timer { Interval = 50 };
+            Timer timer = errorTimer = TestSupport.Tracked(new Timer { Interval = 50 });
             timer.Tick += delegate
             {
                 foreach (MessageBoxError box in Application.OpenForms.OfType<MessageBoxError>().Where(f => f.Visible).ToList())
