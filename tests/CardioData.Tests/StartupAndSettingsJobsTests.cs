@@ -191,8 +191,9 @@ namespace CardioData.Tests
                 Answer<BackupData>(dlg =>
                 {
                     Get<UltraCheckEditor>(dlg, "uceCreateDirectory").Checked = true;
-                    Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); dlg.Close(); });
+                    Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
                     Call(dlg, "ubBackupData_Click", dlg, EventArgs.Empty);
+                    dlg.Close();
                 });
                 Click(form, "Backup");
 
@@ -315,14 +316,11 @@ namespace CardioData.Tests
                     Get<UltraTextEditor>(dlg, "uteDataBaseName").Text = "CardioData";
                     Get<UltraTextEditor>(dlg, "uteLoginName").Text = "iatros";
                     Get<UltraTextEditor>(dlg, "uteLoginPassword").Text = "kwdikos";
-                    Answer<MessageBoxError>(box =>
-                    {
-                        shown.Add(box.ultraLabelMessage.Text);
-                        box.Close();
-                        Answer<MessageBoxYesNo>(yn => { question = yn.ultraLabelMessage.Text; yn.DialogResult = DialogResult.Yes; });
-                        BeginInvokeOn(dlg, () => { Call(dlg, "ubSaveSettings_Click", dlg, EventArgs.Empty); dlg.Close(); });
-                    });
+                    Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); });
                     Call(dlg, "ubCheckSqlSettings_Click", dlg, EventArgs.Empty);
+                    Answer<MessageBoxYesNo>(yn => { question = yn.ultraLabelMessage.Text; yn.DialogResult = DialogResult.Yes; });
+                    Call(dlg, "ubSaveSettings_Click", dlg, EventArgs.Empty);
+                    dlg.Close();
                 });
                 Click(form, "SQLSettings");
 
@@ -393,8 +391,9 @@ namespace CardioData.Tests
             {
                 OpenFileDialog ofd = Get<OpenFileDialog>(dlg, "ofdDBFile");
                 ofd.FileName = file;
-                Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); dlg.Close(); });
+                Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
                 Call(dlg, "ofdDBFile_FileOk", ofd, new System.ComponentModel.CancelEventArgs());
+                dlg.Close();
             });
 
             Assert.StartsWith("Το επιλεγμένο αρχείο βάσης δεν είναι έγκυρο!", shown);
@@ -414,18 +413,16 @@ namespace CardioData.Tests
             {
                 Answer<ImportFromEMR>(emr =>
                 {
-                    Answer<MessageBoxError>(box =>
-                    {
-                        shown.Add(box.ultraLabelMessage.Text);
-                        box.Close();
-                        Set(emr, "selectedPath", folder);
-                        Set(emr, "pathSelected", true);
-                        Answer<MessageBoxError>(box2 => { shown.Add(box2.ultraLabelMessage.Text); box2.Close(); emr.Close(); dlg.Close(); });
-                        emr.BeginInvoke((Action)(() => Call(emr, "ubImportData_Click", emr, EventArgs.Empty)));
-                    });
+                    Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); });
                     Call(emr, "ubImportData_Click", emr, EventArgs.Empty);
+                    Set(emr, "selectedPath", folder);
+                    Set(emr, "pathSelected", true);
+                    Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); });
+                    Call(emr, "ubImportData_Click", emr, EventArgs.Empty);
+                    emr.Close();
                 });
                 Call(dlg, "ubImportFromEmr_Click", dlg, EventArgs.Empty);
+                dlg.Close();
             });
 
             Assert.Equal(2, shown.Count);
@@ -448,8 +445,10 @@ namespace CardioData.Tests
             {
                 OpenFileDialog ofd = Get<OpenFileDialog>(dlg, "ofdDBFile");
                 ofd.FileName = file;
-                Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); imported = dlg.imported; dlg.Close(); });
+                Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
                 Call(dlg, "ofdDBFile_FileOk", ofd, new System.ComponentModel.CancelEventArgs());
+                imported = dlg.imported;
+                dlg.Close();
             });
             Click(form, "ImportFromTameia");
 
@@ -549,11 +548,6 @@ namespace CardioData.Tests
                 if (toolbars.Tools[i].SharedProps.Enabled)
                     keys.Add(toolbars.Tools[i].Key);
             return keys;
-        }
-
-        private static void BeginInvokeOn(Control control, Action action)
-        {
-            control.BeginInvoke(action);
         }
 
         private static DataTable Users()

@@ -53,8 +53,9 @@ namespace CardioData.Tests
             List<string> shown = new List<string>();
             Answer<UserLogin>(login =>
             {
-                Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); Answer<UserLogin>(l => l.Close()); });
+                Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); });
                 TypeLogin(login, "administrator", "λάθος");
+                login.Close();
             });
             Click(form, "LoginUser");
 
@@ -101,8 +102,9 @@ namespace CardioData.Tests
                 Type(dlg, "ultraTextEditorFirstName", "Μαρία");
                 Type(dlg, "ultraTextEditorLastName", "Νικολάου");
                 Type(dlg, "ultraTextEditorJobTitle", "Γραμματέας");
-                Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); dlg.Close(); });
+                Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
                 Call(dlg, "ultraButtonInsert_Click", dlg, EventArgs.Empty);
+                dlg.Close();
             });
             Click(form, "NewUser");
 
@@ -164,8 +166,9 @@ namespace CardioData.Tests
                 Type(dlg, "ultraTextEditorPassword", "new");
                 Type(dlg, "ultraTextEditorConfirmPassword", "new");
                 Get<UltraCheckEditor>(dlg, "ultraCheckEditorIsAdministrator").Checked = true;
-                Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); dlg.Close(); });
+                Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
                 Call(dlg, "ultraButtonInsert_Click", dlg, EventArgs.Empty);
+                dlg.Close();
             });
             Click(form, "EditUsers");
 
