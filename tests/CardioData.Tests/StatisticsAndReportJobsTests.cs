@@ -125,44 +125,50 @@ namespace CardioData.Tests
             List<string> messages = new List<string>();
             Timer closer = CloseErrors(messages);
             SimplePatientsStats stats = new SimplePatientsStats();
-            stats.Show();
-            Application.DoEvents();
-            Get<UltraTree>(stats, "utTypeOfStatistics").Nodes[0].CheckedState = CheckState.Checked;
-            Call(stats, "ubCreateStatistics_Click", stats, EventArgs.Empty);
-            Infragistics.Win.UltraWinChart.UltraChart chart = Get<Infragistics.Win.UltraWinChart.UltraChart>(stats, "ultraChart1");
-            Assert.Equal(ChartType.PieChart, chart.ChartType);
+            try
+            {
+                stats.Show();
+                Application.DoEvents();
+                Get<UltraTree>(stats, "utTypeOfStatistics").Nodes[0].CheckedState = CheckState.Checked;
+                Call(stats, "ubCreateStatistics_Click", stats, EventArgs.Empty);
+                Infragistics.Win.UltraWinChart.UltraChart chart = Get<Infragistics.Win.UltraWinChart.UltraChart>(stats, "ultraChart1");
+                Assert.Equal(ChartType.PieChart, chart.ChartType);
 
-            ChartTool(stats, "Columns");
-            // The column graph lays the labels flat; rotate turns them upright.
-            Assert.Equal(TextOrientation.Horizontal, chart.Axis.X.Labels.Orientation);
-            bool legend = chart.Legend.Visible;
-            ChartTool(stats, "RotateXAxis");
-            ChartTool(stats, "ShowHideLegend");
-            Assert.Equal(ChartType.ColumnChart, chart.ChartType);
-            Assert.Equal(TextOrientation.VerticalLeftFacing, chart.Axis.X.Labels.Orientation);
-            Assert.NotEqual(legend, chart.Legend.Visible);
+                ChartTool(stats, "Columns");
+                // The column graph lays the labels flat; rotate turns them upright.
+                Assert.Equal(TextOrientation.Horizontal, chart.Axis.X.Labels.Orientation);
+                bool legend = chart.Legend.Visible;
+                ChartTool(stats, "RotateXAxis");
+                ChartTool(stats, "ShowHideLegend");
+                Assert.Equal(ChartType.ColumnChart, chart.ChartType);
+                Assert.Equal(TextOrientation.VerticalLeftFacing, chart.Axis.X.Labels.Orientation);
+                Assert.NotEqual(legend, chart.Legend.Visible);
 
-            // Select/clear all work on the filter list last dropped down: the funds.
-            UltraTree tameia = Get<UltraTree>(stats, "utTameia");
-            Call(stats, "uddbTameia_DroppingDown", stats, new System.ComponentModel.CancelEventArgs());
-            ChartTool(stats, "SelectAll");
-            Assert.True(tameia.Nodes.Count > 0 && tameia.Nodes.Cast<UltraTreeNode>().All(n => n.CheckedState == CheckState.Checked));
-            ChartTool(stats, "ClearAll");
-            Assert.True(tameia.Nodes.Cast<UltraTreeNode>().All(n => n.CheckedState == CheckState.Unchecked));
+                // Select/clear all work on the filter list last dropped down: the funds.
+                UltraTree tameia = Get<UltraTree>(stats, "utTameia");
+                Call(stats, "uddbTameia_DroppingDown", stats, new System.ComponentModel.CancelEventArgs());
+                ChartTool(stats, "SelectAll");
+                Assert.True(tameia.Nodes.Count > 0 && tameia.Nodes.Cast<UltraTreeNode>().All(n => n.CheckedState == CheckState.Checked));
+                ChartTool(stats, "ClearAll");
+                Assert.True(tameia.Nodes.Cast<UltraTreeNode>().All(n => n.CheckedState == CheckState.Unchecked));
 
-            AnswerFileDialog(Get<SaveFileDialog>(stats, "saveFileDialog1"), png);
-            ChartTool(stats, "ExportGraphToImage");
-            Application.DoEvents();
-            Assert.Equal(new[] { "Το αρχείο εικόνας δημιουργήθηκε επιτυχώς" }, messages);
-            using (System.Drawing.Image image = System.Drawing.Image.FromFile(png))
-                Assert.Equal(System.Drawing.Imaging.ImageFormat.Png.Guid, image.RawFormat.Guid);
+                AnswerFileDialog(Get<SaveFileDialog>(stats, "saveFileDialog1"), png);
+                ChartTool(stats, "ExportGraphToImage");
+                Application.DoEvents();
+                Assert.Equal(new[] { "Το αρχείο εικόνας δημιουργήθηκε επιτυχώς" }, messages);
+                using (System.Drawing.Image image = System.Drawing.Image.FromFile(png))
+                    Assert.Equal(System.Drawing.Imaging.ImageFormat.Png.Guid, image.RawFormat.Guid);
 
-            int pages = 0;
-            Answer<Infragistics.Win.Printing.UltraPrintPreviewDialog>(preview => { pages = preview.PrintPreviewControl.PageCount; preview.Close(); });
-            ChartTool(stats, "PrintGraph");
-            Assert.Equal(1, pages);
-            stats.Close();
-            closer.Dispose();
+                int pages = 0;
+                Answer<Infragistics.Win.Printing.UltraPrintPreviewDialog>(preview => { pages = preview.PrintPreviewControl.PageCount; preview.Close(); });
+                ChartTool(stats, "PrintGraph");
+                Assert.Equal(1, pages);
+            }
+            finally
+            {
+                stats.Close();
+                closer.Dispose();
+            }
         }
 
         private static void ChartTool(Form stats, string key)
