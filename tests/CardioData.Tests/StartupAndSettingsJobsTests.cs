@@ -9,6 +9,7 @@ using System.Linq;
 using System.Windows.Forms;
 using CardioData.Properties;
 using CardioData.WinForms;
+using CardioData.WinForms.DataBaseManagment;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinToolbars;
@@ -165,6 +166,401 @@ namespace CardioData.Tests
                 Assert.False((bool)DocData()["logoIsRegistered"]);
                 Assert.Empty(Directory.GetFiles(Settings.Default.ImageFolderName));
             }
+        }
+
+        [Fact]
+        public void BackupCopiesTheDatabaseImagesAndReportsIntoADatedFolder()
+        {
+            string database = FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            using (new KeptSettings())
+            {
+                string target = TempFolder();
+                string images = TempFolder();
+                string reports = TempFolder();
+                Directory.CreateDirectory(Path.Combine(images, "Π", "12"));
+                File.WriteAllText(Path.Combine(images, "Π", "12", "echo.jpg"), "image");
+                File.WriteAllText(Path.Combine(reports, "report.repx"), "report");
+                Settings.Default.BackupDefaultFolder = target;
+                Settings.Default.ImageFolderIsChanged = true;
+                Settings.Default.ImageFolderName = images;
+                Settings.Default.ReportsFolderIsChanged = true;
+                Settings.Default.ReportsFolderName = reports;
+
+                string shown = null;
+                Answer<BackupData>(dlg =>
+                {
+                    Get<UltraCheckEditor>(dlg, "uceCreateDirectory").Checked = true;
+                    Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); dlg.Close(); });
+                    Call(dlg, "ubBackupData_Click", dlg, EventArgs.Empty);
+                });
+                Click(form, "Backup");
+
+                Assert.Equal("Ο φάκελος Backup δημιουργήθηκε επιτυχώς!", shown);
+                string dated = Path.Combine(target, "CardioDataBackup" + DateTime.Now.Day + "_" + DateTime.Now.Month + "_" + DateTime.Now.Year);
+                Assert.Equal(File.ReadAllBytes(database), File.ReadAllBytes(Path.Combine(dated, Path.GetFileName(database))));
+                Assert.Equal("image", File.ReadAllText(Path.Combine(dated, Path.GetFileName(images), "Π", "12", "echo.jpg")));
+                Assert.Equal("report", File.ReadAllText(Path.Combine(dated, Path.GetFileName(reports), "report.repx")));
+            }
+        }
+
+        [Fact]
+        public void SelectingAnotherSqlCeFilePointsTheProgramAtIt()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            using (new KeptSettings())
+            {
+                string other = Path.Combine(TempFolder(), "other.sdf");
+                File.Copy(Settings.Default.sqlCEDBPath, other);
+                OpenFileDialog ofd = Get<OpenFileDialog>(form, "ofdSelectSqlCEDB");
+                ofd.FileName = other;
+                string shown = null;
+                Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
+                System.ComponentModel.CancelEventArgs args = new System.ComponentModel.CancelEventArgs();
+                Call(form, "ofdSelectSqlCEDB_FileOk", ofd, args);
+
+                Assert.False(args.Cancel);
+                Assert.StartsWith("Η διεύθυνση της βάσης δεδομένων", shown);
+                Assert.Equal(other, Settings.Default.sqlCEDBPath);
+                Assert.Contains(other, Program.sqlCeConn.ConnectionString);
+                Assert.Equal("Δ.Β.: " + other, Get<UltraStatusBar>(form, "ultraStatusBar1").Panels["connString"].Text);
+                Assert.Equal(1, Users().Rows.Count);
+
+                // A file that is not a CardioData database is refused and the dialog stays open.
+                string wrong = Path.Combine(TempFolder(), "wrong.sdf");
+                File.WriteAllText(wrong, "not a database");
+                ofd.FileName = wrong;
+                Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
+                Call(form, "ofdSelectSqlCEDB_FileOk", ofd, args);
+                Assert.True(args.Cancel);
+                Assert.StartsWith("Το άρχειο βάσης που επιλέξατε δεν είναι σωστό!", shown);
+                Assert.Equal(other, Settings.Default.sqlCEDBPath);
+            }
+        }
+
+        /// <summary>An Access file meets the OleDb stand-in's refusal: the program's own "wrong file" answer.</summary>
+        [Fact]
+        public void SelectingAnAccessFileEndsAtTheOleDbRefusal()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            using (new KeptSettings())
+            {
+                string access = Path.Combine(TempFolder(), "cd.mdb");
+                File.WriteAllText(access, "");
+                OpenFileDialog ofd = Get<OpenFileDialog>(form, "ofdSelectAccessDB");
+                ofd.FileName = access;
+                string shown = null;
+                Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
+                System.ComponentModel.CancelEventArgs args = new System.ComponentModel.CancelEventArgs();
+                Call(form, "ofdSelectAccessDB_FileOk", ofd, args);
+
+                Assert.True(args.Cancel);
+                Assert.StartsWith("Το άρχειο βάσης που επιλέξατε δεν είναι σωστό!", shown);
+                Assert.NotEqual(access, Settings.Default.accesDBPath);
+            }
+        }
+
+        [Fact]
+        public void SettingsSavedToAFileComeBackWhenLoaded()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            using (new KeptSettings())
+            {
+                string file = Path.Combine(TempFolder(), "Ρυθμίσεις CardioData." + Program.SETTINGS_FILE_EXTENSION);
+                Settings.Default.SelectedNomos = 7;
+                Settings.Default.SQLDataSource = "Διακομιστής";
+                Settings.Default.AppLoadHolidays = true;
+                Settings.Default.EXAM_Koilia = false;
+                List<string> shown = new List<string>();
+                Assert.True((bool)Call(form, "WriteSettingsToFile", file));
+                Assert.True(new FileInfo(file).Length > 0);
+
+                Settings.Default.SelectedNomos = 2;
+                Settings.Default.SQLDataSource = "άλλος";
+                Settings.Default.AppLoadHolidays = false;
+                Settings.Default.EXAM_Koilia = true;
+                Assert.True(Get<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "utcAntikeimenikiExetasi").Tabs["Koilia"].Visible);
+                Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); });
+                Assert.True((bool)Call(form, "ReadSettingFromFile", file));
+
+                Assert.Empty(shown);
+                Assert.Equal(7, Settings.Default.SelectedNomos);
+                Assert.Equal("Διακομιστής", Settings.Default.SQLDataSource);
+                Assert.True(Settings.Default.AppLoadHolidays);
+                // The main window is refreshed from what was loaded.
+                Assert.False(Get<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "utcAntikeimenikiExetasi").Tabs["Koilia"].Visible);
+            }
+        }
+
+        private const string Source = "127.0.0.1,1;Connect Timeout=1";
+
+        [Fact]
+        public void SqlSettingsTestReportsTheErrorAndSaveStoresTheLogin()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            using (new KeptSettings())
+            {
+                List<string> shown = new List<string>();
+                string question = null;
+                DateTime started = DateTime.Now;
+                Answer<SQLSettings>(dlg =>
+                {
+                    // No SQL Server here. The client retries a refused connection for its whole
+                    // connect timeout (15 s), so the typed source carries a 1 s timeout.
+                    Get<UltraTextEditor>(dlg, "uteDataSource").Text = Source;
+                    Get<UltraTextEditor>(dlg, "uteDataBaseName").Text = "CardioData";
+                    Get<UltraTextEditor>(dlg, "uteLoginName").Text = "iatros";
+                    Get<UltraTextEditor>(dlg, "uteLoginPassword").Text = "kwdikos";
+                    Answer<MessageBoxError>(box =>
+                    {
+                        shown.Add(box.ultraLabelMessage.Text);
+                        box.Close();
+                        Answer<MessageBoxYesNo>(yn => { question = yn.ultraLabelMessage.Text; yn.DialogResult = DialogResult.Yes; });
+                        BeginInvokeOn(dlg, () => { Call(dlg, "ubSaveSettings_Click", dlg, EventArgs.Empty); dlg.Close(); });
+                    });
+                    Call(dlg, "ubCheckSqlSettings_Click", dlg, EventArgs.Empty);
+                });
+                Click(form, "SQLSettings");
+
+                Assert.True(DateTime.Now - started < TimeSpan.FromSeconds(8));
+                Assert.Single(shown);
+                Assert.StartsWith("ΣΦΑΛΜΑ ρυθμίσεων", shown[0]);
+                Assert.StartsWith("Οι ρυθμίσεις δεν είναι σωστές!", question);
+                Assert.Equal(Source, Settings.Default.SQLDataSource);
+                Assert.Contains("User ID=iatros", Program.SqlConnectionString);
+                Assert.Equal("CardioData", Settings.Default.SQLDataBase);
+                Assert.Equal("iatros", Settings.Default.SQLUserLoginID);
+                Assert.Equal("kwdikos", Settings.Default.SQLUserPassword);
+            }
+        }
+
+        [Fact]
+        public void AboutShowsVersionAndSystemAndNoLicence()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            string version = null, serial = null, system = null;
+            Answer<AboutCardioData>(dlg =>
+            {
+                version = Get<Control>(dlg, "ulVersion").Text;
+                serial = Get<Control>(dlg, "ulSN").Text;
+                system = Get<Control>(dlg, "ulOSInfo").Text;
+                dlg.Close();
+            });
+            Click(form, "AboutCardioData");
+
+            Assert.Equal(Program.VERSION, version);
+            Assert.Equal(CardioData.Classes.OSInfo.Name, system);
+            // The licence stand-in holds none: no serial number is shown.
+            Assert.Equal("", serial);
+        }
+
+        /// <summary>Behind the licence refusal there is no licence object: registering changes no tool.</summary>
+        [Fact]
+        public void RegisterWithoutALicenceEnablesNoTool()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            UltraToolbarsManager toolbars = Get<UltraToolbarsManager>(form, "ultraToolbarsManager1");
+            Assert.Null(Get<object>(form, "_cardioLicense"));
+            // Logged out, every tool but login (and the fund tools the licence decides) is off.
+            Click(form, "LogoutUser");
+            List<string> before = EnabledTools(toolbars);
+
+            Click(form, "RegisterCardioData");
+
+            Assert.Equal(before, EnabledTools(toolbars));
+            Assert.False(toolbars.Tools["InsertNewPatient"].SharedProps.Enabled);
+        }
+
+        /// <summary>
+        /// The other CardioData database is an Access file: reading it meets the OleDb stand-in's
+        /// refusal, which the form reports as an invalid file; nothing is imported, nothing reset.
+        /// </summary>
+        [Fact]
+        public void ImportFromCardioDataEndsAtTheAccessRefusal()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            string file = Path.Combine(TempFolder(), "CardioData.mdb");
+            File.WriteAllText(file, "");
+            string shown = null;
+            ImportFromCardioDataForm(form, dlg =>
+            {
+                OpenFileDialog ofd = Get<OpenFileDialog>(dlg, "ofdDBFile");
+                ofd.FileName = file;
+                Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); dlg.Close(); });
+                Call(dlg, "ofdDBFile_FileOk", ofd, new System.ComponentModel.CancelEventArgs());
+            });
+
+            Assert.StartsWith("Το επιλεγμένο αρχείο βάσης δεν είναι έγκυρο!", shown);
+            Assert.Equal(1, Users().Rows.Count);
+        }
+
+        /// <summary>The EMR data folder holds EMR.mdb, an Access file: the import ends at the refusal.</summary>
+        [Fact]
+        public void ImportFromEmrAsksForTheFolderThenEndsAtTheAccessRefusal()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            string folder = TempFolder();
+            File.WriteAllText(Path.Combine(folder, "EMR.mdb"), "");
+            List<string> shown = new List<string>();
+            ImportFromCardioDataForm(form, dlg =>
+            {
+                Answer<ImportFromEMR>(emr =>
+                {
+                    Answer<MessageBoxError>(box =>
+                    {
+                        shown.Add(box.ultraLabelMessage.Text);
+                        box.Close();
+                        Set(emr, "selectedPath", folder);
+                        Set(emr, "pathSelected", true);
+                        Answer<MessageBoxError>(box2 => { shown.Add(box2.ultraLabelMessage.Text); box2.Close(); emr.Close(); dlg.Close(); });
+                        emr.BeginInvoke((Action)(() => Call(emr, "ubImportData_Click", emr, EventArgs.Empty)));
+                    });
+                    Call(emr, "ubImportData_Click", emr, EventArgs.Empty);
+                });
+                Call(dlg, "ubImportFromEmr_Click", dlg, EventArgs.Empty);
+            });
+
+            Assert.Equal(2, shown.Count);
+            Assert.Equal("Δεν έχετε επιλέξει τον φάκελο των δεδομένων...", shown[0]);
+            Assert.StartsWith("Το επιλεγμένο αρχείο βάσης δεν είναι έγκυρο!", shown[1]);
+            Assert.Equal(0, Count(Program.PatientsTable_Name));
+        }
+
+        /// <summary>The fund manager's database is an Access file: the import ends at the refusal.</summary>
+        [Fact]
+        public void ImportFromTameiaEndsAtTheAccessRefusal()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            string file = Path.Combine(TempFolder(), "TameiaManager.mdb");
+            File.WriteAllText(file, "");
+            string shown = null;
+            bool imported = true;
+            Answer<ImportFromTameiaManager>(dlg =>
+            {
+                OpenFileDialog ofd = Get<OpenFileDialog>(dlg, "ofdDBFile");
+                ofd.FileName = file;
+                Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); imported = dlg.imported; dlg.Close(); });
+                Call(dlg, "ofdDBFile_FileOk", ofd, new System.ComponentModel.CancelEventArgs());
+            });
+            Click(form, "ImportFromTameia");
+
+            Assert.StartsWith("Το επιλεγμένο αρχείο βάσης δεν είναι έγκυρο!", shown);
+            Assert.False(imported);
+            Assert.Equal(0, Count(Program.PatientsTable_Name));
+        }
+
+        private static void ImportFromCardioDataForm(MainForm form, Action<CardioData.WinForms.DataBaseManagment.ImportFromCardioData> act)
+        {
+            bool imported = true;
+            Answer<CardioData.WinForms.DataBaseManagment.ImportFromCardioData>(dlg => { act(dlg); imported = dlg.imported; });
+            Click(form, "ImportFromCardioData");
+            Assert.False(imported);
+        }
+
+        private static int Count(string table)
+        {
+            DataTable t = new DataTable();
+            new SqlCeDataAdapter("select * from " + table, Program.sqlCeConn).Fill(t);
+            return t.Rows.Count;
+        }
+
+        [Fact]
+        public void AppSettingsAppliesOptionsToTheMainWindowAndResetsTheDefaults()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            using (new KeptSettings())
+            {
+                int field = AddDefaultField("Αιμοσφαιρίνη");
+                Settings.Default.EXAM_Koilia = true;
+                Settings.Default.UseSimplePatientsList = false;
+                bool listedChecked = false;
+                Answer<AppSettings>(dlg =>
+                {
+                    Infragistics.Win.UltraWinTree.UltraTree geniki = Get<Infragistics.Win.UltraWinTree.UltraTree>(dlg, "utAimatos_Geniki");
+                    listedChecked = geniki.Nodes[field.ToString()].CheckedState == CheckState.Checked;
+                    geniki.Nodes[field.ToString()].CheckedState = CheckState.Unchecked;
+                    Get<UltraCheckEditor>(dlg, "uceExaminationShowKoilia").Checked = false;
+                    Get<UltraCheckEditor>(dlg, "uceUseSimplePatientsList").Checked = true;
+                    Call(dlg, "ubApply_Click", dlg, EventArgs.Empty);
+                });
+                Click(form, "AppSettings");
+
+                Assert.True(listedChecked);
+                Assert.False(Settings.Default.EXAM_Koilia);
+                Assert.True(Settings.Default.UseSimplePatientsList);
+                Assert.False(ShowField(field));
+                // Back on the main window through LoadSettingsForMainForm.
+                Assert.False(Get<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "utcAntikeimenikiExetasi").Tabs["Koilia"].Visible);
+
+                // The defaults: every field shown again and the options back to their defaults.
+                Answer<AppSettings>(dlg =>
+                {
+                    Answer<MessageBoxYesNo>(box => box.DialogResult = DialogResult.Yes);
+                    Call(dlg, "ubReset_Click", dlg, EventArgs.Empty);
+                });
+                Click(form, "AppSettings");
+
+                Assert.True(ShowField(field));
+                Assert.True(Settings.Default.EXAM_Koilia);
+                Assert.False(Settings.Default.UseSimplePatientsList);
+                Assert.True(Get<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "utcAntikeimenikiExetasi").Tabs["Koilia"].Visible);
+            }
+        }
+
+        private static int AddDefaultField(string name)
+        {
+            using (SqlCeCommand cmd = new SqlCeCommand("insert into DefaultFieldsTbl (FieldOrder, FieldExamination, FieldCategory, ShowField, FisiologikiTimi, FieldClientName, FieldName) values (0, @exam, @category, 1, '', @name, 'Field1')", Program.sqlCeConn))
+            {
+                cmd.Parameters.AddWithValue("@exam", (int)Program.EXAMINATIONS.AIMATOS);
+                cmd.Parameters.AddWithValue("@category", (int)Program.AIMATOS_CATEGORIES.GENIKH);
+                cmd.Parameters.AddWithValue("@name", name);
+                cmd.Connection.Open();
+                try
+                {
+                    cmd.ExecuteNonQuery();
+                    cmd.CommandText = "select @@identity";
+                    return Convert.ToInt32(cmd.ExecuteScalar());
+                }
+                finally { cmd.Connection.Close(); }
+            }
+        }
+
+        private static bool ShowField(int id)
+        {
+            DataTable t = new DataTable();
+            new SqlCeDataAdapter("select * from DefaultFieldsTbl where ID=" + id, Program.sqlCeConn).Fill(t);
+            return (bool)t.Rows[0]["ShowField"];
+        }
+
+        private static List<string> EnabledTools(UltraToolbarsManager toolbars)
+        {
+            List<string> keys = new List<string>();
+            for (int i = 0; i < toolbars.Tools.Count; i++)
+                if (toolbars.Tools[i].SharedProps.Enabled)
+                    keys.Add(toolbars.Tools[i].Key);
+            return keys;
+        }
+
+        private static void BeginInvokeOn(Control control, Action action)
+        {
+            control.BeginInvoke(action);
+        }
+
+        private static DataTable Users()
+        {
+            DataTable table = new DataTable();
+            new SqlCeDataAdapter("select * from " + Program.UsersTable_Name, Program.sqlCeConn).Fill(table);
+            return table;
         }
 
         private static void Click(MainForm form, string key)

@@ -2,9 +2,9 @@
 // HeaderFooterPageSection (Infragistics Windows Forms suite): a PrintDocument with a page
 // header and footer (left/centre/right texts, height, appearance), a page and a page body
 // section with margins. Each page prints the header and footer texts, then raises PrintPage
-// for the body; CurrentPageNumber counts the pages of the current print. The document keeps its own
-// page settings (orientation, margins, paper), because Mono's PageSettings refuses every read
-// while no printer is installed; they are handed to the printer's page settings when it prints.
+// for the body; CurrentPageNumber counts the pages of the current print. The document keeps its
+// own default page settings (margins, orientation, paper), which a printer's page settings can
+// only give when a printer is installed.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -53,43 +53,33 @@ namespace Infragistics.Win.Printing
         }
     }
 
-    /// <summary>The page settings a print document keeps for itself, in hundredths of an inch.</summary>
-    public class DocumentPageSettings
+    /// <summary>The page settings a print document keeps itself: margins, orientation and paper (A4).</summary>
+    public class PrintDocumentPageSettings
     {
         private readonly Margins margins = new Margins(100, 100, 100, 100);
+        private PaperSize paperSize = new PaperSize("A4", 827, 1169);
 
-        public DocumentPageSettings()
-        {
-            PaperSize = new PaperSize("A4", 827, 1169);
-        }
+        public Margins Margins { get { return margins; } }
 
         public bool Landscape { get; set; }
-        public Margins Margins { get { return margins; } }
-        public PaperSize PaperSize { get; set; }
 
-        /// <summary>The page's size, turned for landscape.</summary>
-        public Rectangle Bounds
+        public PaperSize PaperSize
         {
-            get { return Landscape ? new Rectangle(0, 0, PaperSize.Height, PaperSize.Width) : new Rectangle(0, 0, PaperSize.Width, PaperSize.Height); }
+            get { return paperSize; }
+            set { paperSize = value; }
         }
 
-        /// <summary>Hands these settings to the printer's page settings.</summary>
-        internal void ApplyTo(PageSettings settings)
+        /// <summary>The page's size, turned when the page is landscape.</summary>
+        public Rectangle Bounds
         {
-            try
-            {
-                settings.Landscape = Landscape;
-                settings.Margins = new Margins(margins.Left, margins.Right, margins.Top, margins.Bottom);
-                settings.PaperSize = PaperSize;
-            }
-            catch (Exception) { }
+            get { return Landscape ? new Rectangle(0, 0, paperSize.Height, paperSize.Width) : new Rectangle(0, 0, paperSize.Width, paperSize.Height); }
         }
     }
 
     [ToolboxItem(true)]
     public class UltraPrintDocument : PrintDocument
     {
-        private readonly DocumentPageSettings pageSettings = new DocumentPageSettings();
+        private readonly PrintDocumentPageSettings defaultPageSettings = new PrintDocumentPageSettings();
         private readonly HeaderFooterPageSection header = new HeaderFooterPageSection();
         private readonly HeaderFooterPageSection footer = new HeaderFooterPageSection();
         private readonly PageSection page = new PageSection();
@@ -107,12 +97,12 @@ namespace Infragistics.Win.Printing
         public PageSection Page { get { return page; } }
         public PageSection PageBody { get { return pageBody; } }
 
+        public new PrintDocumentPageSettings DefaultPageSettings { get { return defaultPageSettings; } }
+
         /// <summary>Number of the page being printed (1 for the first page of a print).</summary>
         public int CurrentPageNumber { get; private set; }
 
         public object Theme { get; set; }
-
-        public new DocumentPageSettings DefaultPageSettings { get { return pageSettings; } }
 
         /// <summary>The size left for the body on a page of this size, after margins, header and footer.</summary>
         public Size CalculateAvailablePageSize(Size pageSize)
@@ -124,12 +114,6 @@ namespace Infragistics.Win.Printing
                          - pageBody.Margins.Top - pageBody.Margins.Bottom
                          - SectionHeight(header, null) - SectionHeight(footer, null);
             return new Size(Math.Max(0, width), Math.Max(0, height));
-        }
-
-        protected override void OnQueryPageSettings(QueryPageSettingsEventArgs e)
-        {
-            pageSettings.ApplyTo(e.PageSettings);
-            base.OnQueryPageSettings(e);
         }
 
         protected override void OnBeginPrint(PrintEventArgs e)
