@@ -679,7 +679,7 @@ namespace CardioData.Tests
             {
                 Answer<TForm>(list =>
                 {
-                    foreach (UltraTreeNode node in Get<UltraTree>(list, "ultraTreeMonths").Nodes) node.CheckedState = node.Key == "3" ? CheckState.Checked : CheckState.Unchecked;
+                    foreach (UltraTreeNode node in Get<UltraTree>(list, "ultraTreeMonths").Nodes) node.CheckedState = node.Key == "3" || node.Key == "4" ? CheckState.Checked : CheckState.Unchecked;
                     Get<UltraNumericEditor>(list, "ultraNumericEditorYear").Value = DateTime.Today.Year;
                     Call(list, "ultraButtonPrint_Click", list, EventArgs.Empty);
                     shown = (DataTable)Get<UltraGrid>(list, "ultraGrid1").DataSource;
@@ -709,22 +709,23 @@ namespace CardioData.Tests
         }
 
         /// <summary>
-        /// Two visits of the fund in March: the application (from its ribbon tool, enabled by the
-        /// licence, here behind it) for March with the amount, handed to the fund's own preview.
+        /// A visit of the fund in March and one in April: the application (from its ribbon tool,
+        /// enabled by the licence, here behind it) for both months with the amount, handed to the
+        /// fund's own preview.
         /// </summary>
         private static string Aitisi<TPreview>(int tameio) where TPreview : Form
         {
             FreshDatabase();
             int patient = AddPatient(tameio);
             AddVisit(patient, "E-1", new DateTime(DateTime.Today.Year, 3, 3), tameio);
-            AddVisit(patient, "E-2", new DateTime(DateTime.Today.Year, 3, 20), tameio);
+            AddVisit(patient, "E-2", new DateTime(DateTime.Today.Year, 4, 20), tameio);
             MainForm form = MainFormBehindLicence();
             Shown(form);
             string report = null;
             Answer<PrintAitisi>(dlg =>
             {
                 Get<UltraTree>(dlg, "ultraTreeTameia").Nodes[tameio.ToString()].CheckedState = CheckState.Checked;
-                foreach (UltraTreeNode node in Get<UltraTree>(dlg, "ultraTreeMonths").Nodes) node.CheckedState = node.Key == "3" ? CheckState.Checked : CheckState.Unchecked;
+                foreach (UltraTreeNode node in Get<UltraTree>(dlg, "ultraTreeMonths").Nodes) node.CheckedState = node.Key == "3" || node.Key == "4" ? CheckState.Checked : CheckState.Unchecked;
                 Get<UltraNumericEditor>(dlg, "ultraNumericEditorYear").Value = DateTime.Today.Year;
                 Get<UltraCheckEditor>(dlg, "uceUseAmount").Checked = true;
                 Answer<TPreview>(preview => { report = Get<Microsoft.Reporting.WinForms.ReportViewer>(preview, "reportViewer1").ReportText; preview.Close(); });

@@ -269,7 +269,7 @@ namespace CardioData.WinForms.Tameia
                 {
                     int monthNumber = (int)selecetedMonths[x];
 
-                    totalEntoles = GetTotalEntoles(monthNumber, (int)this.ultraNumericEditorYear.Value, (int)tameiaRow["ID"]);
+                    totalEntoles += GetTotalEntoles(monthNumber, (int)this.ultraNumericEditorYear.Value, (int)tameiaRow["ID"]);
 
                     // The six exetasis sums each match a different TypeOfExetasi text, so a given
                     // exetasis row falls into at most one of them. The two praxis sums split rows
