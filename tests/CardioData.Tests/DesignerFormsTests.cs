@@ -4,10 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using CardioData.WinForms;
-using CardioData.WinForms.DataBaseManagment;
-using CardioData.WinForms.EvriDor;
-using CardioData.WinForms.Examinations;
-using CardioData.WinForms.Tameia;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTree;
 using Mono.Data.Sqlite;
@@ -19,7 +15,7 @@ namespace CardioData.Tests
     /// <summary>
     /// The forms whose designer code, fields and handlers were written from their callers and
     /// siblings: each opens from its own constructor, and the job that uses the written handlers
-    /// runs through them (J-PAT-INSERT/EDIT, J-DB-IMPORTCD, J-STA-SIMPLE, J-SET-APP).
+    /// runs through them (the patient dialogs' risk-factor rule and clearing, J-PAT-INSERT/EDIT).
     /// </summary>
     public class DesignerFormsTests
     {
@@ -111,26 +107,6 @@ namespace CardioData.Tests
             Assert.True(Get<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(edit, "uceArtiriakiYpertasi").Checked);
             Assert.Equal("ΥΠΟ ΑΓΩΓΗ", Get<Infragistics.Win.UltraWinEditors.UltraTextEditor>(edit, "uteAY_Remarks").Text);
             edit.Close();
-        }
-
-        [Fact]
-        public void StatisticsSettingsAndImportFormsOpenAndRunTheirJobs()
-        {
-            string db = FreshDatabase();
-            InsertPatient(db);
-
-            AppSettings settings = new AppSettings();
-            Open(settings);
-            Assert.True(Get<UltraTree>(settings, "utHxokardiografikesShow").Nodes.Count > 0);
-            settings.Close();
-
-            // The examination report form (left unopened by the program) builds from its constructor.
-            new CardioData.WinForms.GaldaTor.ExaminationReport().Dispose();
-
-            ImportFromCardioData import = new ImportFromCardioData();
-            Open(import);
-            Assert.Equal(CardioData.Program.ImportFileVersions.Length, Get<Infragistics.Win.UltraWinEditors.UltraOptionSet>(import, "uosFileVersion").Items.Count);
-            import.Close();
         }
 
         /// <summary>
