@@ -766,6 +766,58 @@ namespace CardioData
             return false;
         }
 
+        /// <summary>
+        /// Refills an entry-list combo of the given type from the database, keeping the chosen
+        /// entry when it is still in the list.
+        /// </summary>
+        public static void ReloadEntryListCombo(UltraComboEditor combo, Program.TYPE_OF_ENTRY_LISTS entryType)
+        {
+            try
+            {
+                combo.FindForm().Cursor = Cursors.WaitCursor;
+                int selectedID = -1;
+                if (combo.SelectedItem != null) { selectedID = (int)combo.Value; }
+
+                DataSet listDs = new DataSet();
+                string query = "select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)entryType).ToString() + " order by EntryName";
+                if (!Program.ApplicationIsOnSQL)
+                {
+                    new System.Data.OleDb.OleDbDataAdapter(query, Program.oleConn).Fill(listDs, "EntryLists");
+                }
+                else if (!Program.ApplicationIsOnCESQL)
+                {
+                    new System.Data.SqlClient.SqlDataAdapter(query, Program.sqlConn).Fill(listDs, "EntryLists");
+                }
+                else
+                {
+                    new System.Data.SqlServerCe.SqlCeDataAdapter(query, Program.sqlCeConn).Fill(listDs, "EntryLists");
+                }
+
+                combo.Items.Clear();
+                foreach (DataRow row in listDs.Tables["EntryLists"].Rows)
+                {
+                    combo.Items.Add((int)row["ID"], row["EntryName"].ToString());
+                }
+                if (selectedID != -1)
+                {
+                    try
+                    {
+                        combo.Value = selectedID;
+                    }
+                    catch
+                    {
+                        combo.SelectedItem = null;
+                    }
+                }
+                combo.FindForm().Cursor = Cursors.Default;
+            }
+            catch (Exception ex)
+            {
+                combo.FindForm().Cursor = Cursors.Default;
+                Functions.ShowCustomMessageBox("ΣΦΑΛΜΑ: " + ex.Message);
+            }
+        }
+
         public static void LoadReminderOptionsOnCombo(int whatToSelect, UltraComboEditor combo)
         {
             combo.Items.Clear();

@@ -73,57 +73,6 @@ namespace CardioData.WinForms
             }
         }
 
-        /// <summary>
-        /// Refills an entry-list combo of the given type from the database, keeping the chosen
-        /// entry when it is still in the list.
-        /// </summary>
-        private void ReloadEntryListCombo(UltraComboEditor combo, Program.TYPE_OF_ENTRY_LISTS entryType)
-        {
-            try
-            {
-                Cursor = Cursors.WaitCursor;
-                int selectedID = -1;
-                if (combo.SelectedItem != null) { selectedID = (int)combo.Value; }
-
-                DataSet listDs = new DataSet();
-                string query = "select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)entryType).ToString() + " order by EntryName";
-                if (!Program.ApplicationIsOnSQL)
-                {
-                    new System.Data.OleDb.OleDbDataAdapter(query, Program.oleConn).Fill(listDs, "EntryLists");
-                }
-                else if (!Program.ApplicationIsOnCESQL)
-                {
-                    new System.Data.SqlClient.SqlDataAdapter(query, Program.sqlConn).Fill(listDs, "EntryLists");
-                }
-                else
-                {
-                    new System.Data.SqlServerCe.SqlCeDataAdapter(query, Program.sqlCeConn).Fill(listDs, "EntryLists");
-                }
-
-                combo.Items.Clear();
-                foreach (DataRow row in listDs.Tables["EntryLists"].Rows)
-                {
-                    combo.Items.Add((int)row["ID"], row["EntryName"].ToString());
-                }
-                if (selectedID != -1)
-                {
-                    try
-                    {
-                        combo.Value = selectedID;
-                    }
-                    catch
-                    {
-                        combo.SelectedItem = null;
-                    }
-                }
-                Cursor = Cursors.Default;
-            }
-            catch (Exception ex)
-            {
-                Cursor = Cursors.Default;
-                Functions.ShowCustomMessageBox("ΣΦΑΛΜΑ: " + ex.Message);
-            }
-        }
 
         /// <summary>
         /// Opens the dialog that adds one entry to the list of the given type; the combo shows it
@@ -138,7 +87,7 @@ namespace CardioData.WinForms
 
         private void uceProfession_BeforeDropDown(object sender, CancelEventArgs e)
         {
-            ReloadEntryListCombo(uceProfession, Program.TYPE_OF_ENTRY_LISTS.PROFFESSION);
+            Functions.ReloadEntryListCombo(uceProfession, Program.TYPE_OF_ENTRY_LISTS.PROFFESSION);
         }
 
         private void uceProfession_EditorButtonClick(object sender, EditorButtonEventArgs e)
@@ -148,7 +97,7 @@ namespace CardioData.WinForms
 
         private void uceIstoriodotis_BeforeDropDown(object sender, CancelEventArgs e)
         {
-            ReloadEntryListCombo(uceIstoriodotis, Program.TYPE_OF_ENTRY_LISTS.ISTORIODOTES);
+            Functions.ReloadEntryListCombo(uceIstoriodotis, Program.TYPE_OF_ENTRY_LISTS.ISTORIODOTES);
         }
 
         private void uceIstoriodotis_EditorButtonClick(object sender, EditorButtonEventArgs e)
@@ -158,7 +107,7 @@ namespace CardioData.WinForms
 
         private void uceAxiopistiaIstoriodoti_BeforeDropDown(object sender, CancelEventArgs e)
         {
-            ReloadEntryListCombo(uceAxiopistiaIstoriodoti, Program.TYPE_OF_ENTRY_LISTS.ISTORIODOTES_INTEGRITY);
+            Functions.ReloadEntryListCombo(uceAxiopistiaIstoriodoti, Program.TYPE_OF_ENTRY_LISTS.ISTORIODOTES_INTEGRITY);
         }
 
         private void uceAxiopistiaIstoriodoti_EditorButtonClick(object sender, EditorButtonEventArgs e)
@@ -168,7 +117,7 @@ namespace CardioData.WinForms
 
         private void uceSMOKE_Eidos_BeforeDropDown(object sender, CancelEventArgs e)
         {
-            ReloadEntryListCombo(uceSMOKE_Eidos, Program.TYPE_OF_ENTRY_LISTS.SMOKER_CATEGORY);
+            Functions.ReloadEntryListCombo(uceSMOKE_Eidos, Program.TYPE_OF_ENTRY_LISTS.SMOKER_CATEGORY);
         }
 
         private void uceSMOKE_Eidos_EditorButtonClick(object sender, EditorButtonEventArgs e)
