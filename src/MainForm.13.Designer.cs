@@ -274,7 +274,7 @@ namespace CardioData
 
                         if (Properties.Settings.Default.ImagesAutoFileName)
                         {
-                            _scanImg.Save(destPath + @"\" + tmpFileName);
+                            using (System.IO.FileStream scanStream = System.IO.File.Create(destPath + @"\" + tmpFileName)) _scanImg.Save(scanStream, System.Drawing.Imaging.ImageFormat.Jpeg);
                             LoadImageControls(spImageFolderIsValid);
 
                             Functions.ShowCustomMessageBox("Η εικόνα από το scanner καταχωρήθηκε επιτυχώς!", true);
@@ -292,7 +292,7 @@ namespace CardioData
                             {
                                 if (!messageForm.fileexists)
                                 {
-                                    _scanImg.Save(destPath + @"\" + messageForm.newFileName + messageForm.fileExtension);
+                                    using (System.IO.FileStream scanStream = System.IO.File.Create(destPath + @"\" + messageForm.newFileName + messageForm.fileExtension)) _scanImg.Save(scanStream, System.Drawing.Imaging.ImageFormat.Jpeg);
                                     LoadImageControls(spImageFolderIsValid);
                                     Functions.ShowCustomMessageBox("Η εικόνα από το scanner καταχωρήθηκε επιτυχώς!", true);
                                 }

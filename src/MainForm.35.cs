@@ -132,7 +132,7 @@ namespace CardioData
 									// The file is saved before the row is added. If the database
 									// update then throws, the file stays on disk with no row
 									// pointing to it.
-									image.Save(folderPath + "\\" + fileName);
+									using (FileStream scanStream = File.Create(folderPath + "\\" + fileName)) image.Save(scanStream, ImageFormat.Jpeg);
 									DataRow dataRow = dataSet.Tables["examimgs"].NewRow();
 									dataRow["ExamID"] = optionKeyNodeFromTree;
 									dataRow["ImgFileName"] = fileName;
@@ -186,7 +186,7 @@ namespace CardioData
 									// without a message.
 									if (messageBoxFileName.ShowDialog() == DialogResult.Yes && !messageBoxFileName.fileexists)
 									{
-										image.Save(folderPath + "\\" + messageBoxFileName.newFileName + messageBoxFileName.fileExtension);
+										using (FileStream scanStream = File.Create(folderPath + "\\" + messageBoxFileName.newFileName + messageBoxFileName.fileExtension)) image.Save(scanStream, ImageFormat.Jpeg);
 										DataRow dataRow2 = dataSet.Tables["examimgs"].NewRow();
 										dataRow2["ExamID"] = optionKeyNodeFromTree;
 										dataRow2["ImgFileName"] = messageBoxFileName.newFileName + messageBoxFileName.fileExtension;

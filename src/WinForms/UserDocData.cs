@@ -362,7 +362,7 @@ namespace CardioData.WinForms
                     else
                         filename = Properties.Settings.Default.ImageFolderName + @"\" + (string)ds.Tables["docdata"].Rows[0]["logoFileName"];
 
-                    System.Drawing.Image imgLogo = System.Drawing.Image.FromFile(filename);
+                    System.Drawing.Image imgLogo = System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes(filename)));
                     ultraPictureBoxLogo.Image = imgLogo;
                     Functions.ShowCustomMessageBox("Το logo σας, καταχωρήθηκε με επιτυχία!");
                     isUpdated = true;

@@ -136,7 +136,7 @@ namespace CardioData.Tests
         }
 
         /// <summary>Answers the system's file dialog as a user does: types the file's path and presses Open.</summary>
-        private static void AnswerFileDialog(FileDialog dialog, string path)
+        internal static void AnswerFileDialog(FileDialog dialog, string path)
         {
             Timer timer = TestSupport.Tracked(new Timer { Interval = 50 });
             timer.Tick += delegate
@@ -184,31 +184,48 @@ namespace CardioData.Tests
             Assert.Equal("a.png", Get<FileInfo[]>(form, "imageFilesOfPatientForExams").Single().Name);
         }
 
+        /// <summary>Scans one page through the panel menu's scanner entry; a name typed is answered first.</summary>
+        private static void Scan(MainForm form, string typedName)
+        {
+            Settings.Default.ImagesAutoFileName = typedName == null;
+            if (typedName != null)
+                Answer<MessageBoxFileName>(dlg => { Get<Control>(dlg, "uteNewName").Text = typedName; Get<Button>(dlg, "ultraButtonYes").PerformClick(); });
+            string shown = null;
+            Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
+            Tool(form, "InsertImageFromScanner");
+            Assert.Equal("Η εικόνα από το scanner καταχωρήθηκε επιτυχώς!", shown);
+        }
+
+        /// <summary>The pages shown are JPEG files in the given folder, one of them under the name typed.</summary>
+        private static void AssertScannedPages(FileInfo[] shown, string folder)
+        {
+            Assert.Equal(2, shown.Length);
+            Assert.Contains(shown, f => f.Name == "σάρωση.jpg");
+            Assert.All(shown, f => Assert.Equal(folder, f.DirectoryName));
+            Assert.All(shown, f => Assert.Equal(new byte[] { 0xFF, 0xD8 }, File.ReadAllBytes(f.FullName).Take(2)));
+        }
+
         [Fact]
-        public void ScannerPageIsSavedUnderTheNameTyped()
+        public void ScannedPagesAreSavedAsJpegInThePatientsImagesFolderAndShown()
         {
             MainForm form = PatientWithFolders();
-            Settings.Default.ImagesAutoFileName = false;
-            string shown = null;
-            Answer<MessageBoxFileName>(dlg => { Get<Control>(dlg, "uteNewName").Text = "σάρωση"; Get<Button>(dlg, "ultraButtonYes").PerformClick(); });
-            Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
             Tab(form, "tpImagesVideos");
-            Tool(form, "InsertImageFromScanner");
-            Assert.Contains("καταχωρήθηκε επιτυχώς", shown);
-            // Image.Save is native: the path's backslashes stay part of the file's name on this
-            // system (MONO_IOMAP maps managed file calls only), so the page lands beside the folder.
-            string saved = Directory.GetFiles(Path.GetTempPath(), Path.GetFileName(root) + "*").Single();
-            Assert.EndsWith(@"\p1\imgs\σάρωση.jpg", saved);
+            Scan(form, "σάρωση");
+            Scan(form, null);
+            AssertScannedPages(Get<FileInfo[]>(form, "imageFilesOfPatient"), Folder(Program.PATIENT_IMAGE_FOLDER));
+        }
 
-            // For the checked exam, with names made by the program, the page is linked to the exam.
-            Settings.Default.ImagesAutoFileName = true;
+        [Fact]
+        public void ScannedPagesForTheCheckedExamAreSavedAsJpegInItsFolderLinkedAndShown()
+        {
+            MainForm form = PatientWithFolders();
             Get<UltraTree>(form, "utExaminations").Nodes[0].CheckedState = CheckState.Checked;
             Tab(form, "tpExams");
-            shown = null;
-            Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
-            Tool(form, "InsertImageFromScanner");
-            Assert.Contains("καταχωρήθηκε επιτυχώς", shown);
-            Assert.EndsWith(".jpg", (string)Sql("select ImgFileName from ExamImagesTbl where ExamID = 1"));
+            Scan(form, null);
+            Scan(form, "σάρωση");
+            // The panel shows only the files the exam's rows name.
+            Assert.Equal(2L, Sql("select count(*) from ExamImagesTbl where ExamID = 1"));
+            AssertScannedPages(Get<FileInfo[]>(form, "imageFilesOfPatientForExams"), Folder(Program.PATIENT_EXAM_IMAGE_FOLDER));
         }
 
         [Fact]

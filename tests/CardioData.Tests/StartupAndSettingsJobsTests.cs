@@ -105,21 +105,21 @@ namespace CardioData.Tests
                 using (Bitmap logo = new Bitmap(40, 20)) logo.Save(picked, System.Drawing.Imaging.ImageFormat.Png);
 
                 List<string> shown = new List<string>();
+                Size inDialog = Size.Empty;
                 Answer<UserDocData>(dlg =>
                 {
                     Get<UltraTextEditor>(dlg, "ultraTextEditorSurname").Text = "Δημητρίου";
                     Get<UltraComboEditor>(dlg, "ultraComboEditorNomos").SelectedIndex = 3;
-                    OpenFileDialog ofd = Get<OpenFileDialog>(dlg, "ofdSelectLogo");
-                    ofd.FileName = picked;
+                    MediaJobsTests.AnswerFileDialog(Get<OpenFileDialog>(dlg, "ofdSelectLogo"), picked);
                     Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); });
-                    Call(dlg, "ofdSelectLogo_FileOk", ofd, new System.ComponentModel.CancelEventArgs());
+                    Call(dlg, "ubSelectImage_Click", dlg, EventArgs.Empty);
+                    inDialog = (Get<UltraPictureBox>(dlg, "ultraPictureBoxLogo").Image as Image)?.Size ?? Size.Empty;
                     Call(dlg, "ubUpdate_Click", dlg, EventArgs.Empty);
                 });
                 Click(form, "EditUserDocData");
 
-                // Mono's Image.FromFile does not take the code's backslash path to show the
-                // copied logo: the form reports that with its own error message, after the save.
-                Assert.Single(shown);
+                Assert.Equal("Το logo σας, καταχωρήθηκε με επιτυχία!", Assert.Single(shown));
+                Assert.Equal(new Size(40, 20), inDialog);
                 Assert.True(File.Exists(Path.Combine(images, "logo.png")));
                 DataRow row = DocData();
                 Assert.True((bool)row["logoIsRegistered"]);
