@@ -255,8 +255,20 @@ namespace CardioData.Tests
             bool cleared = false;
             ExamJobs.Reply<InsertNewExamination>(dlg =>
             {
-                C<UltraDateTimeEditor>(dlg, "udteProseleusiDate").Value = new DateTime(2023, 4, 5);
-                C<UltraTextEditor>(dlg, "uteParousaNososRemarks").Text = "ΙΣΤΟΡΙΚΟ";
+                // The first tabs, present illness and general appearance, as the user sees them.
+                Func<string, string, Control> onTab = (tab, name) => C<Control>(dlg, tab).Controls.Find(name, true).Single();
+                ((UltraDateTimeEditor)onTab("ultraTabPageControl4", "udteProseleusiDate")).Value = new DateTime(2023, 4, 5);
+                onTab("ultraTabPageControl4", "uteParousaNososRemarks").Text = "ΙΣΤΟΡΙΚΟ";
+                Answer<InsertNewEntryOnDemand>(entry =>
+                {
+                    C<UltraTextEditor>(entry, "ultraTextEditorNewEntryName").Text = "ΠΡΟΚΑΡΔΙΑ ΑΛΓΗ";
+                    Call(entry, "ultraButtonInsert_Click", entry, EventArgs.Empty);
+                    entry.Close();
+                });
+                ((Button)onTab("ultraTabPageControl4", "ubAitiesProseleusis_InsertNew")).PerformClick();
+                ((Button)onTab("ultraTabPageControl4", "uddbAitiesProseleusis")).PerformClick();
+                C<UltraTree>(dlg, "utAitiesProseleusis").Nodes[0].CheckedState = CheckState.Checked;
+                onTab("ultraTabPageControl5", "uteEmfanisiRemarks").Text = "ΩΧΡΟΣ";
                 C<UltraNumericEditor>(dlg, "uneEmfanisi_Ypsos").Value = 178;
                 C<UltraNumericEditor>(dlg, "uneAntikeimeniki_SyxnotitaArtiriakouSfigmou").Value = 72;
                 C<UltraNumericEditor>(dlg, "uneArtiriakiPiesi_Systoliki").Value = 135;
@@ -282,10 +294,11 @@ namespace CardioData.Tests
             ExamJobs.Rethrow();
 
             Assert.Equal(1L, ExamJobs.Sql(db, "select count(*) from [ExaminationsTbl] where [PatientID]=@p0", patient));
-            string[] columns = { "ParousaNososRemarks", "Ypsos", "SfigmosNotNormal", "ARTHRIAKH_PIESH_Systoliki", "DermaAkraOidimaRemarks",
+            string[] columns = { "AitiaProselefsisIDs", "ParousaNososRemarks", "GenikiEmfanisiRemarks", "Ypsos", "SfigmosNotNormal", "ARTHRIAKH_PIESH_Systoliki", "DermaAkraOidimaRemarks",
                 "AnapneustikoRemarks", "KardiakiExetasiRemarks", "KoiliaRemarks", "HLEKTRO_Remarks", "ANAZHTHSH_SpinthirografimaRemarks",
                 "WRH_Remarks", "HOLTER_AP_24w_S", "THORAKOS_Remarks", "HOLTER_Remarks", "Diagnosi" };
-            string[] expected = { "ΙΣΤΟΡΙΚΟ", "178", "72", "135", "ΔΕΡΜΑ", "ΑΝΑΠΝΕΥΣΤΙΚΟ", "ΚΑΡΔΙΑΚΗ", "ΚΟΙΛΙΑ", "ΗΚΓ", "ΑΑΙ", "ΡΥΘΜΟΣ", "128",
+            string reason = ExamJobs.Text(db, "select [ID] from [EntryListsTbl] where [EntryName]=@p0", "ΠΡΟΚΑΡΔΙΑ ΑΛΓΗ");
+            string[] expected = { reason + Program.ID_DELIMETER, "ΙΣΤΟΡΙΚΟ", "ΩΧΡΟΣ", "178", "72", "135", "ΔΕΡΜΑ", "ΑΝΑΠΝΕΥΣΤΙΚΟ", "ΚΑΡΔΙΑΚΗ", "ΚΟΙΛΙΑ", "ΗΚΓ", "ΑΑΙ", "ΡΥΘΜΟΣ", "128",
                 "ΑΚΤΙΝΟΓΡΑΦΙΑ", "HOLTER", "ΔΙΑΓΝΩΣΗ" };
             for (int i = 0; i < columns.Length; i++)
                 Assert.Equal(expected[i], ExamJobs.Text(db, "select [" + columns[i] + "] from [ExaminationsTbl] where [PatientID]=@p0", patient));
