@@ -44,6 +44,13 @@ create table [DefaultFieldsTbl] (
     [FieldName] nvarchar(255)
 );
 
+-- The standard fields of the blood tests and echos (FieldExamination: Program.EXAMINATIONS;
+-- FieldCategory: AIMATOS_CATEGORIES / HXOKARDIOGRAFIKH_CATEGORIES, the tab that shows them), each
+-- with its Field*/Color* columns in the exam's table: the forms build their insert from them and
+-- need at least one. Haemoglobin in the general blood count, Sm in the mitral annulus TDI.
+insert into [DefaultFieldsTbl] ([FieldOrder], [FieldExamination], [FieldCategory], [ShowField], [FisiologikiTimi], [FieldClientName], [FieldName]) values (1, 0, 0, 1, '', 'Hb', 'FieldHb');
+insert into [DefaultFieldsTbl] ([FieldOrder], [FieldExamination], [FieldCategory], [ShowField], [FisiologikiTimi], [FieldClientName], [FieldName]) values (1, 1, 11, 1, '', 'Sm', 'FieldSm');
+
 create table [EntryLists2Tbl] (
     [ID] integer primary key autoincrement,
     [EntryName] nvarchar(255),
@@ -259,7 +266,9 @@ create table [ExetasisAimatosTbl] (
     [ID] integer primary key autoincrement,
     [PatientID] int,
     [ExetasiDate] datetime,
-    [AimatosRemarks] nvarchar(4000)
+    [AimatosRemarks] nvarchar(4000),
+    [FieldHb] nvarchar(255),
+    [ColorHb] int
 );
 
 create table [ExetasisTbl] (
@@ -329,7 +338,9 @@ create table [HxokardiografikesExetasisTbl] (
     [PatientID] int,
     [ExetasiDate] datetime,
     [Kinitikotita] nvarchar(4000),
-    [HxoRemarks] nvarchar(4000)
+    [HxoRemarks] nvarchar(4000),
+    [FieldSm] nvarchar(255),
+    [ColorSm] int
 );
 
 create table [IatrikesPraxisExetasisTbl] (

@@ -17,24 +17,19 @@ namespace CardioData.Tests
         private static T C<T>(object owner, string name) { return Get<T>(owner, name); }
 
         /// <summary>
-        /// The echo's fields: as for the blood tests, one standard field (the shipped database's
-        /// DefaultFieldsTbl row and its HxokardiografikesExetasisTbl Field*/Color* columns), LVEDD in
-        /// the M-mode tab, and one user-added extra field in the first user tab. Returns the extra field's ID.
+        /// The echo's fields: as for the blood tests, the shipped standard field (Sm, FieldSm, in the
+        /// mitral annulus TDI tab) and one user-added extra field in the first user tab. Returns the extra field's ID.
         /// </summary>
         private static int EchoFields(string db)
         {
-            ExamJobs.Sql(db, "alter table [HxokardiografikesExetasisTbl] add column [FieldLVEDD] nvarchar(255)");
-            ExamJobs.Sql(db, "alter table [HxokardiografikesExetasisTbl] add column [ColorLVEDD] int");
-            ExamJobs.InsertRow(db, "DefaultFieldsTbl", "FieldOrder", 1, "FieldExamination", (int)Program.EXAMINATIONS.HXOKARDIOGRAFIKES,
-                "FieldCategory", (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.MMODE2, "ShowField", 1, "FieldClientName", "LVEDD", "FieldName", "FieldLVEDD");
             return ExamJobs.InsertRow(db, "ExtraFieldsTbl", "FieldOrder", 2, "FieldExamination", (int)Program.EXAMINATIONS.HXOKARDIOGRAFIKES,
                 "FieldCategory", (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.USER1, "ShowField", 1, "FieldName", "Strain");
         }
 
-        private static int InsertEcho(string db, int patient, int extraField, DateTime date, string lvedd, string strain)
+        private static int InsertEcho(string db, int patient, int extraField, DateTime date, string sm, string strain)
         {
             int id = ExamJobs.InsertRow(db, "HxokardiografikesExetasisTbl", "PatientID", patient, "ExetasiDate", date,
-                "FieldLVEDD", lvedd, "ColorLVEDD", 0, "HxoRemarks", "", "Kinitikotita", "");
+                "FieldSm", sm, "ColorSm", 0, "HxoRemarks", "", "Kinitikotita", "");
             ExamJobs.InsertRow(db, "ExtraFieldsValuesTbl", "ExamID", id, "FieldExaminationID", extraField, "FieldValue", strain, "FieldColor", 0);
             return id;
         }
@@ -86,7 +81,7 @@ namespace CardioData.Tests
             ExamJobs.Reply<InsertNewHxokardiografiki>(dlg =>
             {
                 C<UltraDateTimeEditor>(dlg, "udtExetasiDate").Value = new DateTime(2023, 6, 7);
-                C<UltraGrid>(dlg, "ugMMODE").Rows[0].Cells[3].Value = "52";
+                C<UltraGrid>(dlg, "ugTDIMKDLV").Rows[0].Cells[3].Value = "52";
                 C<UltraGrid>(dlg, "ugUser1").Rows[0].Cells[3].Value = "-18";
                 C<UltraTextEditor>(dlg, "uteRemarks").Text = "ΚΑΛΗ ΣΥΣΤΟΛΗ";
                 C<UltraTextEditor>(dlg, "uteKinitikotitaToixwmatwn").Text = "ΦΥΣΙΟΛΟΓΙΚΗ";
@@ -96,7 +91,7 @@ namespace CardioData.Tests
             Assert.Empty(ExamJobs.Tool(form, "InsertNewHKG"));
             ExamJobs.Rethrow();
 
-            string id = ExamJobs.Text(db, "select [ID] from [HxokardiografikesExetasisTbl] where [PatientID]=@p0 and [FieldLVEDD]='52' and [HxoRemarks]='ΚΑΛΗ ΣΥΣΤΟΛΗ' and [Kinitikotita]='ΦΥΣΙΟΛΟΓΙΚΗ'", patient);
+            string id = ExamJobs.Text(db, "select [ID] from [HxokardiografikesExetasisTbl] where [PatientID]=@p0 and [FieldSm]='52' and [HxoRemarks]='ΚΑΛΗ ΣΥΣΤΟΛΗ' and [Kinitikotita]='ΦΥΣΙΟΛΟΓΙΚΗ'", patient);
             Assert.Equal("-18", ExamJobs.Text(db, "select [FieldValue] from [ExtraFieldsValuesTbl] where [ExamID]=@p0 and [FieldExaminationID]=@p1", id, extra));
             UltraTreeNode node = C<UltraTree>(form, "utHxokardiografikes").Nodes.Cast<UltraTreeNode>().Single();
             Assert.Equal(id, node.Key);
@@ -150,10 +145,10 @@ namespace CardioData.Tests
 
             ExamJobs.Reply<EditHxokardiografiki>(dlg =>
             {
-                UltraGrid mmode = C<UltraGrid>(dlg, "ugMMODE"), user1 = C<UltraGrid>(dlg, "ugUser1");
-                Assert.Equal("50", mmode.Rows[0].Cells[3].Value);
+                UltraGrid tdi = C<UltraGrid>(dlg, "ugTDIMKDLV"), user1 = C<UltraGrid>(dlg, "ugUser1");
+                Assert.Equal("50", tdi.Rows[0].Cells[3].Value);
                 Assert.Equal("-20", user1.Rows[0].Cells[3].Value);
-                mmode.Rows[0].Cells[3].Value = "55";
+                tdi.Rows[0].Cells[3].Value = "55";
                 user1.Rows[0].Cells[3].Value = "-15";
                 Call(dlg, "ubInsertNewExetasi_Click", dlg, EventArgs.Empty);
                 dlg.Close();
@@ -162,7 +157,7 @@ namespace CardioData.Tests
             ExamJobs.Rethrow();
 
             Assert.Equal(new[] { "Η ενημέρωση των στοιχείων της ηχοκαρδιογραφικής εξέτασης\nολοκληρώθηκε επιτυχώς!" }, shown);
-            Assert.Equal("55", ExamJobs.Text(db, "select [FieldLVEDD] from [HxokardiografikesExetasisTbl] where [ID]=@p0", echo));
+            Assert.Equal("55", ExamJobs.Text(db, "select [FieldSm] from [HxokardiografikesExetasisTbl] where [ID]=@p0", echo));
             Assert.Equal("-15", ExamJobs.Text(db, "select group_concat([FieldValue]) from [ExtraFieldsValuesTbl] where [ExamID]=@p0", echo));
         }
 
@@ -196,14 +191,14 @@ namespace CardioData.Tests
             MainForm form = ExamJobs.Select(patient);
             ExamJobs.CheckDates(form, "utHxokardiografikes", echo1, echo2);
 
-            UltraGrid mmode = C<UltraGrid>(form, "ugMMODE"), user1 = C<UltraGrid>(form, "ugUser1Hxo");
-            Assert.Equal(new object[] { "LVEDD", "50", "" }, new[] { 0, 1, 2 }.Select(c => mmode.Rows[0].Cells[c].Value));
+            UltraGrid tdi = C<UltraGrid>(form, "ugTDIMKDLV"), user1 = C<UltraGrid>(form, "ugUser1Hxo");
+            Assert.Equal(new object[] { "Sm", "50", "" }, new[] { 0, 1, 2 }.Select(c => tdi.Rows[0].Cells[c].Value));
             Assert.Equal(new object[] { "Strain", "-20", "-15" }, new[] { 0, 1, 2 }.Select(c => user1.Rows[0].Cells[c].Value));
 
             ExamJobs.CheckDates(form, "utHxokardiografikes", echo2);
             C<UltraOptionSet>(form, "uosHxokardiografikesWhatToShow").CheckedIndex = 1;
             Call(form, "uosHxokardiografikesWhatToShow_ValueChanged", form, EventArgs.Empty);
-            Assert.True(mmode.Rows[0].Hidden);
+            Assert.True(tdi.Rows[0].Hidden);
             Assert.False(user1.Rows[0].Hidden);
         }
 
@@ -227,7 +222,7 @@ namespace CardioData.Tests
             ExamJobs.Rethrow();
 
             Assert.Contains(printed, line => line.Contains("ΠΑΠΑΔΟΠΟΥΛΟΣ ΓΙΩΡΓΟΣ"));
-            Assert.Contains("LVEDD | 50", printed);
+            Assert.Contains("Sm | 50", printed);
             Assert.Contains("Strain | -20", printed);
         }
 

@@ -120,17 +120,11 @@ namespace CardioData.Tests
         }
 
         /// <summary>
-        /// The blood test's fields: the shipped database holds the practice's standard fields
-        /// (DefaultFieldsTbl rows named after ExetasisAimatosTbl's Field*/Color* columns; the
-        /// forms build their insert from them), here one, haemoglobin in the general tab; and one
-        /// user-added extra field, cholesterol in the lipid tab. Returns the extra field's ID.
+        /// The blood test's fields: the shipped standard field (haemoglobin, FieldHb, in the general
+        /// tab) and one user-added extra field, cholesterol in the lipid tab. Returns the extra field's ID.
         /// </summary>
         public static int BloodFields(string db)
         {
-            Sql(db, "alter table [ExetasisAimatosTbl] add column [FieldHb] nvarchar(255)");
-            Sql(db, "alter table [ExetasisAimatosTbl] add column [ColorHb] int");
-            InsertRow(db, "DefaultFieldsTbl", "FieldOrder", 1, "FieldExamination", (int)Program.EXAMINATIONS.AIMATOS,
-                "FieldCategory", (int)Program.AIMATOS_CATEGORIES.GENIKH, "ShowField", 1, "FieldClientName", "Αιμοσφαιρίνη", "FieldName", "FieldHb");
             return InsertRow(db, "ExtraFieldsTbl", "FieldOrder", 2, "FieldExamination", (int)Program.EXAMINATIONS.AIMATOS,
                 "FieldCategory", (int)Program.AIMATOS_CATEGORIES.LIPIDAIMIKO_PROFIL, "ShowField", 1, "FieldName", "Χοληστερίνη");
         }
@@ -520,7 +514,7 @@ namespace CardioData.Tests
 
             UltraGrid geniki = C<UltraGrid>(form, "ugGenikiAimatos"), lipidaimiko = C<UltraGrid>(form, "ugLipidaimiko");
             Assert.Equal(3, geniki.DisplayLayout.Bands[0].Columns.Count);
-            Assert.Equal(new object[] { "Αιμοσφαιρίνη", "13", "" }, new[] { 0, 1, 2 }.Select(c => geniki.Rows[0].Cells[c].Value));
+            Assert.Equal(new object[] { "Hb", "13", "" }, new[] { 0, 1, 2 }.Select(c => geniki.Rows[0].Cells[c].Value));
             Assert.Equal(new object[] { "Χοληστερίνη", "190", "230" }, new[] { 0, 1, 2 }.Select(c => lipidaimiko.Rows[0].Cells[c].Value));
 
             // Only the second test: its haemoglobin is empty, so "filled rows only" hides the row.
@@ -551,7 +545,7 @@ namespace CardioData.Tests
             ExamJobs.Rethrow();
 
             Assert.Contains("ΕΞΕΤΑΣΕΙΣ ΑΙΜΑΤΟΣ ΤΟΥ: ΠΑΠΑΔΟΠΟΥΛΟΣ ΓΙΩΡΓΟΣ", printed);
-            Assert.Contains("Αιμοσφαιρίνη | 13", printed);
+            Assert.Contains("Hb | 13", printed);
             Assert.Contains("Χοληστερίνη | 190", printed);
         }
     }

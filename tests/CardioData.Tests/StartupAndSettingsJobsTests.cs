@@ -479,7 +479,7 @@ namespace CardioData.Tests
             MainForm form = MainFormBehindLicence();
             using (new KeptSettings())
             {
-                int field = AddDefaultField("Αιμοσφαιρίνη");
+                int field = ShippedField("FieldHb");
                 Settings.Default.EXAM_Koilia = true;
                 Settings.Default.UseSimplePatientsList = false;
                 bool listedChecked = false;
@@ -516,22 +516,12 @@ namespace CardioData.Tests
             }
         }
 
-        private static int AddDefaultField(string name)
+        /// <summary>The ID of a standard field the database ships, by its column name.</summary>
+        private static int ShippedField(string name)
         {
-            using (SqlCeCommand cmd = new SqlCeCommand("insert into DefaultFieldsTbl (FieldOrder, FieldExamination, FieldCategory, ShowField, FisiologikiTimi, FieldClientName, FieldName) values (0, @exam, @category, 1, '', @name, 'Field1')", Program.sqlCeConn))
-            {
-                cmd.Parameters.AddWithValue("@exam", (int)Program.EXAMINATIONS.AIMATOS);
-                cmd.Parameters.AddWithValue("@category", (int)Program.AIMATOS_CATEGORIES.GENIKH);
-                cmd.Parameters.AddWithValue("@name", name);
-                cmd.Connection.Open();
-                try
-                {
-                    cmd.ExecuteNonQuery();
-                    cmd.CommandText = "select @@identity";
-                    return Convert.ToInt32(cmd.ExecuteScalar());
-                }
-                finally { cmd.Connection.Close(); }
-            }
+            DataTable t = new DataTable();
+            new SqlCeDataAdapter("select * from DefaultFieldsTbl where FieldName='" + name + "'", Program.sqlCeConn).Fill(t);
+            return (int)t.Rows[0]["ID"];
         }
 
         private static bool ShowField(int id)
