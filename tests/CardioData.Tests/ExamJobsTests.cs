@@ -120,17 +120,11 @@ namespace CardioData.Tests
         }
 
         /// <summary>
-        /// The blood test's fields: the shipped database holds the practice's standard fields
-        /// (DefaultFieldsTbl rows named after ExetasisAimatosTbl's Field*/Color* columns; the
-        /// forms build their insert from them), here one, haemoglobin in the general tab; and one
-        /// user-added extra field, cholesterol in the lipid tab. Returns the extra field's ID.
+        /// The blood test's fields: the shipped standard field (haemoglobin, FieldHb, in the general
+        /// tab) and one user-added extra field, cholesterol in the lipid tab. Returns the extra field's ID.
         /// </summary>
         public static int BloodFields(string db)
         {
-            Sql(db, "alter table [ExetasisAimatosTbl] add column [FieldHb] nvarchar(255)");
-            Sql(db, "alter table [ExetasisAimatosTbl] add column [ColorHb] int");
-            InsertRow(db, "DefaultFieldsTbl", "FieldOrder", 1, "FieldExamination", (int)Program.EXAMINATIONS.AIMATOS,
-                "FieldCategory", (int)Program.AIMATOS_CATEGORIES.GENIKH, "ShowField", 1, "FieldClientName", "Αιμοσφαιρίνη", "FieldName", "FieldHb");
             return InsertRow(db, "ExtraFieldsTbl", "FieldOrder", 2, "FieldExamination", (int)Program.EXAMINATIONS.AIMATOS,
                 "FieldCategory", (int)Program.AIMATOS_CATEGORIES.LIPIDAIMIKO_PROFIL, "ShowField", 1, "FieldName", "Χοληστερίνη");
         }
@@ -255,8 +249,20 @@ namespace CardioData.Tests
             bool cleared = false;
             ExamJobs.Reply<InsertNewExamination>(dlg =>
             {
-                C<UltraDateTimeEditor>(dlg, "udteProseleusiDate").Value = new DateTime(2023, 4, 5);
-                C<UltraTextEditor>(dlg, "uteParousaNososRemarks").Text = "ΙΣΤΟΡΙΚΟ";
+                // The first tabs, present illness and general appearance, as the user sees them.
+                Func<string, string, Control> onTab = (tab, name) => C<Control>(dlg, tab).Controls.Find(name, true).Single();
+                ((UltraDateTimeEditor)onTab("ultraTabPageControl4", "udteProseleusiDate")).Value = new DateTime(2023, 4, 5);
+                onTab("ultraTabPageControl4", "uteParousaNososRemarks").Text = "ΙΣΤΟΡΙΚΟ";
+                Answer<InsertNewEntryOnDemand>(entry =>
+                {
+                    C<UltraTextEditor>(entry, "ultraTextEditorNewEntryName").Text = "ΠΡΟΚΑΡΔΙΑ ΑΛΓΗ";
+                    Call(entry, "ultraButtonInsert_Click", entry, EventArgs.Empty);
+                    entry.Close();
+                });
+                ((Button)onTab("ultraTabPageControl4", "ubAitiesProseleusis_InsertNew")).PerformClick();
+                ((Button)onTab("ultraTabPageControl4", "uddbAitiesProseleusis")).PerformClick();
+                C<UltraTree>(dlg, "utAitiesProseleusis").Nodes[0].CheckedState = CheckState.Checked;
+                onTab("ultraTabPageControl5", "uteEmfanisiRemarks").Text = "ΩΧΡΟΣ";
                 C<UltraNumericEditor>(dlg, "uneEmfanisi_Ypsos").Value = 178;
                 C<UltraNumericEditor>(dlg, "uneAntikeimeniki_SyxnotitaArtiriakouSfigmou").Value = 72;
                 C<UltraNumericEditor>(dlg, "uneArtiriakiPiesi_Systoliki").Value = 135;
@@ -282,10 +288,11 @@ namespace CardioData.Tests
             ExamJobs.Rethrow();
 
             Assert.Equal(1L, ExamJobs.Sql(db, "select count(*) from [ExaminationsTbl] where [PatientID]=@p0", patient));
-            string[] columns = { "ParousaNososRemarks", "Ypsos", "SfigmosNotNormal", "ARTHRIAKH_PIESH_Systoliki", "DermaAkraOidimaRemarks",
+            string[] columns = { "AitiaProselefsisIDs", "ParousaNososRemarks", "GenikiEmfanisiRemarks", "Ypsos", "SfigmosNotNormal", "ARTHRIAKH_PIESH_Systoliki", "DermaAkraOidimaRemarks",
                 "AnapneustikoRemarks", "KardiakiExetasiRemarks", "KoiliaRemarks", "HLEKTRO_Remarks", "ANAZHTHSH_SpinthirografimaRemarks",
                 "WRH_Remarks", "HOLTER_AP_24w_S", "THORAKOS_Remarks", "HOLTER_Remarks", "Diagnosi" };
-            string[] expected = { "ΙΣΤΟΡΙΚΟ", "178", "72", "135", "ΔΕΡΜΑ", "ΑΝΑΠΝΕΥΣΤΙΚΟ", "ΚΑΡΔΙΑΚΗ", "ΚΟΙΛΙΑ", "ΗΚΓ", "ΑΑΙ", "ΡΥΘΜΟΣ", "128",
+            string reason = ExamJobs.Text(db, "select [ID] from [EntryListsTbl] where [EntryName]=@p0", "ΠΡΟΚΑΡΔΙΑ ΑΛΓΗ");
+            string[] expected = { reason + Program.ID_DELIMETER, "ΙΣΤΟΡΙΚΟ", "ΩΧΡΟΣ", "178", "72", "135", "ΔΕΡΜΑ", "ΑΝΑΠΝΕΥΣΤΙΚΟ", "ΚΑΡΔΙΑΚΗ", "ΚΟΙΛΙΑ", "ΗΚΓ", "ΑΑΙ", "ΡΥΘΜΟΣ", "128",
                 "ΑΚΤΙΝΟΓΡΑΦΙΑ", "HOLTER", "ΔΙΑΓΝΩΣΗ" };
             for (int i = 0; i < columns.Length; i++)
                 Assert.Equal(expected[i], ExamJobs.Text(db, "select [" + columns[i] + "] from [ExaminationsTbl] where [PatientID]=@p0", patient));
@@ -507,7 +514,7 @@ namespace CardioData.Tests
 
             UltraGrid geniki = C<UltraGrid>(form, "ugGenikiAimatos"), lipidaimiko = C<UltraGrid>(form, "ugLipidaimiko");
             Assert.Equal(3, geniki.DisplayLayout.Bands[0].Columns.Count);
-            Assert.Equal(new object[] { "Αιμοσφαιρίνη", "13", "" }, new[] { 0, 1, 2 }.Select(c => geniki.Rows[0].Cells[c].Value));
+            Assert.Equal(new object[] { "Hb", "13", "" }, new[] { 0, 1, 2 }.Select(c => geniki.Rows[0].Cells[c].Value));
             Assert.Equal(new object[] { "Χοληστερίνη", "190", "230" }, new[] { 0, 1, 2 }.Select(c => lipidaimiko.Rows[0].Cells[c].Value));
 
             // Only the second test: its haemoglobin is empty, so "filled rows only" hides the row.
@@ -538,7 +545,7 @@ namespace CardioData.Tests
             ExamJobs.Rethrow();
 
             Assert.Contains("ΕΞΕΤΑΣΕΙΣ ΑΙΜΑΤΟΣ ΤΟΥ: ΠΑΠΑΔΟΠΟΥΛΟΣ ΓΙΩΡΓΟΣ", printed);
-            Assert.Contains("Αιμοσφαιρίνη | 13", printed);
+            Assert.Contains("Hb | 13", printed);
             Assert.Contains("Χοληστερίνη | 190", printed);
         }
     }
