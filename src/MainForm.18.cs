@@ -311,7 +311,7 @@ namespace CardioData
                             string spImageDir = Properties.Settings.Default.ImageFolderName + "\\" + (string)spRow["ImageFolderName"];
                             string spImageFile = spImageDir + "\\" + (string)spRow["ImageFileName"];
 
-                            Image im1 = Image.FromFile(spImageFile);
+                            Image im1 = Image.FromStream(new MemoryStream(File.ReadAllBytes(spImageFile)));
 
                             // The image is resized when either side is over 140 pixels; a 200×100
                             // image is resized and a 120×140 image is used as loaded. The single |
@@ -331,7 +331,7 @@ namespace CardioData
                             string spImageDir = Application.StartupPath + "\\" + Properties.Settings.Default.ImageFolderName + "\\" + (string)spRow["ImageFolderName"];
                             string spImageFile = spImageDir + "\\" + (string)spRow["ImageFileName"];
 
-                            Image im1 = Image.FromFile(spImageFile);
+                            Image im1 = Image.FromStream(new MemoryStream(File.ReadAllBytes(spImageFile)));
 
                             if (im1.Height > 140 | im1.Width > 140)
                                 pbPatientImage.Image = Functions.ResizeSelectedImage(im1, pbPatientImage.Size);

@@ -379,7 +379,7 @@ namespace CardioData.WinForms
                                 // The photo is written to disk before the row is updated, so a
                                 // failed database update leaves an orphaned file. A failed save
                                 // throws before the row changes.
-                                patientImg.Save(fileName);
+                                using (FileStream photoStream = File.Create(fileName)) patientImg.Save(photoStream, patientImg.RawFormat);
                                 dr["ImageIsRegistered"] = imageIsRegistered;
                                 commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, dr[K++]);
                                 dr["ImageFileName"] = imageFileName;
@@ -698,7 +698,7 @@ namespace CardioData.WinForms
                             else
                                 imageFilePath = Application.StartupPath + "\\" + Settings.Default.ImageFolderName + "\\" + imageFolder;
                             String fileName = imageFilePath + "\\" + imageFileName;
-                            patientImg.Save(fileName);
+                            using (FileStream photoStream = File.Create(fileName)) patientImg.Save(photoStream, patientImg.RawFormat);
                             dr["ImageIsRegistered"] = imageIsRegistered;
                             commandString += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, dr[K++]);
                             dr["ImageFileName"] = imageFileName;

@@ -549,7 +549,7 @@ namespace CardioData.WinForms
             {
                 try
                 {
-                    Image im = Image.FromFile(folderPath + "\\" + (string)pr["ImageFileName"]);
+                    Image im = Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(folderPath + "\\" + (string)pr["ImageFileName"])));
                     if (im.Height > pbPatientImage.Height || im.Width > pbPatientImage.Width)
                         pbPatientImage.Image = Functions.ResizeSelectedImage(im, pbPatientImage.Size);
                     else

@@ -323,7 +323,7 @@ namespace CardioData.WinForms
 							else
 								imgFolderSelected = Application.StartupPath + "\\" + Properties.Settings.Default.ImageFolderName + "\\" + imgFolder;
 							string imgFileToSave = imgFolderSelected + "\\" + guidString;
-							patientImg.Save(imgFileToSave);
+							using (FileStream photoStream = File.Create(imgFileToSave)) patientImg.Save(photoStream, patientImg.RawFormat);
 
 							row["ImageIsRegistered"] = imageIsRegistered;
 							query += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, row[index++]);
@@ -685,7 +685,7 @@ namespace CardioData.WinForms
 						else
 							imgFolderSelected = Application.StartupPath + "\\" + Properties.Settings.Default.ImageFolderName + "\\" + imgFolder;
 						string imgFileToSave = imgFolderSelected + "\\" + guidString;
-						patientImg.Save(imgFileToSave);
+						using (FileStream photoStream = File.Create(imgFileToSave)) patientImg.Save(photoStream, patientImg.RawFormat);
 
 						row["ImageIsRegistered"] = imageIsRegistered;
 						query += Functions.ProduceQueryValue(Program.VALUE_TYPES.BOOLEAN, Program.ApplicationIsOnSQL, row[index++]);

@@ -93,9 +93,7 @@ namespace CardioData.WinForms
                     else
                         filename = Properties.Settings.Default.ImageFolderName + @"\" + (string)dt.Rows[0]["logoFileName"];
 
-                    // Image.FromFile keeps the file open while the image is alive, so that file
-                    // cannot be overwritten or deleted while it is shown.
-                    System.Drawing.Image imgLogo = System.Drawing.Image.FromFile(filename);
+                    System.Drawing.Image imgLogo = System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes(filename)));
                     ultraPictureBoxLogo.Image = imgLogo;
                 }
                 else

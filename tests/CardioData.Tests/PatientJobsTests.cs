@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.Data.SqlServerCe;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -87,6 +89,65 @@ namespace CardioData.Tests
             Assert.True(Directory.Exists(Path.Combine(images, (string)row["ImageFolderName"], Program.PATIENT_IMAGE_FOLDER)));
             Assert.Equal((int)row["ID"], Get<int>(main, "spID"));
             Assert.True(Get<Infragistics.Win.UltraWinExplorerBar.UltraExplorerBar>(main, "ubePatientsList").Groups[row["ID"].ToString()].Active);
+        }
+
+        [Fact]
+        public void InsertNewPatientWithAPhotoSavesItInTheirFolderAndShowsItWhenSelected()
+        {
+            MainForm main = LoadedMainForm();
+            Answer<InsertNewPatient>(dlg =>
+            {
+                Get<UltraTextEditor>(dlg, "uteLastName").Text = "Παπαδόπουλος";
+                PickPhoto(dlg, Photo(30, 20));
+                Answer<MessageBoxChoices>(box => Call(box, "ubContinue_Click", box, EventArgs.Empty));
+                Call(dlg, "ubInsert_Click", dlg, EventArgs.Empty);
+            });
+            ClickTool(main, "InsertNewPatient");
+            AssertPhoto(main, new Size(30, 20));
+        }
+
+        [Fact]
+        public void EditPatientShowsTheirPhotoAndSavesANewOneThatTheMainWindowShows()
+        {
+            int id = AddPatient("Παπαδόπουλος", "Γεώργιος", dlg => PickPhoto(dlg, Photo(30, 20)));
+            MainForm main = LoadedMainForm();
+            Select(main, Program.LETTER.PI, id);
+            Size inDialog = Size.Empty;
+            Answer<EditPatient>(dlg =>
+            {
+                inDialog = Get<PictureBox>(dlg, "pbPatientImage").Image.Size;
+                PickPhoto(dlg, Photo(36, 24));
+                Answer<MessageBoxError>(box => box.Close());
+                Call(dlg, "ubInsert_Click", dlg, EventArgs.Empty);
+                dlg.Close();
+            });
+            ClickTool(main, "EditPatient");
+            Assert.Equal(new Size(30, 20), inDialog);
+            AssertPhoto(main, new Size(36, 24));
+        }
+
+        /// <summary>A PNG picture of the given size, to be picked as a patient's photo.</summary>
+        private string Photo(int width, int height)
+        {
+            string path = Path.Combine(images, "photo" + width + ".png");
+            using (Bitmap photo = new Bitmap(width, height)) photo.Save(path, ImageFormat.Png);
+            return path;
+        }
+
+        /// <summary>Picks the photo through the dialog's button and its file dialog, as a user does.</summary>
+        private static void PickPhoto(Form dlg, string path)
+        {
+            MediaJobsTests.AnswerFileDialog(Get<OpenFileDialog>(dlg, "ofdSelectPatientsImage"), path);
+            Call(dlg, "ubSelectPatientImage_Click", dlg, EventArgs.Empty);
+        }
+
+        /// <summary>The patient's photo is a PNG, as its name says, in their folder, and the main window shows it.</summary>
+        private void AssertPhoto(MainForm main, Size size)
+        {
+            DataRow row = Patients().Single();
+            Assert.EndsWith(".png", (string)row["ImageFileName"]);
+            Assert.Equal(new byte[] { 0x89, 0x50, 0x4E, 0x47 }, File.ReadAllBytes(Path.Combine(images, (string)row["ImageFolderName"], (string)row["ImageFileName"])).Take(4));
+            Assert.Equal(size, Get<PictureBox>(main, "pbPatientImage").Image.Size);
         }
 
         [Fact]

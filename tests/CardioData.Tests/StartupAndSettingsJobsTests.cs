@@ -128,14 +128,17 @@ namespace CardioData.Tests
                 Assert.StartsWith("Δημητρίου", Program.USER_DOC_DATA_STRING);
                 Assert.Equal(new Size(40, 20), Program.USER_DOC_LOGO.Size);
 
-                // Cancelling the logo clears it at once, after the confirmation.
+                // Reopened, the dialog shows the registered logo; cancelling it clears it at once, after the confirmation.
+                Size reopened = Size.Empty;
                 Answer<UserDocData>(dlg =>
                 {
+                    reopened = (Get<UltraPictureBox>(dlg, "ultraPictureBoxLogo").Image as Image)?.Size ?? Size.Empty;
                     Answer<MessageBoxConfirmDelete>(box => box.DialogResult = DialogResult.Yes);
                     Call(dlg, "ubCancelLogo_Click", dlg, EventArgs.Empty);
                     dlg.Close();
                 });
                 Click(form, "EditUserDocData");
+                Assert.Equal(new Size(40, 20), reopened);
                 Assert.False((bool)DocData()["logoIsRegistered"]);
                 Assert.Null(Program.USER_DOC_LOGO);
             }
