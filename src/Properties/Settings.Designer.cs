@@ -16,6 +16,17 @@ namespace CardioData.Properties {
             }
         }
 
+        /// <summary>
+        /// Mono's provider writes every setting on Save, and one the run did not assign (read or not)
+        /// was written empty, so Reload and the next start read "": each is set to the value it holds
+        /// (its default when unassigned), which the provider then writes.
+        /// </summary>
+        protected override void OnSettingsSaving(object sender, global::System.ComponentModel.CancelEventArgs e) {
+            foreach (global::System.Configuration.SettingsPropertyValue value in this.PropertyValues)
+                value.PropertyValue = value.PropertyValue;
+            base.OnSettingsSaving(sender, e);
+        }
+
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]

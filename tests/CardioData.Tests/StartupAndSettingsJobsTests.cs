@@ -168,6 +168,26 @@ namespace CardioData.Tests
             }
         }
 
+        /// <summary>
+        /// A settings save keeps the settings the run did not assign, read or not, also after Reload.
+        /// It assigns nothing, so there is nothing to put back.
+        /// </summary>
+        [Fact]
+        public void SettingsSaveAndReloadKeepTheSettingsNotAssigned()
+        {
+            // The start reads the database name; the folders are taken from another instance, so
+            // that the program's own stay unread.
+            string database = Settings.Default.sqlCEDBName;
+            Settings stored = new Settings();
+            string images = stored.ImageFolderName, reports = stored.ReportsFolderName;
+            Settings.Default.Save();
+            Settings.Default.Reload();
+
+            Assert.Equal(database, Settings.Default.sqlCEDBName);
+            Assert.Equal(images, Settings.Default.ImageFolderName);
+            Assert.Equal(reports, Settings.Default.ReportsFolderName);
+        }
+
         [Fact]
         public void BackupCopiesTheDatabaseImagesAndReportsIntoADatedFolder()
         {
@@ -181,7 +201,9 @@ namespace CardioData.Tests
                 Directory.CreateDirectory(Path.Combine(images, "Π", "12"));
                 File.WriteAllText(Path.Combine(images, "Π", "12", "echo.jpg"), "image");
                 File.WriteAllText(Path.Combine(reports, "report.repx"), "report");
-                Settings.Default.BackupDefaultFolder = target;
+                // The database beside the program, under its shipped name, as a new user has it.
+                File.Copy(database, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "cddb.sdf"), true);
+                Settings.Default.sqlCEPathChanged = false;
                 Settings.Default.ImageFolderIsChanged = true;
                 Settings.Default.ImageFolderName = images;
                 Settings.Default.ReportsFolderIsChanged = true;
@@ -190,6 +212,10 @@ namespace CardioData.Tests
                 string shown = null;
                 Answer<BackupData>(dlg =>
                 {
+                    // Choosing the folder saves the settings and reloads them.
+                    Get<FolderBrowserDialog>(dlg, "fbdSelectBackupFolder").SelectedPath = target;
+                    Answer<Form>(browser => browser.DialogResult = DialogResult.OK);
+                    Call(dlg, "ubSelecFolder_Click", dlg, EventArgs.Empty);
                     Get<UltraCheckEditor>(dlg, "uceCreateDirectory").Checked = true;
                     Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
                     Call(dlg, "ubBackupData_Click", dlg, EventArgs.Empty);
@@ -199,7 +225,7 @@ namespace CardioData.Tests
 
                 Assert.Equal("Ο φάκελος Backup δημιουργήθηκε επιτυχώς!", shown);
                 string dated = Path.Combine(target, "CardioDataBackup" + DateTime.Now.Day + "_" + DateTime.Now.Month + "_" + DateTime.Now.Year);
-                Assert.Equal(File.ReadAllBytes(database), File.ReadAllBytes(Path.Combine(dated, Path.GetFileName(database))));
+                Assert.Equal(File.ReadAllBytes(database), File.ReadAllBytes(Path.Combine(dated, "cddb.sdf")));
                 Assert.Equal("image", File.ReadAllText(Path.Combine(dated, Path.GetFileName(images), "Π", "12", "echo.jpg")));
                 Assert.Equal("report", File.ReadAllText(Path.Combine(dated, Path.GetFileName(reports), "report.repx")));
             }
