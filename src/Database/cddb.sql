@@ -778,6 +778,20 @@ insert into [TameiaTbl] ([ArxikaTameiou], [PosostoMeiwsis]) values ('ΤΑΜΕΙ�
 insert into [TameiaTbl] ([ArxikaTameiou], [PosostoMeiwsis]) values ('Ο.Α.Ε.Ε.', 0);
 insert into [TameiaTbl] ([ArxikaTameiou], [PosostoMeiwsis]) values ('ΠΑΝΕΠΙΣΤΗΜΙΟ', 0);
 
+-- The visit types of every fund: nothing in the program adds them. The six names the code matches
+-- for every fund (Functions.GetKindOfExetasiFromType, PrintAitisi's amounts, ExetasisAnalysis), in
+-- the order of the visit list's type tree, whose nodes show ReportOnoma; the first row of a fund is
+-- the base of the analysis. The prices are the practice's own (0 here).
+insert into [ExetasiTameiouTbl] ([TameioID], [OrderOfAppearence], [IsActive], [TypeOfExetasi], [KostosExetasis], [ReportOnoma])
+select [TameiaTbl].[ID], [Types].[Seira], 1, [Types].[Onoma], 0, [Types].[ReportOnoma] from [TameiaTbl], (
+    select 1 as [Seira], '1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ' as [Onoma], '1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ' as [ReportOnoma]
+    union all select 2, '2η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ', '2η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ'
+    union all select 3, 'ΕΠΙΣΚΕΨΗ ΜΕΤΑ ΤΗΝ 2η ΣΤΟ ΙΑΤΡΕΙΟ', 'ΕΠΙΣΚΕΨΕΙΣ ΜΕΤΑ ΤΗΝ 2η ΣΤΟ ΙΑΤΡΕΙΟ'
+    union all select 4, '1η ΕΠΙΣΚΕΨΗ ΚΑΤ ΟΙΚΟΝ', '1η ΕΠΙΣΚΕΨΗ ΚΑΤ ΟΙΚΟΝ'
+    union all select 5, '2η ΕΠΙΣΚΕΨΗ ΚΑΤ ΟΙΚΟΝ', '2η ΕΠΙΣΚΕΨΗ ΚΑΤ ΟΙΚΟΝ'
+    union all select 6, 'ΕΠΙΣΚΕΨΗ ΜΕΤΑ ΤΗΝ 2η ΚΑΤ ΟΙΚΟΝ', 'ΕΠΙΣΚΕΨΕΙΣ ΜΕΤΑ ΤΗΝ 2η ΚΑΤ ΟΙΚΟΝ'
+) as [Types] order by [TameiaTbl].[ID], [Types].[Seira];
+
 -- The stress-test stages: nothing in the program adds them, InsertNewTestKoposis builds one grid
 -- row per stage from this table. The Bruce protocol (speed km/h, slope %, minutes).
 insert into [StadiaTK] ([StadioOrder], [StadioName], [StadioSpeed], [StadioKlisi], [StadioDiarkeia]) values (1, '1', 2.7, 10, 3);

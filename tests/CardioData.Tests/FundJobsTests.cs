@@ -380,12 +380,10 @@ namespace CardioData.Tests
         }
 
         [Fact]
-        public void FundTabShowsTheFundsVisitTypesActsAndThePatientsVisitsAndActs()
+        public void FundTabShowsTheFundsShippedVisitTypesActsAndThePatientsVisitsAndActs()
         {
             FreshDatabase();
             int patient = AddPatient(OPAD);
-            AddVisitType(OPAD, "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", 20);
-            AddVisitType(TYDKY, "ΑΛΛΟΥ ΤΑΜΕΙΟΥ", 99);
             AddAct(OPAD, "ΗΚΓ", 10);
             AddVisit(patient, "E-1", DateTime.Today);
             Insert("IatrikesPraxisExetasisTbl", "PatientID", patient, "TameioID", OPAD, "OnomaPraxis", "ΗΚΓ", "ArithmosEntolis", "A-1",
@@ -393,7 +391,9 @@ namespace CardioData.Tests
             MainForm form = PatientSelected(patient);
 
             Infragistics.Win.UltraWinEditors.UltraOptionSet types = Get<Infragistics.Win.UltraWinEditors.UltraOptionSet>(form, "ultraOptionSetExetasi");
-            Assert.Equal(new[] { "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ (20 €)" }, types.Items.Cast<Infragistics.Win.ValueListItem>().Select(i => i.DisplayText));
+            // The six visit types the database ships for every fund, in their order, priced 0.
+            Assert.Equal(new[] { "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", "2η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", "ΕΠΙΣΚΕΨΗ ΜΕΤΑ ΤΗΝ 2η ΣΤΟ ΙΑΤΡΕΙΟ",
+                "1η ΕΠΙΣΚΕΨΗ ΚΑΤ ΟΙΚΟΝ", "2η ΕΠΙΣΚΕΨΗ ΚΑΤ ΟΙΚΟΝ", "ΕΠΙΣΚΕΨΗ ΜΕΤΑ ΤΗΝ 2η ΚΑΤ ΟΙΚΟΝ" }.Select(t => t + " (0 €)"), types.Items.Cast<Infragistics.Win.ValueListItem>().Select(i => i.DisplayText));
             Assert.Contains("ΗΚΓ", Texts(Get<UltraGrid>(form, "ultraGridPraxisToSelect").Rows[0]));
             Assert.Contains("E-1", Texts(Get<UltraGrid>(form, "ultraGridExetasis").Rows.Single()));
             Assert.Contains("A-1", Texts(Get<UltraGrid>(form, "ultraGridIatrikesPraxeis").Rows.Single()));
@@ -404,12 +404,13 @@ namespace CardioData.Tests
         {
             FreshDatabase();
             int patient = AddPatient(OPAD);
-            int type = AddVisitType(OPAD, "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", 20);
             AddVisit(patient, "E-1", DateTime.Today);
             MainForm form = PatientSelected(patient);
             List<string> shown = new List<string>();
             Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); });
-            Get<Infragistics.Win.UltraWinEditors.UltraOptionSet>(form, "ultraOptionSetExetasi").Value = type;
+            Infragistics.Win.UltraWinEditors.UltraOptionSet types = Get<Infragistics.Win.UltraWinEditors.UltraOptionSet>(form, "ultraOptionSetExetasi");
+            types.CheckedIndex = 0;
+            Assert.Equal("1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ (0 €)", types.Text);
             Get<UltraDateTimeEditor>(form, "ultraDateTimeEditorDateOfExetasi").Value = DateTime.Today;
             Call(form, "ultraButtonInsertExetasi_Click", form, EventArgs.Empty);
 
@@ -431,7 +432,7 @@ namespace CardioData.Tests
             Assert.Equal(new[] { "Δεν έχετε εισάγει τον αριθμό εντολής για την εξέταση!", "ΙΔΙΟΣ ΑΡΙΘΜΟΣ ΕΝΤΟΛΗΣ ΕΞΕΤΑΣΗΣ", "existing 1",
                 "Η καταχώρηση ολοκληρώθηκε με επιτυχία" }, shown);
             DataRow row = Rows("select * from ExetasisTbl where ArithmosEntolis='E-2'").Single();
-            Assert.Equal(new object[] { patient, OPAD, "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", 20.0 }, new[] { row["PatientID"], row["TameioID"], row["TypeOfExetasi"], row["KostosExetasis"] });
+            Assert.Equal(new object[] { patient, OPAD, "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", 0.0 }, new[] { row["PatientID"], row["TameioID"], row["TypeOfExetasi"], row["KostosExetasis"] });
             Assert.Equal(2, Get<UltraGrid>(form, "ultraGridExetasis").Rows.Count);
         }
 
@@ -503,7 +504,6 @@ namespace CardioData.Tests
         {
             FreshDatabase();
             int patient = AddPatient(OPAD);
-            AddVisitType(OPAD, "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", 20);
             int visit = AddVisit(patient, "E-1", DateTime.Today);
             MainForm form = PatientSelected(patient);
             UltraGrid grid = Get<UltraGrid>(form, "ultraGridExetasis");
@@ -607,7 +607,6 @@ namespace CardioData.Tests
         {
             FreshDatabase();
             int patient = AddPatient(OPAD);
-            AddVisitType(OPAD, "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", 20);
             AddVisit(patient, "E-1", DateTime.Today);
             AddVisit(patient, "E-2", DateTime.Today);
             MainForm form = MainFormBehindLicence();
@@ -662,7 +661,6 @@ namespace CardioData.Tests
         {
             FreshDatabase();
             int patient = AddPatient(OPAD);
-            AddVisitType(OPAD, "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", 20);
             int act = AddAct(OPAD, "ΗΚΓ", 10);
             int visit = AddVisit(patient, "E-3", new DateTime(DateTime.Today.Year, 3, 3));
             Insert("IatrikesPraxisExetasisTbl", "PatientID", patient, "TameioID", OPAD, "OnomaPraxis", "ΗΚΓ", "ArithmosEntolis", "A-3", "PraxeisIds", act + "X1X",
@@ -834,11 +832,6 @@ namespace CardioData.Tests
         private static string Texts(UltraGridRow row)
         {
             return string.Join(" | ", Enumerable.Range(0, row.Cells.Count).Select(i => Convert.ToString(row.Cells[i].Value)));
-        }
-
-        private static int AddVisitType(int tameio, string name, double cost)
-        {
-            return Insert("ExetasiTameiouTbl", "TameioID", tameio, "IsActive", true, "TypeOfExetasi", name, "KostosExetasis", cost, "ReportOnoma", name);
         }
 
         private static int AddVisit(int patient, string entoli, DateTime date, int tameio = OPAD)
