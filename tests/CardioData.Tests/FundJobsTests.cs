@@ -361,13 +361,17 @@ namespace CardioData.Tests
         }
 
         [Fact]
-        public void OaeeListForPrintHandsTheMonthsClaimsToTheReport()
+        public void OaeeListForPrintHandsTheMonthsClaimsToTheReportAfterNoToTheDoctorsData()
         {
             FreshDatabase();
             int doc = AddDoctor("Νίκος", "Παππάς");
             AddClaim(AddAct(OAEE, "ΗΚΓ", 20), doc);
             MainForm form = MainFormBehindLicence();
-            Shown(form);
+            // The start on the shipped database: the doctor's data are not filled in, and the user
+            // declines to fill them in now (the program has published none of them yet).
+            Program.DOC_DATA_ROW = null;
+            Answer<MessageBoxYesNo>(box => box.DialogResult = DialogResult.No);
+            Call(form, "MainForm_Shown", form, EventArgs.Empty);
             string report = null, error = null;
             Answer<MessageBoxError>(box => { error = box.ultraLabelMessage.Text; box.Close(); });
             Answer<ViewPraxeisOAEEForPrint>(dlg => { report = Get<Microsoft.Reporting.WinForms.ReportViewer>(dlg, "reportViewer1").ReportText; dlg.Close(); });

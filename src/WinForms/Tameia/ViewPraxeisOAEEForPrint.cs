@@ -28,18 +28,21 @@ namespace CardioData.WinForms.Tameia
                 new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.IatrikesPraxeisTameiouTable_Name + " order by OnomaPraxis", Program.oleConn).Fill(ds, Program.IatrikesPraxeisTameiouTable_Name);
                 new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.OAEE_DOCTORS_TN + " order by Surname", Program.oleConn).Fill(ds, Program.OAEE_DOCTORS_TN);
                 new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.OAEE_PRAXEIS_TN + " order by EktelesiDate", Program.oleConn).Fill(ds, Program.OAEE_PRAXEIS_TN);
+                new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.DocDataTable_Name, Program.oleConn).Fill(ds, "doc");
             }
             else if (!Program.ApplicationIsOnCESQL)
             {
                 new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.IatrikesPraxeisTameiouTable_Name + " order by OnomaPraxis", Program.sqlConn).Fill(ds, Program.IatrikesPraxeisTameiouTable_Name);
                 new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.OAEE_DOCTORS_TN + " order by Surname", Program.sqlConn).Fill(ds, Program.OAEE_DOCTORS_TN);
                 new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.OAEE_PRAXEIS_TN + " order by EktelesiDate", Program.sqlConn).Fill(ds, Program.OAEE_PRAXEIS_TN);
+                new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.DocDataTable_Name, Program.sqlConn).Fill(ds, "doc");
             }
             else
             {
                 new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.IatrikesPraxeisTameiouTable_Name + " order by OnomaPraxis", Program.sqlCeConn).Fill(ds, Program.IatrikesPraxeisTameiouTable_Name);
                 new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.OAEE_DOCTORS_TN + " order by Surname", Program.sqlCeConn).Fill(ds, Program.OAEE_DOCTORS_TN);
                 new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.OAEE_PRAXEIS_TN + " order by EktelesiDate", Program.sqlCeConn).Fill(ds, Program.OAEE_PRAXEIS_TN);
+                new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.DocDataTable_Name, Program.sqlCeConn).Fill(ds, "doc");
             }
             ds.Tables[Program.OAEE_DOCTORS_TN].PrimaryKey = new DataColumn[] { ds.Tables[Program.OAEE_DOCTORS_TN].Columns["ID"] };
 
@@ -108,8 +111,11 @@ namespace CardioData.WinForms.Tameia
                     totalAitoumeno += (double)dr["AitoumenoPoso"];
                 }
 
-                string docName = Program.DOC_DATA_ROW["Surname"].ToString() + " " + Program.DOC_DATA_ROW["Name"].ToString();
-                string docAddress = Program.DOC_DATA_ROW["AddressIatreio"].ToString() + ", " + Program.DOC_DATA_ROW["TKIatreio"].ToString() + " " + Program.DOC_DATA_ROW["CityIatreio"].ToString();
+                // The doctor's data as stored, as the fund applications read them: Program.DOC_DATA_ROW
+                // is set only when they are updated at the start.
+                DataRow docData = ds.Tables["doc"].Rows[0];
+                string docName = docData["Surname"].ToString() + " " + docData["Name"].ToString();
+                string docAddress = docData["AddressIatreio"].ToString() + ", " + docData["TKIatreio"].ToString() + " " + docData["CityIatreio"].ToString();
 
                 double metaforaOliko = 0, metaforaParoxi = 0, metaforaAitoumeno = 0;
                 double merikoOfDoc = 0;
@@ -138,8 +144,8 @@ namespace CardioData.WinForms.Tameia
                     row["DocMitrooOAEE"] = "ΑΡΙΘΜΟΣ ΜΗΤΡΩΟΥ Ο.Α.Ε.Ε.: " + CardioData.Properties.Settings.Default.OAEE_ArithmosMitroou;
                     row["DocEnarxi"] = "ΕΝΑΡΞΗ ΣΥΜΒΑΣΗΣ: " + CardioData.Properties.Settings.Default.OAEE_EnarxiSymbasis;
                     row["DocLixi"] = "ΛΗΞΗ ΣΥΜΒΑΣΗΣ: " + CardioData.Properties.Settings.Default.OAEE_LixiSymbasis;
-                    row["DocAFM"] = "Α.Φ.Μ.: " + Program.DOC_DATA_ROW["AFM"].ToString();
-                    row["DocDoy"] = "Δ.Ο.Υ.: " + Program.DOC_DATA_ROW["DOY"].ToString();
+                    row["DocAFM"] = "Α.Φ.Μ.: " + docData["AFM"].ToString();
+                    row["DocDoy"] = "Δ.Ο.Υ.: " + docData["DOY"].ToString();
                     row["DocXronikiPeriodos"] = "ΧΡΟΝΙΚΗ ΠΕΡΙΟΔΟΣ: " + dateFrom.ToShortDateString() + " - " + dateTo.ToShortDateString();
                     row["aa"] = aa.ToString();
                     row["iatros"] = (docRow != null) ? (string)docRow["Surname"] + " " + (string)docRow["Name"] : "";
