@@ -657,11 +657,47 @@ namespace CardioData.Tests
         }
 
         /// <summary>
+        /// The left header texts typed for Ο.Π.Α.Δ. in the fund strings settings (from its ribbon
+        /// tool) head the fund's visit, act and summary lists.
+        /// </summary>
+        [Fact]
+        public void FundListsAreHeadedByTheTextsOfTheFundStringsSettings()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            string[] kept = { Settings.Default.OpadEpiskepsisHeaderLeft, Settings.Default.OpadPraxisHeaderLeft, Settings.Default.OpadSygentrotikoHeaderLeft };
+            List<string> headers = new List<string>();
+            Action<Form> header = list => headers.Add(Get<UltraGridPrintDocument>(list, "ultraGridPrintDocument1").Header.TextLeft);
+            try
+            {
+                Answer<TameiaStringSettings>(dlg =>
+                {
+                    Get<UltraTextEditor>(dlg, "ultraTextEditorOpadEpiskepsisHeaderLeft").Text = "ΙΑΤΡΕΙΟ Α";
+                    Get<UltraTextEditor>(dlg, "ultraTextEditorOpadPraxisHeaderLeft").Text = "ΙΑΤΡΕΙΟ Β";
+                    Get<UltraTextEditor>(dlg, "ultraTextEditorOpadSygentrotikoHeaderLeft").Text = "ΙΑΤΡΕΙΟ Γ";
+                    Call(dlg, "ultraButtonApply_Click", dlg, EventArgs.Empty);
+                });
+                Click(form, "TameiaStringSettings");
+                FundListRows<ViewListOfIatrikesEpiskepsis2>("PrintEpiskepsis", r => r.ItemArray, header);
+                FundListRows<ViewListOfIatrikesPraxeis2>("PrintPraxeis", r => r.ItemArray, header);
+                FundListRows<ViewSygentrotiko2>("PrintSygentrotiko", r => r.ItemArray, header);
+            }
+            finally
+            {
+                Settings.Default.OpadEpiskepsisHeaderLeft = kept[0];
+                Settings.Default.OpadPraxisHeaderLeft = kept[1];
+                Settings.Default.OpadSygentrotikoHeaderLeft = kept[2];
+                Settings.Default.Save();
+            }
+            Assert.Equal(new[] { "ΙΑΤΡΕΙΟ Α", "ΙΑΤΡΕΙΟ Β", "ΙΑΤΡΕΙΟ Γ" }, headers);
+        }
+
+        /// <summary>
         /// Opens a fund list from its ribbon tool (enabled by the licence, here behind it), chooses
         /// Ο.Π.Α.Δ., March of this year and the first visit type, creates the report and hands back
-        /// the first and last rows the list shows, as chosen by pick.
+        /// the first and last rows the list shows, as chosen by pick (read sees the list after it).
         /// </summary>
-        private static List<string> FundListRows<TForm>(string key, Func<DataRow, object[]> pick) where TForm : Form
+        private static List<string> FundListRows<TForm>(string key, Func<DataRow, object[]> pick, Action<TForm> read = null) where TForm : Form
         {
             FreshDatabase();
             int patient = AddPatient(OPAD);
@@ -685,6 +721,7 @@ namespace CardioData.Tests
                     Get<UltraNumericEditor>(list, "ultraNumericEditorYear").Value = DateTime.Today.Year;
                     Call(list, "ultraButtonPrint_Click", list, EventArgs.Empty);
                     shown = (DataTable)Get<UltraGrid>(list, "ultraGrid1").DataSource;
+                    if (read != null) read(list);
                     list.Close();
                 });
                 Click(form, key);

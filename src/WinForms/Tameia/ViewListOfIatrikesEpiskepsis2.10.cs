@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win;
+using CardioData.Properties;
 
 namespace CardioData.WinForms.Tameia
 {
@@ -135,13 +136,47 @@ namespace CardioData.WinForms.Tameia
                 originalColumnWidths.Add(widths[c]);
             }
 
+            // The fund's own texts, as set in the fund strings settings (TameiaStringSettings), take
+            // the places they are named for; the texts numbered 1 to 3 are the lines of the left footer.
+            Settings s = Settings.Default;
+            string headerLeft = "", headerRight = "", footerLeft = Program.FooterOnPrints, footerCenter = "Σελίδα <#> από <##>", footerRight = Program.USER_DOC_DATA_STRING;
+            switch (ultraTreeTameia.Nodes[Functions.GetOptionNodeFromTree(ultraTreeTameia)].Text)
+            {
+                case "Ο.Π.Α.Δ.": headerLeft = s.OpadEpiskepsisHeaderLeft; break;
+                case "Τ.Υ.Δ.Κ.Υ.": headerLeft = s.ValroniaEpiskepsisHeaderLeft; break;
+                case "Τ.Α.Ξ.Υ.": headerLeft = s.TaxiEpiskepsisHeaderLeft; break;
+                case "Τ.Σ.Α.Υ.":
+                    headerLeft = s.TsayEpiskepsisHeaderLeft;
+                    footerLeft = s.TsayEpiskepsisFooter1 + "\n" + s.TsayEpiskepsisFooter2 + "\n" + s.TsayEpiskepsisFooter3;
+                    break;
+                case "Γ.Ε.Σ. Δ/ΝΣΗ ΥΓΕΙΟΝΟΜΙΚΟΥ":
+                    headerLeft = s.GesEpiskepsisHeaderLeft;
+                    footerLeft = s.GesEpiskepsisFooter1 + "\n" + s.GesEpiskepsisFooter2 + "\n" + s.GesEpiskepsisFooter3;
+                    break;
+                case "Ν.Α.Τ.":
+                    headerLeft = s.NatHeaderLeft;
+                    footerLeft = s.NatFooterLeft; footerCenter = s.NatFooterCenter; footerRight = s.NatFooterRight;
+                    break;
+                case "Τ.Α.Α.Π.Τ.Π.Γ.Α.":
+                    headerLeft = s.TaaptpgaHeaderLeft; headerRight = s.TaaptpgaHeaderRight;
+                    footerLeft = s.TaaptpgaFooterLeft; footerCenter = s.TaaptpgaFooterCenter; footerRight = s.TaaptpgaFooterRight;
+                    break;
+                case "Τ.Α.Π.Ο.Τ.Ε.":
+                    headerLeft = s.TapoteHeaderLeft;
+                    footerLeft = s.TapoteFooterLeft; footerCenter = s.TapoteFooterCenter; footerRight = s.TapoteFooterRight;
+                    break;
+                case "Τ.Α.Π.Ε.Τ.Ε.": headerRight = s.TapeteEpiskepsisHeaderRight; footerRight = s.TapeteEpiskepsisFooterRight; break;
+                case "ΤΑΜΕΙΟ ΝΟΜΙΚΩΝ": headerLeft = s.NomikwnHeaderLeft; break;
+                case "ΠΑΝΕΠΙΣΤΗΜΙΟ": headerLeft = s.PanepistimioEpiskepseisHeader; break;
+            }
+
             ultraGridPrintDocument1.Grid = ultraGrid1;
             ultraGridPrintDocument1.Header.TextCenter = title;
-            ultraGridPrintDocument1.Header.TextLeft = "";
-            ultraGridPrintDocument1.Header.TextRight = "";
-            ultraGridPrintDocument1.Footer.TextLeft = Program.FooterOnPrints;
-            ultraGridPrintDocument1.Footer.TextCenter = "Σελίδα <#> από <##>";
-            ultraGridPrintDocument1.Footer.TextRight = Program.USER_DOC_DATA_STRING;
+            ultraGridPrintDocument1.Header.TextLeft = headerLeft;
+            ultraGridPrintDocument1.Header.TextRight = headerRight;
+            ultraGridPrintDocument1.Footer.TextLeft = footerLeft;
+            ultraGridPrintDocument1.Footer.TextCenter = footerCenter;
+            ultraGridPrintDocument1.Footer.TextRight = footerRight;
 
             ultraPrintPreviewControl1.Document = ultraGridPrintDocument1;
             ultraPrintPreviewControl1.InvalidatePreview();

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win;
+using CardioData.Properties;
 
 namespace CardioData.WinForms.Tameia
 {
@@ -137,11 +138,26 @@ namespace CardioData.WinForms.Tameia
                 originalColumnWidths.Add(widths[c]);
             }
 
+            // The fund's own texts, as set in the fund strings settings (TameiaStringSettings), take
+            // the places they are named for.
+            Settings s = Settings.Default;
+            string headerLeft = "", headerRight = "", footerLeft = Program.FooterOnPrints;
+            switch (ultraTreeTameia.Nodes[Functions.GetOptionNodeFromTree(ultraTreeTameia)].Text)
+            {
+                case "Ο.Π.Α.Δ.": headerLeft = s.OpadPraxisHeaderLeft; break;
+                case "Τ.Υ.Δ.Κ.Υ.": headerLeft = s.ValroniaPraxisHeaderLeft; break;
+                case "Τ.Α.Ξ.Υ.": headerLeft = s.TaxyPraxisHeaderLeft; break;
+                case "Τ.Σ.Α.Υ.": headerLeft = s.TsayPraxisHeaderLeft; break;
+                case "Γ.Ε.Σ. Δ/ΝΣΗ ΥΓΕΙΟΝΟΜΙΚΟΥ": headerLeft = s.GesPraxisHeaderLeft; break;
+                case "Τ.Α.Π.Ε.Τ.Ε.": headerRight = s.TapetePraxisHeaderRight; footerLeft = s.TapetePraxisFooterLeft; break;
+                case "ΠΑΝΕΠΙΣΤΗΜΙΟ": headerLeft = s.PanepistimioPraxisHeader; break;
+            }
+
             ultraGridPrintDocument1.Grid = ultraGrid1;
             ultraGridPrintDocument1.Header.TextCenter = title;
-            ultraGridPrintDocument1.Header.TextLeft = "";
-            ultraGridPrintDocument1.Header.TextRight = "";
-            ultraGridPrintDocument1.Footer.TextLeft = Program.FooterOnPrints;
+            ultraGridPrintDocument1.Header.TextLeft = headerLeft;
+            ultraGridPrintDocument1.Header.TextRight = headerRight;
+            ultraGridPrintDocument1.Footer.TextLeft = footerLeft;
             ultraGridPrintDocument1.Footer.TextCenter = "Σελίδα <#> από <##>";
             ultraGridPrintDocument1.Footer.TextRight = Program.USER_DOC_DATA_STRING;
 

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win;
+using CardioData.Properties;
 
 namespace CardioData.WinForms.Tameia
 {
@@ -96,9 +97,22 @@ namespace CardioData.WinForms.Tameia
                 originalColumnWidths.Add(widths[c]);
             }
 
+            // The fund's own left header, as set in the fund strings settings (TameiaStringSettings).
+            Settings s = Settings.Default;
+            string headerLeft = "";
+            switch (ultraTreeTameia.Nodes[Functions.GetOptionNodeFromTree(ultraTreeTameia)].Text)
+            {
+                case "Ο.Π.Α.Δ.": headerLeft = s.OpadSygentrotikoHeaderLeft; break;
+                case "Τ.Υ.Δ.Κ.Υ.": headerLeft = s.ValroniaSygentrotikoHeaderLeft; break;
+                case "Τ.Α.Ξ.Υ.": headerLeft = s.TaxySygentrotikoHeaderLeft; break;
+                case "Τ.Σ.Α.Υ.": headerLeft = s.TsaySygentrotikoHeaderLeft; break;
+                case "Γ.Ε.Σ. Δ/ΝΣΗ ΥΓΕΙΟΝΟΜΙΚΟΥ": headerLeft = s.GesSygentrotikoHeaderLeft; break;
+                case "ΠΑΝΕΠΙΣΤΗΜΙΟ": headerLeft = s.PanepistimioSygentrotikoHeader; break;
+            }
+
             ultraGridPrintDocument1.Grid = ultraGrid1;
             ultraGridPrintDocument1.Header.TextCenter = title;
-            ultraGridPrintDocument1.Header.TextLeft = "";
+            ultraGridPrintDocument1.Header.TextLeft = headerLeft;
             ultraGridPrintDocument1.Header.TextRight = "";
             ultraGridPrintDocument1.Footer.TextLeft = Program.FooterOnPrints;
             ultraGridPrintDocument1.Footer.TextCenter = "Σελίδα <#> από <##>";
