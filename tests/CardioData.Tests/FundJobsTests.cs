@@ -361,13 +361,17 @@ namespace CardioData.Tests
         }
 
         [Fact]
-        public void OaeeListForPrintHandsTheMonthsClaimsToTheReport()
+        public void OaeeListForPrintHandsTheMonthsClaimsToTheReportAfterNoToTheDoctorsData()
         {
             FreshDatabase();
             int doc = AddDoctor("Νίκος", "Παππάς");
             AddClaim(AddAct(OAEE, "ΗΚΓ", 20), doc);
             MainForm form = MainFormBehindLicence();
-            Shown(form);
+            // The start on the shipped database: the doctor's data are not filled in, and the user
+            // declines to fill them in now (the program has published none of them yet).
+            Program.DOC_DATA_ROW = null;
+            Answer<MessageBoxYesNo>(box => box.DialogResult = DialogResult.No);
+            Call(form, "MainForm_Shown", form, EventArgs.Empty);
             string report = null, error = null;
             Answer<MessageBoxError>(box => { error = box.ultraLabelMessage.Text; box.Close(); });
             Answer<ViewPraxeisOAEEForPrint>(dlg => { report = Get<Microsoft.Reporting.WinForms.ReportViewer>(dlg, "reportViewer1").ReportText; dlg.Close(); });
@@ -380,12 +384,10 @@ namespace CardioData.Tests
         }
 
         [Fact]
-        public void FundTabShowsTheFundsVisitTypesActsAndThePatientsVisitsAndActs()
+        public void FundTabShowsTheFundsShippedVisitTypesActsAndThePatientsVisitsAndActs()
         {
             FreshDatabase();
             int patient = AddPatient(OPAD);
-            AddVisitType(OPAD, "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", 20);
-            AddVisitType(TYDKY, "ΑΛΛΟΥ ΤΑΜΕΙΟΥ", 99);
             AddAct(OPAD, "ΗΚΓ", 10);
             AddVisit(patient, "E-1", DateTime.Today);
             Insert("IatrikesPraxisExetasisTbl", "PatientID", patient, "TameioID", OPAD, "OnomaPraxis", "ΗΚΓ", "ArithmosEntolis", "A-1",
@@ -393,7 +395,9 @@ namespace CardioData.Tests
             MainForm form = PatientSelected(patient);
 
             Infragistics.Win.UltraWinEditors.UltraOptionSet types = Get<Infragistics.Win.UltraWinEditors.UltraOptionSet>(form, "ultraOptionSetExetasi");
-            Assert.Equal(new[] { "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ (20 €)" }, types.Items.Cast<Infragistics.Win.ValueListItem>().Select(i => i.DisplayText));
+            // The six visit types the database ships for every fund, in their order, priced 0.
+            Assert.Equal(new[] { "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", "2η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", "ΕΠΙΣΚΕΨΗ ΜΕΤΑ ΤΗΝ 2η ΣΤΟ ΙΑΤΡΕΙΟ",
+                "1η ΕΠΙΣΚΕΨΗ ΚΑΤ ΟΙΚΟΝ", "2η ΕΠΙΣΚΕΨΗ ΚΑΤ ΟΙΚΟΝ", "ΕΠΙΣΚΕΨΗ ΜΕΤΑ ΤΗΝ 2η ΚΑΤ ΟΙΚΟΝ" }.Select(t => t + " (0 €)"), types.Items.Cast<Infragistics.Win.ValueListItem>().Select(i => i.DisplayText));
             Assert.Contains("ΗΚΓ", Texts(Get<UltraGrid>(form, "ultraGridPraxisToSelect").Rows[0]));
             Assert.Contains("E-1", Texts(Get<UltraGrid>(form, "ultraGridExetasis").Rows.Single()));
             Assert.Contains("A-1", Texts(Get<UltraGrid>(form, "ultraGridIatrikesPraxeis").Rows.Single()));
@@ -404,12 +408,13 @@ namespace CardioData.Tests
         {
             FreshDatabase();
             int patient = AddPatient(OPAD);
-            int type = AddVisitType(OPAD, "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", 20);
             AddVisit(patient, "E-1", DateTime.Today);
             MainForm form = PatientSelected(patient);
             List<string> shown = new List<string>();
             Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); });
-            Get<Infragistics.Win.UltraWinEditors.UltraOptionSet>(form, "ultraOptionSetExetasi").Value = type;
+            Infragistics.Win.UltraWinEditors.UltraOptionSet types = Get<Infragistics.Win.UltraWinEditors.UltraOptionSet>(form, "ultraOptionSetExetasi");
+            types.CheckedIndex = 0;
+            Assert.Equal("1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ (0 €)", types.Text);
             Get<UltraDateTimeEditor>(form, "ultraDateTimeEditorDateOfExetasi").Value = DateTime.Today;
             Call(form, "ultraButtonInsertExetasi_Click", form, EventArgs.Empty);
 
@@ -431,7 +436,7 @@ namespace CardioData.Tests
             Assert.Equal(new[] { "Δεν έχετε εισάγει τον αριθμό εντολής για την εξέταση!", "ΙΔΙΟΣ ΑΡΙΘΜΟΣ ΕΝΤΟΛΗΣ ΕΞΕΤΑΣΗΣ", "existing 1",
                 "Η καταχώρηση ολοκληρώθηκε με επιτυχία" }, shown);
             DataRow row = Rows("select * from ExetasisTbl where ArithmosEntolis='E-2'").Single();
-            Assert.Equal(new object[] { patient, OPAD, "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", 20.0 }, new[] { row["PatientID"], row["TameioID"], row["TypeOfExetasi"], row["KostosExetasis"] });
+            Assert.Equal(new object[] { patient, OPAD, "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", 0.0 }, new[] { row["PatientID"], row["TameioID"], row["TypeOfExetasi"], row["KostosExetasis"] });
             Assert.Equal(2, Get<UltraGrid>(form, "ultraGridExetasis").Rows.Count);
         }
 
@@ -503,7 +508,6 @@ namespace CardioData.Tests
         {
             FreshDatabase();
             int patient = AddPatient(OPAD);
-            AddVisitType(OPAD, "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", 20);
             int visit = AddVisit(patient, "E-1", DateTime.Today);
             MainForm form = PatientSelected(patient);
             UltraGrid grid = Get<UltraGrid>(form, "ultraGridExetasis");
@@ -607,7 +611,6 @@ namespace CardioData.Tests
         {
             FreshDatabase();
             int patient = AddPatient(OPAD);
-            AddVisitType(OPAD, "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", 20);
             AddVisit(patient, "E-1", DateTime.Today);
             AddVisit(patient, "E-2", DateTime.Today);
             MainForm form = MainFormBehindLicence();
@@ -654,15 +657,50 @@ namespace CardioData.Tests
         }
 
         /// <summary>
+        /// The left header texts typed for Ο.Π.Α.Δ. in the fund strings settings (from its ribbon
+        /// tool) head the fund's visit, act and summary lists.
+        /// </summary>
+        [Fact]
+        public void FundListsAreHeadedByTheTextsOfTheFundStringsSettings()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            string[] kept = { Settings.Default.OpadEpiskepsisHeaderLeft, Settings.Default.OpadPraxisHeaderLeft, Settings.Default.OpadSygentrotikoHeaderLeft };
+            List<string> headers = new List<string>();
+            Action<Form> header = list => headers.Add(Get<UltraGridPrintDocument>(list, "ultraGridPrintDocument1").Header.TextLeft);
+            try
+            {
+                Answer<TameiaStringSettings>(dlg =>
+                {
+                    Get<UltraTextEditor>(dlg, "ultraTextEditorOpadEpiskepsisHeaderLeft").Text = "ΙΑΤΡΕΙΟ Α";
+                    Get<UltraTextEditor>(dlg, "ultraTextEditorOpadPraxisHeaderLeft").Text = "ΙΑΤΡΕΙΟ Β";
+                    Get<UltraTextEditor>(dlg, "ultraTextEditorOpadSygentrotikoHeaderLeft").Text = "ΙΑΤΡΕΙΟ Γ";
+                    Call(dlg, "ultraButtonApply_Click", dlg, EventArgs.Empty);
+                });
+                Click(form, "TameiaStringSettings");
+                FundListRows<ViewListOfIatrikesEpiskepsis2>("PrintEpiskepsis", r => r.ItemArray, header);
+                FundListRows<ViewListOfIatrikesPraxeis2>("PrintPraxeis", r => r.ItemArray, header);
+                FundListRows<ViewSygentrotiko2>("PrintSygentrotiko", r => r.ItemArray, header);
+            }
+            finally
+            {
+                Settings.Default.OpadEpiskepsisHeaderLeft = kept[0];
+                Settings.Default.OpadPraxisHeaderLeft = kept[1];
+                Settings.Default.OpadSygentrotikoHeaderLeft = kept[2];
+                Settings.Default.Save();
+            }
+            Assert.Equal(new[] { "ΙΑΤΡΕΙΟ Α", "ΙΑΤΡΕΙΟ Β", "ΙΑΤΡΕΙΟ Γ" }, headers);
+        }
+
+        /// <summary>
         /// Opens a fund list from its ribbon tool (enabled by the licence, here behind it), chooses
         /// Ο.Π.Α.Δ., March of this year and the first visit type, creates the report and hands back
-        /// the first and last rows the list shows, as chosen by pick.
+        /// the first and last rows the list shows, as chosen by pick (read sees the list after it).
         /// </summary>
-        private static List<string> FundListRows<TForm>(string key, Func<DataRow, object[]> pick) where TForm : Form
+        private static List<string> FundListRows<TForm>(string key, Func<DataRow, object[]> pick, Action<TForm> read = null) where TForm : Form
         {
             FreshDatabase();
             int patient = AddPatient(OPAD);
-            AddVisitType(OPAD, "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", 20);
             int act = AddAct(OPAD, "ΗΚΓ", 10);
             int visit = AddVisit(patient, "E-3", new DateTime(DateTime.Today.Year, 3, 3));
             Insert("IatrikesPraxisExetasisTbl", "PatientID", patient, "TameioID", OPAD, "OnomaPraxis", "ΗΚΓ", "ArithmosEntolis", "A-3", "PraxeisIds", act + "X1X",
@@ -683,6 +721,7 @@ namespace CardioData.Tests
                     Get<UltraNumericEditor>(list, "ultraNumericEditorYear").Value = DateTime.Today.Year;
                     Call(list, "ultraButtonPrint_Click", list, EventArgs.Empty);
                     shown = (DataTable)Get<UltraGrid>(list, "ultraGrid1").DataSource;
+                    if (read != null) read(list);
                     list.Close();
                 });
                 Click(form, key);
@@ -834,11 +873,6 @@ namespace CardioData.Tests
         private static string Texts(UltraGridRow row)
         {
             return string.Join(" | ", Enumerable.Range(0, row.Cells.Count).Select(i => Convert.ToString(row.Cells[i].Value)));
-        }
-
-        private static int AddVisitType(int tameio, string name, double cost)
-        {
-            return Insert("ExetasiTameiouTbl", "TameioID", tameio, "IsActive", true, "TypeOfExetasi", name, "KostosExetasis", cost, "ReportOnoma", name);
         }
 
         private static int AddVisit(int patient, string entoli, DateTime date, int tameio = OPAD)
