@@ -131,9 +131,17 @@ namespace CardioData
             ss = new WinForms.SplashScreen();
             splashTimer.Start();
             ss.ShowDialog();
+            StartAfterSplashScreen();
         }
 
+        // The timer only ends the splash's modal loop; the start goes on after it, in MainForm_Load. (The
+        // splash disposed inside its own loop made Mono end the login's loop at once and hang the splash's.)
         private void splashTimer_Tick(object sender, EventArgs e)
+        {
+            ss.Close();
+        }
+
+        private void StartAfterSplashScreen()
         {
             ss.Dispose();
             splashTimer.Stop();
@@ -259,6 +267,7 @@ namespace CardioData
                 if (!Program.userIsLoggedIn)
                 {
                     Close();
+                    return;
                 }
                 else
                 {
@@ -341,6 +350,7 @@ namespace CardioData
                     if (!Program.userIsLoggedIn)
                     {
                         Close();
+                        return;
                     }
                     else
                     {

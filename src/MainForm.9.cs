@@ -197,6 +197,10 @@ namespace CardioData
         /// </summary>
         private void MainForm_Shown(object sender, EventArgs e)
         {
+            // A cancelled login closes the window in MainForm_Load; .NET then raises no Shown, Mono does.
+            if (IsDisposed)
+                return;
+
             DataSet dsDocData = new DataSet();
 
             // The backend is chosen by two flags. With ApplicationIsOnSQL false, OleDb is used.

@@ -59,7 +59,7 @@ namespace CardioData.Tests
             Seed("PatientsTbl", "lName", "Παπάς", "fName", "Νίκος", "ImageFolderName", "p1");
             Seed("ExaminationsTbl", "PatientID", 1);
             MainForm form = window = MainFormBehindLicence();
-            // The last step of the start (splashTimer_Tick) builds the custom exam tabs that a patient's check clears.
+            // The last step of the start (StartAfterSplashScreen) builds the custom exam tabs that a patient's check clears.
             Call(form, "InitializeCustomExams");
             string error = null;
             Answer<MessageBoxError>(box => { error = box.ultraLabelMessage.Text; box.Close(); });

@@ -4,13 +4,16 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CardioData.WinForms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinToolbars;
 using Xunit;
 using static CardioData.Tests.TestSupport;
 
 namespace CardioData.Tests
 {
-    /// <summary>J-APP-START: Program.Main and the main window up to the licence refusal.</summary>
+    /// <summary>J-APP-START: Program.Main, the main window up to the licence refusal, and the start behind it.</summary>
     public class StartTests
     {
         [Fact]
@@ -24,6 +27,62 @@ namespace CardioData.Tests
             Assert.True(toolbars.Tools.Exists("InsertNewPatient"));
             Assert.NotNull(Get<Infragistics.Win.UltraWinTree.UltraTree>(form, "utExaminations").Parent);
             Assert.Contains(Get<Control>(form, "Form1_Fill_Panel"), form.Controls.Cast<Control>());
+        }
+
+        [Fact]
+        public void StartShowsTheSplashThenTheLoginAndOpensTheMainWindowForTheAdministrator()
+        {
+            FreshDatabase();
+            Program.userIsLoggedIn = false;
+            MainForm form = MainFormBehindLicence();
+            Answer<UserLogin>(login =>
+            {
+                Get<UltraTextEditor>(login, "ultraTextEditorUserName").Text = "administrator";
+                Get<UltraTextEditor>(login, "ultraTextEditorPassword").Text = "administrator";
+                Get<UltraButton>(login, "ultraButtonLogin").PerformClick();
+            });
+            string question = null;
+            Answer<MessageBoxYesNo>(box => { question = box.ultraLabelMessage.Text; Get<UltraButton>(box, "ubNo").PerformClick(); });
+            bool shown = false, toolsEnabled = false;
+            string user = null;
+            // After the program's MainForm_Shown (the doctor's-data question): what the user sees, then the end.
+            form.Shown += delegate
+            {
+                UltraToolbarsManager toolbars = Get<UltraToolbarsManager>(form, "ultraToolbarsManager1");
+                shown = form.Visible;
+                toolsEnabled = toolbars.Tools["InsertNewPatient"].SharedProps.Enabled && toolbars.Tools["NewUser"].SharedProps.Enabled
+                    && !toolbars.Tools["LoginUser"].SharedProps.Enabled;
+                user = Get<UltraStatusBar>(form, "ultraStatusBar1").Panels["User"].Text;
+                form.Close();
+            };
+            // Whatever goes wrong, the run ends. Mono sends a loop's quit message to the window of that loop's
+            // form, which never comes once the form is disposed: the running loop first loses its form.
+            Timer guard = Tracked(new Timer { Interval = 30000 });
+            guard.Tick += delegate
+            {
+                guard.Interval = 1000;
+                Type thread = typeof(Application).GetNestedType("MWFThread", BindingFlags.NonPublic);
+                object current = thread.GetProperty("Current", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(null);
+                ApplicationContext running = (ApplicationContext)thread.GetProperty("Context", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(current);
+                if (running != null)
+                    running.MainForm = null;
+                Application.ExitThread();
+            };
+            guard.Start();
+            try
+            {
+                Application.Run(form);
+            }
+            finally
+            {
+                guard.Dispose();
+                Program.userIsLoggedIn = false;
+            }
+
+            Assert.True(shown);
+            Assert.Contains("δεν είναι ενημερώμενα", question);
+            Assert.True(toolsEnabled);
+            Assert.Equal("ΧΡΗΣΤΗΣ: administrator", user);
         }
 
         [Fact]
