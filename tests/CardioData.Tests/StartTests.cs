@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CardioData.WinForms;
+using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using Xunit;
 using static CardioData.Tests.TestSupport;
@@ -24,6 +27,43 @@ namespace CardioData.Tests
             Assert.True(toolbars.Tools.Exists("InsertNewPatient"));
             Assert.NotNull(Get<Infragistics.Win.UltraWinTree.UltraTree>(form, "utExaminations").Parent);
             Assert.Contains(Get<Control>(form, "Form1_Fill_Panel"), form.Controls.Cast<Control>());
+        }
+
+        /// <summary>The patient list pane has its own strip at the side: no exam tab control lies under it.</summary>
+        [Fact]
+        public void PatientListPaneCoversNothingOfTheExamTabs()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            // Its start-up dialogs (splash, login, doctor's data) are other jobs: Load and Shown are left out.
+            foreach (string name in new[] { "Load", "Shown" })
+                typeof(Form).GetEvent(name).RemoveEventHandler(form, Delegate.CreateDelegate(typeof(EventHandler), form, "MainForm_" + name));
+            List<string> covered = new List<string>();
+            using (form)
+            {
+                form.Show();
+                Application.DoEvents();
+                Control pane = Get<Control>(form, "ugbPatientsList");
+                Rectangle under = pane.RectangleToScreen(pane.ClientRectangle);
+                Assert.True(pane.Visible && under.Width > 0);
+                foreach (UltraTab tab in Get<UltraTabControl>(form, "utbMain").Tabs)
+                {
+                    if (!tab.Visible) continue;
+                    tab.Selected = true;
+                    Application.DoEvents();
+                    covered.AddRange(Descendants(tab.TabPage).Where(c => c.Visible && c.Parent.RectangleToScreen(c.Bounds).IntersectsWith(under)).Select(c => tab.Key + "/" + c.Name));
+                }
+            }
+            Assert.Empty(covered);
+        }
+
+        private static IEnumerable<Control> Descendants(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in Descendants(c)) yield return d;
+            }
         }
 
         [Fact]

@@ -2,7 +2,8 @@
 // UltraDockManager, DockAreaPane, DockableControlPane, DockablePaneBase, the designer's host
 // panels (DockableWindow, WindowDockingArea, AutoHideControl, UnpinnedTabArea) and enumerations.
 // No floating or auto-hiding here: each docked pane's control is shown docked at its area's side
-// of the host form, at its flyout (or area) width, so it can be used; empty areas are hidden.
+// of the host form, at its flyout (or area) width, in its own strip beside the host's filling
+// control (not over it), so it can be used; empty areas are hidden.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -165,6 +166,11 @@ namespace Infragistics.Win.UltraWinDock
                         case DockedLocation.DockedBottom: holder.Dock = DockStyle.Bottom; holder.Height = height; break;
                         default: holder.Dock = DockStyle.Left; holder.Width = width; break;
                     }
+                    // Docked before the host's filling control, so that the rest is laid out beside the pane.
+                    Control host = holder.Parent, fill = null;
+                    if (host != null) foreach (Control sibling in host.Controls) if (sibling.Dock == DockStyle.Fill) fill = sibling;
+                    if (fill != null && host.Controls.GetChildIndex(fill) > host.Controls.GetChildIndex(holder))
+                        host.Controls.SetChildIndex(holder, host.Controls.GetChildIndex(fill));
                     holder.Visible = true;
                 }
             }
