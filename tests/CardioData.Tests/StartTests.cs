@@ -35,14 +35,10 @@ namespace CardioData.Tests
         {
             FreshDatabase();
             MainForm form = MainFormBehindLicence();
-            // Its start-up dialogs (splash, login, doctor's data) are other jobs: Load and Shown are left out.
-            foreach (string name in new[] { "Load", "Shown" })
-                typeof(Form).GetEvent(name).RemoveEventHandler(form, Delegate.CreateDelegate(typeof(EventHandler), form, "MainForm_" + name));
             List<string> covered = new List<string>();
             using (form)
             {
-                form.Show();
-                Application.DoEvents();
+                ShowWithoutStartDialogs(form);
                 Control pane = Get<Control>(form, "ugbPatientsList");
                 Rectangle under = pane.RectangleToScreen(pane.ClientRectangle);
                 Assert.True(pane.Visible && under.Width > 0);

@@ -275,6 +275,11 @@ namespace CardioData.Tests
                 Settings.Default.SQLDataSource = "Διακομιστής";
                 Settings.Default.AppLoadHolidays = true;
                 Settings.Default.EXAM_Koilia = false;
+                // The practice's custom reports folder: loading makes its ribbon buttons again.
+                string reports = TempFolder();
+                File.WriteAllLines(Path.Combine(reports, "kartela.txt"), new[] { "Καρτέλα", "ΚΑΡΤΕΛΑ ΑΣΘΕΝΟΥΣ", "2", "kartela.repx" });
+                Settings.Default.ReportsFolderIsChanged = true;
+                Settings.Default.ReportsFolderName = reports;
                 List<string> shown = new List<string>();
                 Assert.True((bool)Call(form, "WriteSettingsToFile", file));
                 Assert.True(new FileInfo(file).Length > 0);
@@ -284,15 +289,31 @@ namespace CardioData.Tests
                 Settings.Default.AppLoadHolidays = false;
                 Settings.Default.EXAM_Koilia = true;
                 Assert.True(Get<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "utcAntikeimenikiExetasi").Tabs["Koilia"].Visible);
+                // Through the ribbon tool of the shown window (what a click on its button runs): its
+                // file dialog, then the success box.
+                ShowWithoutStartDialogs(form);
+                AnswerFileDialog(Get<OpenFileDialog>(form, "ofdLoadSettings"), file);
                 Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); });
-                Assert.True((bool)Call(form, "ReadSettingFromFile", file));
+                UltraToolbarsManager toolbars = Get<UltraToolbarsManager>(form, "ultraToolbarsManager1");
+                // A click that never returns leaves the message loop stuck for good (nothing on its
+                // thread runs again): the run is ended as failed instead of hanging.
+                using (new System.Threading.Timer(delegate
+                {
+                    Console.WriteLine("FAIL SettingsSavedToAFileComeBackWhenLoaded: the load tool's click never returned");
+                    Environment.Exit(1);
+                }, null, 30000, System.Threading.Timeout.Infinite))
+                    Call(toolbars, "FireToolClick", toolbars.Tools["LoadSettings"]);
+                Application.DoEvents();
 
-                Assert.Empty(shown);
+                Assert.Equal(new[] { "Οι ρυθμίσεις σας φορτώθηκαν επιτυχώς!" }, shown);
                 Assert.Equal(7, Settings.Default.SelectedNomos);
                 Assert.Equal("Διακομιστής", Settings.Default.SQLDataSource);
                 Assert.True(Settings.Default.AppLoadHolidays);
                 // The main window is refreshed from what was loaded.
                 Assert.False(Get<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "utcAntikeimenikiExetasi").Tabs["Koilia"].Visible);
+                // The ribbon is shown again, with the report's button.
+                Assert.True(form.Controls.Find(toolbars.Ribbon.Tabs[3].Key + "Strip", true).OfType<ToolStrip>().Single().Items.ContainsKey("customReport2"));
+                form.Dispose();
             }
         }
 

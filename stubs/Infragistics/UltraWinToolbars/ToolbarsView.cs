@@ -45,12 +45,11 @@ namespace Infragistics.Win.UltraWinToolbars
             Control container = manager.DockWithinContainer;
             if (manager.InToolEvent && container != null && container.IsHandleCreated)
             {
-                // Not under the item being clicked: once the click is over.
-                if (rebuildQueued) return;
+                // Not under the item being clicked: once the click is over (ToolEventEnded).
                 rebuildQueued = true;
-                container.BeginInvoke(new MethodInvoker(delegate { rebuildQueued = false; Rebuild(); }));
                 return;
             }
+            rebuildQueued = false;
             try
             {
                 BuildRibbon();
@@ -59,6 +58,14 @@ namespace Infragistics.Win.UltraWinToolbars
             {
                 System.Diagnostics.Debug.WriteLine("UltraToolbarsManager ribbon: " + ex);
             }
+        }
+
+        /// <summary>The click is over: a rebuild asked for during it is made once its item's click has returned.</summary>
+        internal void ToolEventEnded()
+        {
+            Control container = manager.DockWithinContainer;
+            if (rebuildQueued && container != null && container.IsHandleCreated)
+                container.BeginInvoke(new MethodInvoker(Rebuild));
         }
 
         private void BuildRibbon()

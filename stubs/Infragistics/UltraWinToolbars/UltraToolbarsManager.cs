@@ -210,6 +210,7 @@ namespace Infragistics.Win.UltraWinToolbars
             finally
             {
                 toolEventDepth--;
+                if (toolEventDepth == 0) view.ToolEventEnded();
             }
         }
 
