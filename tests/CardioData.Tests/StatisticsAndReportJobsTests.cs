@@ -116,6 +116,56 @@ namespace CardioData.Tests
         }
 
         [Fact]
+        public void StatisticsPrintoutNumbersItsPages()
+        {
+            string db = FreshDatabase();
+            // Fifty patients of fifty ages: the statistics by age fill two pages.
+            for (int i = 0; i < 50; i++)
+                Patient(db, 0, false, new DateTime(1930 + i, 5, 1));
+            List<byte[]> printed = null, first = null, second = null;
+            Answer<SimplePatientsStats>(stats =>
+            {
+                Get<UltraTree>(stats, "utTypeOfStatistics").Nodes[1].CheckedState = CheckState.Checked;
+                Call(stats, "ubCreateStatistics_Click", stats, EventArgs.Empty);
+                Answer<Infragistics.Win.Printing.UltraPrintPreviewDialog>(preview =>
+                {
+                    printed = Pages(preview);
+                    // The same printout with the page numbers written out, to compare with.
+                    UltraGridPrintDocument document = (UltraGridPrintDocument)preview.Document;
+                    document.Footer.TextCenter = "Σελίδα 1 από 2";
+                    first = Pages(preview);
+                    document.Footer.TextCenter = "Σελίδα 2 από 2";
+                    second = Pages(preview);
+                    preview.Close();
+                });
+                Call(stats, "ubPrintStats_Click", stats, EventArgs.Empty);
+                stats.Close();
+            });
+            List<string> errors = new List<string>();
+            using (CloseErrors(errors))
+                Tool(MainFormBehindLicence(), "SimplePatientsStats");
+
+            Assert.Empty(errors);
+            Assert.Equal(2, printed.Count);
+            Assert.True(first[0].SequenceEqual(printed[0]), "page 1 shows «Σελίδα 1 από 2»");
+            Assert.True(second[1].SequenceEqual(printed[1]), "page 2 shows «Σελίδα 2 από 2»");
+        }
+
+        /// <summary>The preview's pages, printed anew, as PNG bytes.</summary>
+        private static List<byte[]> Pages(Infragistics.Win.Printing.UltraPrintPreviewDialog preview)
+        {
+            preview.PrintPreviewControl.GeneratePreview(true);
+            return Get<List<System.Drawing.Image>>(preview.PrintPreviewControl, "pages").Select(page =>
+            {
+                using (MemoryStream png = new MemoryStream())
+                {
+                    page.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+                    return png.ToArray();
+                }
+            }).ToList();
+        }
+
+        [Fact]
         public void ChartToolbarChangesTheChartTheFilterTreeTheSavedImageAndThePrintout()
         {
             string db = FreshDatabase();
@@ -263,8 +313,8 @@ namespace CardioData.Tests
             Call(form, "ultraToolbarsManager1_ToolClick", toolbars, new ToolClickEventArgs(toolbars.Tools[key], null));
         }
 
-        /// <summary>A patient of the given sex (0 man, 1 woman), with or without hypertension; other columns empty.</summary>
-        private static void Patient(string db, int sex, bool hypertension)
+        /// <summary>A patient of the given sex (0 man, 1 woman), with or without hypertension, born on 1 May 1960 or the given day; other columns empty.</summary>
+        private static void Patient(string db, int sex, bool hypertension, DateTime? born = null)
         {
             using (SqliteConnection conn = new SqliteConnection("Data Source=" + db))
             {
@@ -286,7 +336,7 @@ namespace CardioData.Tests
                         string name = names[i].Split(' ')[0], type = names[i].Split(' ')[1];
                         object value = name == "Sex" ? sex : name == "ArtiriakiYpertasi" ? (hypertension ? 1 : 0) : name == "lName" ? "ΑΣΘΕΝΗΣ"
                             : type.StartsWith("int") ? -1 : type.StartsWith("bit") ? 0 : type.StartsWith("float") ? 0.0
-                            : type.StartsWith("datetime") ? new DateTime(1960, 5, 1) : type.StartsWith("image") ? (object)DBNull.Value : "";
+                            : type.StartsWith("datetime") ? (name == "BirthDate" ? born : null) ?? new DateTime(1960, 5, 1) : type.StartsWith("image") ? (object)DBNull.Value : "";
                         cmd.Parameters.AddWithValue("@p" + i, value);
                     }
                     cmd.ExecuteNonQuery();

@@ -130,10 +130,16 @@ namespace Infragistics.Win.Printing
             int headerHeight = SectionHeight(header, g);
             int footerHeight = SectionHeight(footer, g);
             if (headerHeight > 0)
-                DrawSection(g, header, new Rectangle(bounds.Left, bounds.Top, bounds.Width, headerHeight));
+                DrawSection(g, header, new Rectangle(bounds.Left, bounds.Top, bounds.Width, headerHeight), e);
             if (footerHeight > 0)
-                DrawSection(g, footer, new Rectangle(bounds.Left, bounds.Bottom - footerHeight, bounds.Width, footerHeight));
+                DrawSection(g, footer, new Rectangle(bounds.Left, bounds.Bottom - footerHeight, bounds.Width, footerHeight), e);
             base.OnPrintPage(e);
+        }
+
+        /// <summary>A header or footer text as the current page prints it (the grid document fills in its page codes).</summary>
+        protected virtual string PageText(string text, PrintPageEventArgs e)
+        {
+            return text;
         }
 
         /// <summary>The part of the margin bounds left for the body of the page.</summary>
@@ -157,7 +163,7 @@ namespace Infragistics.Win.Printing
             return lines * 18 + 4;
         }
 
-        private static void DrawSection(Graphics g, HeaderFooterPageSection section, Rectangle area)
+        private void DrawSection(Graphics g, HeaderFooterPageSection section, Rectangle area, PrintPageEventArgs e)
         {
             if (g == null) return;
             Image background = section.Appearance.ImageBackground;
@@ -169,9 +175,9 @@ namespace Infragistics.Win.Printing
             using (Font font = CreateFont(section.Appearance))
             {
                 Brush brush = Brushes.Black;
-                DrawText(g, section.TextLeft, font, brush, area, StringAlignment.Near);
-                DrawText(g, section.TextCenter, font, brush, area, StringAlignment.Center);
-                DrawText(g, section.TextRight, font, brush, area, StringAlignment.Far);
+                DrawText(g, PageText(section.TextLeft, e), font, brush, area, StringAlignment.Near);
+                DrawText(g, PageText(section.TextCenter, e), font, brush, area, StringAlignment.Center);
+                DrawText(g, PageText(section.TextRight, e), font, brush, area, StringAlignment.Far);
             }
         }
 

@@ -1,7 +1,8 @@
 // Stand-in for Infragistics.Win.UltraWinGrid.UltraGridPrintDocument (the Infragistics grid's print
 // document). A print document of the suite (page header and footer) that draws the grid's shown
 // columns and rows on the page body through System.Drawing.Printing, as many pages as the rows
-// need; child rows follow their parent row, indented.
+// need; child rows follow their parent row, indented. In the header and footer texts "<#>" is
+// printed as the page number and "<##>" as the number of pages.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -44,12 +45,38 @@ namespace Infragistics.Win.UltraWinGrid
 
         protected override void OnPrintPage(PrintPageEventArgs e)
         {
-            base.OnPrintPage(e);
             if (this.lines == null)
             {
                 this.lines = this.BuildLines();
                 this.nextLine = 0;
             }
+            base.OnPrintPage(e);
+            this.nextLine = this.PrintLines(e, this.nextLine, true);
+            e.HasMorePages = this.nextLine < this.lines.Count;
+            if (!e.HasMorePages)
+            {
+                this.lines = null;
+            }
+        }
+
+        /// <summary>"&lt;#&gt;" is the page's number and "&lt;##&gt;" the number of pages of the print.</summary>
+        protected override string PageText(string text, PrintPageEventArgs e)
+        {
+            if (text == null || !text.Contains("<#"))
+            {
+                return text;
+            }
+            int pages = 0;
+            for (int next = 0; next < this.lines.Count || pages == 0; pages++)
+            {
+                next = this.PrintLines(e, next, false);
+            }
+            return text.Replace("<##>", pages.ToString()).Replace("<#>", this.CurrentPageNumber.ToString());
+        }
+
+        /// <summary>Prints (or, without draw, only counts) the lines that fit on a page from the first given; returns the next.</summary>
+        private int PrintLines(PrintPageEventArgs e, int next, bool draw)
+        {
             Rectangle body = this.GetBodyBounds(e);
             Graphics g = e.Graphics;
             Font baseFont = this.Grid != null ? this.Grid.Font : System.Windows.Forms.Control.DefaultFont;
@@ -60,30 +87,31 @@ namespace Infragistics.Win.UltraWinGrid
                 int y = body.Top;
                 bool printedAny = false;
                 // Each later page starts again with the column headers of band 0.
-                if (this.nextLine > 0 && this.nextLine < this.lines.Count && this.lines.Count > 0 && this.lines[0].IsHeader
-                    && !this.lines[this.nextLine].IsHeader)
+                if (next > 0 && next < this.lines.Count && this.lines[0].IsHeader && !this.lines[next].IsHeader)
                 {
-                    this.DrawLine(g, this.lines[0], bold, body, y, lineHeight);
+                    if (draw)
+                    {
+                        this.DrawLine(g, this.lines[0], bold, body, y, lineHeight);
+                    }
                     y += lineHeight;
                 }
-                while (this.nextLine < this.lines.Count)
+                while (next < this.lines.Count)
                 {
-                    PrintLine line = this.lines[this.nextLine];
+                    PrintLine line = this.lines[next];
                     if (printedAny && y + lineHeight > body.Bottom)
                     {
                         break;
                     }
-                    this.DrawLine(g, line, line.IsHeader ? bold : font, body, y, lineHeight);
+                    if (draw)
+                    {
+                        this.DrawLine(g, line, line.IsHeader ? bold : font, body, y, lineHeight);
+                    }
                     y += lineHeight;
                     printedAny = true;
-                    this.nextLine++;
+                    next++;
                 }
             }
-            e.HasMorePages = this.nextLine < this.lines.Count;
-            if (!e.HasMorePages)
-            {
-                this.lines = null;
-            }
+            return next;
         }
 
         private void DrawLine(Graphics g, PrintLine line, Font font, Rectangle body, int y, int height)
