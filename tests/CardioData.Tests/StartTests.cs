@@ -6,7 +6,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CardioData.WinForms;
-using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using Xunit;
 using static CardioData.Tests.TestSupport;
@@ -27,39 +26,6 @@ namespace CardioData.Tests
             Assert.True(toolbars.Tools.Exists("InsertNewPatient"));
             Assert.NotNull(Get<Infragistics.Win.UltraWinTree.UltraTree>(form, "utExaminations").Parent);
             Assert.Contains(Get<Control>(form, "Form1_Fill_Panel"), form.Controls.Cast<Control>());
-        }
-
-        /// <summary>The patient list pane has its own strip at the side: no exam tab control lies under it.</summary>
-        [Fact]
-        public void PatientListPaneCoversNothingOfTheExamTabs()
-        {
-            FreshDatabase();
-            MainForm form = MainFormBehindLicence();
-            List<string> covered = new List<string>();
-            using (form)
-            {
-                ShowWithoutStartDialogs(form);
-                Control pane = Get<Control>(form, "ugbPatientsList");
-                Rectangle under = pane.RectangleToScreen(pane.ClientRectangle);
-                Assert.True(pane.Visible && under.Width > 0);
-                foreach (UltraTab tab in Get<UltraTabControl>(form, "utbMain").Tabs)
-                {
-                    if (!tab.Visible) continue;
-                    tab.Selected = true;
-                    Application.DoEvents();
-                    covered.AddRange(Descendants(tab.TabPage).Where(c => c.Visible && c.Parent.RectangleToScreen(c.Bounds).IntersectsWith(under)).Select(c => tab.Key + "/" + c.Name));
-                }
-            }
-            Assert.Empty(covered);
-        }
-
-        private static IEnumerable<Control> Descendants(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (Control d in Descendants(c)) yield return d;
-            }
         }
 
         [Fact]
@@ -98,6 +64,39 @@ namespace CardioData.Tests
             Application.DoEvents();
             Assert.Null(error);
             Assert.Equal(0, shown);
+        }
+
+        /// <summary>The patient list pane has its own strip at the side: no exam tab control lies under it.</summary>
+        [Fact]
+        public void PatientListPaneCoversNothingOfTheExamTabs()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            List<string> covered = new List<string>();
+            using (form)
+            {
+                ShowWithoutStartDialogs(form);
+                Control pane = Get<Control>(form, "ugbPatientsList");
+                Rectangle under = pane.RectangleToScreen(pane.ClientRectangle);
+                Assert.True(pane.Visible && under.Width > 0);
+                foreach (Infragistics.Win.UltraWinTabControl.UltraTab tab in Get<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "utbMain").Tabs)
+                {
+                    if (!tab.Visible) continue;
+                    tab.Selected = true;
+                    Application.DoEvents();
+                    covered.AddRange(Descendants(tab.TabPage).Where(c => c.Visible && c.Parent.RectangleToScreen(c.Bounds).IntersectsWith(under)).Select(c => tab.Key + "/" + c.Name));
+                }
+            }
+            Assert.Empty(covered);
+        }
+
+        private static IEnumerable<Control> Descendants(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in Descendants(c)) yield return d;
+            }
         }
 
         private static void RunMain()
