@@ -43,9 +43,7 @@ namespace CardioData.Tests
                 if (db == null) db = FreshDatabase();
                 form = MainFormBehindLicence();
             }
-            foreach (string name in new[] { "Load", "Shown" })
-                typeof(Form).GetEvent(name).RemoveEventHandler(form, Delegate.CreateDelegate(typeof(EventHandler), form, "MainForm_" + name));
-            form.Show();
+            ShowWithoutStartDialogs(form);
             Call(form, "LoadCalendarOnLoad");
             Call(form, "LoadAppointmentsFromDataBase");
             info = Get<UltraCalendarInfo>(form, "ucInfo");

@@ -881,22 +881,6 @@ namespace CardioData.Tests
                 "TypeOfExetasi", "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ", "KostosExetasis", 20.0, "Diagnosi", -1, "IsActive", true, "IatrikesPraxeisIDs", "");
         }
 
-        /// <summary>Answers the system's file dialog as a user does: types the file's path and presses Save.</summary>
-        private static void AnswerFileDialog(FileDialog dialog, string path)
-        {
-            Timer timer = TestSupport.Tracked(new Timer { Interval = 50 });
-            timer.Tick += delegate
-            {
-                System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
-                Form shown = (Form)typeof(FileDialog).GetField("form", flags).GetValue(dialog);
-                if (shown == null || !shown.Visible) return;
-                timer.Dispose();
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(dialog)).Text = path;
-                ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(dialog)).PerformClick();
-            };
-            timer.Start();
-        }
-
         private static int AddDoctor(string name, string surname)
         {
             return Insert("OAEE_DoctorsTbl", "Name", name, "Surname", surname);

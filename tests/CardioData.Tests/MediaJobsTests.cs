@@ -135,21 +135,6 @@ namespace CardioData.Tests
             return path;
         }
 
-        /// <summary>Answers the system's file dialog as a user does: types the file's path and presses Open.</summary>
-        internal static void AnswerFileDialog(FileDialog dialog, string path)
-        {
-            Timer timer = TestSupport.Tracked(new Timer { Interval = 50 });
-            timer.Tick += delegate
-            {
-                Form shown = (Form)typeof(FileDialog).GetField("form", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
-                if (shown == null || !shown.Visible) return;
-                timer.Dispose();
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = path;
-                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
-            };
-            timer.Start();
-        }
-
         private static void Tool(MainForm form, string key)
         {
             UltraToolbarsManager toolbars = Get<UltraToolbarsManager>(form, "ultraToolbarsManager1");

@@ -137,7 +137,7 @@ namespace CardioData.Tests
         /// <summary>Picks the photo through the dialog's button and its file dialog, as a user does.</summary>
         private static void PickPhoto(Form dlg, string path)
         {
-            MediaJobsTests.AnswerFileDialog(Get<OpenFileDialog>(dlg, "ofdSelectPatientsImage"), path);
+            AnswerFileDialog(Get<OpenFileDialog>(dlg, "ofdSelectPatientsImage"), path);
             Call(dlg, "ubSelectPatientImage_Click", dlg, EventArgs.Empty);
         }
 

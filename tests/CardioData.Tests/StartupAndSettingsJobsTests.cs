@@ -110,7 +110,7 @@ namespace CardioData.Tests
                 {
                     Get<UltraTextEditor>(dlg, "ultraTextEditorSurname").Text = "Δημητρίου";
                     Get<UltraComboEditor>(dlg, "ultraComboEditorNomos").SelectedIndex = 3;
-                    MediaJobsTests.AnswerFileDialog(Get<OpenFileDialog>(dlg, "ofdSelectLogo"), picked);
+                    AnswerFileDialog(Get<OpenFileDialog>(dlg, "ofdSelectLogo"), picked);
                     Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); });
                     Call(dlg, "ubSelectImage_Click", dlg, EventArgs.Empty);
                     inDialog = (Get<UltraPictureBox>(dlg, "ultraPictureBoxLogo").Image as Image)?.Size ?? Size.Empty;
