@@ -80,6 +80,10 @@ namespace CardioData.WinForms
 
         private bool CheckIfFileExists(string name)
         {
+            if (name.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0)
+            {
+                return true;
+            }
             DirectoryInfo directoryInfo = new DirectoryInfo(directoryPath);
             // No separator is added before the extension, so any dot belongs in fileExtension. For
             // example, "C:\Data", "scan" and ".xml" give "C:\Data\scan.xml".
