@@ -85,6 +85,10 @@ namespace CardioData.WinForms
         {
           
 
+            if (name.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0)
+            {
+                return true;
+            }
             DirectoryInfo dir = new DirectoryInfo(directoryPath);
             
             // The extension is appended as is, so it must carry its dot: "C:\img", "scan" and
