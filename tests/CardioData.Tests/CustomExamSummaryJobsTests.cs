@@ -18,8 +18,8 @@ using static CardioData.Tests.TestSupport;
 namespace CardioData.Tests
 {
     /// <summary>
-    /// Custom exams and their fields (J-CUS-*, J-FLD-*), the patient summary (J-SUM-*) and the
-    /// custom reports (J-RPT-*), from MainForm's ribbon, tabs and buttons.
+    /// Custom exams and their fields, the patient summary and the
+    /// custom reports, from MainForm's ribbon, tabs and buttons.
     /// </summary>
     public class CustomExamSummaryJobsTests
     {

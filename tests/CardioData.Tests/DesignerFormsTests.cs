@@ -15,7 +15,7 @@ namespace CardioData.Tests
     /// <summary>
     /// The forms whose designer code, fields and handlers were written from their callers and
     /// siblings: each opens from its own constructor, and the job that uses the written handlers
-    /// runs through them (the patient dialogs' risk-factor rule and clearing, J-PAT-INSERT/EDIT).
+    /// runs through them (the risk-factor rule and clearing of the new and edit patient dialogs).
     /// </summary>
     public class DesignerFormsTests
     {

@@ -11,7 +11,7 @@ using static CardioData.Tests.TestSupport;
 
 namespace CardioData.Tests
 {
-    /// <summary>J-ECH-*, J-COR-*, J-ANG-*: echocardiography, coronary angiography and angioplasty.</summary>
+    /// <summary>Echocardiography, coronary angiography and angioplasty.</summary>
     public class EchoAngioJobsTests
     {
         private static T C<T>(object owner, string name) { return Get<T>(owner, name); }

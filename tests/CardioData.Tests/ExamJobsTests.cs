@@ -234,7 +234,7 @@ namespace CardioData.Tests
         }
     }
 
-    /// <summary>J-EXM-* and J-BLD-*: the general clinical examination and the blood tests.</summary>
+    /// <summary>The general clinical examination and the blood tests.</summary>
     public class ExamJobsTests
     {
         private static T C<T>(object owner, string name) { return Get<T>(owner, name); }

@@ -16,7 +16,7 @@ using static CardioData.Tests.TestSupport;
 
 namespace CardioData.Tests
 {
-    /// <summary>J-TAM-*: the insurance funds ("Tameia"): their price lists, entries, doctors and claims.</summary>
+    /// <summary>The insurance funds ("Tameia"): their price lists, entries, doctors and claims.</summary>
     public class FundJobsTests
     {
         private const int OPAD = 1, TYDKY = 2, OAEE = 16;

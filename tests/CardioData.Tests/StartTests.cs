@@ -15,7 +15,7 @@ using static CardioData.Tests.TestSupport;
 
 namespace CardioData.Tests
 {
-    /// <summary>J-APP-START: Program.Main, the main window up to the licence refusal, and the start behind it.</summary>
+    /// <summary>The program's start: Program.Main, the main window up to the licence refusal, and the start behind it.</summary>
     public class StartTests
     {
         [Fact]

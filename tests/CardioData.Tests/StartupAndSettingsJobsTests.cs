@@ -19,7 +19,7 @@ using static CardioData.Tests.TestSupport;
 namespace CardioData.Tests
 {
     /// <summary>
-    /// J-APP-DOCPROMPT/REFRESH, J-DB-*, J-SET-*, J-ABT-*: the main window's start-up, database,
+    /// The main window's start-up (the doctor's data prompt, refresh), database,
     /// settings and about jobs, through the program's own entry points on a fresh database.
     /// </summary>
     public class StartupAndSettingsJobsTests

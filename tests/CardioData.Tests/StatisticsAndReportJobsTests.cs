@@ -19,7 +19,7 @@ using static CardioData.Tests.TestSupport;
 
 namespace CardioData.Tests
 {
-    /// <summary>J-STA-*: statistics forms; J-BLK-*: blank printouts; J-LEG-REPORTS: the older report forms.</summary>
+    /// <summary>The statistics forms, the blank printouts and the older report forms.</summary>
     public class StatisticsAndReportJobsTests
     {
         [Fact]

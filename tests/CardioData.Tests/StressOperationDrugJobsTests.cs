@@ -16,7 +16,7 @@ using static CardioData.Tests.TestSupport;
 namespace CardioData.Tests
 {
     /// <summary>
-    /// Stress tests (J-TK-*), cardiac operations (J-OP-*) and drug plans (J-RX-*), from MainForm's
+    /// Stress tests, cardiac operations and drug plans, from MainForm's
     /// ribbon and buttons, on a patient selected in the patient list.
     /// </summary>
     public class StressOperationDrugJobsTests

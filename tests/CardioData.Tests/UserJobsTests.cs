@@ -13,7 +13,7 @@ using static CardioData.Tests.TestSupport;
 
 namespace CardioData.Tests
 {
-    /// <summary>J-USR-*: the application users, from the ribbon of the main window.</summary>
+    /// <summary>The application users, from the ribbon of the main window.</summary>
     public class UserJobsTests : IDisposable
     {
         /// <summary>No test leaves a user logged in for the next.</summary>
