@@ -14,8 +14,6 @@ namespace CardioData.Tests
     /// <summary>Echocardiography, coronary angiography and angioplasty.</summary>
     public class EchoAngioJobsTests
     {
-        private static T C<T>(object owner, string name) { return Get<T>(owner, name); }
-
         /// <summary>
         /// The echo's fields: as for the blood tests, the shipped standard field (Sm, FieldSm, in the
         /// mitral annulus TDI tab) and one user-added extra field in the first user tab. Returns the extra field's ID.
@@ -45,7 +43,7 @@ namespace CardioData.Tests
         {
             Answer<CardioData.WinForms.InsertNewEntryOnDemand>(entry =>
             {
-                C<UltraTextEditor>(entry, "ultraTextEditorNewEntryName").Text = name;
+                Get<UltraTextEditor>(entry, "ultraTextEditorNewEntryName").Text = name;
                 Call(entry, "ultraButtonInsert_Click", entry, EventArgs.Empty);
                 entry.Close();
             });
@@ -80,11 +78,11 @@ namespace CardioData.Tests
 
             ExamJobs.Reply<InsertNewHxokardiografiki>(dlg =>
             {
-                C<UltraDateTimeEditor>(dlg, "udtExetasiDate").Value = new DateTime(2023, 6, 7);
-                C<UltraGrid>(dlg, "ugTDIMKDLV").Rows[0].Cells[3].Value = "52";
-                C<UltraGrid>(dlg, "ugUser1").Rows[0].Cells[3].Value = "-18";
-                C<UltraTextEditor>(dlg, "uteRemarks").Text = "ΚΑΛΗ ΣΥΣΤΟΛΗ";
-                C<UltraTextEditor>(dlg, "uteKinitikotitaToixwmatwn").Text = "ΦΥΣΙΟΛΟΓΙΚΗ";
+                Get<UltraDateTimeEditor>(dlg, "udtExetasiDate").Value = new DateTime(2023, 6, 7);
+                Get<UltraGrid>(dlg, "ugTDIMKDLV").Rows[0].Cells[3].Value = "52";
+                Get<UltraGrid>(dlg, "ugUser1").Rows[0].Cells[3].Value = "-18";
+                Get<UltraTextEditor>(dlg, "uteRemarks").Text = "ΚΑΛΗ ΣΥΣΤΟΛΗ";
+                Get<UltraTextEditor>(dlg, "uteKinitikotitaToixwmatwn").Text = "ΦΥΣΙΟΛΟΓΙΚΗ";
                 ExamJobs.AnswerDone();
                 Call(dlg, "ubInsertNewExetasi_Click", dlg, EventArgs.Empty);
             });
@@ -93,7 +91,7 @@ namespace CardioData.Tests
 
             string id = ExamJobs.Text(db, "select [ID] from [HxokardiografikesExetasisTbl] where [PatientID]=@p0 and [FieldSm]='52' and [HxoRemarks]='ΚΑΛΗ ΣΥΣΤΟΛΗ' and [Kinitikotita]='ΦΥΣΙΟΛΟΓΙΚΗ'", patient);
             Assert.Equal("-18", ExamJobs.Text(db, "select [FieldValue] from [ExtraFieldsValuesTbl] where [ExamID]=@p0 and [FieldExaminationID]=@p1", id, extra));
-            UltraTreeNode node = C<UltraTree>(form, "utHxokardiografikes").Nodes.Cast<UltraTreeNode>().Single();
+            UltraTreeNode node = Get<UltraTree>(form, "utHxokardiografikes").Nodes.Cast<UltraTreeNode>().Single();
             Assert.Equal(id, node.Key);
             Assert.Equal(new DateTime(2023, 6, 7).ToShortDateString(), node.Text);
         }
@@ -112,11 +110,11 @@ namespace CardioData.Tests
                 {
                     Answer<EditHXOHeaders>(headers =>
                     {
-                        C<UltraGrid>(headers, "ugEpikefalides").Rows[18].Cells[0].Value = "ΠΑΡΑΜΟΡΦΩΣΗ";
+                        Get<UltraGrid>(headers, "ugEpikefalides").Rows[18].Cells[0].Value = "ΠΑΡΑΜΟΡΦΩΣΗ";
                         Call(headers, "ubEditHxoHeaders_Click", headers, EventArgs.Empty);
                     });
                     Call(dlg, "ubEditHxoHeaders_Click", dlg, EventArgs.Empty);
-                    tabText = C<Infragistics.Win.UltraWinTabControl.UltraTabControl>(dlg, "utcHxokardiografikes").Tabs["tpUser1"].Text;
+                    tabText = Get<Infragistics.Win.UltraWinTabControl.UltraTabControl>(dlg, "utcHxokardiografikes").Tabs["tpUser1"].Text;
                     dlg.Close();
                 });
                 Assert.Empty(ExamJobs.Tool(form, "InsertNewHKG"));
@@ -145,7 +143,7 @@ namespace CardioData.Tests
 
             ExamJobs.Reply<EditHxokardiografiki>(dlg =>
             {
-                UltraGrid tdi = C<UltraGrid>(dlg, "ugTDIMKDLV"), user1 = C<UltraGrid>(dlg, "ugUser1");
+                UltraGrid tdi = Get<UltraGrid>(dlg, "ugTDIMKDLV"), user1 = Get<UltraGrid>(dlg, "ugUser1");
                 Assert.Equal("50", tdi.Rows[0].Cells[3].Value);
                 Assert.Equal("-20", user1.Rows[0].Cells[3].Value);
                 tdi.Rows[0].Cells[3].Value = "55";
@@ -177,7 +175,7 @@ namespace CardioData.Tests
 
             Assert.Equal(kept.ToString(), ExamJobs.Text(db, "select group_concat([ID]) from [HxokardiografikesExetasisTbl]"));
             Assert.Equal(kept.ToString(), ExamJobs.Text(db, "select group_concat([ExamID]) from [ExtraFieldsValuesTbl]"));
-            Assert.Equal(new[] { kept.ToString() }, C<UltraTree>(form, "utHxokardiografikes").Nodes.Cast<UltraTreeNode>().Select(n => n.Key));
+            Assert.Equal(new[] { kept.ToString() }, Get<UltraTree>(form, "utHxokardiografikes").Nodes.Cast<UltraTreeNode>().Select(n => n.Key));
         }
 
         [Fact]
@@ -191,12 +189,12 @@ namespace CardioData.Tests
             MainForm form = ExamJobs.Select(patient);
             ExamJobs.CheckDates(form, "utHxokardiografikes", echo1, echo2);
 
-            UltraGrid tdi = C<UltraGrid>(form, "ugTDIMKDLV"), user1 = C<UltraGrid>(form, "ugUser1Hxo");
+            UltraGrid tdi = Get<UltraGrid>(form, "ugTDIMKDLV"), user1 = Get<UltraGrid>(form, "ugUser1Hxo");
             Assert.Equal(new object[] { "Sm", "50", "" }, new[] { 0, 1, 2 }.Select(c => tdi.Rows[0].Cells[c].Value));
             Assert.Equal(new object[] { "Strain", "-20", "-15" }, new[] { 0, 1, 2 }.Select(c => user1.Rows[0].Cells[c].Value));
 
             ExamJobs.CheckDates(form, "utHxokardiografikes", echo2);
-            C<UltraOptionSet>(form, "uosHxokardiografikesWhatToShow").CheckedIndex = 1;
+            Get<UltraOptionSet>(form, "uosHxokardiografikesWhatToShow").CheckedIndex = 1;
             Call(form, "uosHxokardiografikesWhatToShow_ValueChanged", form, EventArgs.Empty);
             Assert.True(tdi.Rows[0].Hidden);
             Assert.False(user1.Rows[0].Hidden);
@@ -235,18 +233,18 @@ namespace CardioData.Tests
 
             ExamJobs.Reply<InsertNewStefaniografia>(dlg =>
             {
-                C<UltraDateTimeEditor>(dlg, "udtExetasiDate").Value = new DateTime(2023, 8, 9);
-                C<UltraCheckEditor>(dlg, "uceStelexos").Checked = true;
-                C<UltraCheckEditor>(dlg, "uceStelexos_Eggis").Checked = true;
-                C<UltraNumericEditor>(dlg, "uneStelexos_Eggis").Value = 70;
+                Get<UltraDateTimeEditor>(dlg, "udtExetasiDate").Value = new DateTime(2023, 8, 9);
+                Get<UltraCheckEditor>(dlg, "uceStelexos").Checked = true;
+                Get<UltraCheckEditor>(dlg, "uceStelexos_Eggis").Checked = true;
+                Get<UltraNumericEditor>(dlg, "uneStelexos_Eggis").Value = 70;
                 AddEntry("LAD");
                 Call(dlg, "ubAddAggeio_Click", dlg, EventArgs.Empty);
                 AddEntry("DES");
                 Call(dlg, "ubAddStent_Click", dlg, EventArgs.Empty);
-                UltraGrid stents = C<UltraGrid>(dlg, "ugAggioplastiki");
+                UltraGrid stents = Get<UltraGrid>(dlg, "ugAggioplastiki");
                 Type(stents, 0, 0, "LAD");
                 Type(stents, 0, 1, "DES");
-                C<UltraTextEditor>(dlg, "uteRemarks").Text = "ΕΠΙΤΥΧΗΣ";
+                Get<UltraTextEditor>(dlg, "uteRemarks").Text = "ΕΠΙΤΥΧΗΣ";
                 ExamJobs.AnswerDone();
                 Call(dlg, "ubInsertNewExetasi_Click", dlg, EventArgs.Empty);
             });
@@ -256,7 +254,7 @@ namespace CardioData.Tests
             int lad = EntryID(db, Program.TYPE_OF_ENTRY_LISTS.AGGEIA, "LAD"), des = EntryID(db, Program.TYPE_OF_ENTRY_LISTS.STENT, "DES");
             string id = ExamJobs.Text(db, "select [ID] from [StefaniografiesTbl] where [PatientID]=@p0 and [StelexosEggisExists]=1 and [StelexosEggisStenosi]=70 and [Remarks]='ΕΠΙΤΥΧΗΣ'", patient);
             Assert.Equal("" + lad + Program.ID_DELIMETER + des + Program.ID_DELIMETER, ExamJobs.Text(db, "select [Aggeioplastiki] from [StefaniografiesTbl] where [ID]=@p0", id));
-            UltraTreeNode node = C<UltraTree>(form, "utStefaniografies").Nodes.Cast<UltraTreeNode>().Single();
+            UltraTreeNode node = Get<UltraTree>(form, "utStefaniografies").Nodes.Cast<UltraTreeNode>().Single();
             Assert.Equal(id, node.Key);
             Assert.Equal(new DateTime(2023, 8, 9).ToShortDateString(), node.Text);
         }
@@ -272,10 +270,10 @@ namespace CardioData.Tests
 
             ExamJobs.Reply<EditStefaniografia>(dlg =>
             {
-                Assert.Equal("ΑΡΧΙΚΗ", C<UltraTextEditor>(dlg, "uteRemarks").Text);
-                Assert.Equal(50, Convert.ToInt32(C<UltraNumericEditor>(dlg, "uneStelexos_Eggis").Value));
-                C<UltraNumericEditor>(dlg, "uneStelexos_Eggis").Value = 80;
-                C<UltraTextEditor>(dlg, "uteRemarks").Text = "ΕΠΑΝΕΛΕΓΧΟΣ";
+                Assert.Equal("ΑΡΧΙΚΗ", Get<UltraTextEditor>(dlg, "uteRemarks").Text);
+                Assert.Equal(50, Convert.ToInt32(Get<UltraNumericEditor>(dlg, "uneStelexos_Eggis").Value));
+                Get<UltraNumericEditor>(dlg, "uneStelexos_Eggis").Value = 80;
+                Get<UltraTextEditor>(dlg, "uteRemarks").Text = "ΕΠΑΝΕΛΕΓΧΟΣ";
                 Call(dlg, "ubInsertNewExetasi_Click", dlg, EventArgs.Empty);
                 dlg.Close();
             });
@@ -300,7 +298,7 @@ namespace CardioData.Tests
             Assert.Empty(ExamJobs.Tool(form, "DeleteStefaniografies"));
 
             Assert.Equal(kept.ToString(), ExamJobs.Text(db, "select group_concat([ID]) from [StefaniografiesTbl]"));
-            Assert.Equal(new[] { kept.ToString() }, C<UltraTree>(form, "utStefaniografies").Nodes.Cast<UltraTreeNode>().Select(n => n.Key));
+            Assert.Equal(new[] { kept.ToString() }, Get<UltraTree>(form, "utStefaniografies").Nodes.Cast<UltraTreeNode>().Select(n => n.Key));
         }
 
         [Fact]
@@ -313,14 +311,14 @@ namespace CardioData.Tests
             MainForm form = ExamJobs.Select(patient);
             ExamJobs.CheckDates(form, "utStefaniografies", stef1, stef2);
 
-            UltraGrid grid = C<UltraGrid>(form, "ugStefaniografies");
+            UltraGrid grid = Get<UltraGrid>(form, "ugStefaniografies");
             Assert.Equal(3, grid.DisplayLayout.Bands[0].Columns.Count);
             Dictionary<string, object> second = ExamJobs.Column(grid, 2);
             Assert.Contains("Εγγύς: 60", (string)second.Values.First(v => ((string)v).Contains("Εγγύς")));
             Assert.Equal("ΣΤΑΘΕΡΗ", second["Παρατηρήσεις"]);
 
             ExamJobs.CheckDates(form, "utStefaniografies", stef1);
-            C<UltraOptionSet>(form, "uosStefaniografiesWhatToShow").CheckedIndex = 1;
+            Get<UltraOptionSet>(form, "uosStefaniografiesWhatToShow").CheckedIndex = 1;
             Call(form, "uosStefaniografiesWhatToShow_ValueChanged", form, EventArgs.Empty);
             UltraGridRow remarks = grid.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells[0].Value == "Παρατηρήσεις");
             Assert.True(remarks.Hidden);
@@ -358,7 +356,7 @@ namespace CardioData.Tests
 
             ExamJobs.Reply<InsertNewAggeioplastiki>(dlg =>
             {
-                C<UltraDateTimeEditor>(dlg, "udteAggeioDate").Value = new DateTime(2023, 9, 10);
+                Get<UltraDateTimeEditor>(dlg, "udteAggeioDate").Value = new DateTime(2023, 9, 10);
                 AddEntry("ΜΗΡΙΑΙΑ");
                 Call(dlg, "ubInsertNewOdo_Click", dlg, EventArgs.Empty);
                 AddEntry("ΣΤΗΘΑΓΧΗ");
@@ -374,20 +372,20 @@ namespace CardioData.Tests
 
                 // The drop-downs list the new entries; the user checks them.
                 Call(dlg, "uddbOdosProspelasis_DroppingDown", dlg, new System.ComponentModel.CancelEventArgs());
-                C<UltraTree>(dlg, "utOdos").Nodes[0].CheckedState = System.Windows.Forms.CheckState.Checked;
+                Get<UltraTree>(dlg, "utOdos").Nodes[0].CheckedState = System.Windows.Forms.CheckState.Checked;
                 Call(dlg, "uddbEndixi_DroppingDown", dlg, new System.ComponentModel.CancelEventArgs());
-                C<UltraTree>(dlg, "utEndeixi").Nodes[0].CheckedState = System.Windows.Forms.CheckState.Checked;
-                C<UltraNumericEditor>(dlg, "uneAggeia").Value = 1;
-                C<UltraNumericEditor>(dlg, "uneStenosis").Value = 1;
+                Get<UltraTree>(dlg, "utEndeixi").Nodes[0].CheckedState = System.Windows.Forms.CheckState.Checked;
+                Get<UltraNumericEditor>(dlg, "uneAggeia").Value = 1;
+                Get<UltraNumericEditor>(dlg, "uneStenosis").Value = 1;
                 Call(dlg, "uddbEntopisi_DroppingDown", dlg, new System.ComponentModel.CancelEventArgs());
-                C<UltraTree>(dlg, "utEntopisi").Nodes[0].CheckedState = System.Windows.Forms.CheckState.Checked;
-                C<UltraTextEditor>(dlg, "uteArxikiStenosi").Text = "90%";
-                C<UltraTextEditor>(dlg, "uteYpoleimatikiStenosi").Text = "0%";
-                UltraGrid kathetires = C<UltraGrid>(dlg, "ugKathetires");
+                Get<UltraTree>(dlg, "utEntopisi").Nodes[0].CheckedState = System.Windows.Forms.CheckState.Checked;
+                Get<UltraTextEditor>(dlg, "uteArxikiStenosi").Text = "90%";
+                Get<UltraTextEditor>(dlg, "uteYpoleimatikiStenosi").Text = "0%";
+                UltraGrid kathetires = Get<UltraGrid>(dlg, "ugKathetires");
                 Type(kathetires, 0, 0, "JL4");
                 Type(kathetires, 0, 1, "NC 3.0");
                 Type(kathetires, 0, 4, "DES");
-                C<UltraTextEditor>(dlg, "uteRemarks").Text = "ΧΩΡΙΣ ΕΠΙΠΛΟΚΕΣ";
+                Get<UltraTextEditor>(dlg, "uteRemarks").Text = "ΧΩΡΙΣ ΕΠΙΠΛΟΚΕΣ";
                 ExamJobs.AnswerDone();
                 Call(dlg, "ubInsertNewExetasi_Click", dlg, EventArgs.Empty);
             });
@@ -406,7 +404,7 @@ namespace CardioData.Tests
             Assert.StartsWith(EntryID(db, Program.TYPE_OF_ENTRY_LISTS.TYPOS_KATHETIRA_AGGEIOPLASTIKHS, "JL4") + "|"
                 + EntryID(db, Program.TYPE_OF_ENTRY_LISTS.MPALONIA_AGGEIOPLASTIKHS, "NC 3.0") + "|||"
                 + EntryID(db, Program.TYPE_OF_ENTRY_LISTS.STENT, "DES") + "|", details);
-            Assert.Equal(id, C<UltraTree>(form, "utAggeioplastikes").Nodes.Cast<UltraTreeNode>().Single().Key);
+            Assert.Equal(id, Get<UltraTree>(form, "utAggeioplastikes").Nodes.Cast<UltraTreeNode>().Single().Key);
         }
 
         [Fact]
@@ -420,10 +418,10 @@ namespace CardioData.Tests
 
             ExamJobs.Reply<EditAggeioplastiki>(dlg =>
             {
-                Assert.Equal("ΑΡΧΙΚΗ", C<UltraTextEditor>(dlg, "uteRemarks").Text);
-                Assert.Equal("80%", C<UltraTextEditor>(dlg, "uteArxikiStenosi").Text);
-                C<UltraTextEditor>(dlg, "uteArxikiStenosi").Text = "95%";
-                C<UltraTextEditor>(dlg, "uteRemarks").Text = "ΔΙΟΡΘΩΣΗ";
+                Assert.Equal("ΑΡΧΙΚΗ", Get<UltraTextEditor>(dlg, "uteRemarks").Text);
+                Assert.Equal("80%", Get<UltraTextEditor>(dlg, "uteArxikiStenosi").Text);
+                Get<UltraTextEditor>(dlg, "uteArxikiStenosi").Text = "95%";
+                Get<UltraTextEditor>(dlg, "uteRemarks").Text = "ΔΙΟΡΘΩΣΗ";
                 Call(dlg, "ubInsertNewExetasi_Click", dlg, EventArgs.Empty);
                 dlg.Close();
             });
@@ -450,7 +448,7 @@ namespace CardioData.Tests
 
             Assert.Equal(kept.ToString(), ExamJobs.Text(db, "select group_concat([ID]) from [AggeioplastikesTbl]"));
             Assert.Equal(kept.ToString(), ExamJobs.Text(db, "select group_concat([AggeioplastikiID]) from [StenwsisTbl]"));
-            Assert.Equal(new[] { kept.ToString() }, C<UltraTree>(form, "utAggeioplastikes").Nodes.Cast<UltraTreeNode>().Select(n => n.Key));
+            Assert.Equal(new[] { kept.ToString() }, Get<UltraTree>(form, "utAggeioplastikes").Nodes.Cast<UltraTreeNode>().Select(n => n.Key));
         }
 
         [Fact]
@@ -463,7 +461,7 @@ namespace CardioData.Tests
             MainForm form = ExamJobs.Select(patient);
             ExamJobs.CheckDates(form, "utAggeioplastikes", agg1, agg2);
 
-            UltraGrid grid = C<UltraGrid>(form, "ugAggeioplastikes");
+            UltraGrid grid = Get<UltraGrid>(form, "ugAggeioplastikes");
             Dictionary<string, object> first = ExamJobs.Column(grid, 1), second = ExamJobs.Column(grid, 2);
             Assert.StartsWith("1η ΣΤΕΝΩΣΗ", (string)first["Στενώσεις"]);
             Assert.Contains("80%", (string)first["Στενώσεις"]);
@@ -471,7 +469,7 @@ namespace CardioData.Tests
             Assert.Equal("ΚΑΛΟ ΑΠΟΤΕΛΕΣΜΑ", second["Παρατηρήσεις"]);
 
             ExamJobs.CheckDates(form, "utAggeioplastikes", agg1);
-            C<UltraOptionSet>(form, "uosAggeioplastikesWhatToShow").CheckedIndex = 1;
+            Get<UltraOptionSet>(form, "uosAggeioplastikesWhatToShow").CheckedIndex = 1;
             Call(form, "uosAggeioplastikesWhatToShow_ValueChanged", form, EventArgs.Empty);
             Assert.True(grid.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells[0].Value == "Παρατηρήσεις").Hidden);
             Assert.False(grid.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells[0].Value == "Στενώσεις").Hidden);

@@ -237,8 +237,6 @@ namespace CardioData.Tests
     /// <summary>The general clinical examination and the blood tests.</summary>
     public class ExamJobsTests
     {
-        private static T C<T>(object owner, string name) { return Get<T>(owner, name); }
-
         [Fact]
         public void InsertNewExamWritesEveryTabAndListsTheDate()
         {
@@ -250,38 +248,38 @@ namespace CardioData.Tests
             ExamJobs.Reply<InsertNewExamination>(dlg =>
             {
                 // The first tabs, present illness and general appearance, as the user sees them.
-                Func<string, string, Control> onTab = (tab, name) => C<Control>(dlg, tab).Controls.Find(name, true).Single();
+                Func<string, string, Control> onTab = (tab, name) => Get<Control>(dlg, tab).Controls.Find(name, true).Single();
                 ((UltraDateTimeEditor)onTab("ultraTabPageControl4", "udteProseleusiDate")).Value = new DateTime(2023, 4, 5);
                 onTab("ultraTabPageControl4", "uteParousaNososRemarks").Text = "ΙΣΤΟΡΙΚΟ";
                 Answer<InsertNewEntryOnDemand>(entry =>
                 {
-                    C<UltraTextEditor>(entry, "ultraTextEditorNewEntryName").Text = "ΠΡΟΚΑΡΔΙΑ ΑΛΓΗ";
+                    Get<UltraTextEditor>(entry, "ultraTextEditorNewEntryName").Text = "ΠΡΟΚΑΡΔΙΑ ΑΛΓΗ";
                     Call(entry, "ultraButtonInsert_Click", entry, EventArgs.Empty);
                     entry.Close();
                 });
                 ((Button)onTab("ultraTabPageControl4", "ubAitiesProseleusis_InsertNew")).PerformClick();
                 ((Button)onTab("ultraTabPageControl4", "uddbAitiesProseleusis")).PerformClick();
-                C<UltraTree>(dlg, "utAitiesProseleusis").Nodes[0].CheckedState = CheckState.Checked;
+                Get<UltraTree>(dlg, "utAitiesProseleusis").Nodes[0].CheckedState = CheckState.Checked;
                 onTab("ultraTabPageControl5", "uteEmfanisiRemarks").Text = "ΩΧΡΟΣ";
-                C<UltraNumericEditor>(dlg, "uneEmfanisi_Ypsos").Value = 178;
-                C<UltraNumericEditor>(dlg, "uneAntikeimeniki_SyxnotitaArtiriakouSfigmou").Value = 72;
-                C<UltraNumericEditor>(dlg, "uneArtiriakiPiesi_Systoliki").Value = 135;
-                C<UltraTextEditor>(dlg, "uteDermaAkraOidimaRemarks").Text = "ΔΕΡΜΑ";
-                C<UltraTextEditor>(dlg, "uteAnapneustikoRemarks").Text = "ΑΝΑΠΝΕΥΣΤΙΚΟ";
-                C<UltraTextEditor>(dlg, "uteKardiakiRemarks").Text = "ΚΑΡΔΙΑΚΗ";
-                C<UltraTextEditor>(dlg, "uteKoiliaRemarks").Text = "ΚΟΙΛΙΑ";
-                C<UltraTextEditor>(dlg, "uteHlektrokardiografimaRemarks").Text = "ΗΚΓ";
-                C<UltraTextEditor>(dlg, "uteAAIRemarks").Text = "ΑΑΙ";
-                C<UltraTextEditor>(dlg, "ute24WRHRemarks").Text = "ΡΥΘΜΟΣ";
-                C<UltraNumericEditor>(dlg, "uneHOLTER_24w_S").Value = 128;
-                C<UltraTextEditor>(dlg, "uteAktinografiaRemarks").Text = "ΑΚΤΙΝΟΓΡΑΦΙΑ";
-                C<UltraTextEditor>(dlg, "uteHolterRemarks").Text = "HOLTER";
-                C<UltraTextEditor>(dlg, "uteDiagnosiRemarks").Text = "ΔΙΑΓΝΩΣΗ";
-                C<UltraOptionSet>(dlg, "uosKardiakiS3").CheckedIndex = 0;
+                Get<UltraNumericEditor>(dlg, "uneEmfanisi_Ypsos").Value = 178;
+                Get<UltraNumericEditor>(dlg, "uneAntikeimeniki_SyxnotitaArtiriakouSfigmou").Value = 72;
+                Get<UltraNumericEditor>(dlg, "uneArtiriakiPiesi_Systoliki").Value = 135;
+                Get<UltraTextEditor>(dlg, "uteDermaAkraOidimaRemarks").Text = "ΔΕΡΜΑ";
+                Get<UltraTextEditor>(dlg, "uteAnapneustikoRemarks").Text = "ΑΝΑΠΝΕΥΣΤΙΚΟ";
+                Get<UltraTextEditor>(dlg, "uteKardiakiRemarks").Text = "ΚΑΡΔΙΑΚΗ";
+                Get<UltraTextEditor>(dlg, "uteKoiliaRemarks").Text = "ΚΟΙΛΙΑ";
+                Get<UltraTextEditor>(dlg, "uteHlektrokardiografimaRemarks").Text = "ΗΚΓ";
+                Get<UltraTextEditor>(dlg, "uteAAIRemarks").Text = "ΑΑΙ";
+                Get<UltraTextEditor>(dlg, "ute24WRHRemarks").Text = "ΡΥΘΜΟΣ";
+                Get<UltraNumericEditor>(dlg, "uneHOLTER_24w_S").Value = 128;
+                Get<UltraTextEditor>(dlg, "uteAktinografiaRemarks").Text = "ΑΚΤΙΝΟΓΡΑΦΙΑ";
+                Get<UltraTextEditor>(dlg, "uteHolterRemarks").Text = "HOLTER";
+                Get<UltraTextEditor>(dlg, "uteDiagnosiRemarks").Text = "ΔΙΑΓΝΩΣΗ";
+                Get<UltraOptionSet>(dlg, "uosKardiakiS3").CheckedIndex = 0;
                 // "New exam with a cleared form": the form clears and stays open.
                 Answer<MessageBoxChoices>(mb => { mb.ultraOptionSetChoices.CheckedIndex = 2; Call(mb, "ubContinue_Click", mb, EventArgs.Empty); });
                 Call(dlg, "ubInsert_Click", dlg, EventArgs.Empty);
-                cleared = C<UltraTextEditor>(dlg, "uteKoiliaRemarks").Text == "" && C<UltraOptionSet>(dlg, "uosKardiakiS3").CheckedIndex == 1;
+                cleared = Get<UltraTextEditor>(dlg, "uteKoiliaRemarks").Text == "" && Get<UltraOptionSet>(dlg, "uosKardiakiS3").CheckedIndex == 1;
                 dlg.Close();
             });
             Assert.Empty(ExamJobs.Tool(form, "InsertNewExam"));
@@ -298,7 +296,7 @@ namespace CardioData.Tests
                 Assert.Equal(expected[i], ExamJobs.Text(db, "select [" + columns[i] + "] from [ExaminationsTbl] where [PatientID]=@p0", patient));
             Assert.Equal("0", ExamJobs.Text(db, "select [KARDIAKH_EXETASI_S3] from [ExaminationsTbl] where [PatientID]=@p0", patient));
             Assert.True(cleared);
-            UltraTree tree = C<UltraTree>(form, "utExaminations");
+            UltraTree tree = Get<UltraTree>(form, "utExaminations");
             Assert.Equal(new DateTime(2023, 4, 5).ToShortDateString(), tree.Nodes.Cast<UltraTreeNode>().Single().Text);
         }
 
@@ -311,10 +309,10 @@ namespace CardioData.Tests
 
             ExamJobs.Reply<InsertNewExamination>(dlg =>
             {
-                C<UltraCheckEditor>(dlg, "uceUseAppointment").Checked = true;
+                Get<UltraCheckEditor>(dlg, "uceUseAppointment").Checked = true;
                 Answer<CardioData.WinForms.InnAppointments.InsertNewAppointment>(app =>
                 {
-                    C<UltraTextEditor>(app, "uteSubject").Text = "ΕΠΑΝΕΞΕΤΑΣΗ";
+                    Get<UltraTextEditor>(app, "uteSubject").Text = "ΕΠΑΝΕΞΕΤΑΣΗ";
                     Call(app, "ubInsertAppointment_Click", app, EventArgs.Empty);
                 });
                 Call(dlg, "ubInsertNewAppointment_Click", dlg, EventArgs.Empty);
@@ -339,8 +337,8 @@ namespace CardioData.Tests
 
             ExamJobs.Reply<EditExamination>(dlg =>
             {
-                Assert.Equal("ΠΑΛΙΟ", C<UltraTextEditor>(dlg, "uteKoiliaRemarks").Text);
-                C<UltraTextEditor>(dlg, "uteKoiliaRemarks").Text = "ΜΑΛΑΚΗ";
+                Assert.Equal("ΠΑΛΙΟ", Get<UltraTextEditor>(dlg, "uteKoiliaRemarks").Text);
+                Get<UltraTextEditor>(dlg, "uteKoiliaRemarks").Text = "ΜΑΛΑΚΗ";
                 Call(dlg, "ubInsert_Click", dlg, EventArgs.Empty);
                 dlg.Close();
             });
@@ -349,7 +347,7 @@ namespace CardioData.Tests
 
             Assert.Equal(new[] { "Η επεξεργασία των στοιχείων της εξέτασης \nολοκληρώθηκε επιτυχώς." }, shown);
             Assert.Equal("ΜΑΛΑΚΗ", ExamJobs.Text(db, "select [KoiliaRemarks] from [ExaminationsTbl] where [ID]=@p0", exam));
-            Assert.Equal("ΜΑΛΑΚΗ", ExamJobs.Column(C<UltraGrid>(form, "ugKoilia"), 1).Values.Last());
+            Assert.Equal("ΜΑΛΑΚΗ", ExamJobs.Column(Get<UltraGrid>(form, "ugKoilia"), 1).Values.Last());
         }
 
         [Fact]
@@ -366,7 +364,7 @@ namespace CardioData.Tests
             Assert.Empty(ExamJobs.Tool(form, "DeleteExamination"));
 
             Assert.Equal(kept.ToString(), ExamJobs.Text(db, "select group_concat([ID]) from [ExaminationsTbl]"));
-            Assert.Equal(new[] { kept.ToString() }, C<UltraTree>(form, "utExaminations").Nodes.Cast<UltraTreeNode>().Select(n => n.Key));
+            Assert.Equal(new[] { kept.ToString() }, Get<UltraTree>(form, "utExaminations").Nodes.Cast<UltraTreeNode>().Select(n => n.Key));
         }
 
         [Fact]
@@ -377,28 +375,28 @@ namespace CardioData.Tests
             int exam1 = ExamJobs.InsertExam(db, patient, new DateTime(2020, 1, 10), "Ypsos", 180, "Varos", 80.0, "PERIFERIKES_Thesi1", 2);
             int exam2 = ExamJobs.InsertExam(db, patient, new DateTime(2021, 3, 5), "Ypsos", 181, "PERIFERIKES_Thesi1", -1, "KoiliaRemarks", "ΜΑΛΑΚΗ");
             MainForm form = ExamJobs.Select(patient);
-            Assert.Equal(2, C<UltraTree>(form, "utExaminations").Nodes.Count);
+            Assert.Equal(2, Get<UltraTree>(form, "utExaminations").Nodes.Count);
             ExamJobs.CheckDates(form, "utExaminations", exam1, exam2);
 
-            UltraGrid swmatometrika = C<UltraGrid>(form, "ugSwmatometrika");
+            UltraGrid swmatometrika = Get<UltraGrid>(form, "ugSwmatometrika");
             Assert.Equal(3, swmatometrika.DisplayLayout.Bands[0].Columns.Count);
             Assert.Equal("Ύψος", swmatometrika.Rows[0].Cells[0].Value);
             Assert.Equal("180", swmatometrika.Rows[0].Cells[1].Value);
             Assert.Equal("181", swmatometrika.Rows[0].Cells[2].Value);
-            Assert.Equal("ΜΑΛΑΚΗ", ExamJobs.Column(C<UltraGrid>(form, "ugKoilia"), 2).Values.Last());
+            Assert.Equal("ΜΑΛΑΚΗ", ExamJobs.Column(Get<UltraGrid>(form, "ugKoilia"), 2).Values.Last());
 
             // Show filled rows only: the empty WHR row is hidden, the height row stays.
-            C<UltraOptionSet>(form, "uosExamWhatToShow").CheckedIndex = 1;
+            Get<UltraOptionSet>(form, "uosExamWhatToShow").CheckedIndex = 1;
             Call(form, "uosExamWhatToShow_ValueChanged", form, EventArgs.Empty);
             Assert.False(swmatometrika.Rows[0].Hidden);
             Assert.True(swmatometrika.Rows[3].Hidden);
 
             // The pulse figure shows the first exam and steps to the second.
-            Infragistics.Win.Misc.UltraLabel label = C<Infragistics.Win.Misc.UltraLabel>(form, "ulSfixeis");
+            Infragistics.Win.Misc.UltraLabel label = Get<Infragistics.Win.Misc.UltraLabel>(form, "ulSfixeis");
             Assert.StartsWith("1/2", label.Text);
             Call(form, "ubSfixeisNext_Click", form, EventArgs.Empty);
             Assert.StartsWith("2/2", label.Text);
-            Assert.False(C<Control>(form, "ubSfixeisNext").Enabled);
+            Assert.False(Get<Control>(form, "ubSfixeisNext").Enabled);
             Call(form, "ubSfixeisPrevious_Click", form, EventArgs.Empty);
             Assert.StartsWith("1/2", label.Text);
         }
@@ -436,10 +434,10 @@ namespace CardioData.Tests
 
             ExamJobs.Reply<InsertNewExetasiAimatos>(dlg =>
             {
-                C<UltraDateTimeEditor>(dlg, "udtExetasiDate").Value = new DateTime(2023, 2, 3);
-                C<UltraGrid>(dlg, "ugGenikiAimatos").Rows[0].Cells[3].Value = "14,2";
-                C<UltraGrid>(dlg, "ugLipidaimiko").Rows[0].Cells[3].Value = "210";
-                C<UltraTextEditor>(dlg, "uteRemarks").Text = "ΝΗΣΤΕΙΑ";
+                Get<UltraDateTimeEditor>(dlg, "udtExetasiDate").Value = new DateTime(2023, 2, 3);
+                Get<UltraGrid>(dlg, "ugGenikiAimatos").Rows[0].Cells[3].Value = "14,2";
+                Get<UltraGrid>(dlg, "ugLipidaimiko").Rows[0].Cells[3].Value = "210";
+                Get<UltraTextEditor>(dlg, "uteRemarks").Text = "ΝΗΣΤΕΙΑ";
                 ExamJobs.AnswerDone();
                 Call(dlg, "ubInsertNewExetasi_Click", dlg, EventArgs.Empty);
             });
@@ -448,7 +446,7 @@ namespace CardioData.Tests
 
             string id = ExamJobs.Text(db, "select [ID] from [ExetasisAimatosTbl] where [PatientID]=@p0 and [FieldHb]='14,2' and [AimatosRemarks]='ΝΗΣΤΕΙΑ'", patient);
             Assert.Equal("210", ExamJobs.Text(db, "select [FieldValue] from [ExtraFieldsValuesTbl] where [ExamID]=@p0 and [FieldExaminationID]=@p1", id, extra));
-            UltraTreeNode node = C<UltraTree>(form, "utExetasisAimatos").Nodes.Cast<UltraTreeNode>().Single();
+            UltraTreeNode node = Get<UltraTree>(form, "utExetasisAimatos").Nodes.Cast<UltraTreeNode>().Single();
             Assert.Equal(id, node.Key);
             Assert.Equal(new DateTime(2023, 2, 3).ToShortDateString(), node.Text);
         }
@@ -465,7 +463,7 @@ namespace CardioData.Tests
 
             ExamJobs.Reply<EditExetasiAimatos>(dlg =>
             {
-                UltraGrid geniki = C<UltraGrid>(dlg, "ugGenikiAimatos"), lipidaimiko = C<UltraGrid>(dlg, "ugLipidaimiko");
+                UltraGrid geniki = Get<UltraGrid>(dlg, "ugGenikiAimatos"), lipidaimiko = Get<UltraGrid>(dlg, "ugLipidaimiko");
                 Assert.Equal("13", geniki.Rows[0].Cells[3].Value);
                 Assert.Equal("190", lipidaimiko.Rows[0].Cells[3].Value);
                 geniki.Rows[0].Cells[3].Value = "12";
@@ -479,7 +477,7 @@ namespace CardioData.Tests
             Assert.Equal(new[] { "Η ενημέρωση των στοιχείων της εξέτασης αίματος\nολοκληρώθηκε επιτυχώς!" }, shown);
             Assert.Equal("12", ExamJobs.Text(db, "select [FieldHb] from [ExetasisAimatosTbl] where [ID]=@p0", test));
             Assert.Equal("230", ExamJobs.Text(db, "select group_concat([FieldValue]) from [ExtraFieldsValuesTbl] where [ExamID]=@p0", test));
-            Assert.Equal(test.ToString(), C<UltraTree>(form, "utExetasisAimatos").Nodes.Cast<UltraTreeNode>().Single().Key);
+            Assert.Equal(test.ToString(), Get<UltraTree>(form, "utExetasisAimatos").Nodes.Cast<UltraTreeNode>().Single().Key);
         }
 
         [Fact]
@@ -498,7 +496,7 @@ namespace CardioData.Tests
 
             Assert.Equal(kept.ToString(), ExamJobs.Text(db, "select group_concat([ID]) from [ExetasisAimatosTbl]"));
             Assert.Equal(kept.ToString(), ExamJobs.Text(db, "select group_concat([ExamID]) from [ExtraFieldsValuesTbl]"));
-            Assert.Equal(new[] { kept.ToString() }, C<UltraTree>(form, "utExetasisAimatos").Nodes.Cast<UltraTreeNode>().Select(n => n.Key));
+            Assert.Equal(new[] { kept.ToString() }, Get<UltraTree>(form, "utExetasisAimatos").Nodes.Cast<UltraTreeNode>().Select(n => n.Key));
         }
 
         [Fact]
@@ -512,14 +510,14 @@ namespace CardioData.Tests
             MainForm form = ExamJobs.Select(patient);
             ExamJobs.CheckDates(form, "utExetasisAimatos", test1, test2);
 
-            UltraGrid geniki = C<UltraGrid>(form, "ugGenikiAimatos"), lipidaimiko = C<UltraGrid>(form, "ugLipidaimiko");
+            UltraGrid geniki = Get<UltraGrid>(form, "ugGenikiAimatos"), lipidaimiko = Get<UltraGrid>(form, "ugLipidaimiko");
             Assert.Equal(3, geniki.DisplayLayout.Bands[0].Columns.Count);
             Assert.Equal(new object[] { "Hb", "13", "" }, new[] { 0, 1, 2 }.Select(c => geniki.Rows[0].Cells[c].Value));
             Assert.Equal(new object[] { "Χοληστερίνη", "190", "230" }, new[] { 0, 1, 2 }.Select(c => lipidaimiko.Rows[0].Cells[c].Value));
 
             // Only the second test: its haemoglobin is empty, so "filled rows only" hides the row.
             ExamJobs.CheckDates(form, "utExetasisAimatos", test2);
-            C<UltraOptionSet>(form, "uosExetasisAimatosWhatToShow").CheckedIndex = 1;
+            Get<UltraOptionSet>(form, "uosExetasisAimatosWhatToShow").CheckedIndex = 1;
             Call(form, "uosExetasisAimatosWhatToShow_ValueChanged", form, EventArgs.Empty);
             Assert.True(geniki.Rows[0].Hidden);
             Assert.False(lipidaimiko.Rows[0].Hidden);
