@@ -564,7 +564,7 @@ namespace CardioData.WinForms
             }
             else
             {
-                pbPatientImage.Image = (int)pr["Sex"] == 0 ? Properties.Resources.Patient128 : Properties.Resources.PatientFemale128;
+                pbPatientImage.Image = (int)pr["Sex"] == (int)Program.SEX.MALE ? Properties.Resources.Patient128 : Properties.Resources.PatientFemale128;
             }
         }
 

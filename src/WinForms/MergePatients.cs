@@ -329,7 +329,7 @@ namespace CardioData.WinForms
                 }
 
                 //Παρουσίαση του ασθενή με το αντίστοιχο εικονίδιο (Άντρας-Γυναίκα)
-                if ((int)row["Sex"] == (int)((int)Program.SEX.MALE))
+                if ((int)row["Sex"] == (int)Program.SEX.MALE)
                 {
                     node.Override.NodeAppearance.Image = Properties.Resources.MaleSign16;
                 }

@@ -239,7 +239,7 @@ namespace CardioData.WinForms.Tameia
                                 if ((string)dr["TypeOfExetasi"]==episkepsi)
                                 {
                                     //exetasi vrethike
-                                    posostoPasas+=(decimal)(double)((double)dr["KostosExetasis"]);
+                                    posostoPasas+=(decimal)(double)dr["KostosExetasis"];
                                 }
 
                             }
@@ -769,7 +769,7 @@ namespace CardioData.WinForms.Tameia
                                 if ((string)dr["TypeOfExetasi"]=="1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ")
                                 {
                                     //exetasi vrethike
-                                    posostoPasas+=(decimal)(double)((double)dr["KostosExetasis"]);
+                                    posostoPasas+=(decimal)(double)dr["KostosExetasis"];
                                 }
                             }
                         }
@@ -787,7 +787,7 @@ namespace CardioData.WinForms.Tameia
                               if ((string)dr["TypeOfExetasi"]=="1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ")
                               {
                                   //exetasi vrethike
-                                  posostoPasas+=(decimal)(double)((double)dr["KostosExetasis"]);
+                                  posostoPasas+=(decimal)(double)dr["KostosExetasis"];
                               }
                           }
                       }
@@ -818,7 +818,7 @@ namespace CardioData.WinForms.Tameia
                                 if ((string)dr["TypeOfExetasi"]=="1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ")
                                 {
                                     //exetasi vrethike
-                                    posostoPasas+=(decimal)(double)((double)dr["KostosExetasis"]);
+                                    posostoPasas+=(decimal)(double)dr["KostosExetasis"];
                                 }
                             }
                         }
@@ -836,7 +836,7 @@ namespace CardioData.WinForms.Tameia
                               if ((string)dr["TypeOfExetasi"]=="1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ")
                               {
                                   //exetasi vrethike
-                                  posostoPasas+=(decimal)(double)((double)dr["KostosExetasis"]);
+                                  posostoPasas+=(decimal)(double)dr["KostosExetasis"];
                               }
                           }
                       }
@@ -866,7 +866,7 @@ namespace CardioData.WinForms.Tameia
                                 if ((string)dr["TypeOfExetasi"]=="2η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ")
                                 {
                                     //exetasi vrethike
-                                    posostoPasas+=(decimal)(double)((double)dr["KostosExetasis"]);
+                                    posostoPasas+=(decimal)(double)dr["KostosExetasis"];
                                 }
                             }
                         }
@@ -884,7 +884,7 @@ namespace CardioData.WinForms.Tameia
                               if ((string)dr["TypeOfExetasi"]=="2η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ")
                               {
                                   //exetasi vrethike
-                                  posostoPasas+=(decimal)(double)((double)dr["KostosExetasis"]);
+                                  posostoPasas+=(decimal)(double)dr["KostosExetasis"];
                               }
                           }
                       }
@@ -915,7 +915,7 @@ namespace CardioData.WinForms.Tameia
                                 if ((string)dr["TypeOfExetasi"]=="2η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ")
                                 {
                                     //exetasi vrethike
-                                    posostoPasas+=(decimal)(double)((double)dr["KostosExetasis"]);
+                                    posostoPasas+=(decimal)(double)dr["KostosExetasis"];
                                 }
                             }
                         }
@@ -933,7 +933,7 @@ namespace CardioData.WinForms.Tameia
                               if ((string)dr["TypeOfExetasi"]=="2η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ")
                               {
                                   //exetasi vrethike
-                                  posostoPasas+=(decimal)(double)((double)dr["KostosExetasis"]);
+                                  posostoPasas+=(decimal)(double)dr["KostosExetasis"];
                               }
                           }
                       }
@@ -963,7 +963,7 @@ namespace CardioData.WinForms.Tameia
                                 if ((string)dr["TypeOfExetasi"]=="ΕΠΙΣΚΕΨΗ ΜΕΤΑ ΤΗΝ 2η ΣΤΟ ΙΑΤΡΕΙΟ")
                                 {
                                     //exetasi vrethike
-                                    posostoPasas+=(decimal)(double)((double)dr["KostosExetasis"]);
+                                    posostoPasas+=(decimal)(double)dr["KostosExetasis"];
                                 }
                             }
                         }
@@ -981,7 +981,7 @@ namespace CardioData.WinForms.Tameia
                               if ((string)dr["TypeOfExetasi"]=="ΕΠΙΣΚΕΨΗ ΜΕΤΑ ΤΗΝ 2η ΣΤΟ ΙΑΤΡΕΙΟ")
                               {
                                   //exetasi vrethike
-                                  posostoPasas+=(decimal)(double)((double)dr["KostosExetasis"]);
+                                  posostoPasas+=(decimal)(double)dr["KostosExetasis"];
                               }
                           }
                       }
@@ -1012,7 +1012,7 @@ namespace CardioData.WinForms.Tameia
                                 if ((string)dr["TypeOfExetasi"]=="ΕΠΙΣΚΕΨΗ ΜΕΤΑ ΤΗΝ 2η ΣΤΟ ΙΑΤΡΕΙΟ")
                                 {
                                     //exetasi vrethike
-                                    posostoPasas+=(decimal)(double)((double)dr["KostosExetasis"]);
+                                    posostoPasas+=(decimal)(double)dr["KostosExetasis"];
                                 }
                             }
                         }
@@ -1030,7 +1030,7 @@ namespace CardioData.WinForms.Tameia
                               if ((string)dr["TypeOfExetasi"]=="ΕΠΙΣΚΕΨΗ ΜΕΤΑ ΤΗΝ 2η ΣΤΟ ΙΑΤΡΕΙΟ")
                               {
                                   //exetasi vrethike
-                                  posostoPasas+=(decimal)(double)((double)dr["KostosExetasis"]);
+                                  posostoPasas+=(decimal)(double)dr["KostosExetasis"];
                               }
                           }
                       }
@@ -1355,7 +1355,7 @@ namespace CardioData.WinForms.Tameia
                                 if ((string)dr["TypeOfExetasi"]=="1η ΕΠΙΣΚΕΨΗ ΚΑΤ ΟΙΚΟΝ")
                                 {
                                     //exetasi vrethike
-                                    posostoPasas+=(decimal)(double)((double)dr["KostosExetasis"]);
+                                    posostoPasas+=(decimal)(double)dr["KostosExetasis"];
                                 }
                             }
                         }
@@ -1373,7 +1373,7 @@ namespace CardioData.WinForms.Tameia
                               if ((string)dr["TypeOfExetasi"]=="1η ΕΠΙΣΚΕΨΗ ΚΑΤ ΟΙΚΟΝ")
                               {
                                   //exetasi vrethike
-                                  posostoPasas+=(decimal)(double)((double)dr["KostosExetasis"]);
+                                  posostoPasas+=(decimal)(double)dr["KostosExetasis"];
                               }
                           }
                       }
@@ -1404,7 +1404,7 @@ namespace CardioData.WinForms.Tameia
                                 if ((string)dr["TypeOfExetasi"]=="1η ΕΠΙΣΚΕΨΗ ΚΑΤ ΟΙΚΟΝ")
                                 {
                                     //exetasi vrethike
-                                    posostoPasas+=(decimal)(double)((double)dr["KostosExetasis"]);
+                                    posostoPasas+=(decimal)(double)dr["KostosExetasis"];
                                 }
                             }
                         }
@@ -1422,7 +1422,7 @@ namespace CardioData.WinForms.Tameia
                               if ((string)dr["TypeOfExetasi"]=="1η ΕΠΙΣΚΕΨΗ ΚΑΤ ΟΙΚΟΝ")
                               {
                                   //exetasi vrethike
-                                  posostoPasas+=(decimal)(double)((double)dr["KostosExetasis"]);
+                                  posostoPasas+=(decimal)(double)dr["KostosExetasis"];
                               }
                           }
                       }
@@ -1452,7 +1452,7 @@ namespace CardioData.WinForms.Tameia
                                 if ((string)dr["TypeOfExetasi"]=="2η ΕΠΙΣΚΕΨΗ ΚΑΤ ΟΙΚΟΝ")
                                 {
                                     //exetasi vrethike
-                                    posostoPasas+=(decimal)(double)((double)dr["KostosExetasis"]);
+                                    posostoPasas+=(decimal)(double)dr["KostosExetasis"];
                                 }
                             }
                         }
@@ -1470,7 +1470,7 @@ namespace CardioData.WinForms.Tameia
                               if ((string)dr["TypeOfExetasi"]=="2η ΕΠΙΣΚΕΨΗ ΚΑΤ ΟΙΚΟΝ")
                               {
                                   //exetasi vrethike
-                                  posostoPasas+=(decimal)(double)((double)dr["KostosExetasis"]);
+                                  posostoPasas+=(decimal)(double)dr["KostosExetasis"];
                               }
                           }
                       }
@@ -1501,7 +1501,7 @@ namespace CardioData.WinForms.Tameia
                                 if ((string)dr["TypeOfExetasi"]=="2η ΕΠΙΣΚΕΨΗ ΚΑΤ ΟΙΚΟΝ")
                                 {
                                     //exetasi vrethike
-                                    posostoPasas+=(decimal)(double)((double)dr["KostosExetasis"]);
+                                    posostoPasas+=(decimal)(double)dr["KostosExetasis"];
                                 }
                             }
                         }
@@ -1519,7 +1519,7 @@ namespace CardioData.WinForms.Tameia
                               if ((string)dr["TypeOfExetasi"]=="2η ΕΠΙΣΚΕΨΗ ΚΑΤ ΟΙΚΟΝ")
                               {
                                   //exetasi vrethike
-                                  posostoPasas+=(decimal)(double)((double)dr["KostosExetasis"]);
+                                  posostoPasas+=(decimal)(double)dr["KostosExetasis"];
                               }
                           }
                       }
@@ -1549,7 +1549,7 @@ namespace CardioData.WinForms.Tameia
                                 if ((string)dr["TypeOfExetasi"]=="ΕΠΙΣΚΕΨΗ ΜΕΤΑ ΤΗΝ 2η ΚΑΤ ΟΙΚΟΝ")
                                 {
                                     //exetasi vrethike
-                                    posostoPasas+=(decimal)(double)((double)dr["KostosExetasis"]);
+                                    posostoPasas+=(decimal)(double)dr["KostosExetasis"];
                                 }
                             }
                         }
@@ -1567,7 +1567,7 @@ namespace CardioData.WinForms.Tameia
                               if ((string)dr["TypeOfExetasi"]=="ΕΠΙΣΚΕΨΗ ΜΕΤΑ ΤΗΝ 2η ΚΑΤ ΟΙΚΟΝ")
                               {
                                   //exetasi vrethike
-                                  posostoPasas+=(decimal)(double)((double)dr["KostosExetasis"]);
+                                  posostoPasas+=(decimal)(double)dr["KostosExetasis"];
                               }
                           }
                       }
@@ -1598,7 +1598,7 @@ namespace CardioData.WinForms.Tameia
                                 if ((string)dr["TypeOfExetasi"]=="ΕΠΙΣΚΕΨΗ ΜΕΤΑ ΤΗΝ 2η ΚΑΤ ΟΙΚΟΝ")
                                 {
                                     //exetasi vrethike
-                                    posostoPasas+=(decimal)(double)((double)dr["KostosExetasis"]);
+                                    posostoPasas+=(decimal)(double)dr["KostosExetasis"];
                                 }
                             }
                         }
@@ -1616,7 +1616,7 @@ namespace CardioData.WinForms.Tameia
                               if ((string)dr["TypeOfExetasi"]=="ΕΠΙΣΚΕΨΗ ΜΕΤΑ ΤΗΝ 2η ΚΑΤ ΟΙΚΟΝ")
                               {
                                   //exetasi vrethike
-                                  posostoPasas+=(decimal)(double)((double)dr["KostosExetasis"]);
+                                  posostoPasas+=(decimal)(double)dr["KostosExetasis"];
                               }
                           }
                       }
