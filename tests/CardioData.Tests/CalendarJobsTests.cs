@@ -22,7 +22,7 @@ namespace CardioData.Tests
         private MainForm form;
         private UltraCalendarInfo info;
         private string db;
-        private MediaJobsTests patient;
+        private MediaJobsTests mediaFixture;
         private readonly bool loadHolidays = Settings.Default.AppLoadHolidays;
         private readonly int calendarView = Settings.Default.AppSelectedCalendarView;
 
@@ -34,9 +34,9 @@ namespace CardioData.Tests
         {
             if (withPatient)
             {
-                patient = new MediaJobsTests();
-                form = patient.PatientWithFolders();
-                db = patient.Db;
+                mediaFixture = new MediaJobsTests();
+                form = mediaFixture.PatientWithFolders();
+                db = mediaFixture.Db;
             }
             else
             {
@@ -54,7 +54,7 @@ namespace CardioData.Tests
         public void Dispose()
         {
             if (form != null) form.Dispose();
-            if (patient != null) patient.Dispose();
+            if (mediaFixture != null) mediaFixture.Dispose();
             Settings.Default.AppLoadHolidays = loadHolidays;
             Settings.Default.AppSelectedCalendarView = calendarView;
         }
