@@ -770,7 +770,7 @@ insert into [Users] ([un], [pass], [FirstName], [LastName], [Mobile], [Telephone
 values ('administrator', 'administrator', '', '', '', '', '', 0, 1);
 
 -- The insurance funds, in the order tameiaSettings reads them (Rows[0]..Rows[16]) with the
--- initials the code matches on (ViewListOfIatrikesPraxeis2, EditOAEEPraxi, MainForm.39).
+-- initials the code matches on (ViewListOfIatrikesPraxeis2, EditOAEEPraxi, MainForm.InsertExetasi).
 insert into [TameiaTbl] ([ArxikaTameiou], [PosostoMeiwsis]) values ('Ο.Π.Α.Δ.', 0);
 insert into [TameiaTbl] ([ArxikaTameiou], [PosostoMeiwsis]) values ('Τ.Υ.Δ.Κ.Υ.', 0);
 insert into [TameiaTbl] ([ArxikaTameiou], [PosostoMeiwsis]) values ('Ν.Α.Τ.', 0);
