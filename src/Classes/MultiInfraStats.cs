@@ -1501,10 +1501,9 @@ namespace CardioData.Classes
                         }
                         else
                         {
-                            // In list mode the row value is looked up across the whole
-                            // X_FiltersStartValues list, not only entry i, so a start value that
-                            // belongs to another filter can also let a row through.
-                            if (!X_FiltersStartValues.Contains((int)r[X_FiltersDataFields[i]]))
+                            // In list mode the row value is compared with entry i of
+                            // X_FiltersStartValues only.
+                            if (!object.Equals(X_FiltersStartValues[i], (int)r[X_FiltersDataFields[i]]))
                                 return false;
                         }
                         break;
@@ -1659,7 +1658,7 @@ namespace CardioData.Classes
                         }
                         else
                         {
-                            if (!Y_FiltersStartValues.Contains((int)r[Y_FiltersDataFields[i]]))
+                            if (!object.Equals(Y_FiltersStartValues[i], (int)r[Y_FiltersDataFields[i]]))
                                 return false;
                         }
                         break;
