@@ -891,10 +891,10 @@ namespace CardioData.Classes
                         break;
                     case Program.DATA_TYPE.STRING:
                         string filterstring = (string)r[FiltersDataFields[i]];
-                        // The record string must be a substring of the filter string, not the
-                        // other way round. With a filter of "ABC", the records "A", "BC" and ""
-                        // all pass.
-                        if (!((string)FiltersStartValues[i]).Contains(filterstring))
+                        // The filter string must be a substring of the record string. With a
+                        // filter of "BC", the records "ABC" and "BCD" pass, while "B" and ""
+                        // do not.
+                        if (!filterstring.Contains((string)FiltersStartValues[i]))
                             return false;
                         break;
                     case Program.DATA_TYPE.AGE:
