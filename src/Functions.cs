@@ -751,9 +751,9 @@ namespace CardioData
                 aE = (DateTime)r["EndDate"];
 
                 // Both bounds are inclusive, so an appointment starting exactly when another ends
-                // counts as overlapping. Only the new start and end are tested, so a new
-                // appointment that fully contains an existing one is not detected.
-                if (DateTime.Compare(sDate, aS) >= 0 && DateTime.Compare(sDate, aE) <= 0)
+                // counts as overlapping. A new appointment that fully contains an existing one is
+                // also detected.
+                if (DateTime.Compare(sDate, aE) <= 0 && DateTime.Compare(eDate, aS) >= 0)
                 {
                     return true;
                 }
@@ -2864,12 +2864,9 @@ namespace CardioData
                 {
                     foreach (int i in idsToMerge)
                     {
-                        // Each merged ID, together with the delimiter that follows it, is replaced
-                        // by the master ID and a delimiter. IDs are matched as text, and the
-                        // master is not de-duplicated here.
-                        string tempStr = i.ToString() + Program.ID_DELIMETER;
-                        string tempStr1 = idMaster.ToString() + Program.ID_DELIMETER;
-                        r[tableField] = ((string)r[tableField]).Replace(tempStr, tempStr1);
+                        // Each merged ID is replaced by the master ID. Only whole IDs between
+                        // delimiters match, and the master is not de-duplicated here.
+                        r[tableField] = ReplaceIdInIdString((string)r[tableField], i, idMaster);
                     }
                 }
                 progressBar.Value += 1;
@@ -2969,9 +2966,7 @@ namespace CardioData
                 {
                     foreach (int i in idsToMerge)
                     {
-                        string tempStr = i.ToString() + Program.ID_DELIMETER;
-                        string tempStr1 = idMaster.ToString() + Program.ID_DELIMETER;
-                        r[tableField] = ((string)r[tableField]).Replace(tempStr, tempStr1);
+                        r[tableField] = ReplaceIdInIdString((string)r[tableField], i, idMaster);
                     }
                 }
                 progressBar.Value += 1;
@@ -3011,6 +3006,19 @@ namespace CardioData
                 }
                 ds.AcceptChanges();
             }
+        }
+
+        private static string ReplaceIdInIdString(string idStr, int oldId, int newId)
+        {
+            string[] parts = idStr.Split(Program.ID_DELIMETER);
+            for (int k = 0; k < parts.Length; k++)
+            {
+                if (parts[k] == oldId.ToString())
+                {
+                    parts[k] = newId.ToString();
+                }
+            }
+            return string.Join(Program.ID_DELIMETER.ToString(), parts);
         }
 
         public static void MergeMultipleEntries_BYPASS(UltraProgressBar progressBar, Program.TYPE_OF_ENTRY_LISTS SELECTED_ENTRY, string TableNameOfRecords, string tableNameOfDataset, string tableField, int idMaster, List<int> idsToMerge)
@@ -3071,9 +3079,7 @@ namespace CardioData
                 {
                     foreach (int i in idsToMerge)
                     {
-                        string tempStr = i.ToString() + Program.ID_DELIMETER;
-                        string tempStr1 = idMaster.ToString() + Program.ID_DELIMETER;
-                        r[tableField] = ((string)r[tableField]).Replace(tempStr, tempStr1);
+                        r[tableField] = ReplaceIdInIdString((string)r[tableField], i, idMaster);
                     }
                 }
                 progressBar.Value += 1;
