@@ -201,6 +201,7 @@ namespace CardioData
                         if (!Properties.Settings.Default.SQLSettingsAreSet)
                         {
                             Close();
+                            return;
                         }
                     }
                 }
