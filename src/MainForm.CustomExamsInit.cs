@@ -55,7 +55,7 @@ private DataTable InitializeCustomReportTable(int tableIndex)
             ndr["ReportDate"] = DateTime.Now.ToShortDateString();
             ndr["Επώνυμο"] = (String)spRow["lName"];
             ndr["Όνομα"] = (String)spRow["fName"];
-            ndr["Ηλικία"] = (DateTime.Now.Year - ((DateTime)spRow["BirthDate"]).Year).ToString();
+            ndr["Ηλικία"] = GetAgeText((DateTime)spRow["BirthDate"]);
             ndr["ExamDate"] = utHxokardiografikes.Nodes[Functions.GetOptionNodeFromTree(utHxokardiografikes)].Text;
             foreach (Infragistics.Win.UltraWinTabControl.UltraTab subTab in utcHxokardiografikes.VisibleTabs)
             {
@@ -84,7 +84,7 @@ private DataTable InitializeCustomReportTable(int tableIndex)
             pdr["ReportDate"] = DateTime.Now.ToShortDateString();
             pdr["Επώνυμο"] = (String)spRow["lName"];
             pdr["Όνομα"] = (String)spRow["fName"];
-            pdr["Ηλικία"] = (DateTime.Now.Year - ((DateTime)spRow["BirthDate"]).Year).ToString();
+            pdr["Ηλικία"] = GetAgeText((DateTime)spRow["BirthDate"]);
             pdr["ExamDate"] = utStefaniografies.Nodes[Functions.GetOptionNodeFromTree(utStefaniografies)].Text;
             foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in ugStefaniografies.Rows)
             {
@@ -171,7 +171,7 @@ private DataTable InitializeCustomReportTable(int tableIndex)
             cdr["ReportDate"] = DateTime.Now.ToShortDateString();
             cdr["Επώνυμο"] = (String)spRow["lName"];
             cdr["Όνομα"] = (String)spRow["fName"];
-            cdr["Ηλικία"] = (DateTime.Now.Year - ((DateTime)spRow["BirthDate"]).Year).ToString();
+            cdr["Ηλικία"] = GetAgeText((DateTime)spRow["BirthDate"]);
             cdr["ExamDate"] = utExaminations.Nodes[Functions.GetOptionNodeFromTree(utExaminations)].Text;
             foreach (Infragistics.Win.UltraWinTabControl.UltraTab subTab in utcAntikeimenikiExetasi.VisibleTabs)
             {
@@ -214,7 +214,7 @@ private DataTable InitializeCustomReportTable(int tableIndex)
             edr["ReportDate"] = DateTime.Now.ToShortDateString();
             edr["Επώνυμο"] = (String)spRow["lName"];
             edr["Όνομα"] = (String)spRow["fName"];
-            edr["Ηλικία"] = (DateTime.Now.Year - ((DateTime)spRow["BirthDate"]).Year).ToString();
+            edr["Ηλικία"] = GetAgeText((DateTime)spRow["BirthDate"]);
             edr["ExamDate"] = utExetasisAimatos.Nodes[Functions.GetOptionNodeFromTree(utExetasisAimatos)].Text;
             foreach (Infragistics.Win.UltraWinTabControl.UltraTab subTab in utcExetasisAimatos.VisibleTabs)
             {
@@ -243,7 +243,7 @@ private DataTable InitializeCustomReportTable(int tableIndex)
             adr["ReportDate"] = DateTime.Now.ToShortDateString();
             adr["Επώνυμο"] = (String)spRow["lName"];
             adr["Όνομα"] = (String)spRow["fName"];
-            adr["Ηλικία"] = (DateTime.Now.Year - ((DateTime)spRow["BirthDate"]).Year).ToString();
+            adr["Ηλικία"] = GetAgeText((DateTime)spRow["BirthDate"]);
             adr["ExamDate"] = utAggeioplastikes.Nodes[Functions.GetOptionNodeFromTree(utAggeioplastikes)].Text;
             foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in ugAggeioplastikes.Rows)
             {
@@ -269,7 +269,7 @@ private DataTable InitializeCustomReportTable(int tableIndex)
             tdr["ReportDate"] = DateTime.Now.ToShortDateString();
             tdr["Επώνυμο"] = (String)spRow["lName"];
             tdr["Όνομα"] = (String)spRow["fName"];
-            tdr["Ηλικία"] = (DateTime.Now.Year - ((DateTime)spRow["BirthDate"]).Year).ToString();
+            tdr["Ηλικία"] = GetAgeText((DateTime)spRow["BirthDate"]);
             tdr["ExamDate"] = utTestKoposis.Nodes[Functions.GetOptionNodeFromTree(utTestKoposis)].Text;
             foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in ugTestKoposis.Rows)
             {
@@ -295,7 +295,7 @@ private DataTable InitializeCustomReportTable(int tableIndex)
             epdr["ReportDate"] = DateTime.Now.ToShortDateString();
             epdr["Επώνυμο"] = (String)spRow["lName"];
             epdr["Όνομα"] = (String)spRow["fName"];
-            epdr["Ηλικία"] = (DateTime.Now.Year - ((DateTime)spRow["BirthDate"]).Year).ToString();
+            epdr["Ηλικία"] = GetAgeText((DateTime)spRow["BirthDate"]);
             epdr["ExamDate"] = utEpembaseis.Nodes[Functions.GetOptionNodeFromTree(utEpembaseis)].Text;
             foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in ugEpembaseis.Rows)
             {
@@ -306,6 +306,13 @@ private DataTable InitializeCustomReportTable(int tableIndex)
             break;
     }
     return ret;
+}
+
+private static String GetAgeText(DateTime birthDate)
+{
+    int age = DateTime.Now.Year - birthDate.Year;
+    if (DateTime.Now.Date < birthDate.Date.AddYears(age)) age--;
+    return age.ToString();
 }
 
 private void InitializeCustomExams()
