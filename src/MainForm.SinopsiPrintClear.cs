@@ -46,14 +46,15 @@ namespace CardioData
             try
             {
                 
-                // The wait cursor is set back to the default only in the catch. After a normal
-                // close of the dialog it stays as set here.
+                // The wait cursor is set back to the default after the dialog closes, or in the
+                // catch if showing it fails.
                 Cursor = Cursors.WaitCursor;
                 CardioData.WinForms.GaldaTor.SinopsiReport test = new CardioData.WinForms.GaldaTor.SinopsiReport();
                 test.patientTbl = tblPatientForSinopsi;
                 test.examsTbl = tblExamsForSinopsi;
                 
                 test.ShowDialog();
+                Cursor = Cursors.Default;
 
             }
             catch (System.Exception ex)
