@@ -417,9 +417,12 @@ namespace CardioData
                 DataRow dr4 = dt.NewRow();
                 dr4[0] = "Ηλικία & Ημ. Γεν.";
                 DateTime birthDate = (DateTime)spRow["BirthDate"];
-                // Age is the difference between calendar years only; someone born in year Y shows
-                // Y2 − Y whether or not the birthday has passed, followed by the birth date.
-                dr4[1] = (DateTime.Now.Year - birthDate.Year).ToString() + ", " + birthDate.ToShortDateString();
+                // Age counts completed years only, one less than the year difference until this
+                // year's birthday has passed, followed by the birth date.
+                int age = DateTime.Today.Year - birthDate.Year;
+                if (DateTime.Today < birthDate.Date.AddYears(age))
+                    age--;
+                dr4[1] = age.ToString() + ", " + birthDate.ToShortDateString();
                 dt.Rows.Add(dr4);
                 currentRow++;
 
