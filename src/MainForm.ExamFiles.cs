@@ -432,9 +432,16 @@ namespace CardioData
                                         FileInfo fileTodDelete = new System.IO.FileInfo(this.ulvFilesForExams.Items[i].Key);
 
                                         // The disk file is removed before its row. If this throws,
-                                        // the row stays and the rest of the selection is not
-                                        // processed.
-                                        fileTodDelete.Delete();
+                                        // the row stays and this file is skipped.
+                                        try
+                                        {
+                                            fileTodDelete.Delete();
+                                        }
+                                        catch (Exception error)
+                                        {
+                                            Functions.ShowCustomMessageBox("ΣΦΑΛΜΑ: " + error.Message);
+                                            continue;
+                                        }
 
                                         //delete also data
                                         DataSet dsVideos = new DataSet();
@@ -465,7 +472,8 @@ namespace CardioData
                                         {//sql
                                             // The row is found by file name alone. The name in the
                                             // folder is unique, but another patient's row with the
-                                            // same name would also match.
+                                            // same name would also match, so the row to delete is
+                                            // then chosen among the ticked exams.
                                             adpFileSql = new SqlDataAdapter("select * from " + Program.ExamFilesTable_Name + @" where FileFileName=@FileFileName", Program.sqlConn);
                                             adpFileSql.SelectCommand.Parameters.AddWithValue("@FileFileName", fileTodDelete.Name);
                                             sqlCommandBuilder = new SqlCommandBuilder(adpFileSql);
@@ -482,7 +490,15 @@ namespace CardioData
                                         }
 
                                         //must always find a row...
-                                        dsVideos.Tables["files"].Rows[0].Delete();
+                                        List<int> examsIds = Functions.GetIdsFromTree(this.utExaminations);
+                                        foreach (DataRow row in dsVideos.Tables["files"].Rows)
+                                        {
+                                            if (row["ExamID"] is int && examsIds.Contains((int)row["ExamID"]))
+                                            {
+                                                row.Delete();
+                                                break;
+                                            }
+                                        }
 
                                         DataSet changes = dsVideos.GetChanges();
                                         if (changes != null)
