@@ -506,22 +506,40 @@ namespace CardioData
                                     // single statement. Open throws if the connection is already
                                     // open, so nothing in between may leave it open.
                                     Program.oleConn.Open();
-                                    oleCmdDelete.ExecuteNonQuery();
-                                    Program.oleConn.Close();
+                                    try
+                                    {
+                                        oleCmdDelete.ExecuteNonQuery();
+                                    }
+                                    finally
+                                    {
+                                        Program.oleConn.Close();
+                                    }
                                 }
                                 else if(Program.ApplicationIsOnCESQL==false)
                                 {
                                     SqlCommand sqlCmdDelete = new SqlCommand("delete from " + Program.ExetasisAimatosTable_Name + " where ID=" + (int)row["ID"], Program.sqlConn);
                                     Program.sqlConn.Open();
-                                    sqlCmdDelete.ExecuteNonQuery();
-                                    Program.sqlConn.Close();
+                                    try
+                                    {
+                                        sqlCmdDelete.ExecuteNonQuery();
+                                    }
+                                    finally
+                                    {
+                                        Program.sqlConn.Close();
+                                    }
                                 }
                                 else
                                 {
                                     SqlCeCommand sqlCeCmdDelete = new SqlCeCommand("delete from " + Program.ExetasisAimatosTable_Name + " where ID=" + (int)row["ID"], Program.sqlCeConn);
                                     Program.sqlCeConn.Open();
-                                    sqlCeCmdDelete.ExecuteNonQuery();
-                                    Program.sqlCeConn.Close();
+                                    try
+                                    {
+                                        sqlCeCmdDelete.ExecuteNonQuery();
+                                    }
+                                    finally
+                                    {
+                                        Program.sqlCeConn.Close();
+                                    }
                                 }
 
                                 // The ID is recorded only after the DELETE succeeds. If the DELETE
@@ -566,22 +584,40 @@ namespace CardioData
                                     {
                                         OleDbCommand oleCmdDelete = new OleDbCommand("delete from " + Program.HxokardiografikesTable_Name + " where ID=" + (int)row["ID"], Program.oleConn);
                                         Program.oleConn.Open();
-                                        oleCmdDelete.ExecuteNonQuery();
-                                        Program.oleConn.Close();
+                                        try
+                                        {
+                                            oleCmdDelete.ExecuteNonQuery();
+                                        }
+                                        finally
+                                        {
+                                            Program.oleConn.Close();
+                                        }
                                     }
                                     else if(Program.ApplicationIsOnCESQL==false)
                                     {
                                         SqlCommand sqlCmdDelete = new SqlCommand("delete from " + Program.HxokardiografikesTable_Name + " where ID=" + (int)row["ID"], Program.sqlConn);
                                         Program.sqlConn.Open();
-                                        sqlCmdDelete.ExecuteNonQuery();
-                                        Program.sqlConn.Close();
+                                        try
+                                        {
+                                            sqlCmdDelete.ExecuteNonQuery();
+                                        }
+                                        finally
+                                        {
+                                            Program.sqlConn.Close();
+                                        }
                                     }
                                     else
                                     {
                                         SqlCeCommand sqlCeCmdDelete = new SqlCeCommand("delete from " + Program.HxokardiografikesTable_Name + " where ID=" + (int)row["ID"], Program.sqlCeConn);
                                         Program.sqlCeConn.Open();
-                                        sqlCeCmdDelete.ExecuteNonQuery();
-                                        Program.sqlCeConn.Close();
+                                        try
+                                        {
+                                            sqlCeCmdDelete.ExecuteNonQuery();
+                                        }
+                                        finally
+                                        {
+                                            Program.sqlCeConn.Close();
+                                        }
                                     }
 
                                     lstHxokardiografikesIDs.Add((int)row["ID"]);
@@ -1182,22 +1218,40 @@ namespace CardioData
                                         {
                                             OleDbCommand oleCmdDelete = new OleDbCommand("delete from CustomExamsActual where ID=" + (int)row["ID"], Program.oleConn);
                                             Program.oleConn.Open();
-                                            oleCmdDelete.ExecuteNonQuery();
-                                            Program.oleConn.Close();
+                                            try
+                                            {
+                                                oleCmdDelete.ExecuteNonQuery();
+                                            }
+                                            finally
+                                            {
+                                                Program.oleConn.Close();
+                                            }
                                         }
                                         else if(Program.ApplicationIsOnCESQL==false)
                                         {
                                             SqlCommand sqlCmdDelete = new SqlCommand("delete from CustomExamsActual where ID=" + (int)row["ID"], Program.sqlConn);
                                             Program.sqlConn.Open();
-                                            sqlCmdDelete.ExecuteNonQuery();
-                                            Program.sqlConn.Close();
+                                            try
+                                            {
+                                                sqlCmdDelete.ExecuteNonQuery();
+                                            }
+                                            finally
+                                            {
+                                                Program.sqlConn.Close();
+                                            }
                                         }
                                         else
                                         {
                                             SqlCeCommand sqlCeCmdDelete = new SqlCeCommand("delete from CustomExamsActual where ID=" + (int)row["ID"], Program.sqlCeConn);
                                             Program.sqlCeConn.Open();
-                                            sqlCeCmdDelete.ExecuteNonQuery();
-                                            Program.sqlCeConn.Close();
+                                            try
+                                            {
+                                                sqlCeCmdDelete.ExecuteNonQuery();
+                                            }
+                                            finally
+                                            {
+                                                Program.sqlCeConn.Close();
+                                            }
                                         }
 
                                         lstCustomExamActualIDs.Add((int)row["ID"]);
