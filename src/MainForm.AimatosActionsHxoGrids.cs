@@ -103,6 +103,8 @@ namespace CardioData
                                     ClearExetaseisAimatosGrids();
                                 }
                             }
+
+                            this.Cursor = Cursors.Default;
                         }
                         catch (Exception ex)
                         {
@@ -253,6 +255,7 @@ namespace CardioData
 
                         aimatosReport.examsTbl = examsTbl;
                         aimatosReport.ShowDialog();
+                        this.Cursor = Cursors.Default;
                     }
                     catch (Exception ex)
                     {
