@@ -50,6 +50,7 @@ namespace CardioData
 							etk.selectedExaminationID = checkedExamIds[0];
 							etk.selectedPatientID = spID;
 							etk.ShowDialog();
+							this.Cursor = Cursors.Default;
 							// The tree is rebuilt only when the dialog reports a save; otherwise
 							// it is left untouched.
 							if (etk.inserted)
@@ -223,6 +224,7 @@ namespace CardioData
 						}
 						tkrTest.examsTbl = examsDT;
 						tkrTest.ShowDialog();
+						this.Cursor = Cursors.Default;
 					}
 					catch (Exception exc)
 					{
