@@ -42,6 +42,8 @@ namespace CardioData
             // keyed by DataKey, has to change.
             if (e.Appointment.RecurringAppointmentRoot == null)
             {
+                varianceCatched = false;
+                isVariance = false;
                 #region WithDataSet
                 // Only the adapter that matches the active provider is rebuilt below. The others
                 // stay as empty placeholders so that the update step can pick one with the same
@@ -633,8 +635,19 @@ namespace CardioData
         private void LoadImageControls(bool imagefolderisvalid)
         {
             #region CLEAR PANELS
+            Control[] oldControls = new Control[upImages.ClientArea.Controls.Count];
+            upImages.ClientArea.Controls.CopyTo(oldControls, 0);
             upImages.ClientArea.Controls.Clear();
+            foreach (Control oldControl in oldControls)
+            {
+                UltraPictureBox oldBox = oldControl as UltraPictureBox;
+                Image oldBoxImage = oldBox != null ? oldBox.Image as Image : null;
+                oldControl.Dispose();
+                if (oldBoxImage != null) oldBoxImage.Dispose();
+            }
+            Image oldOneImage = upbOneImage.Image as Image;
             upbOneImage.Image = null;
+            if (oldOneImage != null) oldOneImage.Dispose();
             ubNextImage.Enabled = false;
             ubPreviousImage.Enabled = false;
             spImageSlideShowCurrentIndex = 0;
@@ -716,11 +729,15 @@ namespace CardioData
                     {
                         try
                         {
-                            // The image is loaded from a stream that is then closed. GDI+ usually
-                            // needs the stream to stay open for as long as the image exists, so
-                            // this can lead to errors when the image is used later.
+                            // The image is copied into a bitmap before the stream is closed,
+                            // because GDI+ needs the source stream to stay open for as long as an
+                            // image read from it exists.
                             FileStream FS = new FileStream(imageFilesOfPatient[i].FullName, FileMode.Open, FileAccess.Read);
-                            Image IMGTEMP = Image.FromStream(FS);
+                            Image IMGTEMP;
+                            using (Image loadedImage = Image.FromStream(FS))
+                            {
+                                IMGTEMP = new Bitmap(loadedImage);
+                            }
                             FS.Close();
 
                             //calculate coords
@@ -783,7 +800,11 @@ namespace CardioData
                     if (imageFilesOfPatient.Length>0)
                     {
                         FileStream FS = new FileStream(imageFilesOfPatient[0].FullName, FileMode.Open, FileAccess.Read);
-                        Image IMGTEMP = Image.FromStream(FS);
+                        Image IMGTEMP;
+                        using (Image loadedImage = Image.FromStream(FS))
+                        {
+                            IMGTEMP = new Bitmap(loadedImage);
+                        }
                         FS.Close();
                         upbOneImage.Image = IMGTEMP;
 
