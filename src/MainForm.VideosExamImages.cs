@@ -139,13 +139,20 @@ namespace CardioData
                             {
                                 // Each item's Key holds the full path of its file, so selected
                                 // items map straight to files on disk. Files are deleted one at a
-                                // time, and a failure aborts the remaining deletions.
+                                // time, and a file that fails to delete is reported and skipped.
                                 for (int i = 0; i < ulvVideosOfPatient.Items.Count; i++)
                                 {
                                     if (ulvVideosOfPatient.Items[i].IsSelected)
                                     {
-                                        FileInfo file = new FileInfo((string)ulvVideosOfPatient.Items[i].Key);
-                                        file.Delete();
+                                        try
+                                        {
+                                            FileInfo file = new FileInfo((string)ulvVideosOfPatient.Items[i].Key);
+                                            file.Delete();
+                                        }
+                                        catch (Exception exc)
+                                        {
+                                            Functions.ShowCustomMessageBox("ΣΦΑΛΜΑ: " + exc.Message);
+                                        }
                                     }
                                 }
 
@@ -227,6 +234,31 @@ namespace CardioData
         private void LoadExamImageControls(bool imagefolderisvalid)
         {
             upMultipleImagesForExam.ClientArea.Controls.Clear();
+            if (this.imageThumbnailsForExams != null)
+            {
+                foreach (UltraPictureBox pb in this.imageThumbnailsForExams)
+                {
+                    if (pb != null)
+                    {
+                        System.Drawing.Image oldImg = pb.Image as System.Drawing.Image;
+                        pb.Dispose();
+                        if (oldImg != null)
+                        {
+                            oldImg.Dispose();
+                        }
+                    }
+                }
+            }
+            if (this.imageCheckEditorsForExams != null)
+            {
+                foreach (UltraCheckEditor ce in this.imageCheckEditorsForExams)
+                {
+                    if (ce != null)
+                    {
+                        ce.Dispose();
+                    }
+                }
+            }
             upbImageForExam.Image = null;
             ubNextImageForExam.Enabled = false;
             ubPreviousImageForExam.Enabled = false;
