@@ -517,7 +517,7 @@ namespace CardioData
 													sqlCeDataAdapter.Fill(dataSet, "imgs");
 												}
 												// If no row matches the name, Rows[0] throws. The
-												// catch only resets the cursor, so the remaining
+												// catch resets the cursor and shows the error, so the remaining
 												// checked images are left as they are; the list is
 												// still reloaded afterwards.
 												dataSet.Tables["imgs"].Rows[0].Delete();
@@ -542,9 +542,10 @@ namespace CardioData
 										}
 										this.Cursor = Cursors.Default;
 									}
-									catch
+									catch (Exception ex)
 									{
 										this.Cursor = Cursors.Default;
+										Functions.ShowCustomMessageBox("ΣΦΑΛΜΑ: " + ex.Message);
 									}
 									// The controls are reloaded after the try, so the view shows
 									// the state on disk whether or not every deletion succeeded.
@@ -619,9 +620,10 @@ namespace CardioData
 									}
 									this.Cursor = Cursors.Default;
 								}
-								catch
+								catch (Exception ex)
 								{
 									this.Cursor = Cursors.Default;
+									Functions.ShowCustomMessageBox("ΣΦΑΛΜΑ: " + ex.Message);
 								}
 								this.LoadExamImageControls(this.spImageFolderForExamsIsValid);
 							}
