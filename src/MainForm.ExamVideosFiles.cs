@@ -804,10 +804,16 @@
                                     if (this.ulvFiles.Items[i].IsSelected)
                                     {
                                         FileInfo f = new FileInfo(this.ulvFiles.Items[i].Key);
-                                        // No catch surrounds this call, so a file that is locked
-                                        // or already gone stops the loop. The list is then not
-                                        // reloaded.
-                                        f.Delete();
+                                        // A file that is locked or already gone is reported, and
+                                        // the loop goes on with the rest of the selection.
+                                        try
+                                        {
+                                            f.Delete();
+                                        }
+                                        catch (Exception ex)
+                                        {
+                                            Functions.ShowCustomMessageBox("ΣΦΑΛΜΑ: " + ex.Message);
+                                        }
                                     }
                                 }
                                 LoadFiles(this.spFileFolderIsValid);
