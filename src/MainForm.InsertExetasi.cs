@@ -324,6 +324,12 @@ namespace CardioData
                                         {
                                             if (CheckArithmoEntolisOfPatientExetasi(ultraTextEditorArithmosEntolisExetasis.Text))
                                             {
+                                                if (PraxisAreChekced() && ultraTextEditorOneAEForPraxis.Text == "")
+                                                {
+                                                    Functions.ShowCustomMessageBox("Δεν έχετε εισάγει τον Αριθμό Εντολής για τις ιατρικές πράξεις.");
+                                                    return;
+                                                }
+
                                                 //Ask if exetasis insert
                                                 MessageBoxConfirmDelete msgbxConfirm = new MessageBoxConfirmDelete();
                                                 msgbxConfirm.Text = Program.CompanyName;
@@ -411,13 +417,19 @@ namespace CardioData
                                                             OleDbCommand insertCommand = new OleDbCommand(queryBeginning, Program.oleConn);
                                                             OleDbCommand getIDCommand = new OleDbCommand("SELECT MAX(ID) FROM " + Program.ExetasisTable_Name, Program.oleConn);
                                                             Program.oleConn.Open();
-                                                            insertCommand.ExecuteNonQuery();
-                                                            OleDbDataReader insertedIDReader = getIDCommand.ExecuteReader();
-                                                            while (insertedIDReader.Read())
+                                                            try
                                                             {
-                                                                insertedExetasiID = Convert.ToInt32(insertedIDReader[0]);
+                                                                insertCommand.ExecuteNonQuery();
+                                                                OleDbDataReader insertedIDReader = getIDCommand.ExecuteReader();
+                                                                while (insertedIDReader.Read())
+                                                                {
+                                                                    insertedExetasiID = Convert.ToInt32(insertedIDReader[0]);
+                                                                }
                                                             }
-                                                            Program.oleConn.Close();
+                                                            finally
+                                                            {
+                                                                Program.oleConn.Close();
+                                                            }
                                                         }
                                                         else
                                                         {
@@ -426,25 +438,37 @@ namespace CardioData
                                                                 queryBeginning += ";select SCOPE_IDENTITY()";
                                                                 SqlCommand insertCommandSQL = new SqlCommand(queryBeginning, Program.sqlConn);
                                                                 Program.sqlConn.Open();
-                                                                SqlDataReader insertedIDReader = insertCommandSQL.ExecuteReader();
-                                                                while (insertedIDReader.Read())
+                                                                try
                                                                 {
-                                                                    insertedExetasiID = Convert.ToInt32(insertedIDReader[0]);
+                                                                    SqlDataReader insertedIDReader = insertCommandSQL.ExecuteReader();
+                                                                    while (insertedIDReader.Read())
+                                                                    {
+                                                                        insertedExetasiID = Convert.ToInt32(insertedIDReader[0]);
+                                                                    }
                                                                 }
-                                                                Program.sqlConn.Close();
+                                                                finally
+                                                                {
+                                                                    Program.sqlConn.Close();
+                                                                }
                                                             }
                                                             else
                                                             {
                                                                 SqlCeCommand getIDCommand = new SqlCeCommand("select @@identity", Program.sqlCeConn);
                                                                 SqlCeCommand insertCommand = new SqlCeCommand(queryBeginning, Program.sqlCeConn);
                                                                 Program.sqlCeConn.Open();
-                                                                insertCommand.ExecuteNonQuery();
-                                                                SqlCeDataReader insertedIDReader = getIDCommand.ExecuteReader();
-                                                                while (insertedIDReader.Read())
+                                                                try
                                                                 {
-                                                                    insertedExetasiID = Convert.ToInt32(insertedIDReader[0]);
+                                                                    insertCommand.ExecuteNonQuery();
+                                                                    SqlCeDataReader insertedIDReader = getIDCommand.ExecuteReader();
+                                                                    while (insertedIDReader.Read())
+                                                                    {
+                                                                        insertedExetasiID = Convert.ToInt32(insertedIDReader[0]);
+                                                                    }
                                                                 }
-                                                                Program.sqlCeConn.Close();
+                                                                finally
+                                                                {
+                                                                    Program.sqlCeConn.Close();
+                                                                }
                                                             }
                                                         }
                                                         //End of insert of exetasis
@@ -662,13 +686,19 @@ namespace CardioData
                                                         OleDbCommand insertCommand = new OleDbCommand(queryBeginning, Program.oleConn);
                                                         OleDbCommand getIDCommand = new OleDbCommand("SELECT MAX(ID) FROM " + Program.ExetasisTable_Name, Program.oleConn);
                                                         Program.oleConn.Open();
-                                                        insertCommand.ExecuteNonQuery();
-                                                        OleDbDataReader insertedIDReader = getIDCommand.ExecuteReader();
-                                                        while (insertedIDReader.Read())
+                                                        try
                                                         {
-                                                            insertedExetasiID = Convert.ToInt32(insertedIDReader[0]);
+                                                            insertCommand.ExecuteNonQuery();
+                                                            OleDbDataReader insertedIDReader = getIDCommand.ExecuteReader();
+                                                            while (insertedIDReader.Read())
+                                                            {
+                                                                insertedExetasiID = Convert.ToInt32(insertedIDReader[0]);
+                                                            }
                                                         }
-                                                        Program.oleConn.Close();
+                                                        finally
+                                                        {
+                                                            Program.oleConn.Close();
+                                                        }
                                                     }
                                                     else
                                                     {
@@ -677,25 +707,37 @@ namespace CardioData
                                                             queryBeginning += ";select SCOPE_IDENTITY()";
                                                             SqlCommand insertCommandSQL = new SqlCommand(queryBeginning, Program.sqlConn);
                                                             Program.sqlConn.Open();
-                                                            SqlDataReader insertedIDReader = insertCommandSQL.ExecuteReader();
-                                                            while (insertedIDReader.Read())
+                                                            try
                                                             {
-                                                                insertedExetasiID = Convert.ToInt32(insertedIDReader[0]);
+                                                                SqlDataReader insertedIDReader = insertCommandSQL.ExecuteReader();
+                                                                while (insertedIDReader.Read())
+                                                                {
+                                                                    insertedExetasiID = Convert.ToInt32(insertedIDReader[0]);
+                                                                }
                                                             }
-                                                            Program.sqlConn.Close();
+                                                            finally
+                                                            {
+                                                                Program.sqlConn.Close();
+                                                            }
                                                         }
                                                         else
                                                         {
                                                             SqlCeCommand getIDCommand = new SqlCeCommand("select @@identity", Program.sqlCeConn);
                                                             SqlCeCommand insertCommand = new SqlCeCommand(queryBeginning, Program.sqlCeConn);
                                                             Program.sqlCeConn.Open();
-                                                            insertCommand.ExecuteNonQuery();
-                                                            SqlCeDataReader insertedIDReader = getIDCommand.ExecuteReader();
-                                                            while (insertedIDReader.Read())
+                                                            try
                                                             {
-                                                                insertedExetasiID = Convert.ToInt32(insertedIDReader[0]);
+                                                                insertCommand.ExecuteNonQuery();
+                                                                SqlCeDataReader insertedIDReader = getIDCommand.ExecuteReader();
+                                                                while (insertedIDReader.Read())
+                                                                {
+                                                                    insertedExetasiID = Convert.ToInt32(insertedIDReader[0]);
+                                                                }
                                                             }
-                                                            Program.sqlCeConn.Close();
+                                                            finally
+                                                            {
+                                                                Program.sqlCeConn.Close();
+                                                            }
                                                         }
                                                     }
                                                     //End of insert of exetasis
@@ -1087,13 +1129,19 @@ namespace CardioData
                                                             OleDbCommand insertCommand = new OleDbCommand(queryBeginning, Program.oleConn);
                                                             OleDbCommand getIDCommand = new OleDbCommand("SELECT MAX(ID) FROM " + Program.ExetasisTable_Name, Program.oleConn);
                                                             Program.oleConn.Open();
-                                                            insertCommand.ExecuteNonQuery();
-                                                            OleDbDataReader insertedIDReader = getIDCommand.ExecuteReader();
-                                                            while (insertedIDReader.Read())
+                                                            try
                                                             {
-                                                                insertedExetasiID = Convert.ToInt32(insertedIDReader[0]);
+                                                                insertCommand.ExecuteNonQuery();
+                                                                OleDbDataReader insertedIDReader = getIDCommand.ExecuteReader();
+                                                                while (insertedIDReader.Read())
+                                                                {
+                                                                    insertedExetasiID = Convert.ToInt32(insertedIDReader[0]);
+                                                                }
                                                             }
-                                                            Program.oleConn.Close();
+                                                            finally
+                                                            {
+                                                                Program.oleConn.Close();
+                                                            }
                                                         }
                                                         else
                                                         {
@@ -1102,25 +1150,37 @@ namespace CardioData
                                                                 queryBeginning += ";select SCOPE_IDENTITY()";
                                                                 SqlCommand insertCommandSQL = new SqlCommand(queryBeginning, Program.sqlConn);
                                                                 Program.sqlConn.Open();
-                                                                SqlDataReader insertedIDReader = insertCommandSQL.ExecuteReader();
-                                                                while (insertedIDReader.Read())
+                                                                try
                                                                 {
-                                                                    insertedExetasiID = Convert.ToInt32(insertedIDReader[0]);
+                                                                    SqlDataReader insertedIDReader = insertCommandSQL.ExecuteReader();
+                                                                    while (insertedIDReader.Read())
+                                                                    {
+                                                                        insertedExetasiID = Convert.ToInt32(insertedIDReader[0]);
+                                                                    }
                                                                 }
-                                                                Program.sqlConn.Close();
+                                                                finally
+                                                                {
+                                                                    Program.sqlConn.Close();
+                                                                }
                                                             }
                                                             else
                                                             {
                                                                 SqlCeCommand getIDCommand = new SqlCeCommand("select @@identity", Program.sqlCeConn);
                                                                 SqlCeCommand insertCommand = new SqlCeCommand(queryBeginning, Program.sqlCeConn);
                                                                 Program.sqlCeConn.Open();
-                                                                insertCommand.ExecuteNonQuery();
-                                                                SqlCeDataReader insertedIDReader = getIDCommand.ExecuteReader();
-                                                                while (insertedIDReader.Read())
+                                                                try
                                                                 {
-                                                                    insertedExetasiID = Convert.ToInt32(insertedIDReader[0]);
+                                                                    insertCommand.ExecuteNonQuery();
+                                                                    SqlCeDataReader insertedIDReader = getIDCommand.ExecuteReader();
+                                                                    while (insertedIDReader.Read())
+                                                                    {
+                                                                        insertedExetasiID = Convert.ToInt32(insertedIDReader[0]);
+                                                                    }
                                                                 }
-                                                                Program.sqlCeConn.Close();
+                                                                finally
+                                                                {
+                                                                    Program.sqlCeConn.Close();
+                                                                }
                                                             }
                                                         }
                                                         //End of insert of exetasis
@@ -1352,13 +1412,19 @@ namespace CardioData
                                                         OleDbCommand insertCommand = new OleDbCommand(queryBeginning, Program.oleConn);
                                                         OleDbCommand getIDCommand = new OleDbCommand("SELECT MAX(ID) FROM " + Program.ExetasisTable_Name, Program.oleConn);
                                                         Program.oleConn.Open();
-                                                        insertCommand.ExecuteNonQuery();
-                                                        OleDbDataReader insertedIDReader = getIDCommand.ExecuteReader();
-                                                        while (insertedIDReader.Read())
+                                                        try
                                                         {
-                                                            insertedExetasiID = Convert.ToInt32(insertedIDReader[0]);
+                                                            insertCommand.ExecuteNonQuery();
+                                                            OleDbDataReader insertedIDReader = getIDCommand.ExecuteReader();
+                                                            while (insertedIDReader.Read())
+                                                            {
+                                                                insertedExetasiID = Convert.ToInt32(insertedIDReader[0]);
+                                                            }
                                                         }
-                                                        Program.oleConn.Close();
+                                                        finally
+                                                        {
+                                                            Program.oleConn.Close();
+                                                        }
                                                     }
                                                     else
                                                     {
@@ -1367,25 +1433,37 @@ namespace CardioData
                                                             queryBeginning += ";select SCOPE_IDENTITY()";
                                                             SqlCommand insertCommandSQL = new SqlCommand(queryBeginning, Program.sqlConn);
                                                             Program.sqlConn.Open();
-                                                            SqlDataReader insertedIDReader = insertCommandSQL.ExecuteReader();
-                                                            while (insertedIDReader.Read())
+                                                            try
                                                             {
-                                                                insertedExetasiID = Convert.ToInt32(insertedIDReader[0]);
+                                                                SqlDataReader insertedIDReader = insertCommandSQL.ExecuteReader();
+                                                                while (insertedIDReader.Read())
+                                                                {
+                                                                    insertedExetasiID = Convert.ToInt32(insertedIDReader[0]);
+                                                                }
                                                             }
-                                                            Program.sqlConn.Close();
+                                                            finally
+                                                            {
+                                                                Program.sqlConn.Close();
+                                                            }
                                                         }
                                                         else
                                                         {
                                                             SqlCeCommand getIDCommand = new SqlCeCommand("select @@identity", Program.sqlCeConn);
                                                             SqlCeCommand insertCommand = new SqlCeCommand(queryBeginning, Program.sqlCeConn);
                                                             Program.sqlCeConn.Open();
-                                                            insertCommand.ExecuteNonQuery();
-                                                            SqlCeDataReader insertedIDReader = getIDCommand.ExecuteReader();
-                                                            while (insertedIDReader.Read())
+                                                            try
                                                             {
-                                                                insertedExetasiID = Convert.ToInt32(insertedIDReader[0]);
+                                                                insertCommand.ExecuteNonQuery();
+                                                                SqlCeDataReader insertedIDReader = getIDCommand.ExecuteReader();
+                                                                while (insertedIDReader.Read())
+                                                                {
+                                                                    insertedExetasiID = Convert.ToInt32(insertedIDReader[0]);
+                                                                }
                                                             }
-                                                            Program.sqlCeConn.Close();
+                                                            finally
+                                                            {
+                                                                Program.sqlCeConn.Close();
+                                                            }
                                                         }
                                                     }
                                                     //End of insert of exetasis
