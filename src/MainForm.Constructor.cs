@@ -303,14 +303,20 @@ namespace CardioData
                                 if (!Properties.Settings.Default.ImageFolderIsChanged)
                                 {
                                     FileStream logoFStream = new FileStream(Application.StartupPath + "\\" + Properties.Settings.Default.ImageFolderName + "\\" + fn, FileMode.Open, FileAccess.Read);
-                                    Program.USER_DOC_LOGO = Image.FromStream(logoFStream);
+                                    using (Image logoImage = Image.FromStream(logoFStream))
+                                    {
+                                        Program.USER_DOC_LOGO = new Bitmap(logoImage);
+                                    }
                                     logoFStream.Close();
 
                                 }
                                 else
                                 {
                                     FileStream logoFStream = new FileStream(Properties.Settings.Default.ImageFolderName + "\\" + fn, FileMode.Open, FileAccess.Read);
-                                    Program.USER_DOC_LOGO = Image.FromStream(logoFStream);
+                                    using (Image logoImage = Image.FromStream(logoFStream))
+                                    {
+                                        Program.USER_DOC_LOGO = new Bitmap(logoImage);
+                                    }
                                     logoFStream.Close();
                                 }
                             }
@@ -351,14 +357,20 @@ namespace CardioData
                         if (!Properties.Settings.Default.ImageFolderIsChanged)
                         {
                             FileStream logoFStream = new FileStream(Application.StartupPath+"\\"+Properties.Settings.Default.ImageFolderName+"\\" + fn, FileMode.Open, FileAccess.Read);
-                            Program.USER_DOC_LOGO = Image.FromStream(logoFStream);
+                            using (Image logoImage = Image.FromStream(logoFStream))
+                            {
+                                Program.USER_DOC_LOGO = new Bitmap(logoImage);
+                            }
                             logoFStream.Close();
 
                         }
                         else
                         {
                             FileStream logoFStream = new FileStream(Properties.Settings.Default.ImageFolderName + "\\" + fn, FileMode.Open, FileAccess.Read);
-                            Program.USER_DOC_LOGO = Image.FromStream(logoFStream);
+                            using (Image logoImage = Image.FromStream(logoFStream))
+                            {
+                                Program.USER_DOC_LOGO = new Bitmap(logoImage);
+                            }
                             logoFStream.Close();
                         }
                     }
