@@ -1679,7 +1679,7 @@ namespace CardioData
                                         foreach (DataRow rowImg in ds.Tables["images"].Rows)
                                         {
 
-                                            if ((int)rowImg["ExamID"] == exam_ID)
+                                            if (rowImg.RowState != DataRowState.Deleted && (int)rowImg["ExamID"] == exam_ID)
                                             {
 
                                                 string imageFolPath = "";
@@ -1724,13 +1724,13 @@ namespace CardioData
 
                                         }
 
-                                        // Videos use the same column name ImgFileName and the same
+                                        // Videos are named by VideoFileName and use the same
                                         // patient folder root, but sit in the exam video
                                         // subfolder.
                                         foreach (DataRow rowImg in ds.Tables["videos"].Rows)
                                         {
 
-                                            if ((int)rowImg["ExamID"] == exam_ID)
+                                            if (rowImg.RowState != DataRowState.Deleted && (int)rowImg["ExamID"] == exam_ID)
                                             {
 
                                                 string imageFolPath = "";
@@ -1748,7 +1748,7 @@ namespace CardioData
                                                 }
 
 
-                                                FileInfo fileExamImage = new FileInfo(imageFolPath + @"\" + (string)rowImg["ImgFileName"]);
+                                                FileInfo fileExamImage = new FileInfo(imageFolPath + @"\" + (string)rowImg["VideoFileName"]);
 
                                                 try
                                                 {
@@ -1773,7 +1773,7 @@ namespace CardioData
                                         foreach (DataRow rowImg in ds.Tables["files"].Rows)
                                         {
 
-                                            if ((int)rowImg["ExamID"] == exam_ID)
+                                            if (rowImg.RowState != DataRowState.Deleted && (int)rowImg["ExamID"] == exam_ID)
                                             {
 
                                                 string imageFolPath = "";
@@ -1790,7 +1790,7 @@ namespace CardioData
                                                         + this.spImageFolder + @"\" + Program.PATIENT_EXAM_FILES_FOLDER;
                                                 }
 
-                                                FileInfo fileExamImage = new FileInfo(imageFolPath + @"\" + (string)rowImg["ImgFileName"]);
+                                                FileInfo fileExamImage = new FileInfo(imageFolPath + @"\" + (string)rowImg["FileFileName"]);
 
                                                 try
                                                 {
@@ -2042,7 +2042,7 @@ namespace CardioData
                                         foreach (DataRow rowImg in ds.Tables["extravalues"].Rows)
                                         {
 
-                                            if ((int)rowImg["ExamID"] == exam_ID)
+                                            if (rowImg.RowState != DataRowState.Deleted && (int)rowImg["ExamID"] == exam_ID)
                                             {
                                                 try
                                                 {
@@ -2254,7 +2254,7 @@ namespace CardioData
                                         foreach (DataRow rowImg in ds.Tables["extravalues"].Rows)
                                         {
 
-                                            if ((int)rowImg["ExamID"] == exam_ID)
+                                            if (rowImg.RowState != DataRowState.Deleted && (int)rowImg["ExamID"] == exam_ID)
                                             {
                                                 try
                                                 {
