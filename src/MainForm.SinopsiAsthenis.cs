@@ -410,9 +410,11 @@ namespace CardioData
                 newPatientSinopsiRow = tblPatientForSinopsi.NewRow();
                 newPatientSinopsiRow[0] = "Ηλικία & Ημ. Γεν.";
                 DateTime bdate = (DateTime)spRow["BirthDate"];
-                // The age uses only the calendar years. For a birth date of 31 Dec 1980 it shows
-                // 44 on 1 Jan 2024.
-                newPatientSinopsiRow[1] = (DateTime.Now.Year - bdate.Year).ToString() + @", " + bdate.ToShortDateString();
+                // The age is the calendar year difference, less one if this year's birthday has
+                // not yet come. For a birth date of 31 Dec 1980 it shows 43 on 1 Jan 2024.
+                int age = DateTime.Now.Year - bdate.Year;
+                if (DateTime.Now.Date < bdate.Date.AddYears(age)) age--;
+                newPatientSinopsiRow[1] = age.ToString() + @", " + bdate.ToShortDateString();
                 newPatientSinopsiRow[2] = Program.DX_STYLE_NAMES[2];
                 newPatientSinopsiRow[3] = Program.DX_STYLE_NAMES[3];
                 tblPatientForSinopsi.Rows.Add(newPatientSinopsiRow);
