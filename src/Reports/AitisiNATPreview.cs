@@ -102,20 +102,23 @@ namespace CardioData.Reports
                 myTestRow["aitisiDate"] = "__________";
             }
 
-            // Only the first row of the doctor table is read. An empty table throws here, and any
-            // of these columns holding DBNull throws on the string cast.
-            myTestRow["lastname"] = (string)myDataSet.Tables[0].Rows[0]["Surname"];
-            myTestRow["firstname"] = (string)myDataSet.Tables[0].Rows[0]["Name"];
-            myTestRow["fathername"] = (string)myDataSet.Tables[0].Rows[0]["FatherName"];
+            // Only the first row of the doctor table is read. An empty table leaves these fields
+            // blank, and any of these columns holding DBNull gives an empty string.
+            if (myDataSet.Tables[0].Rows.Count > 0)
+            {
+                myTestRow["lastname"] = Convert.ToString(myDataSet.Tables[0].Rows[0]["Surname"]);
+                myTestRow["firstname"] = Convert.ToString(myDataSet.Tables[0].Rows[0]["Name"]);
+                myTestRow["fathername"] = Convert.ToString(myDataSet.Tables[0].Rows[0]["FatherName"]);
 
-            myTestRow["address"] = (string)myDataSet.Tables[0].Rows[0]["AddressIatreio"];
-            myTestRow["tk"] = (string)myDataSet.Tables[0].Rows[0]["TKIatreio"];
-            myTestRow["telephone"] = (string)myDataSet.Tables[0].Rows[0]["TelephoneIatreio"];
-            myTestRow["mobile"] = (string)myDataSet.Tables[0].Rows[0]["Mobile"];
-            myTestRow["city"] = (string)myDataSet.Tables[0].Rows[0]["CityIatreio"];
+                myTestRow["address"] = Convert.ToString(myDataSet.Tables[0].Rows[0]["AddressIatreio"]);
+                myTestRow["tk"] = Convert.ToString(myDataSet.Tables[0].Rows[0]["TKIatreio"]);
+                myTestRow["telephone"] = Convert.ToString(myDataSet.Tables[0].Rows[0]["TelephoneIatreio"]);
+                myTestRow["mobile"] = Convert.ToString(myDataSet.Tables[0].Rows[0]["Mobile"]);
+                myTestRow["city"] = Convert.ToString(myDataSet.Tables[0].Rows[0]["CityIatreio"]);
 
-            myTestRow["eidikotita"] = (string)myDataSet.Tables[0].Rows[0]["Eidikotita"];
-            myTestRow["afm"] = (string)myDataSet.Tables[0].Rows[0]["AFM"];
+                myTestRow["eidikotita"] = Convert.ToString(myDataSet.Tables[0].Rows[0]["Eidikotita"]);
+                myTestRow["afm"] = Convert.ToString(myDataSet.Tables[0].Rows[0]["AFM"]);
+            }
             
             if (useDates == true)
             {
