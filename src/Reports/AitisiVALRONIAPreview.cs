@@ -74,18 +74,18 @@ namespace CardioData.Reports
             {
                 r1["aitisiDate"] = "__________";
             }
-            // An empty doctor table fails at Rows[0], and a null column fails the string cast, so
-            // every one of these fields must hold text.
-            r1["lastname"] = (string)ds.Tables[0].Rows[0]["Surname"];
-            r1["firstname"] = (string)ds.Tables[0].Rows[0]["Name"];
-            r1["fathername"] = (string)ds.Tables[0].Rows[0]["FatherName"];
-            r1["address"] = (string)ds.Tables[0].Rows[0]["AddressIatreio"];
-            r1["tk"] = (string)ds.Tables[0].Rows[0]["TKIatreio"];
-            r1["telephone"] = (string)ds.Tables[0].Rows[0]["TelephoneIatreio"];
-            r1["mobile"] = (string)ds.Tables[0].Rows[0]["Mobile"];
-            r1["city"] = (string)ds.Tables[0].Rows[0]["CityIatreio"];
-            r1["eidikotita"] = (string)ds.Tables[0].Rows[0]["Eidikotita"];
-            r1["afm"] = (string)ds.Tables[0].Rows[0]["AFM"];
+            // An empty doctor table fails at Rows[0]. A null column is printed as an empty
+            // string.
+            r1["lastname"] = Convert.ToString(ds.Tables[0].Rows[0]["Surname"]);
+            r1["firstname"] = Convert.ToString(ds.Tables[0].Rows[0]["Name"]);
+            r1["fathername"] = Convert.ToString(ds.Tables[0].Rows[0]["FatherName"]);
+            r1["address"] = Convert.ToString(ds.Tables[0].Rows[0]["AddressIatreio"]);
+            r1["tk"] = Convert.ToString(ds.Tables[0].Rows[0]["TKIatreio"]);
+            r1["telephone"] = Convert.ToString(ds.Tables[0].Rows[0]["TelephoneIatreio"]);
+            r1["mobile"] = Convert.ToString(ds.Tables[0].Rows[0]["Mobile"]);
+            r1["city"] = Convert.ToString(ds.Tables[0].Rows[0]["CityIatreio"]);
+            r1["eidikotita"] = Convert.ToString(ds.Tables[0].Rows[0]["Eidikotita"]);
+            r1["afm"] = Convert.ToString(ds.Tables[0].Rows[0]["AFM"]);
             if (this.useDates)
             {
                 r1["dateFrom"] = this.fromDate.ToShortDateString();
