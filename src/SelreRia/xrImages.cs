@@ -292,6 +292,12 @@ namespace CardioData.SelreRia
             private void LoadImages()
             {
                 //Clear Report from old images
+                foreach (XRControl oldControl in this.Detail.Controls)
+                {
+                    XRPictureBox oldPictureBox = oldControl as XRPictureBox;
+                    if (oldPictureBox != null && oldPictureBox.Image != null)
+                        oldPictureBox.Image.Dispose();
+                }
                 this.Detail.Controls.Clear();
 
                 //Calculate how many images can be printed per page
@@ -318,7 +324,11 @@ namespace CardioData.SelreRia
                 {
                     //Create the image
                     string filepath = this.imagesFileNames[counter].FullName;
-                    System.Drawing.Image image = System.Drawing.Image.FromFile(filepath);
+                    System.Drawing.Image image;
+                    using (System.Drawing.Image fileImage = System.Drawing.Image.FromFile(filepath))
+                    {
+                        image = new Bitmap(fileImage);
+                    }
 
                     //Initialize the picturebox and insert the image
                     xrpb[counter] = new XRPictureBox();
