@@ -411,6 +411,8 @@ namespace CardioData.SelreRia
             xrFarmako1.Font = new System.Drawing.Font(fontName, fontLargeSize);
             xrFarmako2.Font = new System.Drawing.Font(fontName, fontLargeSize);
 
+            xrFarmako1.DataBindings.Clear();
+            xrFarmako2.DataBindings.Clear();
             xrFarmako1.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", tblForReport, "line1"));
             xrFarmako2.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", tblForReport, "line2"));
         }
