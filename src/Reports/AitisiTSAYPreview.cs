@@ -89,18 +89,18 @@ tsay["aitisi1"] = Properties.Settings.Default.TSAYAitisi1;
 #endregion
 
  #region ergazomenos
- // Rows[0] requires at least one doctor row; an empty table throws here, and a DBNull column fails
- // the string cast.
- tsay["lastname"] = (string)ds_doc.Tables[0].Rows[0]["Surname"];
-tsay["firstname"] = (string)ds_doc.Tables[0].Rows[0]["Name"];
- tsay["fathername"] = (string)ds_doc.Tables[0].Rows[0]["FatherName"];
- tsay["address"] = (string)ds_doc.Tables[0].Rows[0]["AddressIatreio"];
- tsay["tk"] = (string)ds_doc.Tables[0].Rows[0]["TKIatreio"];
- tsay["telephone"] = (string)ds_doc.Tables[0].Rows[0]["TelephoneIatreio"];
- tsay["mobile"] = (string)ds_doc.Tables[0].Rows[0]["Mobile"];
- tsay["city"] = (string)ds_doc.Tables[0].Rows[0]["CityIatreio"];
- tsay["eidikotita"] = (string)ds_doc.Tables[0].Rows[0]["Eidikotita"];
- tsay["afm"] = (string)ds_doc.Tables[0].Rows[0]["AFM"];
+ // Rows[0] requires at least one doctor row; an empty table throws here, and a DBNull column gives
+ // an empty string.
+ tsay["lastname"] = Convert.ToString(ds_doc.Tables[0].Rows[0]["Surname"]);
+tsay["firstname"] = Convert.ToString(ds_doc.Tables[0].Rows[0]["Name"]);
+ tsay["fathername"] = Convert.ToString(ds_doc.Tables[0].Rows[0]["FatherName"]);
+ tsay["address"] = Convert.ToString(ds_doc.Tables[0].Rows[0]["AddressIatreio"]);
+ tsay["tk"] = Convert.ToString(ds_doc.Tables[0].Rows[0]["TKIatreio"]);
+ tsay["telephone"] = Convert.ToString(ds_doc.Tables[0].Rows[0]["TelephoneIatreio"]);
+ tsay["mobile"] = Convert.ToString(ds_doc.Tables[0].Rows[0]["Mobile"]);
+ tsay["city"] = Convert.ToString(ds_doc.Tables[0].Rows[0]["CityIatreio"]);
+ tsay["eidikotita"] = Convert.ToString(ds_doc.Tables[0].Rows[0]["Eidikotita"]);
+ tsay["afm"] = Convert.ToString(ds_doc.Tables[0].Rows[0]["AFM"]);
  #endregion
 
  #region dates and amount
