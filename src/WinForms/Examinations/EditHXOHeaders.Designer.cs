@@ -98,7 +98,7 @@ namespace CardioData.WinForms.Examinations
       this.ugEpikefalides.DisplayLayout.Override.GroupByRowAppearance = appearance10;
       appearance11.TextHAlignAsString = "Left";
       this.ugEpikefalides.DisplayLayout.Override.HeaderAppearance = appearance11;
-      this.ugEpikefalides.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
+      this.ugEpikefalides.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.Select;
       this.ugEpikefalides.DisplayLayout.Override.HeaderStyle = Infragistics.Win.HeaderStyle.WindowsXPCommand;
       appearance12.BackColor = System.Drawing.Color.WhiteSmoke;
       appearance12.BackColor2 = System.Drawing.Color.WhiteSmoke;
