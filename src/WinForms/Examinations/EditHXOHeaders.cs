@@ -48,27 +48,27 @@ namespace CardioData.WinForms.Examinations
     /// </summary>
     private void ubEditHxoHeaders_Click(object sender, EventArgs e)
     {
-      Settings.Default.HXO_MmodeString = (string)ugEpikefalides.Rows[0].Cells[0].Value;
-      Settings.Default.HXO_AneparkeiesString = (string)ugEpikefalides.Rows[1].Cells[0].Value;
-      Settings.Default.HXO_DexiaKoiliaString = (string)ugEpikefalides.Rows[2].Cells[0].Value;
-      Settings.Default.HXO_AortiString = (string)ugEpikefalides.Rows[3].Cells[0].Value;
-      Settings.Default.HXO_MitroeidisString = (string)ugEpikefalides.Rows[4].Cells[0].Value;
-      Settings.Default.HXO_OlikiMetatopisiString = (string)ugEpikefalides.Rows[5].Cells[0].Value;
-      Settings.Default.HXO_MetatopisiAString = (string)ugEpikefalides.Rows[6].Cells[0].Value;
-      Settings.Default.HXO_PneumonikesFlevesString = (string) ugEpikefalides.Rows[7].Cells[0].Value;
-      Settings.Default.HXO_PneumonikiString = (string)ugEpikefalides.Rows[8].Cells[0].Value;
-      Settings.Default.HXO_TrigloxinaString = (string)ugEpikefalides.Rows[9].Cells[0].Value;
-      Settings.Default.HXO_TDIPlagiouRVString = (string)ugEpikefalides.Rows[10].Cells[0].Value;
-      Settings.Default.HXO_TDIMKDString = (string)ugEpikefalides.Rows[11].Cells[0].Value;
-      Settings.Default.HXO_TDIPlagiouLVString = (string)ugEpikefalides.Rows[12].Cells[0].Value;
-      Settings.Default.HXO_TDIProsthiouLVString = (string)ugEpikefalides.Rows[13].Cells[0].Value;
-      Settings.Default.HXO_TDIOpisthiouString = (string)ugEpikefalides.Rows[14].Cells[0].Value;
-      Settings.Default.HXO_ArKolposString = (string)ugEpikefalides.Rows[15].Cells[0].Value;
-      Settings.Default.HXO_OtherString = (string)ugEpikefalides.Rows[16].Cells[0].Value;
-      Settings.Default.HXO_KinitikotitaString = (string)ugEpikefalides.Rows[17].Cells[0].Value;
-      Settings.Default.HXO_User1String = (string)ugEpikefalides.Rows[18].Cells[0].Value;
-      Settings.Default.HXO_User2String = (string)ugEpikefalides.Rows[19].Cells[0].Value;
-      Settings.Default.HXO_User3String = (string)ugEpikefalides.Rows[20].Cells[0].Value;
+      Settings.Default.HXO_MmodeString = Convert.ToString(ugEpikefalides.Rows[0].Cells[0].Value);
+      Settings.Default.HXO_AneparkeiesString = Convert.ToString(ugEpikefalides.Rows[1].Cells[0].Value);
+      Settings.Default.HXO_DexiaKoiliaString = Convert.ToString(ugEpikefalides.Rows[2].Cells[0].Value);
+      Settings.Default.HXO_AortiString = Convert.ToString(ugEpikefalides.Rows[3].Cells[0].Value);
+      Settings.Default.HXO_MitroeidisString = Convert.ToString(ugEpikefalides.Rows[4].Cells[0].Value);
+      Settings.Default.HXO_OlikiMetatopisiString = Convert.ToString(ugEpikefalides.Rows[5].Cells[0].Value);
+      Settings.Default.HXO_MetatopisiAString = Convert.ToString(ugEpikefalides.Rows[6].Cells[0].Value);
+      Settings.Default.HXO_PneumonikesFlevesString = Convert.ToString(ugEpikefalides.Rows[7].Cells[0].Value);
+      Settings.Default.HXO_PneumonikiString = Convert.ToString(ugEpikefalides.Rows[8].Cells[0].Value);
+      Settings.Default.HXO_TrigloxinaString = Convert.ToString(ugEpikefalides.Rows[9].Cells[0].Value);
+      Settings.Default.HXO_TDIPlagiouRVString = Convert.ToString(ugEpikefalides.Rows[10].Cells[0].Value);
+      Settings.Default.HXO_TDIMKDString = Convert.ToString(ugEpikefalides.Rows[11].Cells[0].Value);
+      Settings.Default.HXO_TDIPlagiouLVString = Convert.ToString(ugEpikefalides.Rows[12].Cells[0].Value);
+      Settings.Default.HXO_TDIProsthiouLVString = Convert.ToString(ugEpikefalides.Rows[13].Cells[0].Value);
+      Settings.Default.HXO_TDIOpisthiouString = Convert.ToString(ugEpikefalides.Rows[14].Cells[0].Value);
+      Settings.Default.HXO_ArKolposString = Convert.ToString(ugEpikefalides.Rows[15].Cells[0].Value);
+      Settings.Default.HXO_OtherString = Convert.ToString(ugEpikefalides.Rows[16].Cells[0].Value);
+      Settings.Default.HXO_KinitikotitaString = Convert.ToString(ugEpikefalides.Rows[17].Cells[0].Value);
+      Settings.Default.HXO_User1String = Convert.ToString(ugEpikefalides.Rows[18].Cells[0].Value);
+      Settings.Default.HXO_User2String = Convert.ToString(ugEpikefalides.Rows[19].Cells[0].Value);
+      Settings.Default.HXO_User3String = Convert.ToString(ugEpikefalides.Rows[20].Cells[0].Value);
       // Saving before rebuilding means the in-memory list matches what was persisted.
       Settings.Default.Save();
       Settings.Default.Reload();
