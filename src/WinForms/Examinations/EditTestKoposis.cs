@@ -998,6 +998,12 @@ namespace CardioData.WinForms.Examinations
             List<int> values = new List<int>();
             foreach (Infragistics.Win.UltraWinGrid.UltraGridRow ugr in ugTest.Rows)
             {
+                // A row with no stage chosen is saved with stage -1 (see CreateTestStringDetails).
+                if (ugr.Cells[1].Value == DBNull.Value)
+                {
+                    continue;
+                }
+
                 if (!values.Contains((int)ugr.Cells[1].Value))
                 {
                     values.Add((int)ugr.Cells[1].Value);
@@ -1020,6 +1026,12 @@ namespace CardioData.WinForms.Examinations
             List<int> values = new List<int>();
             foreach (Infragistics.Win.UltraWinGrid.UltraGridRow ugr in ugAfterTest.Rows)
             {
+                // A row with no stage chosen is saved with stage -1 (see CreateAfterTestStringDetails).
+                if (ugr.Cells[1].Value == DBNull.Value)
+                {
+                    continue;
+                }
+
                 if (!values.Contains((int)ugr.Cells[1].Value))
                 {
                     values.Add((int)ugr.Cells[1].Value);
