@@ -1186,9 +1186,11 @@ namespace CardioData.WinForms.Examinations
             // skips the search-cache reload.
             try
             {
-                // Replays the category handler for the active node so a newly added drug in that
+                // Replays the category handler for the checked node so a newly added drug in that
                 // category appears. If no category is checked, the handler just clears the lists.
                 Infragistics.Win.UltraWinTree.UltraTreeNode treenode = utCategories.ActiveNode;
+                if (Functions.CheckIfTreeHasCheckedNodes(utCategories))
+                    treenode = utCategories.Nodes[Functions.GetOptionKeyNodeFromTree(utCategories).ToString()];
                 utCategories_AfterCheck(sender, new Infragistics.Win.UltraWinTree.NodeEventArgs(treenode));
                 
                 //Τώρα ξανακάνουμε refresh στα φαρμακα που εμφανίζονται στο search tree
