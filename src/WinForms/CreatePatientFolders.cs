@@ -70,17 +70,20 @@ namespace CardioData.WinForms
                     folder = AppDomain.CurrentDomain.BaseDirectory + CardioData.Properties.Settings.Default.ImageFolderName;
                 }
 
-                // Delete all the folders in that path
+                // Delete the folders in that path that hold no files
                 DirectoryInfo theFolder = new DirectoryInfo(folder);
                 // Throws if the root folder does not exist. The catch block then reports the
                 // message.
                 DirectoryInfo[] dirInfo = theFolder.GetDirectories();
                 foreach (DirectoryInfo d in dirInfo)
                 {
-                    // Deletes every subfolder under the media root recursively, with all the files
-                    // inside it, before any folder is recreated. Files lying directly in the root
-                    // are not touched.
-                    d.Delete(true);
+                    // Deletes each subfolder under the media root that holds no files at any depth,
+                    // before any folder is recreated. Folders holding files, and files lying directly
+                    // in the root, are not touched.
+                    if (d.GetFiles("*", SearchOption.AllDirectories).Length == 0)
+                    {
+                        d.Delete(true);
+                    }
                 }
 
                 string theFolderName;
