@@ -39,6 +39,17 @@ namespace CardioData.WinForms.DataBaseManagment
                 Program.sqlConn.Close();
             }
 
+            // The worker's own catch shows its error and leaves the exception in Result.
+            if (e.Error != null)
+            {
+                Functions.ShowCustomMessageBox("ΣΦΑΛΜΑ: " + e.Error.Message, true);
+                return;
+            }
+            if (e.Result != null)
+            {
+                return;
+            }
+
             Functions.ShowCustomMessageBox("Η μεταφορά των δεδομένων\nολοκληρώθηκε επιτυχώς!", true);
         }
 
