@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Common;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Data.SqlServerCe;
@@ -75,8 +76,8 @@ namespace CardioData.WinForms.DataBaseManagment
             //Insurance
             DataSet insurances = new DataSet();
             string qrstr1 = "select * from " + Program.EntryListsTable_Name + " where EntryType=" + 8.ToString();
-            SqlCeDataAdapter sqlceda = new SqlCeDataAdapter(qrstr1, Program.sqlCeConn);
-            SqlCeCommandBuilder scb = new SqlCeCommandBuilder(sqlceda);
+            DbDataAdapter sqlceda = CreateAdapter(qrstr1);
+            DbCommandBuilder scb = CreateCommandBuilder(sqlceda);
             sqlceda.Fill(insurances, "tameia");
             List<string> existingInsurances = new List<string>();
             List<string> newInsurances = new List<string>();
@@ -112,11 +113,12 @@ namespace CardioData.WinForms.DataBaseManagment
             }
             DataSet sinsurances = new DataSet();
             string qrstr2 = "select * from " + Program.EntryListsTable_Name + " where EntryType=" + 8.ToString();
-            SqlCeDataAdapter ssqlceda = new SqlCeDataAdapter(qrstr2, Program.sqlCeConn);
+            DbDataAdapter ssqlceda = CreateAdapter(qrstr2);
             ssqlceda.Fill(sinsurances, "tameia");
 
 
             //Import Patients
+            Dictionary<int, int> importedPatients = new Dictionary<int, int>();
             foreach (DataRow dr in this.dsFromFile.Tables["Patient"].Rows)
             {
                 int nPatientID = (int)dr["ID"];
@@ -433,7 +435,7 @@ namespace CardioData.WinForms.DataBaseManagment
                     OleDbDataReader dr2 = cmdForID.ExecuteReader();
                     while (dr2.Read())
                     {
-                        int nnID = Convert.ToInt32(dr2[0]);
+                        importedPatients[nPatientID] = Convert.ToInt32(dr2[0]);
                     }
                     Program.oleConn.Close();
                 }
@@ -447,7 +449,7 @@ namespace CardioData.WinForms.DataBaseManagment
                         SqlDataReader dr2 = cmd.ExecuteReader();
                         while (dr2.Read())
                         {
-                            int nnID = Convert.ToInt32(dr2[0]);
+                            importedPatients[nPatientID] = Convert.ToInt32(dr2[0]);
                         }
                         Program.sqlConn.Close();
                     }
@@ -460,7 +462,7 @@ namespace CardioData.WinForms.DataBaseManagment
                         SqlCeDataReader dr2 = cmdForID.ExecuteReader();
                         while (dr2.Read())
                         {
-                            int nnID = Convert.ToInt32(dr2[0]);
+                            importedPatients[nPatientID] = Convert.ToInt32(dr2[0]);
                         }
                         Program.sqlCeConn.Close();
                     }
@@ -471,11 +473,11 @@ namespace CardioData.WinForms.DataBaseManagment
             //Insert Examinations
             //Get Patients ds
             DataSet dsPatients = new DataSet();
-            SqlCeDataAdapter sceDA = new SqlCeDataAdapter("select * from " + Program.PatientsTable_Name, Program.sqlCeConn);
-            SqlCeCommandBuilder sceCB = new SqlCeCommandBuilder(sceDA);
+            DbDataAdapter sceDA = CreateAdapter("select * from " + Program.PatientsTable_Name);
+            DbCommandBuilder sceCB = CreateCommandBuilder(sceDA);
             sceDA.Fill(dsPatients, "patients");
             DataColumn[] dc = new DataColumn[1];
-            dc[0] = dsPatients.Tables["patients"].Columns["Profession"];
+            dc[0] = dsPatients.Tables["patients"].Columns["ID"];
             dsPatients.Tables["patients"].PrimaryKey = dc;
             foreach (DataRow dr in this.dsFromFile.Tables["Examination"].Rows)
             {
@@ -485,7 +487,7 @@ namespace CardioData.WinForms.DataBaseManagment
                     dtexDate = (DateTime)dr["ExaminationDateTime"];
                 }
                 int nEXID = (int)dr["ExaminationID"];
-                int nPID = (int)dsPatients.Tables["patients"].Rows.Find((int)dr["PatientID"])["ID"];
+                int nPID = importedPatients[(int)dr["PatientID"]];
                 string strAitiesISpasevontos = "";
                 if (dr["EE1"] != DBNull.Value)
                 {
@@ -690,21 +692,21 @@ namespace CardioData.WinForms.DataBaseManagment
             //Copy Images
             DataSet dsExams = new DataSet();
             dsPatients.Tables.Clear();
-            sceDA = new SqlCeDataAdapter("select * from ExaminationsTbl", Program.sqlCeConn);
-            sceCB = new SqlCeCommandBuilder(sceDA);
+            sceDA = CreateAdapter("select * from ExaminationsTbl");
+            sceCB = CreateCommandBuilder(sceDA);
             sceDA.Fill(dsExams, "exams");
             DataColumn[] dcx = new DataColumn[1];
-            dcx[0] = dsExams.Tables["exams"].Columns["Ypsos"];
+            dcx[0] = dsExams.Tables["exams"].Columns["ID"];
             dsExams.Tables["exams"].PrimaryKey = dcx;
-            sceDA = new SqlCeDataAdapter("select * from PatientsTbl", Program.sqlCeConn);
-            sceCB = new SqlCeCommandBuilder(sceDA);
+            sceDA = CreateAdapter("select * from PatientsTbl");
+            sceCB = CreateCommandBuilder(sceDA);
             sceDA.Fill(dsPatients, "patients");
             dc[0] = dsPatients.Tables["patients"].Columns["ID"];
             dsPatients.Tables["patients"].PrimaryKey = dc;
             foreach (DataRow dr in this.dsFromFile.Tables["Image2"].Rows)
             {
                 int nexamID = (int)dr["ExaminationID"];
-                DataRow examRow = dsExams.Tables["exams"].Rows.Find(nexamID);
+                DataRow examRow = dsExams.Tables["exams"].Select("Ypsos = " + nexamID + " AND PatientID = " + importedPatients[(int)dr["PatientID"]])[0];
                 int nCurrentExamID = (int)examRow["ID"];
                 int nCurrentPatientID = (int)examRow["PatientID"];
                 string strPatientImageFolder = (string)dsPatients.Tables["patients"].Rows.Find(nCurrentPatientID)["ImageFolderName"];
@@ -786,7 +788,7 @@ namespace CardioData.WinForms.DataBaseManagment
             foreach (DataRow dr in this.dsFromFile.Tables["Document"].Rows)
             {
                 int nexamID = (int)dr["ExaminationID"];
-                DataRow examRow = dsExams.Tables["exams"].Rows.Find(nexamID);
+                DataRow examRow = dsExams.Tables["exams"].Select("Ypsos = " + nexamID + " AND PatientID = " + importedPatients[(int)dr["PatientID"]])[0];
                 int nCurrentExamID = (int)examRow["ID"];
                 int nCurrentPatientID = (int)examRow["PatientID"];
                 string strPatientImageFolder = (string)dsPatients.Tables["patients"].Rows.Find(nCurrentPatientID)["ImageFolderName"];
@@ -984,12 +986,15 @@ namespace CardioData.WinForms.DataBaseManagment
 
             //Clean...
             dsPatients.Tables["patients"].Clear();
-            sceDA = new SqlCeDataAdapter("select * from " + Program.PatientsTable_Name, Program.sqlCeConn);
-            sceCB = new SqlCeCommandBuilder(sceDA);
+            sceDA = CreateAdapter("select * from " + Program.PatientsTable_Name);
+            sceCB = CreateCommandBuilder(sceDA);
             sceDA.Fill(dsPatients, "patients");
             foreach (DataRow dr in dsPatients.Tables["patients"].Rows)
             {
-                dr["Profession"] = -1;
+                if (importedPatients.ContainsValue((int)dr["ID"]))
+                {
+                    dr["Profession"] = -1;
+                }
             }
             DataSet chptientsDS = dsPatients.GetChanges();
             if (chptientsDS != null)
@@ -998,12 +1003,15 @@ namespace CardioData.WinForms.DataBaseManagment
                 dsPatients.AcceptChanges();
             }
             dsExams = new DataSet();
-            sceDA = new SqlCeDataAdapter("select * from " + Program.ExaminationsTable_Name, Program.sqlCeConn);
-            sceCB = new SqlCeCommandBuilder(sceDA);
+            sceDA = CreateAdapter("select * from " + Program.ExaminationsTable_Name);
+            sceCB = CreateCommandBuilder(sceDA);
             sceDA.Fill(dsExams, "exams");
             foreach (DataRow dr in dsExams.Tables["exams"].Rows)
             {
-                dr["Ypsos"] = 0;
+                if (importedPatients.ContainsValue((int)dr["PatientID"]))
+                {
+                    dr["Ypsos"] = 0;
+                }
             }
             DataSet chexamsDS = dsExams.GetChanges();
             if (chexamsDS != null)
@@ -1013,6 +1021,32 @@ namespace CardioData.WinForms.DataBaseManagment
             }
             Functions.ShowCustomMessageBox("Η Βάση καθαρίστηκε!");
             Functions.ShowCustomMessageBox("Data Imported!");
+        }
+
+        private DbDataAdapter CreateAdapter(string query)
+        {
+            if (!Program.ApplicationIsOnSQL)
+            {
+                return new OleDbDataAdapter(query, Program.oleConn);
+            }
+            if (!Program.ApplicationIsOnCESQL)
+            {
+                return new SqlDataAdapter(query, Program.sqlConn);
+            }
+            return new SqlCeDataAdapter(query, Program.sqlCeConn);
+        }
+
+        private DbCommandBuilder CreateCommandBuilder(DbDataAdapter adapter)
+        {
+            if (adapter is OleDbDataAdapter)
+            {
+                return new OleDbCommandBuilder((OleDbDataAdapter)adapter);
+            }
+            if (adapter is SqlDataAdapter)
+            {
+                return new SqlCommandBuilder((SqlDataAdapter)adapter);
+            }
+            return new SqlCeCommandBuilder((SqlCeDataAdapter)adapter);
         }
 
     }
