@@ -141,14 +141,17 @@ namespace CardioData.WinForms.DataBaseManagment
                             {
                             }
 
-                            j = (int)ugFoundResults.DisplayLayout.Rows[0].Cells[1].Value;
-                            j--;
-                            ugFoundResults.DisplayLayout.Rows[0].Cells[1].Value = j;
+                            this.Invoke((MethodInvoker)delegate
+                            {
+                                j = (int)ugFoundResults.DisplayLayout.Rows[0].Cells[1].Value;
+                                j--;
+                                ugFoundResults.DisplayLayout.Rows[0].Cells[1].Value = j;
+                            });
                         }
                     }
                 }
 
-                ugFoundResults.DisplayLayout.Rows[0].Cells[2].Appearance.Image = CardioData.Properties.Resources.OK24;
+                this.Invoke((MethodInvoker)delegate { ugFoundResults.DisplayLayout.Rows[0].Cells[2].Appearance.Image = CardioData.Properties.Resources.OK24; });
                            
                Functions.ReverseAllIDsOnDataset_TAMEIAMAN_V3(ref dsFromFile);
 
@@ -301,9 +304,12 @@ namespace CardioData.WinForms.DataBaseManagment
                         }
                         ListEntriesNewIds.Add(newId);
                     }
-                    j = (int)ugFoundResults.DisplayLayout.Rows[1].Cells[1].Value;
-                    j++;
-                    ugFoundResults.DisplayLayout.Rows[1].Cells[1].Value = j;
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        j = (int)ugFoundResults.DisplayLayout.Rows[1].Cells[1].Value;
+                        j++;
+                        ugFoundResults.DisplayLayout.Rows[1].Cells[1].Value = j;
+                    });
                 }
                 //upate episkepseis with new entryIDs
                 foreach (DataRow rowEpiskepseis in dsFromFile.Tables[Program.TameiaManV3_RecordCategories_TableNames[Program.TameiaManV3_EpiskepseisTblIndex]].Rows)
@@ -327,7 +333,7 @@ namespace CardioData.WinForms.DataBaseManagment
                         rowEpiskepseis["CategoryID"] = ListEntriesNewIds[ListEntriesOldIds.IndexOf((int)rowEpiskepseis["CategoryID"])];
                 }
 
-                ugFoundResults.DisplayLayout.Rows[1].Cells[2].Appearance.Image = CardioData.Properties.Resources.OK24;
+                this.Invoke((MethodInvoker)delegate { ugFoundResults.DisplayLayout.Rows[1].Cells[2].Appearance.Image = CardioData.Properties.Resources.OK24; });
 
                 //Iatrikes Praxeis Tameiou
                 dsTemp = new DataSet();
@@ -427,9 +433,12 @@ namespace CardioData.WinForms.DataBaseManagment
                     }
                     ListEntriesNewIds.Add(newId);
                     
-                    j = (int)ugFoundResults.DisplayLayout.Rows[2].Cells[1].Value;
-                    j++;
-                    ugFoundResults.DisplayLayout.Rows[2].Cells[1].Value = j;
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        j = (int)ugFoundResults.DisplayLayout.Rows[2].Cells[1].Value;
+                        j++;
+                        ugFoundResults.DisplayLayout.Rows[2].Cells[1].Value = j;
+                    });
                 }
 
                 //epikairopoihsh idikwn praxewn pou xrisimopoiountai stis iatrikes praxeis episkepsis
@@ -495,7 +504,7 @@ namespace CardioData.WinForms.DataBaseManagment
                     rowFromFile["PraxiID"] = newIdString;
                }
 
-                ugFoundResults.DisplayLayout.Rows[2].Cells[2].Appearance.Image = CardioData.Properties.Resources.OK24;
+                this.Invoke((MethodInvoker)delegate { ugFoundResults.DisplayLayout.Rows[2].Cells[2].Appearance.Image = CardioData.Properties.Resources.OK24; });
 
                 //patients
                 dsTemp = new DataSet();
@@ -745,9 +754,12 @@ namespace CardioData.WinForms.DataBaseManagment
 
                     ListEntriesNewIds.Add(newId);
 
-                    j = (int)ugFoundResults.DisplayLayout.Rows[3].Cells[1].Value;
-                    j++;
-                    ugFoundResults.DisplayLayout.Rows[3].Cells[1].Value = j;
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        j = (int)ugFoundResults.DisplayLayout.Rows[3].Cells[1].Value;
+                        j++;
+                        ugFoundResults.DisplayLayout.Rows[3].Cells[1].Value = j;
+                    });
                 }
 
                 //update episkepseis and iatrikes_episkepseis with new foreign keys
@@ -762,7 +774,7 @@ namespace CardioData.WinForms.DataBaseManagment
                         rowEpiskepseis["PatientID"] = ListEntriesNewIds[ListEntriesOldIds.IndexOf((int)rowEpiskepseis["PatientID"])];
                 }
 
-                ugFoundResults.DisplayLayout.Rows[3].Cells[2].Appearance.Image = CardioData.Properties.Resources.OK24;
+                this.Invoke((MethodInvoker)delegate { ugFoundResults.DisplayLayout.Rows[3].Cells[2].Appearance.Image = CardioData.Properties.Resources.OK24; });
 
                 //dataset exetasis
                 DataSet dsExetasis = new DataSet();
@@ -810,11 +822,14 @@ namespace CardioData.WinForms.DataBaseManagment
                     rowNew["IsOpened"] = row["IsOpened"];
                     dsExetasis.Tables[Program.ExetasisTable_Name].Rows.Add(rowNew);
 
-                    j = (int)ugFoundResults.DisplayLayout.Rows[4].Cells[1].Value;
-                    j++;
-                    ugFoundResults.DisplayLayout.Rows[4].Cells[1].Value = j;
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        j = (int)ugFoundResults.DisplayLayout.Rows[4].Cells[1].Value;
+                        j++;
+                        ugFoundResults.DisplayLayout.Rows[4].Cells[1].Value = j;
 
-                    this.Refresh();
+                        this.Refresh();
+                    });
                 }
 
 
@@ -836,7 +851,7 @@ namespace CardioData.WinForms.DataBaseManagment
                     dsExetasis.AcceptChanges();
                 }
 
-                ugFoundResults.DisplayLayout.Rows[4].Cells[2].Appearance.Image = CardioData.Properties.Resources.OK24;
+                this.Invoke((MethodInvoker)delegate { ugFoundResults.DisplayLayout.Rows[4].Cells[2].Appearance.Image = CardioData.Properties.Resources.OK24; });
 
                 //dataset idikes praxeis exetasis
                 DataSet dsIdikes = new DataSet();
@@ -887,10 +902,13 @@ namespace CardioData.WinForms.DataBaseManagment
 
 
                     dsIdikes.Tables[Program.IatrikesPraxeisExetasisTable_Name].Rows.Add(rowNew);
-                    j = (int)ugFoundResults.DisplayLayout.Rows[5].Cells[1].Value;
-                    j++;
-                    ugFoundResults.DisplayLayout.Rows[5].Cells[1].Value = j;
-                    this.Refresh();
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        j = (int)ugFoundResults.DisplayLayout.Rows[5].Cells[1].Value;
+                        j++;
+                        ugFoundResults.DisplayLayout.Rows[5].Cells[1].Value = j;
+                        this.Refresh();
+                    });
                 }
 
                 DataSet dsEideeChanges = dsIdikes.GetChanges();
@@ -911,7 +929,7 @@ namespace CardioData.WinForms.DataBaseManagment
                     dsIdikes.AcceptChanges();
                 }
 
-                ugFoundResults.DisplayLayout.Rows[5].Cells[2].Appearance.Image = CardioData.Properties.Resources.OK24;
+                this.Invoke((MethodInvoker)delegate { ugFoundResults.DisplayLayout.Rows[5].Cells[2].Appearance.Image = CardioData.Properties.Resources.OK24; });
 
                 //jat docs of oaee
                 dsTemp = new DataSet();
@@ -1017,9 +1035,12 @@ namespace CardioData.WinForms.DataBaseManagment
                         Program.sqlCeConn.Close();
                     }
                     ListEntriesNewIds.Add(newId);
-                    j = (int)ugFoundResults.DisplayLayout.Rows[6].Cells[1].Value;
-                    j++;
-                    ugFoundResults.DisplayLayout.Rows[6].Cells[1].Value = j;
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        j = (int)ugFoundResults.DisplayLayout.Rows[6].Cells[1].Value;
+                        j++;
+                        ugFoundResults.DisplayLayout.Rows[6].Cells[1].Value = j;
+                    });
                 }
 
                 //update idikes with new docIds
@@ -1028,7 +1049,7 @@ namespace CardioData.WinForms.DataBaseManagment
                     if (ListEntriesOldIds.Contains((int)rowEpiskepseis["DocID"]))
                         rowEpiskepseis["DocID"] = ListEntriesNewIds[ListEntriesOldIds.IndexOf((int)rowEpiskepseis["DocID"])];
                 }
-                ugFoundResults.DisplayLayout.Rows[6].Cells[2].Appearance.Image = CardioData.Properties.Resources.OK24;
+                this.Invoke((MethodInvoker)delegate { ugFoundResults.DisplayLayout.Rows[6].Cells[2].Appearance.Image = CardioData.Properties.Resources.OK24; });
 
                 //jat oaee praxeis
                 dsTemp = new DataSet();
@@ -1073,10 +1094,13 @@ namespace CardioData.WinForms.DataBaseManagment
                     rowNew["PraxiID"] = row["PraxiID"];
 
                     dsTemp.Tables[Program.OAEE_PRAXEIS_TN].Rows.Add(rowNew);
-                    j = (int)ugFoundResults.DisplayLayout.Rows[7].Cells[1].Value;
-                    j++;
-                    ugFoundResults.DisplayLayout.Rows[7].Cells[1].Value = j;
-                    this.Refresh();
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        j = (int)ugFoundResults.DisplayLayout.Rows[7].Cells[1].Value;
+                        j++;
+                        ugFoundResults.DisplayLayout.Rows[7].Cells[1].Value = j;
+                        this.Refresh();
+                    });
                 }
 
                 DataSet dsOAEE_PraxeisChanges = dsTemp.GetChanges();
@@ -1097,12 +1121,13 @@ namespace CardioData.WinForms.DataBaseManagment
                     dsTemp.AcceptChanges();
                 }
 
-                ugFoundResults.DisplayLayout.Rows[7].Cells[2].Appearance.Image = CardioData.Properties.Resources.OK24;
-                this.Cursor = Cursors.Default;
+                this.Invoke((MethodInvoker)delegate { ugFoundResults.DisplayLayout.Rows[7].Cells[2].Appearance.Image = CardioData.Properties.Resources.OK24; });
+                this.Invoke((MethodInvoker)delegate { this.Cursor = Cursors.Default; });
                 imported = true;
             }
             catch (Exception ex)
             {
+                e.Result = ex;
                 Functions.ShowCustomMessageBox("ΣΦΑΛΜΑ: " + ex.Message , true);
             }
         }
@@ -1123,7 +1148,8 @@ namespace CardioData.WinForms.DataBaseManagment
             {
                 Program.sqlConn.Close();
             }
-            Functions.ShowCustomMessageBox("Η μεταφορά των δεδομένων\nολοκληρώθηκε επιτυχώς!", true);
+            if (e.Result == null)
+                Functions.ShowCustomMessageBox("Η μεταφορά των δεδομένων\nολοκληρώθηκε επιτυχώς!", true);
         }
 
         private void ubImportData_Click(object sender, EventArgs e)
