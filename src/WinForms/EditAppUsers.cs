@@ -531,8 +531,9 @@ namespace CardioData.WinForms
 						}
 					}
 				}
-				catch (Exception)
+				catch (Exception ex)
 				{
+					Functions.ShowCustomMessageBox("Η ενημέρωση του χρήστη δεν ολοκληρώθηκε: " + ex.Message);
 				}
 			}
 			else
