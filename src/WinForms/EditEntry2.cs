@@ -322,7 +322,7 @@ namespace CardioData.WinForms
 				// The key is the category index given by LoadEntryCategories. When the last
 				// checked category is unchecked, the list is not reloaded and keeps the previous
 				// category's entries, but the name editor is still cleared.
-				int x=Convert.ToInt32(e.TreeNode.Key);
+				int x=Functions.GetOptionNodeFromTree(ultraTreeEntryType);
 				LoadEntriesOfSelectedCategory(x);
 			}
 			ultraTextEditorNewEntryName.Clear();
@@ -833,7 +833,7 @@ namespace CardioData.WinForms
 				// The key is the record category index from LoadRecordCategories. As on the first
 				// tab, unchecking every category leaves the records list as it was and only clears
 				// the editors.
-				int x=Convert.ToInt32(e.TreeNode.Key);
+				int x=Functions.GetOptionNodeFromTree(ultraTreeRecordsCategories);
 				LoadRecordsOfSelectedCategory(x);
 			}
 			ultraTextEditorTitle.Clear();
