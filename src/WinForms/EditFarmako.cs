@@ -937,30 +937,40 @@ namespace CardioData.WinForms
                     {
                         ds.Tables["farmaka"].Rows.Find(farmakonID).Delete();
 
-                        // After Delete the row is in Deleted state, so ds2 carries just that row
-                        // and Update sends one DELETE.
-                        DataSet ds2 = ds.GetChanges();
-                        if (ds2 != null)
+                        try
                         {
-                            if (!Program.ApplicationIsOnSQL)
+                            // After Delete the row is in Deleted state, so ds2 carries just that row
+                            // and Update sends one DELETE.
+                            DataSet ds2 = ds.GetChanges();
+                            if (ds2 != null)
                             {
-                                oleda.Update(ds2, "farmaka");
-                            }
-                            else if (!Program.ApplicationIsOnCESQL)
-                            {
-                                sqlda.Update(ds2, "farmaka");
-                            }
-                            else
-                            {
-                                sqlCeda.Update(ds2, "farmaka");
-                            }
+                                if (!Program.ApplicationIsOnSQL)
+                                {
+                                    oleda.Update(ds2, "farmaka");
+                                }
+                                else if (!Program.ApplicationIsOnCESQL)
+                                {
+                                    sqlda.Update(ds2, "farmaka");
+                                }
+                                else
+                                {
+                                    sqlCeda.Update(ds2, "farmaka");
+                                }
 
-                            ds.AcceptChanges();
-                            // The reload drops the deleted node, and ClearForm then empties the
-                            // editors that still show its data.
-                            utCategories_AfterCheck(sender, new Infragistics.Win.UltraWinTree.NodeEventArgs(this.utCategories.Nodes[Functions.GetOptionKeyNodeFromTree(utCategories).ToString()]));
-                            ClearForm();
-                            Functions.ShowCustomMessageBox("Το φάρμακο διαγράφηκε από τα δεδομένα.");
+                                ds.AcceptChanges();
+                                // The reload drops the deleted node, and ClearForm then empties the
+                                // editors that still show its data.
+                                utCategories_AfterCheck(sender, new Infragistics.Win.UltraWinTree.NodeEventArgs(this.utCategories.Nodes[Functions.GetOptionKeyNodeFromTree(utCategories).ToString()]));
+                                ClearForm();
+                                Functions.ShowCustomMessageBox("Το φάρμακο διαγράφηκε από τα δεδομένα.");
+                            }
+                        }
+                        catch (Exception exc)
+                        {
+                            MessageBoxError frmError = new MessageBoxError();
+                            frmError.Text = Program.CompanyName;
+                            frmError.ultraLabelMessage.Text = "ΣΦΑΛΜΑ: " + exc.Message;
+                            frmError.ShowDialog();
                         }
                     }
                     else //The farmako has been deleted by other user.
@@ -1065,8 +1075,8 @@ namespace CardioData.WinForms
         /// <summary>
         /// Loads the single ticked medicine into a local DataSet and copies its columns into the
         /// editors. Each field has its own try, so a DBNull or a value of another type fails only
-        /// that cast. That field then keeps whatever the editor already showed, which can be a
-        /// value from the medicine ticked before.
+        /// that cast. That field is then cleared, so no value from the medicine ticked before
+        /// remains.
         /// </summary>
         private void utFarmaka_AfterCheck(object sender, Infragistics.Win.UltraWinTree.NodeEventArgs e)
         {
@@ -1097,57 +1107,57 @@ namespace CardioData.WinForms
                 {
                     uceCategories.Value = (int)dr["CategoryID"];
                 }
-                catch { }
+                catch { uceCategories.SelectedItem = null; }
                 try
                 {
                     uteOnomasia.Text = (string)dr["Name"];
                 }
-                catch { }
+                catch { uteOnomasia.Clear(); }
                 try
                 {
                     utePeriektikotita.Text = (string)dr["Periektikotita"];
                 }
-                catch { }
+                catch { utePeriektikotita.Clear(); }
                 try
                 {
                     uceMorfi.Value = (int)dr["Morfi"];
                 }
-                catch { }
+                catch { uceMorfi.SelectedItem = null; }
                 try
                 {
                     uceSyskevasia.Value = (int)dr["Syskeuasia"];
                 }
-                catch { }
+                catch { uceSyskevasia.SelectedItem = null; }
                 try
                 {
                     uteDososlogia.Text = (string)dr["Dosologia"];
                 }
-                catch { }
+                catch { uteDososlogia.Clear(); }
                 try
                 {
                     uteDrastikiOusia.Text = (string)dr["DrastikiOusia"];
                 }
-                catch { }
+                catch { uteDrastikiOusia.Clear(); }
                 try
                 {
                     uteAntendixis.Text = (string)dr["Antendeixeis"];
                 }
-                catch { }
+                catch { uteAntendixis.Clear(); }
                 try
                 {
                     uteAnepithimitesEnergeies.Text = (string)dr["AnepithimitesEnergeies"];
                 }
-                catch { }
+                catch { uteAnepithimitesEnergeies.Clear(); }
                 try
                 {
                     uteComments.Text = (string)dr["Comments"];
                 }
-                catch { }
+                catch { uteComments.Clear(); }
                 try
                 {
                     uceListaEOF.Checked = (bool)dr["IsListaEOF"];
                 }
-                catch { }
+                catch { uceListaEOF.Checked = false; }
 
             }
         }
