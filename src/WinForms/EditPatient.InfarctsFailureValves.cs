@@ -311,6 +311,11 @@ namespace CardioData.WinForms
                 emfragmaLabels[i].TabIndex = 64;
                 emfragmaLabels[i].Text = (i + 1).ToString() + ".";
                 emfragmaLabels[i].TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+
+                panelEmfragmata.Controls.Add(emfragmaLabels[i]);
+                panelEmfragmata.Controls.Add(emfragmaDateTimePickers[i]);
+                panelEmfragmata.Controls.Add(emfragmaCombos[i]);
+                panelEmfragmata.Controls.Add(emfragmaEntopisiCombos[i]);
             }
         }
 
