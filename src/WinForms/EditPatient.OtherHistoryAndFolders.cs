@@ -29,10 +29,9 @@ namespace CardioData.WinForms
                 {
                     value = (int) this.uceNEFRIKI_OtherEidos.Value;
                 }
-                // The shared ds, adapter and command builder fields are replaced here. Later code
-                // that reads ds.Tables["patients"] needs ds to still hold that table, so the order
-                // of events matters.
-                this.ds = new DataSet();
+                // The shared adapter and command builder fields are replaced here. The list is
+                // filled into a local data set, so the ds field keeps its patients table.
+                DataSet ds = new DataSet();
                 // The same query runs on one of three providers. With ApplicationIsOnSQL false it
                 // uses OleDb. With it true it uses SQL Server, unless ApplicationIsOnCESQL is also
                 // true, in which case it uses SQL Server Compact.
@@ -42,22 +41,22 @@ namespace CardioData.WinForms
                     // the value the entry lists are stored under.
                     this.oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int) 0x19).ToString() + " order by EntryName", Program.oleConn);
                     this.olecb = new System.Data.OleDb.OleDbCommandBuilder(this.oleda);
-                    this.oleda.Fill(this.ds, "EntryLists");
+                    this.oleda.Fill(ds, "EntryLists");
                 }
                 else if (!Program.ApplicationIsOnCESQL)
                 {
                     this.sqlda = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int) 0x19).ToString() + " order by EntryName", Program.sqlConn);
                     this.sqlcb = new System.Data.SqlClient.SqlCommandBuilder(this.sqlda);
-                    this.sqlda.Fill(this.ds, "EntryLists");
+                    this.sqlda.Fill(ds, "EntryLists");
                 }
                 else
                 {
                     this.sqlCeda = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int) 0x19).ToString() + " order by EntryName", Program.sqlCeConn);
                     this.sqlCecb = new System.Data.SqlServerCe.SqlCeCommandBuilder(this.sqlCeda);
-                    this.sqlCeda.Fill(this.ds, "EntryLists");
+                    this.sqlCeda.Fill(ds, "EntryLists");
                 }
                 this.uceNEFRIKI_OtherEidos.Items.Clear();
-                foreach (DataRow row in this.ds.Tables["EntryLists"].Rows)
+                foreach (DataRow row in ds.Tables["EntryLists"].Rows)
                 {
                     this.uceNEFRIKI_OtherEidos.Items.Add((int) row["ID"], row["EntryName"].ToString());
                 }
@@ -226,29 +225,29 @@ namespace CardioData.WinForms
                 this.Cursor = Cursors.WaitCursor;
                 // Must run before Nodes.Clear below, or the current ticks are lost.
                 string ats = Functions.GetIDsStringFromTree(this.utAllesEpembaseis);
-                this.ds = new DataSet();
+                DataSet ds = new DataSet();
                 if (!Program.ApplicationIsOnSQL)
                 {
                     // 0x1a selects the other-procedures list, the one InsertNewEntryOnDemand adds
                     // to with ALLES_EPEMBASEIS.
                     this.oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int) 0x1a).ToString() + " order by EntryName", Program.oleConn);
                     this.olecb = new System.Data.OleDb.OleDbCommandBuilder(this.oleda);
-                    this.oleda.Fill(this.ds, "EntryLists");
+                    this.oleda.Fill(ds, "EntryLists");
                 }
                 else if (!Program.ApplicationIsOnCESQL)
                 {
                     this.sqlda = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int) 0x1a).ToString() + " order by EntryName", Program.sqlConn);
                     this.sqlcb = new System.Data.SqlClient.SqlCommandBuilder(this.sqlda);
-                    this.sqlda.Fill(this.ds, "EntryLists");
+                    this.sqlda.Fill(ds, "EntryLists");
                 }
                 else
                 {
                     this.sqlCeda = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int) 0x1a).ToString() + " order by EntryName", Program.sqlCeConn);
                     this.sqlCecb = new System.Data.SqlServerCe.SqlCeCommandBuilder(this.sqlCeda);
-                    this.sqlCeda.Fill(this.ds, "EntryLists");
+                    this.sqlCeda.Fill(ds, "EntryLists");
                 }
                 this.utAllesEpembaseis.Nodes.Clear();
-                foreach (DataRow row in this.ds.Tables["EntryLists"].Rows)
+                foreach (DataRow row in ds.Tables["EntryLists"].Rows)
                 {
                     // Node keys are the row IDs as strings. LoadIDStringOnTree matches the saved
                     // IDs against these keys, so the key format must stay the same.
