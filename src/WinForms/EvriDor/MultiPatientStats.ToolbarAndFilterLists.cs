@@ -33,9 +33,9 @@ namespace CardioData.WinForms.EvriDor
 
                 ultraGridPrintDocument1.Grid = ugPrint;
 
-                // Header.TextCenter is appended to rather than assigned, so each print from the
-                // same form adds the title again to the print document's header.
-                ultraGridPrintDocument1.Header.TextCenter += "ΣΤΑΤΙΣΤΙΚΑ ΑΣΘΕΝΩΝ";
+                // Header.TextCenter is assigned rather than appended to, so each print from the
+                // same form shows the title once in the print document's header.
+                ultraGridPrintDocument1.Header.TextCenter = "ΣΤΑΤΙΣΤΙΚΑ ΑΣΘΕΝΩΝ";
                 // The leading newline moves the footer text down a line, below the page border.
                 ultraGridPrintDocument1.Footer.TextLeft = "\n" + Program.FooterOnPrints;
                 ultraGridPrintDocument1.Footer.TextRight = "\n" + Program.USER_DOC_DATA_STRING;
