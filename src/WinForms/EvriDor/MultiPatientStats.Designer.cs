@@ -651,6 +651,7 @@ namespace CardioData.WinForms.EvriDor
                     mis.X_FiltersExternalDateTo.Add((System.DateTime)udtFarmakaTo.Value);
                     mis.X_FiltersExternalUseDate.Add(true);
                     mis.X_FiltersExternalDateField.Add("AgogiDate");
+                    mis.X_FiltersAreInRange.Add(false);
                 }
                 else
                 {
@@ -667,6 +668,7 @@ namespace CardioData.WinForms.EvriDor
                     mis.X_FiltersExternalDateTo.Add(null);
                     mis.X_FiltersExternalUseDate.Add(false);
                     mis.X_FiltersExternalDateField.Add(null);
+                    mis.X_FiltersAreInRange.Add(false);
                 }
             }
         }
