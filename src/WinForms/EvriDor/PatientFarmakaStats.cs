@@ -391,7 +391,7 @@ namespace CardioData.WinForms.EvriDor
 					sis.CreateColumnGraph(ultraChart1);
 					break;
 				case "Columns3D":
-					ultraChart1.ChartType=ChartType.DoughnutChart;
+					ultraChart1.ChartType=ChartType.ColumnChart3D;
 					sis.CreatePieGraph(ultraChart1);
 					break;
 				case "Cylinder3D":
