@@ -17,16 +17,15 @@ namespace CardioData.WinForms.EvriDor
 
         #region Συναρτήσεις για έξοδο διαγράμματος
         /// <summary>
-        /// Picks the image format from the extension the user typed; the match is case-sensitive,
-        /// so ".PNG" or an extension not listed saves nothing, yet the success message is still
-        /// shown.
+        /// Picks the image format from the extension the user typed; the match ignores case, and
+        /// an extension not listed keeps the dialog open without saving or showing a message.
         /// </summary>
         private void saveFileDialog1_FileOk(object sender, CancelEventArgs e)
         {
             try
             {
                 string Epektash = Path.GetExtension(saveFileDialog1.FileName);
-                switch (Epektash)
+                switch (Epektash.ToLowerInvariant())
                 {
                     case ".bmp": ultraChart1.SaveTo(saveFileDialog1.FileName,
                                       System.Drawing.Imaging.ImageFormat.Bmp);
@@ -40,9 +39,11 @@ namespace CardioData.WinForms.EvriDor
                     case ".gif": ultraChart1.SaveTo(saveFileDialog1.FileName,
                                       System.Drawing.Imaging.ImageFormat.Gif);
                         break;
+                    default:
+                        e.Cancel = true;
+                        return;
                 }
-                // Reached for every extension, including ones that fell through the switch without
-                // saving.
+                // Reached only for the listed extensions, after the image has been saved.
                 Functions.ShowCustomMessageBox("Το αρχείο εικόνας δημιουργήθηκε επιτυχώς");
             }
             catch (Exception ex)
@@ -169,9 +170,9 @@ namespace CardioData.WinForms.EvriDor
                 ugPrint.DisplayLayout.Bands[0].Columns[2].Width = 160;
                 ugPrint.DisplayLayout.Bands[0].Columns[3].Width = 160;
                 ultraGridPrintDocument1.Grid = this.ugPrint;
-                // "+=" appends to the existing header text, so each further click adds the title
-                // once more to the same print document.
-                ultraGridPrintDocument1.Header.TextCenter += "ΣΤΑΤΙΣΤΙΚΑ ΑΣΘΕΝΩΝ";
+                // "=" replaces the header text, so each further click keeps a single title on the
+                // same print document.
+                ultraGridPrintDocument1.Header.TextCenter = "ΣΤΑΤΙΣΤΙΚΑ ΑΣΘΕΝΩΝ";
                 ultraGridPrintDocument1.Footer.TextLeft = "\n" + Program.FooterOnPrints;
                 ultraGridPrintDocument1.Footer.TextRight = "\n" + Program.USER_DOC_DATA_STRING;
                 // "<#>" and "<##>" are placeholders that the print document replaces with the
