@@ -808,8 +808,8 @@ namespace CardioData.WinForms.Examinations
                         // ExecuteNonQuery needs an open connection. Fill and Update, by contrast,
                         // open and close a closed connection themselves.
                         Program.oleConn.Open();
-                        oleCommand.ExecuteNonQuery();
-                        Program.oleConn.Close();
+                        try { oleCommand.ExecuteNonQuery(); }
+                        finally { Program.oleConn.Close(); }
                         // Queuing the extra values only after ExecuteNonQuery means a failed main
                         // update throws into the catch before any extra-value change is sent.
                         if (extraValueRows.Count > 0)
@@ -878,8 +878,8 @@ namespace CardioData.WinForms.Examinations
                             for (int p = 0; p < fieldValues.Count; p++)
                                 sqlCommand.Parameters.AddWithValue("@p" + p.ToString(), fieldValues[p]);
                             Program.sqlConn.Open();
-                            sqlCommand.ExecuteNonQuery();
-                            Program.sqlConn.Close();
+                            try { sqlCommand.ExecuteNonQuery(); }
+                            finally { Program.sqlConn.Close(); }
                             //Update extra values
                             if (extraValueRows.Count > 0)
                             {
@@ -911,8 +911,8 @@ namespace CardioData.WinForms.Examinations
                             for (int p = 0; p < fieldValues.Count; p++)
                                 sqlCeCommand.Parameters.AddWithValue("@p" + p.ToString(), fieldValues[p]);
                             Program.sqlCeConn.Open();
-                            sqlCeCommand.ExecuteNonQuery();
-                            Program.sqlCeConn.Close();
+                            try { sqlCeCommand.ExecuteNonQuery(); }
+                            finally { Program.sqlCeConn.Close(); }
                             //Update extra values
                             if (extraValueRows.Count > 0)
                             {
