@@ -367,11 +367,11 @@ namespace CardioData.WinForms.Examinations
 			foreach(DataRow dr1 in ds.Tables["defaultfields"].Rows)
 			{
 				// Whole tables are loaded and filtered here in memory. The string casts throw if
-				// FieldClientName, FieldName or FisiologikiTimi is DBNull.
+				// FieldClientName or FieldName is DBNull.
 				if((((int)dr1["FieldExamination"]) == examination) && (((int)dr1["FieldCategory"]) == examinationCategory))
 				{
 					//Nodes of the default ON DrawMeasureData are possitive
-					utFields.Nodes.Add(((int)dr1["ID"]).ToString(), (string)dr1["FieldClientName"] + " (" + ((string)dr1["FisiologikiTimi"]).ToString() + ")");
+					utFields.Nodes.Add(((int)dr1["ID"]).ToString(), (string)dr1["FieldClientName"] + " (" + dr1["FisiologikiTimi"].ToString() + ")");
 				}
 			}
 
@@ -380,7 +380,7 @@ namespace CardioData.WinForms.Examinations
 				if((((int)dr1["FieldExamination"]) == examination) && (((int)dr1["FieldCategory"]) == examinationCategory))
 				{
 					//Nodes of the extra ON DrawMeasureData are negative
-					utFields.Nodes.Add((-(int)dr1["ID"]).ToString(), (string)dr1["FieldName"] + " (" + ((string)dr1["FisiologikiTimi"]).ToString() + ")");
+					utFields.Nodes.Add((-(int)dr1["ID"]).ToString(), (string)dr1["FieldName"] + " (" + dr1["FisiologikiTimi"].ToString() + ")");
 				}
 			}
 		}
@@ -420,12 +420,12 @@ namespace CardioData.WinForms.Examinations
 				if(i > 0)
 				{
 					DataRow dr1 = ds.Tables["defaultfields"].Rows.Find(i);
-					uteFieldName.Text = (string)dr1["FisiologikiTimi"];
+					uteFieldName.Text = dr1["FisiologikiTimi"].ToString();
 				}
 				else
 				{
 					DataRow dr1 = ds.Tables["extrafields"].Rows.Find(Math.Abs(i));
-					uteFieldName.Text = (string)dr1["FisiologikiTimi"];
+					uteFieldName.Text = dr1["FisiologikiTimi"].ToString();
 				}
 			}
 			catch{}
