@@ -138,9 +138,15 @@ namespace CardioData.WinForms.Examinations
 
                         // Open db connection and execute query
                         Program.oleConn.Open();
-                        hupdate.ExecuteNonQuery();
-                        hupdate1.ExecuteNonQuery();
-                        Program.oleConn.Close();
+                        try
+                        {
+                            hupdate.ExecuteNonQuery();
+                            hupdate1.ExecuteNonQuery();
+                        }
+                        finally
+                        {
+                            Program.oleConn.Close();
+                        }
 
                         // Update Extra Fields Values
                         if (extraFieldsRows.Count > 0)
@@ -218,8 +224,14 @@ namespace CardioData.WinForms.Examinations
 
                             // Open db connection and execute query
                             Program.sqlConn.Open();
-                            hupdate.ExecuteNonQuery();
-                            Program.sqlConn.Close();
+                            try
+                            {
+                                hupdate.ExecuteNonQuery();
+                            }
+                            finally
+                            {
+                                Program.sqlConn.Close();
+                            }
 
                             // Update Extra Fields Values
                             if (extraFieldsRows.Count > 0)
@@ -266,8 +278,14 @@ namespace CardioData.WinForms.Examinations
 
                             // Open db connection and execute query
                             Program.sqlCeConn.Open();
-                            hupdate.ExecuteNonQuery();
-                            Program.sqlCeConn.Close();
+                            try
+                            {
+                                hupdate.ExecuteNonQuery();
+                            }
+                            finally
+                            {
+                                Program.sqlCeConn.Close();
+                            }
 
                             // Update Extra Fields Values
                             if (extraFieldsRows.Count > 0)
