@@ -402,7 +402,7 @@ namespace CardioData.WinForms.Examinations
            this.ugUser3.Size = new System.Drawing.Size(444, 447);
            this.ugUser3.TabIndex = 6;
            this.ugUser3.Text = "ultraGrid1";
-           this.ugUser3.ClickCellButton += new Infragistics.Win.UltraWinGrid.CellEventHandler(this.ugUser3_CellListSelect);
+           this.ugUser3.CellListSelect += new Infragistics.Win.UltraWinGrid.CellEventHandler(this.ugUser3_CellListSelect);
            this.ugUser3.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.ugUser3_InitializeLayout);
            // 
            // ultraTabPageControl22
