@@ -441,6 +441,12 @@ namespace CardioData.WinForms.Examinations
                 // A failure after the header insert leaves the CustomExamsActual row in the
                 // database.
                 this.Cursor = Cursors.Default;
+                if (!Program.ApplicationIsOnSQL)
+                    Program.oleConn.Close();
+                else if (!Program.ApplicationIsOnCESQL)
+                    Program.sqlConn.Close();
+                else
+                    Program.sqlCeConn.Close();
                 Functions.ShowCustomMessageBox("ΣΦΑΛΜΑ: " + exc.Message);
             }
         }
