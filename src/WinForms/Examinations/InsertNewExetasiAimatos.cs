@@ -1009,7 +1009,7 @@ namespace CardioData.WinForms.Examinations
                         fieldsValues += QueryParameterName(queryValues.Count) + ",";
                         // A null value is sent as an empty string. Hidden default rows are walked
                         // here too, so they are written with an empty value and colour 0.
-                        queryValues.Add((string)ugGenikiAimatos.Rows[rowCounter].Cells[3].Value ?? "");
+                        queryValues.Add(ugGenikiAimatos.Rows[rowCounter].Cells[3].Value as string ?? "");
 
                         // The colour column pairs with the value column under the same name, with
                         // "Field" swapped for "Color". For example, "FieldHb" pairs with
@@ -1031,7 +1031,7 @@ namespace CardioData.WinForms.Examinations
                         DataRow newRow = ds.Tables["extraexetasis"].NewRow();
 
                         newRow["FieldExaminationID"] = id;
-                        newRow["FieldValue"] = (string)ugGenikiAimatos.Rows[rowCounter].Cells[3].Value;
+                        newRow["FieldValue"] = ugGenikiAimatos.Rows[rowCounter].Cells[3].Value as string ?? "";
                         newRow["FieldColor"] = (int)ugGenikiAimatos.Rows[rowCounter].Cells[4].Value;
                         // This is a placeholder until the exam's own ID is known after the insert.
                         newRow["ExamID"] = -1; // empty int
@@ -1047,7 +1047,7 @@ namespace CardioData.WinForms.Examinations
                         fieldsInsert += (string)ugLipidaimiko.Rows[rowCounter].Cells[1].Value + ",";
                         fieldsNames += "" + "[" + (string)ugLipidaimiko.Rows[rowCounter].Cells[1].Value + "],";
                         fieldsValues += QueryParameterName(queryValues.Count) + ",";
-                        queryValues.Add((string)ugLipidaimiko.Rows[rowCounter].Cells[3].Value ?? "");
+                        queryValues.Add(ugLipidaimiko.Rows[rowCounter].Cells[3].Value as string ?? "");
 
                         string colorColumn = ((string)ugLipidaimiko.Rows[rowCounter].Cells[1].Value).Replace("Field", "Color");
                         fieldsInsert += colorColumn + ",";
@@ -1061,7 +1061,7 @@ namespace CardioData.WinForms.Examinations
                         DataRow newRow = ds.Tables["extraexetasis"].NewRow();
 
                         newRow["FieldExaminationID"] = id;
-                        newRow["FieldValue"] = (string)ugLipidaimiko.Rows[rowCounter].Cells[3].Value;
+                        newRow["FieldValue"] = ugLipidaimiko.Rows[rowCounter].Cells[3].Value as string ?? "";
                         newRow["FieldColor"] = (int)ugLipidaimiko.Rows[rowCounter].Cells[4].Value;
                         newRow["ExamID"] = -1; // empty int
 
@@ -1076,7 +1076,7 @@ namespace CardioData.WinForms.Examinations
                         fieldsInsert += (string)ugBioximika.Rows[rowCounter].Cells[1].Value + ",";
                         fieldsNames += "" + "[" + (string)ugBioximika.Rows[rowCounter].Cells[1].Value + "],";
                         fieldsValues += QueryParameterName(queryValues.Count) + ",";
-                        queryValues.Add((string)ugBioximika.Rows[rowCounter].Cells[3].Value ?? "");
+                        queryValues.Add(ugBioximika.Rows[rowCounter].Cells[3].Value as string ?? "");
 
                         string colorColumn = ((string)ugBioximika.Rows[rowCounter].Cells[1].Value).Replace("Field", "Color");
                         fieldsInsert += colorColumn + ",";
@@ -1090,7 +1090,7 @@ namespace CardioData.WinForms.Examinations
                         DataRow newRow = ds.Tables["extraexetasis"].NewRow();
 
                         newRow["FieldExaminationID"] = id;
-                        newRow["FieldValue"] = (string)ugBioximika.Rows[rowCounter].Cells[3].Value;
+                        newRow["FieldValue"] = ugBioximika.Rows[rowCounter].Cells[3].Value as string ?? "";
                         newRow["FieldColor"] = (int)ugBioximika.Rows[rowCounter].Cells[4].Value;
                         newRow["ExamID"] = -1; // empty int
 
@@ -1105,7 +1105,7 @@ namespace CardioData.WinForms.Examinations
                         fieldsInsert += (string)ugPiktikos.Rows[rowCounter].Cells[1].Value + ",";
                         fieldsNames += "" + "[" + (string)ugPiktikos.Rows[rowCounter].Cells[1].Value + "],";
                         fieldsValues += QueryParameterName(queryValues.Count) + ",";
-                        queryValues.Add((string)ugPiktikos.Rows[rowCounter].Cells[3].Value ?? "");
+                        queryValues.Add(ugPiktikos.Rows[rowCounter].Cells[3].Value as string ?? "");
 
                         string colorColumn = ((string)ugPiktikos.Rows[rowCounter].Cells[1].Value).Replace("Field", "Color");
                         fieldsInsert += colorColumn + ",";
@@ -1119,7 +1119,7 @@ namespace CardioData.WinForms.Examinations
                         DataRow newRow = ds.Tables["extraexetasis"].NewRow();
 
                         newRow["FieldExaminationID"] = id;
-                        newRow["FieldValue"] = (string)ugPiktikos.Rows[rowCounter].Cells[3].Value;
+                        newRow["FieldValue"] = ugPiktikos.Rows[rowCounter].Cells[3].Value as string ?? "";
                         newRow["FieldColor"] = (int)ugPiktikos.Rows[rowCounter].Cells[4].Value;
                         newRow["ExamID"] = -1; // empty int
 
@@ -1134,7 +1134,7 @@ namespace CardioData.WinForms.Examinations
                         fieldsInsert += (string)ugOther.Rows[rowCounter].Cells[1].Value + ",";
                         fieldsNames += "" + "[" + (string)ugOther.Rows[rowCounter].Cells[1].Value + "],";
                         fieldsValues += QueryParameterName(queryValues.Count) + ",";
-                        queryValues.Add((string)ugOther.Rows[rowCounter].Cells[3].Value ?? "");
+                        queryValues.Add(ugOther.Rows[rowCounter].Cells[3].Value as string ?? "");
 
                         string colorColumn = ((string)ugOther.Rows[rowCounter].Cells[1].Value).Replace("Field", "Color");
                         fieldsInsert += colorColumn + ",";
@@ -1148,7 +1148,7 @@ namespace CardioData.WinForms.Examinations
                         DataRow newRow = ds.Tables["extraexetasis"].NewRow();
 
                         newRow["FieldExaminationID"] = id;
-                        newRow["FieldValue"] = (string)ugOther.Rows[rowCounter].Cells[3].Value;
+                        newRow["FieldValue"] = ugOther.Rows[rowCounter].Cells[3].Value as string ?? "";
                         newRow["FieldColor"] = (int)ugOther.Rows[rowCounter].Cells[4].Value;
                         newRow["ExamID"] = -1; // empty int
 
@@ -1193,18 +1193,24 @@ namespace CardioData.WinForms.Examinations
                         OleDbCommand oleComID = new OleDbCommand(lastID.ToString(), Program.oleConn);
 
                         Program.oleConn.Open();
-                        oleCom.ExecuteNonQuery();
-
-                        //get Lastest ID and pass it to
-                        OleDbDataReader reader = oleComID.ExecuteReader();
-                        // This is set as soon as the insert statement has run, so it stays true
-                        // even if saving the extra values fails afterwards.
-                        inserted = true;
-                        while (reader.Read())
+                        try
                         {
-                            exetasiID = Convert.ToInt32(reader[0]);
+                            oleCom.ExecuteNonQuery();
+
+                            //get Lastest ID and pass it to
+                            OleDbDataReader reader = oleComID.ExecuteReader();
+                            // This is set as soon as the insert statement has run, so it stays true
+                            // even if saving the extra values fails afterwards.
+                            inserted = true;
+                            while (reader.Read())
+                            {
+                                exetasiID = Convert.ToInt32(reader[0]);
+                            }
                         }
-                        Program.oleConn.Close();
+                        finally
+                        {
+                            Program.oleConn.Close();
+                        }
 
                         if (extraValues.Count > 0)
                         {
@@ -1248,14 +1254,19 @@ namespace CardioData.WinForms.Examinations
                         for (int p = 0; p < queryValues.Count; p++)
                             sqlCom.Parameters.AddWithValue("@p" + p, queryValues[p]);
                         Program.sqlConn.Open();
-
-                        SqlDataReader reader = sqlCom.ExecuteReader();
-                        inserted = true;
-                        while (reader.Read())
+                        try
                         {
-                            exetasiID = Convert.ToInt32(reader[0]);
+                            SqlDataReader reader = sqlCom.ExecuteReader();
+                            inserted = true;
+                            while (reader.Read())
+                            {
+                                exetasiID = Convert.ToInt32(reader[0]);
+                            }
                         }
-                        Program.sqlConn.Close();
+                        finally
+                        {
+                            Program.sqlConn.Close();
+                        }
 
                         if (extraValues.Count > 0)
                         {
@@ -1285,16 +1296,21 @@ namespace CardioData.WinForms.Examinations
                         for (int p = 0; p < queryValues.Count; p++)
                             sqlCecom.Parameters.AddWithValue("@p" + p, queryValues[p]);
                         Program.sqlCeConn.Open();
-                        sqlCecom.ExecuteNonQuery();
-
-                        SqlCeDataReader reader = sqlCOm.ExecuteReader();
-                        inserted = true;
-                        while (reader.Read())
+                        try
                         {
-                            exetasiID = Convert.ToInt32(reader[0]);
-                        }
+                            sqlCecom.ExecuteNonQuery();
 
-                        Program.sqlCeConn.Close();
+                            SqlCeDataReader reader = sqlCOm.ExecuteReader();
+                            inserted = true;
+                            while (reader.Read())
+                            {
+                                exetasiID = Convert.ToInt32(reader[0]);
+                            }
+                        }
+                        finally
+                        {
+                            Program.sqlCeConn.Close();
+                        }
 
                         if (extraValues.Count > 0)
                         {
