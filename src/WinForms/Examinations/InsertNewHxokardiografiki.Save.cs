@@ -690,23 +690,28 @@ namespace CardioData.WinForms.Examinations
                     OleDbCommand oleCMD_GET_NEW_ID = new OleDbCommand(COMMAND_GET_NEW_ID, CardioData.Program.oleConn);
 
                     Program.oleConn.Open();
-                    oleCMD_INSERT.ExecuteNonQuery();
-
-                    OleDbDataReader dr = oleCMD_GET_NEW_ID.ExecuteReader();
-
-                    // Set as soon as the examination row is written, before the id is read. A
-                    // later failure in the extra values still leaves it true.
-                    inserted = true;
-
-
-                    // If more than one row comes back, the last one wins. With MAX only one row is
-                    // expected.
-                    while (dr.Read())
+                    try
                     {
-                        newExetasiID = System.Convert.ToInt32(dr[0]);
-                    }
+                        oleCMD_INSERT.ExecuteNonQuery();
 
-                    CardioData.Program.oleConn.Close();
+                        OleDbDataReader dr = oleCMD_GET_NEW_ID.ExecuteReader();
+
+                        // Set as soon as the examination row is written, before the id is read. A
+                        // later failure in the extra values still leaves it true.
+                        inserted = true;
+
+
+                        // If more than one row comes back, the last one wins. With MAX only one row is
+                        // expected.
+                        while (dr.Read())
+                        {
+                            newExetasiID = System.Convert.ToInt32(dr[0]);
+                        }
+                    }
+                    finally
+                    {
+                        CardioData.Program.oleConn.Close();
+                    }
 
                     if (extraexetasisData_List.Count > 0)
                     {
@@ -753,21 +758,26 @@ namespace CardioData.WinForms.Examinations
                         SqlCommand sqlCMD_INSERT = new SqlCommand(COMMAND_INSERT,CardioData.Program.sqlConn);
 
                         CardioData.Program.sqlConn.Open();
-
-                        // ExecuteReader runs both statements. The insert's row count is not a
-                        // result set, so the first row read is the identity.
-                        SqlDataReader dr = sqlCMD_INSERT.ExecuteReader();
-                        
-                        inserted = true;
-
-                        while (dr.Read())
+                        try
                         {
-                            newExetasiID = System.Convert.ToInt32(dr[0]);
-                        }
+                            // ExecuteReader runs both statements. The insert's row count is not a
+                            // result set, so the first row read is the identity.
+                            SqlDataReader dr = sqlCMD_INSERT.ExecuteReader();
+                        
+                            inserted = true;
+
+                            while (dr.Read())
+                            {
+                                newExetasiID = System.Convert.ToInt32(dr[0]);
+                            }
                             
-                        // The reader is not closed explicitly; closing the connection ends it
-                        // before the adapter reuses the connection for Update.
-                        CardioData.Program.sqlConn.Close();
+                            // The reader is not closed explicitly; closing the connection ends it
+                            // before the adapter reuses the connection for Update.
+                        }
+                        finally
+                        {
+                            CardioData.Program.sqlConn.Close();
+                        }
 
                         if (extraexetasisData_List.Count > 0)
                         {
@@ -798,18 +808,23 @@ namespace CardioData.WinForms.Examinations
 
                         SqlCeCommand sqlCMD_INSERT = new SqlCeCommand(COMMAND_INSERT, CardioData.Program.sqlCeConn);
                         Program.sqlCeConn.Open();
-                        sqlCMD_INSERT.ExecuteNonQuery();
-                        
-                        SqlCeDataReader dr = sqlCMD_ID.ExecuteReader();
-
-                        inserted = true;
-
-                        while (dr.Read())
+                        try
                         {
-                            newExetasiID = System.Convert.ToInt32(dr[0]);
-                        }
+                            sqlCMD_INSERT.ExecuteNonQuery();
+                        
+                            SqlCeDataReader dr = sqlCMD_ID.ExecuteReader();
 
-                        Program.sqlCeConn.Close();
+                            inserted = true;
+
+                            while (dr.Read())
+                            {
+                                newExetasiID = System.Convert.ToInt32(dr[0]);
+                            }
+                        }
+                        finally
+                        {
+                            Program.sqlCeConn.Close();
+                        }
 
 
                         // Same handling as the other back ends: empty values are skipped, the rest
