@@ -1268,7 +1268,7 @@ namespace CardioData.WinForms.GaldaTor {
                 // This uses the same split as the preview: 120 for the first column, and the page
                 // width less both margins, 120 and 2, divided among the other columns of allGrid.
                 var columnsWidth = section.PageSize.Width - (int)uneMarginLeft.Value - (int)uneMarginRight.Value - 120f - 2f;
-                for (i = 0; i < ugGeniki.DisplayLayout.Bands[0].Columns.Count; i++) { gridColumn = grid.AddColumn(); gridColumn.Width = (Width)new FixedWidth(columnsWidth / (allGrid.DisplayLayout.Bands[0].Columns.Count - 1)); }
+                for (i = 1; i < ugGeniki.DisplayLayout.Bands[0].Columns.Count; i++) { gridColumn = grid.AddColumn(); gridColumn.Width = (Width)new FixedWidth(columnsWidth / (allGrid.DisplayLayout.Bands[0].Columns.Count - 1)); }
                 int j = 2, k = 2, z = 2, x = 2, y = 2;
                 // The column header row is repeated on every page.
                 grid.Header.Repeat = true;
@@ -1326,7 +1326,7 @@ namespace CardioData.WinForms.GaldaTor {
                             {cell.Background = new Background(new Infragistics.Documents.Graphics.Color(ugLipidaimiko.DisplayLayout.Override.RowAlternateAppearance.BackColor));}
                             cell.Borders = new Borders(Infragistics.Documents.Graphics.Pens.Black); cell.Paddings.All = 5; text = cell.AddText(); text.Style = new Style(new Infragistics.Documents.Graphics.Font(((string)ultraFontNameEditor1.Value).ToString(), (int)uneData.Value), Infragistics.Documents.Graphics.Brushes.Black);
                             text.AddContent((string)ugr.Cells[0].Value); text.Alignment = TextAlignment.Right;
-                            for (i = 1; i < ugGeniki.DisplayLayout.Bands[0].Columns.Count; i++)
+                            for (i = 1; i < ugLipidaimiko.DisplayLayout.Bands[0].Columns.Count; i++)
                             {
                                 cell = gridRow.AddCell(); if (k % 2 == 0)
                                 {cell.Background = new Background(new Infragistics.Documents.Graphics.Color(ugLipidaimiko.DisplayLayout.Override.RowAlternateAppearance.BackColor));} 
