@@ -999,56 +999,54 @@ namespace CardioData.WinForms.GaldaTor
                 // Columns start at 1 because column 0 holds the section icon, not data.
                 for (int i = 1; i < allGrid.DisplayLayout.Bands[0].Columns.Count; i++)
                 {
-                    // Grid rows index+4 to index+15 take their cell images from source rows 3 to
-                    // 14. The offset of one is the section header row at index. This mapping holds
-                    // only when the first 15 rows of ugArtiriakosSfigmos exist and none of them is
-                    // hidden. Otherwise the images land on the wrong rows, or Rows[...] is out of
-                    // range.
-                    allGrid.Rows[index + 4].Cells[i].Appearance.ImageBackground = ugArtiriakosSfigmos.Rows[3].Cells[i].Appearance.ImageBackground;
+                    // Source rows 3 to 14 give their cell images to the matching grid rows. The
+                    // grid row is found by counting the section header row at index plus the
+                    // visible source rows up to that one; hidden or missing source rows are skipped.
+                    CopySfigmosCellImage(index, 3, i);
                 }
                 for (int i = 1; i < allGrid.DisplayLayout.Bands[0].Columns.Count; i++)
                 {
-                    allGrid.Rows[index + 5].Cells[i].Appearance.ImageBackground = ugArtiriakosSfigmos.Rows[4].Cells[i].Appearance.ImageBackground;
+                    CopySfigmosCellImage(index, 4, i);
                 }
                 for (int i = 1; i < allGrid.DisplayLayout.Bands[0].Columns.Count; i++)
                 {
-                    allGrid.Rows[index + 6].Cells[i].Appearance.ImageBackground = ugArtiriakosSfigmos.Rows[5].Cells[i].Appearance.ImageBackground;
+                    CopySfigmosCellImage(index, 5, i);
                 }
                 for (int i = 1; i < allGrid.DisplayLayout.Bands[0].Columns.Count; i++)
                 {
-                    allGrid.Rows[index + 7].Cells[i].Appearance.ImageBackground = ugArtiriakosSfigmos.Rows[6].Cells[i].Appearance.ImageBackground;
+                    CopySfigmosCellImage(index, 6, i);
                 }
                 for (int i = 1; i < allGrid.DisplayLayout.Bands[0].Columns.Count; i++)
                 {
-                    allGrid.Rows[index + 8].Cells[i].Appearance.ImageBackground = ugArtiriakosSfigmos.Rows[7].Cells[i].Appearance.ImageBackground;
+                    CopySfigmosCellImage(index, 7, i);
                 }
                 for (int i = 1; i < allGrid.DisplayLayout.Bands[0].Columns.Count; i++)
                 {
-                    allGrid.Rows[index + 9].Cells[i].Appearance.ImageBackground = ugArtiriakosSfigmos.Rows[8].Cells[i].Appearance.ImageBackground;
+                    CopySfigmosCellImage(index, 8, i);
                 }
                 for (int i = 1; i < allGrid.DisplayLayout.Bands[0].Columns.Count; i++)
                 {
-                    allGrid.Rows[index + 10].Cells[i].Appearance.ImageBackground = ugArtiriakosSfigmos.Rows[9].Cells[i].Appearance.ImageBackground;
+                    CopySfigmosCellImage(index, 9, i);
                 }
                 for (int i = 1; i < allGrid.DisplayLayout.Bands[0].Columns.Count; i++)
                 {
-                    allGrid.Rows[index + 11].Cells[i].Appearance.ImageBackground = ugArtiriakosSfigmos.Rows[10].Cells[i].Appearance.ImageBackground;
+                    CopySfigmosCellImage(index, 10, i);
                 }
                 for (int i = 1; i < allGrid.DisplayLayout.Bands[0].Columns.Count; i++)
                 {
-                    allGrid.Rows[index + 12].Cells[i].Appearance.ImageBackground = ugArtiriakosSfigmos.Rows[11].Cells[i].Appearance.ImageBackground;
+                    CopySfigmosCellImage(index, 11, i);
                 }
                 for (int i = 1; i < allGrid.DisplayLayout.Bands[0].Columns.Count; i++)
                 {
-                    allGrid.Rows[index + 13].Cells[i].Appearance.ImageBackground = ugArtiriakosSfigmos.Rows[12].Cells[i].Appearance.ImageBackground;
+                    CopySfigmosCellImage(index, 12, i);
                 }
                 for (int i = 1; i < allGrid.DisplayLayout.Bands[0].Columns.Count; i++)
                 {
-                    allGrid.Rows[index + 14].Cells[i].Appearance.ImageBackground = ugArtiriakosSfigmos.Rows[13].Cells[i].Appearance.ImageBackground;
+                    CopySfigmosCellImage(index, 13, i);
                 }
                 for (int i = 1; i < allGrid.DisplayLayout.Bands[0].Columns.Count; i++)
                 {
-                    allGrid.Rows[index + 15].Cells[i].Appearance.ImageBackground = ugArtiriakosSfigmos.Rows[14].Cells[i].Appearance.ImageBackground;
+                    CopySfigmosCellImage(index, 14, i);
                 }
             }
 
@@ -1423,8 +1421,8 @@ namespace CardioData.WinForms.GaldaTor
             // The available size is measured from the full paper size, so the column widths below
             // follow the chosen orientation and paper.
             Size pageSize = ultraGridPrintDocument1.CalculateAvailablePageSize(
-                new Size(ultraGridPrintDocument1.DefaultPageSettings.PaperSize.Width,
-                ultraGridPrintDocument1.DefaultPageSettings.PaperSize.Height));
+                new Size(ultraGridPrintDocument1.DefaultPageSettings.Bounds.Width,
+                ultraGridPrintDocument1.DefaultPageSettings.Bounds.Height));
 
 
 
@@ -1486,6 +1484,21 @@ namespace CardioData.WinForms.GaldaTor
 
             #endregion format grid
 
+        }
+
+        private void CopySfigmosCellImage(int headerIndex, int sourceRow, int column)
+        {
+            if (sourceRow >= ugArtiriakosSfigmos.Rows.Count || ugArtiriakosSfigmos.Rows[sourceRow].Hidden)
+                return;
+
+            int gridRow = headerIndex;
+            for (int s = 0; s <= sourceRow; s++)
+            {
+                if (ugArtiriakosSfigmos.Rows[s].Hidden == false)
+                    gridRow++;
+            }
+
+            allGrid.Rows[gridRow].Cells[column].Appearance.ImageBackground = ugArtiriakosSfigmos.Rows[sourceRow].Cells[column].Appearance.ImageBackground;
         }
 
         #endregion CreateReport
