@@ -77,7 +77,7 @@ namespace CardioData.WinForms.GaldaTor
                 // fixed 120-point first column, less 2. For example, a 595-wide page with 36-point
                 // margins gives 595 - 36 - 36 - 120 - 2 = 401.
                 float pageWidthWithMargin = section.PageSize.Width - (int)uneMarginLeft.Value - (int)uneMarginRight.Value - 120 - 2;
-                for (int x = 0; x < ugParousaNosos.DisplayLayout.Bands[0].Columns.Count; x++)
+                for (int x = 1; x < ugParousaNosos.DisplayLayout.Bands[0].Columns.Count; x++)
                 {
                     var column = grid.AddColumn();
                     // That width is shared evenly among the columns after the first. With 401
