@@ -177,11 +177,16 @@ namespace CardioData.WinForms.GaldaTor
             // Column 0 is the date column.
             allGrid.DisplayLayout.Bands[0].Columns[0].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Center;
 
-            // Fore colors are copied by position, pairing allGrid row i with source row i. This
-            // needs allGrid to hold at least as many rows as the source grid.
+            // Fore colors are copied in order, pairing each allGrid row with the matching visible
+            // source row. Hidden source rows are skipped, as in the row copy above.
+            int visibleIndex = 0;
             for (i = 0; i < ugFarAgoges.Rows.Count; i++)
             {
-                allGrid.Rows[i].Appearance.ForeColor = ugFarAgoges.Rows[i].Appearance.ForeColor;
+                if (ugFarAgoges.Rows[i].Hidden == false)
+                {
+                    allGrid.Rows[visibleIndex].Appearance.ForeColor = ugFarAgoges.Rows[i].Appearance.ForeColor;
+                    visibleIndex++;
+                }
             }
             #endregion
             for (i = 0; i < allGrid.Rows.Count; i++)
@@ -419,6 +424,10 @@ namespace CardioData.WinForms.GaldaTor
 
                     foreach (Infragistics.Win.UltraWinGrid.UltraGridRow iRow in ugFarAgoges.Rows)
                     {
+                        if (iRow.Hidden == true)
+                        {
+                            continue;
+                        }
                         Infragistics.Documents.Report.Grid.IGridRow dataRow = gridForPDF.AddRow();
 
                         for (int i = 6; i < ugFarAgoges.DisplayLayout.Bands[0].Columns.Count; i++)
@@ -469,7 +478,7 @@ namespace CardioData.WinForms.GaldaTor
             if (uceUseDocsData.Checked == true)
             {
                 Infragistics.Documents.Report.Grid.IGridCell footerCell1 = gridForPDF.Footer.AddCell();
-                footerCell1.ColSpan = ugFarAgoges.DisplayLayout.Bands[0].Columns.Count - 1;
+                footerCell1.ColSpan = ugFarAgoges.DisplayLayout.Bands[0].Columns.Count - 6 - 1;
                 Infragistics.Documents.Report.Text.IText footerRow1 = footerCell1.AddText();
                 footerRow1.Style = new Infragistics.Documents.Report.Text.Style(new Infragistics.Documents.Graphics.Font(((object)ultraFontNameEditor1.Value).ToString(), (float)(int)uneFooter.Value), Infragistics.Documents.Graphics.Brushes.Black);
                 footerRow1.Alignment = TextAlignment.Right;
