@@ -684,6 +684,8 @@ namespace CardioData.WinForms.GaldaTor
 		  /// </summary>
 		  private void ubApplyPrintSettings_Click(object sender, System.EventArgs e)
 		  {
+				 if (sintagiReport == null)
+					  return;
 				 sintagiReport.paperkind = ucePaperStyle.SelectedIndex;
 				 sintagiReport.hasLogo = uceUseLogo.Checked;
 				 sintagiReport.hasDocData = uceUseDocData.Checked;
@@ -714,6 +716,8 @@ namespace CardioData.WinForms.GaldaTor
 				 // Applying first makes the full preview and any export reflect the current
 				 // control values, not the last applied ones.
 				 ubApplyPrintSettings_Click(sender,e);
+				 if (sintagiReport == null)
+					  return;
 
 				 sintagiReport.PrintingSystem.PreviewFormEx.LookAndFeel.UseDefaultLookAndFeel = false;
 				 sintagiReport.PrintingSystem.PreviewFormEx.LookAndFeel.SkinName = "Lilian";
