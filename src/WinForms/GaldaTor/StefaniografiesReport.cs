@@ -406,7 +406,7 @@ namespace CardioData.WinForms.GaldaTor
 				// margins, the 120-wide image column and 2.
 				float portion = (section.PageSize.Width - (int)uneMarginLeft.Value - (int)uneMarginRight.Value -120-2);
 
-				for(int i=0; i<ugStefs.DisplayLayout.Bands[0].Columns.Count; i++)
+				for(int i=1; i<ugStefs.DisplayLayout.Bands[0].Columns.Count; i++)
 				{
 					IGridColumn temp = grid.AddColumn();
 					// This reads the column count from allGrid, so CreateReport must already have
