@@ -400,7 +400,7 @@ namespace CardioData.WinForms.GaldaTor
                         firstColumnCell.Paddings.All = 5;
                         Infragistics.Documents.Report.Text.IText cellParagraph = firstColumnCell.AddText();
                         cellParagraph.Style = new Infragistics.Documents.Report.Text.Style(new Infragistics.Documents.Graphics.Font(ultraFontNameEditor1.Value.ToString(), (int)uneData.Value), Infragistics.Documents.Graphics.Brushes.Black);
-                        cellParagraph.AddContent((string)ugr.Cells[0].Value);
+                        cellParagraph.AddContent(ugr.Cells[0].Value != DBNull.Value ? (string)ugr.Cells[0].Value : "");
                         cellParagraph.Alignment = Infragistics.Documents.Report.TextAlignment.Right;
                         for (int i = 1; i < ugTK.DisplayLayout.Bands[0].Columns.Count; i++)
                         {
