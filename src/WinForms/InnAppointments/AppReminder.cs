@@ -155,6 +155,11 @@ namespace CardioData.WinForms.InnAppointments
         /// </summary>
         private void LoadAppOnReminderGrid()
         {
+            // Rows the user unticked keep that state across rebuilds.
+            List<Appointment> unticked = new List<Appointment>();
+            foreach (UltraGridRow gridRow in ugApps.Rows)
+                if (gridRow.Index < appsForReminder.Count && Equals(gridRow.Cells[0].Value, false))
+                    unticked.Add(appsForReminder[gridRow.Index]);
             appsForReminder.Sort(Functions.CompareAppointments);
             DataTable dt = new DataTable();
             // Detaching the old table first makes assigning the new one raise InitializeLayout
@@ -169,9 +174,9 @@ namespace CardioData.WinForms.InnAppointments
             foreach (Appointment app in appsForReminder)
             {
                 DataRow row = dt.NewRow();
-                // Every rebuild ticks all rows again. That includes the one-minute timer refresh,
-                // so unticked rows are re-ticked each minute.
-                row[0] = true;
+                // New rows are ticked. Rows the user unticked stay unticked on every rebuild,
+                // including the one-minute timer refresh.
+                row[0] = !unticked.Contains(app);
                 row[1] = app.Subject;
                 row[2] = Functions.GetAppointmentDueTime(app);                
                 row[3] = "";
@@ -255,12 +260,14 @@ namespace CardioData.WinForms.InnAppointments
                     {
                         // When the row is gone from the database, the list, calendar and grid row
                         // are refreshed. The window closes once the grid is empty.
-                        appsForReminder.Clear();
+                        appsForReminder.RemoveAt(choice);
                         allApps.Clear();
                         LoadAppointmentsFromDataBase();
                         ugApps.Rows[choice].Delete(false);
                         if (ugApps.Rows.Count == 0)
                             Close();
+                        Cursor = Cursors.Default;
+                        return;
                     }
                 }
                 else if (!selAppointment.IsVariance)
@@ -290,12 +297,14 @@ namespace CardioData.WinForms.InnAppointments
                     }
                     else
                     {
-                        appsForReminder.Clear();
+                        appsForReminder.RemoveAt(choice);
                         allApps.Clear();
                         LoadAppointmentsFromDataBase();
                         ugApps.Rows[choice].Delete(false);
                         if (ugApps.Rows.Count == 0)
                             Close();
+                        Cursor = Cursors.Default;
+                        return;
                     }
                 }
                 else
@@ -312,12 +321,14 @@ namespace CardioData.WinForms.InnAppointments
                     }
                     else
                     {
-                        appsForReminder.Clear();
+                        appsForReminder.RemoveAt(choice);
                         allApps.Clear();
                         LoadAppointmentsFromDataBase();
                         ugApps.Rows[choice].Delete(false);
                         if (ugApps.Rows.Count == 0)
                             Close();
+                        Cursor = Cursors.Default;
+                        return;
                     }
                 }
 
@@ -348,7 +359,7 @@ namespace CardioData.WinForms.InnAppointments
                 // Rows are marked unchanged after the write, and the data is then reloaded from
                 // the database.
                 ds.AcceptChanges();
-                appsForReminder.Clear();
+                appsForReminder.RemoveAt(choice);
                 allApps.Clear();
                 LoadAppointmentsFromDataBase();
                 // Delete(false) removes the grid row without the grid's own confirmation prompt.
