@@ -446,8 +446,8 @@ namespace CardioData.WinForms
 
                 // Precondition: a drug with this ID still exists, otherwise Rows[0] throws. Each
                 // field below is copied in its own try block. A DBNull or a value of another type
-                // leaves just that control showing what it held before, while the remaining fields
-                // still load. ID and IsActive are not copied into the form.
+                // empties a text field and leaves any other control showing what it held before,
+                // while the remaining fields still load. ID and IsActive are not copied into the form.
                 DataRow selectedRow = dsSelectedFarmako.Tables["farmako"].Rows[0];
 
                 // Kατηγορία
@@ -456,11 +456,11 @@ namespace CardioData.WinForms
 
                 // Όνομα
                 try { uteOnomasia.Text = (string)selectedRow["Name"]; }
-                catch { }
+                catch { uteOnomasia.Clear(); }
 
                 // Περιεκτικότητα
                 try { utePeriektikotita.Text = (string)selectedRow["Periektikotita"]; }
-                catch { }
+                catch { utePeriektikotita.Clear(); }
 
                 // Μορφή
                 try { uceMorfi.Value = (int)selectedRow["Morfi"]; }
@@ -472,19 +472,19 @@ namespace CardioData.WinForms
 
                 // Δοσολογιες
                 try { uteDososlogia.Text = (string)selectedRow["Dosologia"]; }
-                catch { }
+                catch { uteDososlogia.Clear(); }
                 // Δραστική ουσία
                 try { uteDrastikiOusia.Text = (string)selectedRow["DrastikiOusia"]; }
-                catch { }
+                catch { uteDrastikiOusia.Clear(); }
                 // Αντενδείξεις
                 try { uteAntendixis.Text = (string)selectedRow["Antendeixeis"]; }
-                catch { }
+                catch { uteAntendixis.Clear(); }
                 // Aνεπιθύμητες ενέργειες
                 try { uteAnepithimitesEnergeies.Text = (string)selectedRow["AnepithimitesEnergeies"]; }
-                catch { }
+                catch { uteAnepithimitesEnergeies.Clear(); }
                 // Σχόλια
                 try { uteComments.Text = (string)selectedRow["Comments"]; }
-                catch { }
+                catch { uteComments.Clear(); }
 
                 // Ανήκει στη λίστα του Ε.Ο.Φ.
                 try { uceListaEOF.Checked = (bool)selectedRow["IsListaEOF"]; }
