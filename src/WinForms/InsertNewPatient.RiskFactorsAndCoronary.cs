@@ -153,12 +153,13 @@ namespace CardioData.WinForms
 
         /// <summary>
         /// Rebuilds the allergy tree each time it drops down. The top level holds drug categories
-        /// and the children hold the drug names in each category. The tree is cleared first, so any
-        /// ticks on it are lost and are not restored here.
+        /// and the children hold the drug names in each category. The ticked nodes are noted before
+        /// the tree is cleared and are ticked again after the reload where they still exist.
         /// </summary>
         private void uddbALLERGIES_SelectFarmaka_DroppingDown(object sender, CancelEventArgs e)
         {
             List<String> arLst;
+            List<String> checkedNodes;
             Int32 i_MAX = 0, j_MAX = 0;
             Int32 catID, auxCatID;
             MessageBoxError er;
@@ -190,6 +191,7 @@ namespace CardioData.WinForms
                         sqlCeda.Fill(ds, "farmaka");
                     }
                 }
+                checkedNodes = GetCheckedAllergyNodes();
                 utFarmakaGiaAllergies.Nodes.Clear();
                 arLst = new List<string>();
                 // Nested loop over all drugs for every category, so the cost grows as categories
@@ -232,6 +234,7 @@ namespace CardioData.WinForms
                     // category's own child collection.
                     j_MAX = 0;
                 }
+                RestoreCheckedAllergyNodes(checkedNodes);
                 Cursor = Cursors.Default;
             }
             catch (Exception ex)
@@ -241,6 +244,32 @@ namespace CardioData.WinForms
                 er.Text = Program.CompanyName;
                 er.ultraLabelMessage.Text = "ΣΦΑΛΜΑ: " + ex.Message;
                 er.ShowDialog();
+            }
+        }
+
+        private List<String> GetCheckedAllergyNodes()
+        {
+            List<String> lst = new List<String>();
+            foreach (UltraTreeNode parent in utFarmakaGiaAllergies.Nodes)
+            {
+                if (parent.CheckedState == CheckState.Checked) { lst.Add(parent.Key); }
+                foreach (UltraTreeNode child in parent.Nodes)
+                {
+                    if (child.CheckedState == CheckState.Checked) { lst.Add(parent.Key + "\n" + child.Text); }
+                }
+            }
+            return lst;
+        }
+
+        private void RestoreCheckedAllergyNodes(List<String> lst)
+        {
+            foreach (UltraTreeNode parent in utFarmakaGiaAllergies.Nodes)
+            {
+                if (lst.Contains(parent.Key)) { parent.CheckedState = CheckState.Checked; }
+                foreach (UltraTreeNode child in parent.Nodes)
+                {
+                    if (lst.Contains(parent.Key + "\n" + child.Text)) { child.CheckedState = CheckState.Checked; }
+                }
             }
         }
 
