@@ -231,6 +231,8 @@ namespace CardioData.WinForms
                 // Labels are numbered from 1, so row i shows "(i + 1).".
                 emfragmaLabels[i].Text = (i + 1) + ".";
                 emfragmaLabels[i].TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+
+                panelEmfragmata.Controls.AddRange(new Control[] { emfragmaLabels[i], emfragmaDateTimePickers[i], emfragmaCombos[i], emfragmaEntopisiCombos[i] });
             }
         }
 
