@@ -401,8 +401,8 @@ namespace CardioData.WinForms
                         {
                             //Update the core infos for the MergeToPatient
                             sourcePatientRow["AsfalistikoTameio"] = (int)mergeFromPatientRow["AsfalistikoTameio"];
-                            sourcePatientRow["KwdikosTameiou"] = (string)mergeFromPatientRow["KwdikosTameiou"];
-                            sourcePatientRow["KwdikosMelous"] = (string)mergeFromPatientRow["KwdikosMelous"];
+                            sourcePatientRow["KwdikosTameiou"] = mergeFromPatientRow["KwdikosTameiou"];
+                            sourcePatientRow["KwdikosMelous"] = mergeFromPatientRow["KwdikosMelous"];
                             sourcePatientRow["IsAmesaAsfalismenos"] = (bool)mergeFromPatientRow["IsAmesaAsfalismenos"];
                             sourcePatientRow["PM"] = (int)mergeFromPatientRow["PM"];
                             // Delete only marks the row. The adapter issues the DELETE on Update.
@@ -440,27 +440,45 @@ namespace CardioData.WinForms
                                 // ExecuteNonQuery needs it open, so it is opened here and closed
                                 // after both statements.
                                 Program.oleConn.Open();
-                                orderExetasisItemUpdateCommand.ExecuteNonQuery();
-                                orderIatrikesPraxeisUpdateCommand.ExecuteNonQuery();
-                                Program.oleConn.Close();
+                                try
+                                {
+                                    orderExetasisItemUpdateCommand.ExecuteNonQuery();
+                                    orderIatrikesPraxeisUpdateCommand.ExecuteNonQuery();
+                                }
+                                finally
+                                {
+                                    Program.oleConn.Close();
+                                }
                             }
                             else if (!Program.ApplicationIsOnCESQL)
                             {
                                 SqlCommand orderExetasisItemUpdateCommand = new SqlCommand("update " + Program.ExetasisTable_Name + " set PatientID=" + MergeToPatientID.ToString() + " where PatientID=" + MergeFromPatientID.ToString(), Program.sqlConn);
                                 SqlCommand orderIatrikesPraxeisUpdateCommand = new SqlCommand("update " + Program.IatrikesPraxeisExetasisTable_Name + " set PatientID=" + MergeToPatientID.ToString() + " where PatientID=" + MergeFromPatientID.ToString(), Program.sqlConn);
                                 Program.sqlConn.Open();
-                                orderExetasisItemUpdateCommand.ExecuteNonQuery();
-                                orderIatrikesPraxeisUpdateCommand.ExecuteNonQuery();
-                                Program.sqlConn.Close();
+                                try
+                                {
+                                    orderExetasisItemUpdateCommand.ExecuteNonQuery();
+                                    orderIatrikesPraxeisUpdateCommand.ExecuteNonQuery();
+                                }
+                                finally
+                                {
+                                    Program.sqlConn.Close();
+                                }
                             }
                             else
                             {
                                 SqlCeCommand orderExetasisItemUpdateCommand = new SqlCeCommand("update " + Program.ExetasisTable_Name + " set PatientID=" + MergeToPatientID.ToString() + " where PatientID=" + MergeFromPatientID.ToString(), Program.sqlCeConn);
                                 SqlCeCommand orderIatrikesPraxeisUpdateCommand = new SqlCeCommand("update " + Program.IatrikesPraxeisExetasisTable_Name + " set PatientID=" + MergeToPatientID.ToString() + " where PatientID=" + MergeFromPatientID.ToString(), Program.sqlCeConn);
                                 Program.sqlCeConn.Open();
-                                orderExetasisItemUpdateCommand.ExecuteNonQuery();
-                                orderIatrikesPraxeisUpdateCommand.ExecuteNonQuery();
-                                Program.sqlCeConn.Close();
+                                try
+                                {
+                                    orderExetasisItemUpdateCommand.ExecuteNonQuery();
+                                    orderIatrikesPraxeisUpdateCommand.ExecuteNonQuery();
+                                }
+                                finally
+                                {
+                                    Program.sqlCeConn.Close();
+                                }
                             }
 
                             //Ξαναφόρτωσε τη λίστα
