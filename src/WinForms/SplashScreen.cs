@@ -97,8 +97,10 @@ namespace CardioData.WinForms
             // Each step removes 0.03, so going from 1 to 0 takes about 34 ticks of at least 10 ms
             // each.
             this.Opacity -= .03;
-            if (this.Opacity != 1)
+            if (this.Opacity > 0)
                 this.opacityTimer.Start();
+            else
+                this.Close();
         }
 
         private void disolveTimer_Tick(object sender, System.EventArgs e)
