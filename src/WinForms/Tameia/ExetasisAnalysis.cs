@@ -297,8 +297,13 @@ namespace CardioData.WinForms.Tameia
             int tameio=0,month=0,year=0;
             // The casts need every selector to hold its int value. The fund combo stores the fund
             // ID, the month combo stores 1 to 12, and the year editor returns an int. An empty
-            // selection, shown as the NullText prompt, leaves no value to cast, and the cast
-            // throws.
+            // selection, shown as the NullText prompt, or typed text leaves no int value, so the
+            // build stops with a message.
+            if (!(ultraComboEditorTameia.Value is int) || !(ultraComboEditorMonths.Value is int))
+            {
+                Functions.ShowCustomMessageBox("Επιλέξτε ταμείο και μήνα από τη λίστα!");
+                return;
+            }
             tameio=(int)ultraComboEditorTameia.Value;
             month=(int)ultraComboEditorMonths.Value;
             year=(int)ultraNumericEditorYear.Value;
