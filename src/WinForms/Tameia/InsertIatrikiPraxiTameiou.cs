@@ -441,10 +441,11 @@ namespace CardioData.WinForms.Tameia
             {
                 try
                 {
-                    // DataTable.Clear removes rows without marking them deleted, so neither table
-                    // carries pending changes into GetChanges below. Only the rows added in this
-                    // handler get saved.
-                    this.ds.Tables["tameia"].Clear();
+                    // The fund rows are kept, since the copy-target tree is rebuilt from them, and
+                    // AcceptChanges leaves them with no pending changes. DataTable.Clear removes the
+                    // procedure rows without marking them deleted, so neither table carries pending
+                    // changes into GetChanges below. Only the rows added in this handler get saved.
+                    this.ds.Tables["tameia"].AcceptChanges();
                 }
                 catch
                 {
