@@ -162,9 +162,10 @@ namespace CardioData.WinForms.Tameia
 				}
 			}
 
-            // Checks the first type by default. This assumes the fund has at least one
-            // exetasistameiou row; with none, Nodes[0] throws.
-            this.ultraTreeTypeOfEpiskepsi.Nodes[0].CheckedState = System.Windows.Forms.CheckState.Checked;
+            // Checks the first type by default when the fund has at least one
+            // exetasistameiou row.
+            if (this.ultraTreeTypeOfEpiskepsi.Nodes.Count > 0)
+                this.ultraTreeTypeOfEpiskepsi.Nodes[0].CheckedState = System.Windows.Forms.CheckState.Checked;
             
             int i = Functions.GetOptionNodeFromTree(this.ultraTreeTameia);
 
