@@ -394,7 +394,8 @@ namespace CardioData.WinForms.Tameia
 
         /// <summary>
         /// Checks months, fund, visit type and year in that order, and stops with a message at the
-        /// first failure. Visit type may be left empty only for the four funds named below.
+        /// first failure. Visit type may be left empty for the eight funds named below, whose
+        /// visit-type tree ultraTreeTameia_AfterCheck disables.
         /// </summary>
         private bool CheckValues()
         {
@@ -412,7 +413,7 @@ namespace CardioData.WinForms.Tameia
             }
 
             int index = Functions.GetOptionNodeFromTree(ultraTreeTameia);
-            if (ultraTreeTameia.Nodes[index].Text != "Τ.Α.Π.Ε.Τ.Ε." && ultraTreeTameia.Nodes[index].Text != "Τ.Α.Π.Ο.Τ.Ε." && ultraTreeTameia.Nodes[index].Text != "Τ.Α.Α.Π.Τ.Π.Γ.Α." && ultraTreeTameia.Nodes[index].Text != "Ν.Α.Τ." && !Functions.CheckIfTreeHasCheckedNodes(ultraTreeTypeOfEpiskepsi))
+            if (ultraTreeTameia.Nodes[index].Text != "Τ.Α.Π.Ε.Τ.Ε." && ultraTreeTameia.Nodes[index].Text != "Τ.Α.Π.Ο.Τ.Ε." && ultraTreeTameia.Nodes[index].Text != "Τ.Α.Α.Π.Τ.Π.Γ.Α." && ultraTreeTameia.Nodes[index].Text != "Ν.Α.Τ." && ultraTreeTameia.Nodes[index].Text != "Τ.Υ.Δ.Κ.Υ." && ultraTreeTameia.Nodes[index].Text != "Τ.Α.Ξ.Υ." && ultraTreeTameia.Nodes[index].Text != "Τ.Α.Ι.Σ.Υ.Τ." && ultraTreeTameia.Nodes[index].Text != "ΣΥΓΚΟΙΝΩΝΙΩΝ" && !Functions.CheckIfTreeHasCheckedNodes(ultraTreeTypeOfEpiskepsi))
             {
                 Functions.ShowCustomMessageBox("Επιλέξτε τον τύπο της ιατρικής εξέτασης!");
                 return false;
