@@ -374,6 +374,7 @@ namespace CardioData.WinForms.Tameia
                             }
                             catch (Exception ex)
                             {
+                                ds.RejectChanges();
                                 this.Cursor = Cursors.Default;
                                 Functions.ShowCustomMessageBox("ΣΦΑΛΜΑ: " + ex.Message);
                             }
