@@ -881,11 +881,9 @@ namespace CardioData.Classes
                         }
                         else
                         {
-                            // When FiltersAreInRange is false, the record value is looked up in
-                            // the whole FiltersStartValues list and not only in entry i. All of
-                            // the start values therefore act as one shared set of allowed
-                            // integers.
-                            if (!FiltersStartValues.Contains((int)r[FiltersDataFields[i]]))
+                            // When FiltersAreInRange is false, the record value is compared with
+                            // entry i of FiltersStartValues only.
+                            if (!object.Equals(FiltersStartValues[i], (int)r[FiltersDataFields[i]]))
                                 return false;
                         }
                         break;
