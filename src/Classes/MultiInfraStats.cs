@@ -1510,10 +1510,9 @@ namespace CardioData.Classes
                     case Program.DATA_TYPE.STRING:
                         string st = (string)r[X_FiltersDataFields[i]];
                         string stringstart = (string)X_FiltersStartValues[i];
-                        // The test is whether the filter text contains the row value, not the
-                        // other way round: with filter "ABC", the row values "AB" and "" both
-                        // pass, and "ABCD" fails.
-                        if (!stringstart.Contains(st))
+                        // The row value must contain the filter text: with filter "BC", the row
+                        // values "ABC" and "BCD" pass, while "B" and "" do not.
+                        if (!st.Contains(stringstart))
                             return false;
                         break;
                     case Program.DATA_TYPE.AGE:
@@ -1665,7 +1664,7 @@ namespace CardioData.Classes
                     case Program.DATA_TYPE.STRING:
                         string st = (string)r[Y_FiltersDataFields[i]];
                         string stringstart = (string)Y_FiltersStartValues[i];
-                        if (!stringstart.Contains(st))
+                        if (!st.Contains(stringstart))
                             return false;
                         break;
                     case Program.DATA_TYPE.AGE:
