@@ -191,14 +191,13 @@ namespace CardioData.WinForms.EvriDor {
             }
 
             /// <summary>
-            /// The image format is chosen by file extension, and the switch matches
-            /// case-sensitively. An extension outside the four listed writes no file, yet the
-            /// success message is still shown.
+            /// The image format is chosen by file extension, ignoring case. An extension outside
+            /// the four listed keeps the dialog open without saving or showing a message.
             /// </summary>
             private void saveFileDialog1_FileOk(object sender, CancelEventArgs e) {
                 try {
                     String extension = System.IO.Path.GetExtension(saveFileDialog1.FileName);
-                    switch (extension) {
+                    switch (extension.ToLowerInvariant()) {
                         case ".bmp":
                             ultraChart1.SaveTo(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Bmp);
                             break;
@@ -211,6 +210,9 @@ namespace CardioData.WinForms.EvriDor {
                         case ".gif":
                             ultraChart1.SaveTo(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Gif);
                             break;
+                        default:
+                            e.Cancel = true;
+                            return;
                     }
                     Functions.ShowCustomMessageBox("Το αρχείο εικόνας δημιουργήθηκε επιτυχώς");
                 } catch (Exception x) {
@@ -303,9 +305,9 @@ namespace CardioData.WinForms.EvriDor {
                     ugPrint.DisplayLayout.Bands[0].Columns[3].Width = 160;
 
                     ultraGridPrintDocument1.Grid = ugPrint;
-                    // The title is appended with +=, not assigned, so each call to print adds the
-                    // title to the header again on the same print document.
-                    ultraGridPrintDocument1.Header.TextCenter += "ΣΤΑΤΙΣΤΙΚΑ ΑΣΘΕΝΩΝ";
+                    // The title is assigned, not appended, so each call to print keeps a single
+                    // title in the header of the same print document.
+                    ultraGridPrintDocument1.Header.TextCenter = "ΣΤΑΤΙΣΤΙΚΑ ΑΣΘΕΝΩΝ";
                     ultraGridPrintDocument1.Footer.TextLeft = "\n" + Program.FooterOnPrints;
                     ultraGridPrintDocument1.Footer.TextRight = "\n" + Program.USER_DOC_DATA_STRING;
                     ultraGridPrintDocument1.Footer.TextCenter = "Σελίδα <#> από <##>";
