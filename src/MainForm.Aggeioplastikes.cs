@@ -85,6 +85,7 @@ namespace CardioData
 						stef_rep.examsTbl = rep_data;
 
 						stef_rep.ShowDialog();
+						this.Cursor = Cursors.Default;
 
 						return;
 
@@ -473,6 +474,7 @@ namespace CardioData
 						editAgg.selectedExaminationID = ids[0];
 						editAgg.spID = this.spID;
 						editAgg.ShowDialog();
+						this.Cursor = Cursors.Default;
 						
 						// The tree is rebuilt only when the editor reports a save. Because the
 						// date may have changed, nodes are reloaded in ExamDate order.
@@ -632,6 +634,7 @@ namespace CardioData
 						stef_rep.examsTbl = rep_data;
 
 						stef_rep.ShowDialog();
+						this.Cursor = Cursors.Default;
 
 						return;
 
