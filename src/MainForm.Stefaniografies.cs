@@ -449,6 +449,7 @@ namespace CardioData
                             editForm.selectedExaminationID = allExams[0];
                             editForm.selectedPatientID = spID;
                             editForm.ShowDialog();
+                            this.Cursor = Cursors.Default;
 
                             // The tree is rebuilt only when the edit form reports that data was
                             // saved. Otherwise the current view is kept.
