@@ -420,6 +420,7 @@ namespace CardioData
                             epf.selectedEpembasiID = ids[0];
                             epf.selectedPatientID = spID;
                             epf.ShowDialog();
+                            this.Cursor = Cursors.Default;
                             // The tree is rebuilt only when the dialog reports an insert. Nodes
                             // are keyed by the ID as text and ordered by date, so an edited date
                             // can move a node.
@@ -590,6 +591,7 @@ namespace CardioData
                         }
                         epfirptf.examsTbl = dt;
                         epfirptf.ShowDialog();
+                        this.Cursor = Cursors.Default;
                     }
                     catch (Exception exc)
                     {
