@@ -198,6 +198,7 @@ namespace CardioData
 
                         examinationReport.examsTbl = examsTbl;
                         examinationReport.ShowDialog();
+                        this.Cursor = Cursors.Default;
                     }
                     catch (Exception ex)
                     {
