@@ -219,9 +219,9 @@ namespace CardioData
 					// The photo is passed together with its registered flag so the report can tell
 					// whether the image belongs to the patient.
 					cdr.photo = this.spImage;
-					// The catch restores the cursor only on failure; after a successful print the
-					// wait cursor is not reset here.
+					// The wait cursor is reset after the dialog closes, or in the catch on failure.
 					cdr.ShowDialog();     					
+					this.Cursor = Cursors.Default;
 				}
 				catch (Exception exc) {
 					this.Cursor = Cursors.Default;
