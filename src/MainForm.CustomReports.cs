@@ -166,14 +166,14 @@ namespace CardioData
                 {
                     try
                     {
-                        // The cursor is put back only in the catch. On success it stays as the
-                        // wait cursor after the dialog closes.
+                        // The cursor is put back after the dialog closes, or in the catch on failure.
                         this.Cursor = Cursors.WaitCursor;
                         WinForms.GaldaTor.CustomReport form = new WinForms.GaldaTor.CustomReport();
                         form.reportTitle = customReportTitles[toolindex];
                         form.reportFileName = customReportFileNames[toolindex];
                         form.reportDataTable = InitializeCustomReportTable(tableindex);
                         form.ShowDialog();
+                        this.Cursor = Cursors.Default;
                     }
                     catch (Exception e)
                     {
