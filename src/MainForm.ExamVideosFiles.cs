@@ -239,7 +239,15 @@
                                         // stored. Only the file name part is used below to find
                                         // the row.
                                         FileInfo f = new FileInfo(this.ulvVideosForExams.Items[i].Key);
-                                        f.Delete();
+                                        try
+                                        {
+                                            f.Delete();
+                                        }
+                                        catch (Exception ex)
+                                        {
+                                            Functions.ShowCustomMessageBox("ΣΦΑΛΜΑ: " + ex.Message);
+                                            continue;
+                                        }
 
                                         // The adapters and builders for all three providers are
                                         // created up front, and the branch then replaces the one
@@ -286,14 +294,18 @@
                                             }
                                         }
 
-                                        // Only the first matching row is deleted. If several
-                                        // examinations share the same file name, the other rows
-                                        // stay even though the file is gone. If there are no rows
-                                        // at all, indexing Rows[0] throws. No catch surrounds this
-                                        // loop, so the exception leaves the handler, the rest of
-                                        // the selection is not processed and the list is not
-                                        // reloaded.
-                                        ds.Tables["vids"].Rows[0].Delete();
+                                        // The row to delete is chosen among the ticked
+                                        // examinations, since another patient's or exam's row
+                                        // may carry the same file name.
+                                        List<Int32> examsIds = Functions.GetIdsFromTree(this.utExaminations);
+                                        foreach (DataRow row in ds.Tables["vids"].Rows)
+                                        {
+                                            if (row["ExamID"] is Int32 && examsIds.Contains((Int32)row["ExamID"]))
+                                            {
+                                                row.Delete();
+                                                break;
+                                            }
+                                        }
 
                                         // GetChanges returns null when nothing changed, and in
                                         // that case no Update round trip is made.
