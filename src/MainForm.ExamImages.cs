@@ -485,8 +485,8 @@ namespace CardioData
 											{
 												FileInfo fileInfo = this.imageFilesOfPatientForExams[i];
 												// The file is deleted before its row is looked up.
-												// The row is found by file name alone, so the name
-												// is expected to be unique in the table.
+												// The row is found by file name among the ticked
+												// exams, since other exams may use the same name.
 												fileInfo.Delete();
 												DataSet dataSet = new DataSet();
 												OleDbDataAdapter oleDbDataAdapter = new OleDbDataAdapter();
@@ -516,11 +516,18 @@ namespace CardioData
 													new SqlCeCommandBuilder(sqlCeDataAdapter);
 													sqlCeDataAdapter.Fill(dataSet, "imgs");
 												}
-												// If no row matches the name, Rows[0] throws. The
-												// catch resets the cursor and shows the error, so the remaining
-												// checked images are left as they are; the list is
-												// still reloaded afterwards.
-												dataSet.Tables["imgs"].Rows[0].Delete();
+												// An error here resets the cursor and is shown, so the
+												// remaining checked images are left as they are; the list
+												// is still reloaded afterwards.
+												List<int> examsIds = Functions.GetIdsFromTree(this.utExaminations);
+												foreach (DataRow row in dataSet.Tables["imgs"].Rows)
+												{
+													if (row["ExamID"] is int && examsIds.Contains((int)row["ExamID"]))
+													{
+														row.Delete();
+														break;
+													}
+												}
 												DataSet changes = dataSet.GetChanges();
 												if (changes != null)
 												{
@@ -600,7 +607,15 @@ namespace CardioData
 										new SqlCeCommandBuilder(sqlCeDataAdapter2);
 										sqlCeDataAdapter2.Fill(dataSet2, "imgs");
 									}
-									dataSet2.Tables["imgs"].Rows[0].Delete();
+									List<int> examsIds = Functions.GetIdsFromTree(this.utExaminations);
+									foreach (DataRow row in dataSet2.Tables["imgs"].Rows)
+									{
+										if (row["ExamID"] is int && examsIds.Contains((int)row["ExamID"]))
+										{
+											row.Delete();
+											break;
+										}
+									}
 									DataSet changes2 = dataSet2.GetChanges();
 									if (changes2 != null)
 									{
