@@ -382,7 +382,11 @@ namespace CardioData
                             try
                             {
                                 System.IO.FileStream fstr = new FileStream(imageFilesOfPatientForExams[i].FullName, FileMode.Open, FileAccess.Read);
-                                System.Drawing.Image img = System.Drawing.Image.FromStream(fstr);
+                                System.Drawing.Image img;
+                                using (System.Drawing.Image loadedImage = System.Drawing.Image.FromStream(fstr))
+                                {
+                                    img = new System.Drawing.Bitmap(loadedImage);
+                                }
                                 fstr.Close();
 
                                 // Layout uses two columns: even counts start a new row at the
@@ -444,7 +448,11 @@ namespace CardioData
                         if (imageFilesOfPatientForExams.Length > 0)
                         {
                             System.IO.FileStream fstr = new FileStream(imageFilesOfPatientForExams[0].FullName, FileMode.Open, FileAccess.Read);
-                            System.Drawing.Image img = System.Drawing.Image.FromStream(fstr);
+                            System.Drawing.Image img;
+                            using (System.Drawing.Image loadedImage = System.Drawing.Image.FromStream(fstr))
+                            {
+                                img = new System.Drawing.Bitmap(loadedImage);
+                            }
                             fstr.Close();
 
                             upbImageForExam.Image = img;
