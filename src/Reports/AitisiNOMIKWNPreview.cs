@@ -75,17 +75,18 @@ namespace CardioData.Reports
             else
                 dr["aitisiDate"] = "__________";
 
-            // Only the first row of the doctor table is used, as in the other applications.
-            dr["lastname"] = (string)tt.Tables[0].Rows[0]["Surname"];
-            dr["firstname"] = (string)tt.Tables[0].Rows[0]["Name"];
-            dr["fathername"] = (string)tt.Tables[0].Rows[0]["FatherName"];
-            dr["address"] = (string)tt.Tables[0].Rows[0]["AddressIatreio"];
-            dr["tk"] = (string)tt.Tables[0].Rows[0]["TKIatreio"];
-            dr["telephone"] = (string)tt.Tables[0].Rows[0]["TelephoneIatreio"];
-            dr["mobile"] = (string)tt.Tables[0].Rows[0]["Mobile"];
-            dr["city"] = (string)tt.Tables[0].Rows[0]["CityIatreio"];
-            dr["eidikotita"] = (string)tt.Tables[0].Rows[0]["Eidikotita"];
-            dr["afm"] = (string)tt.Tables[0].Rows[0]["AFM"];
+            // Only the first row of the doctor table is used, as in the other applications. A DBNull
+            // in any of these columns becomes an empty string.
+            dr["lastname"] = Convert.ToString(tt.Tables[0].Rows[0]["Surname"]);
+            dr["firstname"] = Convert.ToString(tt.Tables[0].Rows[0]["Name"]);
+            dr["fathername"] = Convert.ToString(tt.Tables[0].Rows[0]["FatherName"]);
+            dr["address"] = Convert.ToString(tt.Tables[0].Rows[0]["AddressIatreio"]);
+            dr["tk"] = Convert.ToString(tt.Tables[0].Rows[0]["TKIatreio"]);
+            dr["telephone"] = Convert.ToString(tt.Tables[0].Rows[0]["TelephoneIatreio"]);
+            dr["mobile"] = Convert.ToString(tt.Tables[0].Rows[0]["Mobile"]);
+            dr["city"] = Convert.ToString(tt.Tables[0].Rows[0]["CityIatreio"]);
+            dr["eidikotita"] = Convert.ToString(tt.Tables[0].Rows[0]["Eidikotita"]);
+            dr["afm"] = Convert.ToString(tt.Tables[0].Rows[0]["AFM"]);
 
             dr["arithmosentolwn"] = arithmosentolwn;
 
