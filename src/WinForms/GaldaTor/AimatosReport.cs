@@ -1185,7 +1185,7 @@ namespace CardioData.WinForms.GaldaTor {
             // The print document replaces <#> and <##> with the page number and the page count.
             if (uceUsePageNumbers.Checked) { ultraGridPrintDocument1.Footer.TextCenter = "Σελίδα <#> από <##>"; }
             ultraGridPrintDocument1.Footer.Appearance.FontData.SizeInPoints = (int)uneFooter.Value;
-            System.Drawing.Size availablePageSize = ultraGridPrintDocument1.CalculateAvailablePageSize(new System.Drawing.Size(ultraGridPrintDocument1.DefaultPageSettings.PaperSize.Width, ultraGridPrintDocument1.DefaultPageSettings.PaperSize.Height));
+            System.Drawing.Size availablePageSize = ultraGridPrintDocument1.CalculateAvailablePageSize(new System.Drawing.Size(ultraGridPrintDocument1.DefaultPageSettings.Bounds.Width, ultraGridPrintDocument1.DefaultPageSettings.Bounds.Height));
             allGrid.DisplayLayout.Bands[0].Columns[0].Width = 120;
             int columnsWidth;
             // The first column is fixed at 120 and the others share what remains. For example, an
