@@ -279,8 +279,8 @@ namespace CardioData.WinForms.GaldaTor
 			//megethos font tou footer
 			ultraGridPrintDocument1.Footer.Appearance.FontData.SizeInPoints = (int)uneFooter.Value;
 
-			System.Drawing.Size paperSize = new System.Drawing.Size(ultraGridPrintDocument1.DefaultPageSettings.PaperSize.Width,
-				ultraGridPrintDocument1.DefaultPageSettings.PaperSize.Height);
+			System.Drawing.Size paperSize = new System.Drawing.Size(ultraGridPrintDocument1.DefaultPageSettings.Bounds.Width,
+				ultraGridPrintDocument1.DefaultPageSettings.Bounds.Height);
 
 			// The usable width is taken from this freshly created document's default paper size,
 			// before margins are subtracted below.
