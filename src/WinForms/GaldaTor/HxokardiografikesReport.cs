@@ -644,7 +644,7 @@ namespace CardioData.WinForms.GaldaTor
 
 			// Paper size comes in hundredths of an inch, the same unit as the margins subtracted
 			// below.
-			Size availableSize = ultraGridPrintDocument1.CalculateAvailablePageSize(new Size(ultraGridPrintDocument1.DefaultPageSettings.PaperSize.Width, ultraGridPrintDocument1.DefaultPageSettings.PaperSize.Height));
+			Size availableSize = ultraGridPrintDocument1.CalculateAvailablePageSize(new Size(ultraGridPrintDocument1.DefaultPageSettings.Bounds.Width, ultraGridPrintDocument1.DefaultPageSettings.Bounds.Height));
 
             ugAllGrid.DisplayLayout.Bands[0].Columns[0].Width = 120;
 			// Column 0 is fixed at 120. What remains after both margins, column 0 and 2 more units
