@@ -305,7 +305,7 @@ namespace CardioData.WinForms.GaldaTor
             // Calculate the size of the page based on the PrintDocument object's 
             // PageSettings and the user-specified margins in the ultraGridPrintDocument's 
             // DefaultPageSettings. 
-            Size printableArea_Size = ultraGridPrintDocument1.CalculateAvailablePageSize(new Size(ultraGridPrintDocument1.DefaultPageSettings.PaperSize.Width, ultraGridPrintDocument1.DefaultPageSettings.PaperSize.Height));
+            Size printableArea_Size = ultraGridPrintDocument1.CalculateAvailablePageSize(new Size(ultraGridPrintDocument1.DefaultPageSettings.Bounds.Width, ultraGridPrintDocument1.DefaultPageSettings.Bounds.Height));
 
             // Must match the 120 fixed width given to the first PDF column.
             allGrid.DisplayLayout.Bands[0].Columns[0].Width = 120;
