@@ -242,7 +242,7 @@ namespace CardioData.WinForms.GaldaTor
             ultraGridPrintDocument1.Footer.Appearance.FontData.SizeInPoints = (int)uneFooter.Value;
             #endregion
 
-            Size availablePageSize = ultraGridPrintDocument1.CalculateAvailablePageSize(new Size(ultraGridPrintDocument1.DefaultPageSettings.PaperSize.Width, ultraGridPrintDocument1.DefaultPageSettings.PaperSize.Height));
+            Size availablePageSize = ultraGridPrintDocument1.CalculateAvailablePageSize(new Size(ultraGridPrintDocument1.DefaultPageSettings.Bounds.Width, ultraGridPrintDocument1.DefaultPageSettings.Bounds.Height));
             // Column 0 holds the title image and the row text, and it keeps a fixed width of 120.
             allGrid.DisplayLayout.Bands[0].Columns[0].Width = 120;
             // This is the width shared by the data columns once column 0's fixed 120 and 2 more
