@@ -471,7 +471,7 @@ namespace CardioData.WinForms.GaldaTor
             ultraGridPrintDocument1.Footer.Appearance.FontData.SizeInPoints = (int)uneFooter.Value;
             // The paper size is passed to ask how much of the page is left after the header and
             // footer.
-            System.Drawing.Size sizeThatWillBeUsed = ultraGridPrintDocument1.CalculateAvailablePageSize(new System.Drawing.Size(ultraGridPrintDocument1.DefaultPageSettings.PaperSize.Width, ultraGridPrintDocument1.DefaultPageSettings.PaperSize.Height)); 
+            System.Drawing.Size sizeThatWillBeUsed = ultraGridPrintDocument1.CalculateAvailablePageSize(new System.Drawing.Size(ultraGridPrintDocument1.DefaultPageSettings.Bounds.Width, ultraGridPrintDocument1.DefaultPageSettings.Bounds.Height)); 
             allGrid.DisplayLayout.Bands[0].Columns[0].Width = 120;
             // The value column gets what is left of the printable width after the margins, the
             // 120-pixel label column and 2 more pixels. For example, an available width of 800
