@@ -850,6 +850,12 @@ namespace CardioData.WinForms.Examinations
 
             foreach (UltraGridRow row in ugTest.Rows)
 			{
+                // A row with no stage chosen is saved with stage -1 (see CreateTestStringDetails).
+                if (row.Cells[1].Value == DBNull.Value)
+                {
+                    continue;
+                }
+
                 if (!itemsSelectedOnTest.Contains((int)row.Cells[1].Value))
                 {
                     itemsSelectedOnTest.Add((int)row.Cells[1].Value);
@@ -873,6 +879,12 @@ namespace CardioData.WinForms.Examinations
 
             foreach (UltraGridRow row in ugAfterTest.Rows)
             {
+                // A row with no stage chosen is saved with stage -1 (see CreateAfterTestStringDetails).
+                if (row.Cells[1].Value == DBNull.Value)
+                {
+                    continue;
+                }
+
                 if (!itemsSelectedOnTest.Contains((int)row.Cells[1].Value))
                 {
                     itemsSelectedOnTest.Add((int)row.Cells[1].Value);
