@@ -39,14 +39,17 @@ namespace CardioData.WinForms.DataBaseManagment
 							catch
 							{
 							}
-							j = (int) this.ugFoundResults.DisplayLayout.Rows[ 0 ].Cells[1].Value;
-							j--;
-							this.ugFoundResults.DisplayLayout.Rows[ 0 ].Cells[1].Value = j;
+							this.Invoke( (MethodInvoker) delegate
+							{
+								j = (int) this.ugFoundResults.DisplayLayout.Rows[ 0 ].Cells[1].Value;
+								j--;
+								this.ugFoundResults.DisplayLayout.Rows[ 0 ].Cells[1].Value = j;
+							} );
 						}
 					}
 				}
 
-				((UltraGridCell)this.ugFoundResults.DisplayLayout.Rows[0].Cells[2]).Appearance.Image = Properties.Resources.OK24;
+				this.Invoke( (MethodInvoker) delegate { ((UltraGridCell)this.ugFoundResults.DisplayLayout.Rows[0].Cells[2]).Appearance.Image = Properties.Resources.OK24; } );
 
 				Functions.ReverseAllIDsOnDataset_CARDIODATA_V1( ref this.dsFromFile );
 
@@ -928,9 +931,12 @@ namespace CardioData.WinForms.DataBaseManagment
 
 
 					EntriesIndexesDestination.Add( nFoundAtIndex );
-					i = (int) this.ugFoundResults.DisplayLayout.Rows[ 1 ].Cells[1].Value;
-					i++;
-					this.ugFoundResults.DisplayLayout.Rows[ 1 ].Cells[ 1 ].Value = i;
+					this.Invoke( (MethodInvoker) delegate
+					{
+						i = (int) this.ugFoundResults.DisplayLayout.Rows[ 1 ].Cells[1].Value;
+						i++;
+						this.ugFoundResults.DisplayLayout.Rows[ 1 ].Cells[ 1 ].Value = i;
+					} );
 
 				}
 
@@ -1188,7 +1194,7 @@ namespace CardioData.WinForms.DataBaseManagment
 					}
 				}
 
-				((UltraGridCell) this.ugFoundResults.DisplayLayout.Rows[ 1 ].Cells[ 2 ]).Appearance.Image = Properties.Resources.OK24;
+				this.Invoke( (MethodInvoker) delegate { ((UltraGridCell) this.ugFoundResults.DisplayLayout.Rows[ 1 ].Cells[ 2 ]).Appearance.Image = Properties.Resources.OK24; } );
 
 
 				//-----------------------------------------
@@ -1220,15 +1226,18 @@ namespace CardioData.WinForms.DataBaseManagment
 						}
 						drpat[ "SN_EmfragmataIDs" ] = newEmfragmataIDs;
 
-						i = (int) this.ugFoundResults.DisplayLayout.Rows[ 2 ].Cells[ 1 ].Value;
-						i++;
-						this.ugFoundResults.DisplayLayout.Rows[ 2 ].Cells[ 1 ].Value = i;
+						this.Invoke( (MethodInvoker) delegate
+						{
+							i = (int) this.ugFoundResults.DisplayLayout.Rows[ 2 ].Cells[ 1 ].Value;
+							i++;
+							this.ugFoundResults.DisplayLayout.Rows[ 2 ].Cells[ 1 ].Value = i;
 
-						this.Refresh();
+							this.Refresh();
+						} );
 					}
 				}
 
-				((UltraGridCell) this.ugFoundResults.DisplayLayout.Rows[ 2 ].Cells[ 2 ]).Appearance.Image = Properties.Resources.OK24;
+				this.Invoke( (MethodInvoker) delegate { ((UltraGridCell) this.ugFoundResults.DisplayLayout.Rows[ 2 ].Cells[ 2 ]).Appearance.Image = Properties.Resources.OK24; } );
 
 
 				//-----------------------------------------
@@ -1367,9 +1376,12 @@ namespace CardioData.WinForms.DataBaseManagment
 
 
 					EntriesIndexesDestination.Add( nFoundAtIndex );
-					i = (int) this.ugFoundResults.DisplayLayout.Rows[ 3 ].Cells[1].Value;
-					i++;
-					this.ugFoundResults.DisplayLayout.Rows[ 3 ].Cells[ 1 ].Value = i;
+					this.Invoke( (MethodInvoker) delegate
+					{
+						i = (int) this.ugFoundResults.DisplayLayout.Rows[ 3 ].Cells[1].Value;
+						i++;
+						this.ugFoundResults.DisplayLayout.Rows[ 3 ].Cells[ 1 ].Value = i;
+					} );
 				}
 
 				foreach ( DataRow drag in dsFromFile.Tables[  Program.CardioDataV1_RecordCategories_TableNames[ Program.CardioDataV1_AgogesTblIndex ] ].Rows )
@@ -1539,9 +1551,12 @@ namespace CardioData.WinForms.DataBaseManagment
 
 
 					EntriesIndexesDestination.Add( nFoundAtIndex );
-					i = (int) this.ugFoundResults.DisplayLayout.Rows[ 3 ].Cells[1].Value;
-					i++;
-					this.ugFoundResults.DisplayLayout.Rows[ 3 ].Cells[ 1 ].Value = i;
+					this.Invoke( (MethodInvoker) delegate
+					{
+						i = (int) this.ugFoundResults.DisplayLayout.Rows[ 3 ].Cells[1].Value;
+						i++;
+						this.ugFoundResults.DisplayLayout.Rows[ 3 ].Cells[ 1 ].Value = i;
+					} );
 				} // for each 
 
 				foreach ( DataRow dragfin in dsFromFile.Tables[  Program.CardioDataV1_RecordCategories_TableNames[ Program.CardioDataV1_AgogesTblIndex ] ].Rows )
@@ -1566,7 +1581,7 @@ namespace CardioData.WinForms.DataBaseManagment
 					}
 					dr[ "FarmakeutikesAgogesIDs" ] = Functions.GetIDsStringFromList( farmAgogues );
 				}
-				((UltraGridCell) this.ugFoundResults.DisplayLayout.Rows[ 3 ].Cells[ 2 ]).Appearance.Image = Properties.Resources.OK24;
+				this.Invoke( (MethodInvoker) delegate { ((UltraGridCell) this.ugFoundResults.DisplayLayout.Rows[ 3 ].Cells[ 2 ]).Appearance.Image = Properties.Resources.OK24; } );
 
 
 				DataSet dsDestinationPats = new DataSet();
@@ -2024,9 +2039,12 @@ namespace CardioData.WinForms.DataBaseManagment
 						}
 					}
 
-					i = (int) this.ugFoundResults.DisplayLayout.Rows[ 4 ].Cells[1].Value;
-					i++;
-					this.ugFoundResults.DisplayLayout.Rows[ 4 ].Cells[ 1 ].Value = i;
+					this.Invoke( (MethodInvoker) delegate
+					{
+						i = (int) this.ugFoundResults.DisplayLayout.Rows[ 4 ].Cells[1].Value;
+						i++;
+						this.ugFoundResults.DisplayLayout.Rows[ 4 ].Cells[ 1 ].Value = i;
+					} );
 
 				} // for each dr in Source table
 
@@ -2078,7 +2096,7 @@ namespace CardioData.WinForms.DataBaseManagment
 					}
 				}
 
-				((UltraGridCell) this.ugFoundResults.DisplayLayout.Rows[ 4 ].Cells[ 2 ]).Appearance.Image = Properties.Resources.OK24;
+				this.Invoke( (MethodInvoker) delegate { ((UltraGridCell) this.ugFoundResults.DisplayLayout.Rows[ 4 ].Cells[ 2 ]).Appearance.Image = Properties.Resources.OK24; } );
 
 				// Νέα Epembaseis
 				DataSet dsDestinationEpeibaseis = new DataSet();
@@ -2147,11 +2165,14 @@ namespace CardioData.WinForms.DataBaseManagment
 					dsDestinationEpeibaseis.Tables[ Program.EpembaseisTable_Name ].Rows.Add( dr1 );
 
 
-					i = (int) this.ugFoundResults.DisplayLayout.Rows[ 5 ].Cells[1].Value;
-					i++;
-					this.ugFoundResults.DisplayLayout.Rows[ 5 ].Cells[ 1 ].Value = i;
+					this.Invoke( (MethodInvoker) delegate
+					{
+						i = (int) this.ugFoundResults.DisplayLayout.Rows[ 5 ].Cells[1].Value;
+						i++;
+						this.ugFoundResults.DisplayLayout.Rows[ 5 ].Cells[ 1 ].Value = i;
 
-					this.Refresh();
+						this.Refresh();
+					} );
 
 
 				}
@@ -2174,7 +2195,7 @@ namespace CardioData.WinForms.DataBaseManagment
 					dsDestinationEpeibaseis.AcceptChanges();
 				}
 
-				((UltraGridCell) this.ugFoundResults.DisplayLayout.Rows[ 5 ].Cells[ 2 ]).Appearance.Image = Properties.Resources.OK24;
+				this.Invoke( (MethodInvoker) delegate { ((UltraGridCell) this.ugFoundResults.DisplayLayout.Rows[ 5 ].Cells[ 2 ]).Appearance.Image = Properties.Resources.OK24; } );
 
 				// STEFANIOGRAFIES
 
@@ -2455,11 +2476,14 @@ namespace CardioData.WinForms.DataBaseManagment
 
 					dsDestinationStef.Tables[ Program.StefaniografiesTable_Name ].Rows.Add( dr1 );
 
-					i = (int) this.ugFoundResults.DisplayLayout.Rows[ 6 ].Cells[1].Value;
-					i++;
-					this.ugFoundResults.DisplayLayout.Rows[ 6 ].Cells[ 1 ].Value = i;
+					this.Invoke( (MethodInvoker) delegate
+					{
+						i = (int) this.ugFoundResults.DisplayLayout.Rows[ 6 ].Cells[1].Value;
+						i++;
+						this.ugFoundResults.DisplayLayout.Rows[ 6 ].Cells[ 1 ].Value = i;
 
-					this.Refresh();
+						this.Refresh();
+					} );
 				}
 				newDataSetEpeibaseis = dsDestinationStef.GetChanges();
 				if ( newDataSetEpeibaseis != null )
@@ -2478,7 +2502,7 @@ namespace CardioData.WinForms.DataBaseManagment
 					}
 					dsDestinationStef.AcceptChanges();
 				}
-				((UltraGridCell) this.ugFoundResults.DisplayLayout.Rows[ 6 ].Cells[ 2 ]).Appearance.Image = Properties.Resources.OK24;
+				this.Invoke( (MethodInvoker) delegate { ((UltraGridCell) this.ugFoundResults.DisplayLayout.Rows[ 6 ].Cells[ 2 ]).Appearance.Image = Properties.Resources.OK24; } );
 
 
 				//-----------------------------------------
@@ -2576,13 +2600,16 @@ namespace CardioData.WinForms.DataBaseManagment
 						Program.sqlCeConn.Close();
 					}
 
-					i = (int) this.ugFoundResults.DisplayLayout.Rows[ 7 ].Cells[1].Value;
-					i++;
-					this.ugFoundResults.DisplayLayout.Rows[ 7 ].Cells[ 1 ].Value = i;
+					this.Invoke( (MethodInvoker) delegate
+					{
+						i = (int) this.ugFoundResults.DisplayLayout.Rows[ 7 ].Cells[1].Value;
+						i++;
+						this.ugFoundResults.DisplayLayout.Rows[ 7 ].Cells[ 1 ].Value = i;
+					} );
 
 				}
 
-				((UltraGridCell) this.ugFoundResults.DisplayLayout.Rows[ 7 ].Cells[ 2 ]).Appearance.Image = Properties.Resources.OK24;
+				this.Invoke( (MethodInvoker) delegate { ((UltraGridCell) this.ugFoundResults.DisplayLayout.Rows[ 7 ].Cells[ 2 ]).Appearance.Image = Properties.Resources.OK24; } );
 
 
 				//-----------------------------------------
@@ -2677,12 +2704,15 @@ namespace CardioData.WinForms.DataBaseManagment
 						sqlceCmd.ExecuteNonQuery();
 						Program.sqlCeConn.Close();
 					}
-					i = (int) this.ugFoundResults.DisplayLayout.Rows[ 8 ].Cells[1].Value;
-					i++;
-					this.ugFoundResults.DisplayLayout.Rows[ 8 ].Cells[ 1 ].Value = i;
+					this.Invoke( (MethodInvoker) delegate
+					{
+						i = (int) this.ugFoundResults.DisplayLayout.Rows[ 8 ].Cells[1].Value;
+						i++;
+						this.ugFoundResults.DisplayLayout.Rows[ 8 ].Cells[ 1 ].Value = i;
+					} );
 
 				}
-				((UltraGridCell) this.ugFoundResults.DisplayLayout.Rows[ 8 ].Cells[ 2 ]).Appearance.Image = Properties.Resources.OK24;
+				this.Invoke( (MethodInvoker) delegate { ((UltraGridCell) this.ugFoundResults.DisplayLayout.Rows[ 8 ].Cells[ 2 ]).Appearance.Image = Properties.Resources.OK24; } );
 
 
 				//-----------------------------------------
@@ -2927,12 +2957,15 @@ namespace CardioData.WinForms.DataBaseManagment
 						Program.sqlCeConn.Close();
 					}
 
-					i = (int) this.ugFoundResults.DisplayLayout.Rows[ 9 ].Cells[1].Value;
-					i++;
-					this.ugFoundResults.DisplayLayout.Rows[ 9 ].Cells[ 1 ].Value = i;
+					this.Invoke( (MethodInvoker) delegate
+					{
+						i = (int) this.ugFoundResults.DisplayLayout.Rows[ 9 ].Cells[1].Value;
+						i++;
+						this.ugFoundResults.DisplayLayout.Rows[ 9 ].Cells[ 1 ].Value = i;
+					} );
 
 				}
-				((UltraGridCell) this.ugFoundResults.DisplayLayout.Rows[ 9 ].Cells[ 2 ]).Appearance.Image = Properties.Resources.OK24;
+				this.Invoke( (MethodInvoker) delegate { ((UltraGridCell) this.ugFoundResults.DisplayLayout.Rows[ 9 ].Cells[ 2 ]).Appearance.Image = Properties.Resources.OK24; } );
 
 				//----------------------------
 				//     FarmakeutikesAgoges
@@ -3005,11 +3038,14 @@ namespace CardioData.WinForms.DataBaseManagment
 					drl[ "AgogiIsRunning" ] = 1;
 					dsDestinationAgoges.Tables[ Program.FarmakeutikesAgogesTable_Name ].Rows.Add( drl );
 
-					i = (int) this.ugFoundResults.DisplayLayout.Rows[ 10 ].Cells[1].Value;
-					i++;
-					this.ugFoundResults.DisplayLayout.Rows[ 10 ].Cells[ 1 ].Value = i;
+					this.Invoke( (MethodInvoker) delegate
+					{
+						i = (int) this.ugFoundResults.DisplayLayout.Rows[ 10 ].Cells[1].Value;
+						i++;
+						this.ugFoundResults.DisplayLayout.Rows[ 10 ].Cells[ 1 ].Value = i;
 
-					this.Refresh();
+						this.Refresh();
+					} );
 
 				}
 				newDataSetEpeibaseis = dsDestinationAgoges.GetChanges();
@@ -3030,7 +3066,7 @@ namespace CardioData.WinForms.DataBaseManagment
 					dsDestinationAgoges.AcceptChanges();
 				}
 
-				((UltraGridCell) this.ugFoundResults.DisplayLayout.Rows[ 10 ].Cells[ 2 ]).Appearance.Image = Properties.Resources.OK24;
+				this.Invoke( (MethodInvoker) delegate { ((UltraGridCell) this.ugFoundResults.DisplayLayout.Rows[ 10 ].Cells[ 2 ]).Appearance.Image = Properties.Resources.OK24; } );
 
 
 
@@ -3131,11 +3167,14 @@ namespace CardioData.WinForms.DataBaseManagment
 
 							dsDestinationApps.Tables[ "apps" ].Rows.Add( drx );
 
-							i = (int) this.ugFoundResults.DisplayLayout.Rows[ 11 ].Cells[1].Value;
-							i++;
-							this.ugFoundResults.DisplayLayout.Rows[ 11 ].Cells[ 1 ].Value = i;
+							this.Invoke( (MethodInvoker) delegate
+							{
+								i = (int) this.ugFoundResults.DisplayLayout.Rows[ 11 ].Cells[1].Value;
+								i++;
+								this.ugFoundResults.DisplayLayout.Rows[ 11 ].Cells[ 1 ].Value = i;
 
-							this.Refresh();
+								this.Refresh();
+							} );
 						}
 					}
 
@@ -3159,22 +3198,26 @@ namespace CardioData.WinForms.DataBaseManagment
 					dsDestinationApps.AcceptChanges();
 				}
 
-				((UltraGridCell) this.ugFoundResults.DisplayLayout.Rows[ 11 ].Cells[ 2 ]).Appearance.Image = Properties.Resources.OK24;
+				this.Invoke( (MethodInvoker) delegate { ((UltraGridCell) this.ugFoundResults.DisplayLayout.Rows[ 11 ].Cells[ 2 ]).Appearance.Image = Properties.Resources.OK24; } );
 
 
-				this.Cursor = Cursors.Default;
+				this.Invoke( (MethodInvoker) delegate { this.Cursor = Cursors.Default; } );
 				imported = true;
 			}
 			catch ( Exception ex )
 			{
 				// αν το αρχείο ειχε κάποιο πρόβλημα
-				this.ControlBox = true;
-				this.ubClose.Enabled = true;
-				this.ubImportData.Enabled = true;
-				this.ubSelectDBFile.Enabled = true;
-				this.uceUseReminder.Enabled = true;
-				this.uosFileVersion.Enabled = true;
-				this.Cursor = Cursors.Default;
+				e.Result = ex;
+				this.Invoke( (MethodInvoker) delegate
+				{
+					this.ControlBox = true;
+					this.ubClose.Enabled = true;
+					this.ubImportData.Enabled = true;
+					this.ubSelectDBFile.Enabled = true;
+					this.uceUseReminder.Enabled = true;
+					this.uosFileVersion.Enabled = true;
+					this.Cursor = Cursors.Default;
+				} );
 				Functions.ShowCustomMessageBox( "ΣΦΑΛΜΑ: " + ex.Message, true );
 			}
 		}
