@@ -362,7 +362,7 @@ namespace CardioData.WinForms
                     prev_value = (int)uceKA_Eidos.Value;
                 }
 
-                ds = new DataSet();
+                DataSet ds = new DataSet();
 
                 if (!Program.ApplicationIsOnSQL)
                 {
@@ -545,7 +545,7 @@ namespace CardioData.WinForms
 
                 prev_state = Functions.GetIDsStringFromTree(utValvidopatheia);
 
-                ds = new DataSet();
+                DataSet ds = new DataSet();
 
                 if (!Program.ApplicationIsOnSQL)
                 {                    
