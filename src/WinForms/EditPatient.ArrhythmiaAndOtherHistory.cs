@@ -48,7 +48,7 @@ namespace CardioData.WinForms {
                 // would be lost when the list is rebuilt.
                 string IDs = Functions.GetIDsStringFromTree(utArithmiologiko);
 
-                ds = new DataSet();
+                DataSet ds = new DataSet();
 
                 // Picks the provider by flags: OleDb when not on SQL, SqlClient when on SQL but
                 // not Compact, SqlCe otherwise. The same query and table name go to each.
@@ -156,7 +156,7 @@ namespace CardioData.WinForms {
 
                 string IDs = Functions.GetIDsStringFromTree(utSygeneisKardiopatheies);
 
-                ds = new DataSet();
+                DataSet ds = new DataSet();
 
                 if (!Program.ApplicationIsOnSQL) {
                     oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.ISTORIKO_SYGGENOUS_KARDIOPATHEIAS).ToString() + " order by EntryName", Program.oleConn);
@@ -421,7 +421,7 @@ namespace CardioData.WinForms {
                     val = (int)uceTHYROEIDIS_Other.Value;
                 }
 
-                ds = new DataSet();
+                DataSet ds = new DataSet();
 
                 if (!Program.ApplicationIsOnSQL) {
                     oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.ALLH_NOSOS_THYREOEIDOUS).ToString() + " order by EntryName", Program.oleConn);
