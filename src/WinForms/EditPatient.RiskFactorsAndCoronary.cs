@@ -49,7 +49,7 @@ namespace CardioData.WinForms
                 // values.
                 if (uceSMOKE_Eidos.SelectedItem != null) iOldValue = (int)uceSMOKE_Eidos.Value;
 
-                ds = new DataSet();
+                DataSet ds = new DataSet();
 
                 // Only one of three back ends is queried. If ApplicationIsOnSQL is false the OLE
                 // DB connection is used; otherwise ApplicationIsOnCESQL picks between SQL Server
@@ -368,7 +368,7 @@ namespace CardioData.WinForms
                 // Read before Nodes.Clear; after the clear the checks would be gone.
                 string sSelected = Functions.GetIDsStringFromTree(utAlloiParagontesKindynou);
 
-                ds = new DataSet();
+                DataSet ds = new DataSet();
 
                 if (Program.ApplicationIsOnSQL == false)
                 {
@@ -799,7 +799,7 @@ namespace CardioData.WinForms
 
                 string sSelected = Functions.GetIDsStringFromTree(utSN_Allo);
 
-                ds = new DataSet();
+                DataSet ds = new DataSet();
 
                 if (Program.ApplicationIsOnSQL == false)
                 {
