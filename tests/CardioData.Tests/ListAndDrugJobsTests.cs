@@ -102,6 +102,35 @@ namespace CardioData.Tests
         }
 
         [Fact]
+        public void MergeOfAVesselLeavesTheAngioplastiesOfOtherVesselsAsTheyWere()
+        {
+            int type = (int)Program.TYPE_OF_ENTRY_LISTS.AGGEIA;
+            // Vessels 1 to 11; an angioplasty of vessel 11 without a stent ("-1").
+            int[] vessels = Enumerable.Range(1, 11).Select(i => AddEntry("EntryListsTbl", type, "Αγγείο " + i)).ToArray();
+            int patient = AddPatient("Παπαδόπουλος", "Γεώργιος");
+            AddRecord(Program.StefaniografiesTable_Name, patient, DateTime.Today);
+            string stored = vessels[10] + "X-1X";
+            Exec("update StefaniografiesTbl set Aggeioplastiki = @p0", stored);
+            MainForm main = MainFormBehindLicence();
+            Answer<MergeEntryLists>(dlg =>
+            {
+                Infragistics.Win.UltraWinExplorerBar.UltraExplorerBar bar = Get<Infragistics.Win.UltraWinExplorerBar.UltraExplorerBar>(dlg, "uebEntryCategories");
+                bar.SelectedGroup = bar.Groups["STEFS_EPEMBASEIS_TK_EXETASI"];
+                ((UltraTree)bar.SelectedGroup.Container.Controls[0]).Nodes[type.ToString()].CheckedState = CheckState.Checked;
+                Tree(dlg, "utEntries").Nodes[vessels[0].ToString()].CheckedState = CheckState.Checked;
+                Tree(dlg, "utMaster").Nodes[vessels[1].ToString()].CheckedState = CheckState.Checked;
+                Answer<MessageBoxConfirmDelete>(box => box.DialogResult = DialogResult.Yes);
+                Answer<MessageBoxError>(box => box.Close());
+                Call(dlg, "ubMerge_Click", dlg, EventArgs.Empty);
+                dlg.Close();
+            });
+            ClickTool(main, "MergeEntryLists");
+
+            Assert.DoesNotContain(vessels[0], Rows("EntryListsTbl").Select(r => (int)r["ID"]));
+            Assert.Equal(stored, Rows("StefaniografiesTbl").Single()["Aggeioplastiki"]);
+        }
+
+        [Fact]
         public void PlusButtonOfThePatientDialogAddsARiskFactorItsListThenOffers()
         {
             using (InsertNewPatient form = new InsertNewPatient())
