@@ -116,6 +116,37 @@ namespace CardioData.Tests
         }
 
         [Fact]
+        public void MultiStatisticsWomenOfAnyAgeCountNoMen()
+        {
+            string db = FreshDatabase();
+            Patient(db, 0, true);
+            Patient(db, 1, true);
+            int counted = -1;
+            Answer<MultiPatientStats>(stats =>
+            {
+                // Sex across hypertension, women only, aged 0 to 120.
+                Get<UltraTree>(stats, "utXAxis").Nodes[0].CheckedState = CheckState.Checked;
+                Get<UltraTree>(stats, "utYAxis").Nodes[10].CheckedState = CheckState.Checked;
+                Get<UltraCheckEditor>(stats, "uceSex").Checked = true;
+                Get<UltraOptionSet>(stats, "uosSex").CheckedIndex = 1;
+                Get<UltraCheckEditor>(stats, "uceAge").Checked = true;
+                Get<UltraNumericEditor>(stats, "uneFrom").Value = 0;
+                Get<UltraNumericEditor>(stats, "uneTo").Value = 120;
+                Call(stats, "ubCreateStatistics_Click", stats, EventArgs.Empty);
+                Infragistics.Win.UltraWinDataSource.UltraDataSource source = (Infragistics.Win.UltraWinDataSource.UltraDataSource)Get<UltraGrid>(stats, "ugStats").DataSource;
+                counted = source.Rows.Cast<Infragistics.Win.UltraWinDataSource.UltraDataRow>()
+                    .SelectMany(r => r.GetChildRows("cbKey").Cast<Infragistics.Win.UltraWinDataSource.UltraDataRow>()).Sum(c => (int)c[1]);
+                stats.Close();
+            });
+            List<string> errors = new List<string>();
+            using (CloseErrors(errors))
+                Tool(MainFormBehindLicence(), "PatientByPatientStats");
+
+            Assert.Empty(errors);
+            Assert.Equal(1, counted);
+        }
+
+        [Fact]
         public void StatisticsPrintoutNumbersItsPages()
         {
             string db = FreshDatabase();
