@@ -200,6 +200,26 @@ namespace CardioData.Tests
             Assert.True(Appointment.FromBytes((byte[])Sql("select AllProperties from AppointmentsTbl")).IsRecurringAppointmentRoot);
         }
 
+        [Fact]
+        public void NewAppointmentAroundAStoredOneIsReportedAsOverlapping()
+        {
+            db = FreshDatabase();
+            Stored(Monday.AddHours(10), "Παπάς");
+            Calendar();
+            string remark = null;
+            Answer<InsertNewAppointment>(dlg =>
+            {
+                // 9:45 to 11:00 holds the stored 10:00 to 10:30.
+                Get<UltraDateTimeEditor>(dlg, "udtStartDate").Value = Monday.AddHours(9).AddMinutes(45);
+                Get<UltraDateTimeEditor>(dlg, "udtEndDate").Value = Monday.AddHours(11);
+                Call(dlg, "udtStartDate_AfterExitEditMode", dlg, EventArgs.Empty);
+                remark = Get<Control>(dlg, "ulRemarks").Text;
+                dlg.Close();
+            });
+            Tool("InsertNewAppointment");
+            Assert.Equal("Το ραντεβού πέφτει επάνω \nσε άλλα καταχωρημένα ραντεβού!", remark);
+        }
+
         private static AppointmentRecurrence Daily(int occurrences)
         {
             AppointmentRecurrence r = new AppointmentRecurrence();
