@@ -305,6 +305,21 @@ namespace CardioData.Tests
         }
 
         [Fact]
+        public void SelectingAPatientShowsTheirAgeInCompletedYearsBeforeTheirBirthday()
+        {
+            // Born on the last day of the year: this year's birthday is still to come (on 31 December it is today).
+            DateTime born = new DateTime(DateTime.Today.Year - 40, 12, 31);
+            int id = AddPatient("Παπαδόπουλος", "Γεώργιος", dlg => Get<UltraDateTimeEditor>(dlg, "udtBirthDate").Value = born);
+            MainForm main = LoadedMainForm();
+            Select(main, Program.LETTER.PI, id);
+
+            string age = (DateTime.Today < born.AddYears(40) ? 39 : 40) + ", " + born.ToShortDateString();
+            foreach (string grid in new[] { "ugPatientGeneralData", "ugSinopsiAsthenis" })
+                Assert.Equal(age, Get<Infragistics.Win.UltraWinGrid.UltraGrid>(main, grid).Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>()
+                    .Single(r => (string)r.Cells[0].Value == "Ηλικία & Ημ. Γεν.").Cells[1].Value);
+        }
+
+        [Fact]
         public void InTheSimpleListTickingAPatientsNodeSelectsThePatient()
         {
             int id = AddPatient("Παπαδόπουλος", "Γεώργιος");
