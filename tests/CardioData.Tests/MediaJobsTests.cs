@@ -396,6 +396,22 @@ namespace CardioData.Tests
         }
 
         [Fact]
+        public void DeletingAnExamFileKeepsAnotherPatientsRowOfTheSameName()
+        {
+            MainForm form = PatientWithFolders("ex_files/a.pdf");
+            Seed("ExaminationsTbl", "PatientID", 2);
+            Sql("insert into ExamFilesTbl (FileFileName, ExamID) values ('a.pdf', 2)");
+            Sql("insert into ExamFilesTbl (FileFileName, ExamID) values ('a.pdf', 1)");
+            Get<UltraTree>(form, "utExaminations").Nodes[0].CheckedState = CheckState.Checked;
+            UltraListView list = Get<UltraListView>(form, "ulvFilesForExams");
+            Call(form, "ubRefreshFilesForExams_Click", form, EventArgs.Empty);
+            list.Items[0].Selected = true;
+            Answer<MessageBoxConfirmDelete>(dlg => Get<Button>(dlg, "ubYes").PerformClick());
+            Call(form, "ubDeleteFilesForExams_Click", form, EventArgs.Empty);
+            Assert.Equal(2, Convert.ToInt32(Sql("select ExamID from ExamFilesTbl")));
+        }
+
+        [Fact]
         public void ExamFilesAreRefreshedAndTheSelectedOnesDeletedWithTheirRows()
         {
             MainForm form = PatientWithFolders("ex_files/a.pdf", "ex_files/b.pdf");
