@@ -368,6 +368,28 @@ namespace CardioData.Tests
         }
 
         [Fact]
+        public void DeleteExaminationRemovesTheMediaRowsOfEveryCheckedExam()
+        {
+            string db = FreshDatabase();
+            int patient = ExamJobs.InsertPatient(db);
+            int first = ExamJobs.InsertExam(db, patient, new DateTime(2021, 1, 10));
+            int second = ExamJobs.InsertExam(db, patient, new DateTime(2022, 1, 10));
+            ExamJobs.InsertRow(db, "ExamImagesTbl", "ExamID", first, "ImgFileName", "a.png");
+            ExamJobs.InsertRow(db, "ExamImagesTbl", "ExamID", second, "ImgFileName", "b.png");
+            ExamJobs.InsertRow(db, "ExamVideosTbl", "ExamID", second, "VideoFileName", "b.avi");
+            ExamJobs.InsertRow(db, "ExamFilesTbl", "ExamID", second, "FileFileName", "b.pdf");
+            MainForm form = ExamJobs.Select(patient);
+            ExamJobs.CheckDates(form, "utExaminations", first, second);
+
+            ExamJobs.AnswerYesToDelete();
+            ExamJobs.Tool(form, "DeleteExamination");
+
+            Assert.Equal("0", ExamJobs.Text(db, "select count(*) from [ExamImagesTbl]"));
+            Assert.Equal("0", ExamJobs.Text(db, "select count(*) from [ExamVideosTbl]"));
+            Assert.Equal("0", ExamJobs.Text(db, "select count(*) from [ExamFilesTbl]"));
+        }
+
+        [Fact]
         public void CheckedExamDatesFillTheGridsShowFilledRowsAndStepThePulses()
         {
             string db = FreshDatabase();
