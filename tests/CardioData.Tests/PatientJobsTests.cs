@@ -395,6 +395,23 @@ namespace CardioData.Tests
         }
 
         [Fact]
+        public void CreatePatientsFoldersKeepsTheFilesAlreadyInThePatientsFolders()
+        {
+            AddPatient("Παπαδόπουλος", "Γεώργιος");
+            string image = Path.Combine(images, (string)Patients().Single()["ImageFolderName"], Program.PATIENT_IMAGE_FOLDER, "ecg.png");
+            File.WriteAllText(image, "x");
+            MainForm main = LoadedMainForm();
+            Answer<CreatePatientFolders>(dlg =>
+            {
+                Answer<MessageBoxError>(box => box.Close());
+                Call(dlg, "ubCreateFolders_Click", dlg, EventArgs.Empty);
+                dlg.Close();
+            });
+            ClickTool(main, "CreatePatientsFolders");
+            Assert.True(File.Exists(image));
+        }
+
+        [Fact]
         public void MergePatientsCopiesTheFundDataMovesTheVisitsAndDeletesTheDuplicate()
         {
             int kept = AddPatient("Παπαδόπουλος", "Γεώργιος");
