@@ -747,12 +747,20 @@ namespace CardioData.Tests
             Assert.Contains("arithmosentolwn: α. 2 εντολές", Aitisi<CardioData.Reports.AitisiNOMIKWNPreview>(15));
         }
 
+        /// <summary>The doctor's data saved without a mobile number (null): the application still opens, blank there.</summary>
+        [Fact]
+        public void ApplicationOpensWhenTheDoctorHasNoMobileNumber()
+        {
+            string report = Aitisi<CardioData.Reports.AitisiOPADPreview>(OPAD, "update UserDocDataTbl set Mobile=NULL");
+            Assert.Contains("lastname: Ιατρίδης", report);
+        }
+
         /// <summary>
         /// A visit of the fund in March and one in April: the application (from its ribbon tool,
         /// enabled by the licence, here behind it) for both months with the amount, handed to the
         /// fund's own preview.
         /// </summary>
-        private static string Aitisi<TPreview>(int tameio) where TPreview : Form
+        private static string Aitisi<TPreview>(int tameio, string docData = null) where TPreview : Form
         {
             FreshDatabase();
             int patient = AddPatient(tameio);
@@ -760,6 +768,7 @@ namespace CardioData.Tests
             AddVisit(patient, "E-2", new DateTime(DateTime.Today.Year, 4, 20), tameio);
             MainForm form = MainFormBehindLicence();
             Shown(form);
+            if (docData != null) Exec(docData);
             string report = null;
             Answer<PrintAitisi>(dlg =>
             {
