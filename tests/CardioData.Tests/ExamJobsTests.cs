@@ -474,6 +474,29 @@ namespace CardioData.Tests
         }
 
         [Fact]
+        public void InsertNewBloodTestSavesAClearedValueAsEmpty()
+        {
+            string db = FreshDatabase();
+            int patient = ExamJobs.InsertPatient(db);
+            int extra = ExamJobs.BloodFields(db);
+            MainForm form = ExamJobs.Select(patient);
+
+            ExamJobs.Reply<InsertNewExetasiAimatos>(dlg =>
+            {
+                Get<UltraGrid>(dlg, "ugGenikiAimatos").Rows[0].Cells[3].Value = DBNull.Value;
+                Get<UltraGrid>(dlg, "ugLipidaimiko").Rows[0].Cells[3].Value = "210";
+                ExamJobs.AnswerDone();
+                Call(dlg, "ubInsertNewExetasi_Click", dlg, EventArgs.Empty);
+                if (!dlg.IsDisposed) dlg.Close();
+            });
+            Assert.Empty(ExamJobs.Tool(form, "InsertNewExetasiAimatos"));
+            ExamJobs.Rethrow();
+
+            string id = ExamJobs.Text(db, "select [ID] from [ExetasisAimatosTbl] where [PatientID]=@p0 and [FieldHb]=''", patient);
+            Assert.Equal("210", ExamJobs.Text(db, "select [FieldValue] from [ExtraFieldsValuesTbl] where [ExamID]=@p0 and [FieldExaminationID]=@p1", id, extra));
+        }
+
+        [Fact]
         public void EditBloodTestSavesTheCheckedTest()
         {
             string db = FreshDatabase();
