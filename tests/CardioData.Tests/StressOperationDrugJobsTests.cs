@@ -218,6 +218,32 @@ namespace CardioData.Tests
         }
 
         [Fact]
+        public void EditTestKoposisSavesAnAddedRowWithoutAStage()
+        {
+            string db = FreshDatabase();
+            int patient = Patient(db);
+            int tk = StressTest(db, patient);
+            MainForm form = Selected(patient);
+            CheckDate(form, "utTestKoposis", "utTestKoposis_AfterCheck", tk);
+
+            ExamJobs.Reply<EditTestKoposis>(dialog =>
+            {
+                // The grid's last line is the add-row: typing a pressure into it adds a row with no stage.
+                DataGridView stages = Get<UltraGrid>(dialog, "ugTest");
+                stages.Rows[stages.Rows.Count - 1].Cells[5].Value = 150;
+                Get<Control>(dialog, "uteRemarks").Text = "ΘΕΤΙΚΟ";
+                Call(dialog, "ubInsertNewExetasi_Click", dialog, EventArgs.Empty);
+                dialog.Close();
+            });
+            List<string> shown = Errors();
+            Tool(form, "EditTestKoposis");
+            ExamJobs.Rethrow();
+
+            Assert.Equal(new[] { "Η ενημέρωση του τεστ κόπωσης\nολοκληρώθηκε επιτυχώς!" }, shown);
+            Assert.Equal("ΘΕΤΙΚΟ", Text(db, "select Remarks from TKTbl where ID=" + tk));
+        }
+
+        [Fact]
         public void DeleteTestKoposisRemovesTheCheckedTestAfterConfirmation()
         {
             string db = FreshDatabase();
