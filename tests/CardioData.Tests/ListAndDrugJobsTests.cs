@@ -199,6 +199,27 @@ namespace CardioData.Tests
         }
 
         [Fact]
+        public void EditEntryFarmakoListsTheStillCheckedTypeWhenAnotherIsUnchecked()
+        {
+            int morfi = AddEntry("EntryLists2Tbl", (int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI, "Δισκία");
+            AddEntry("EntryLists2Tbl", (int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY, "Στατίνες");
+            MainForm main = MainFormBehindLicence();
+            string[] listed = null;
+            Answer<EditEntry2>(dlg =>
+            {
+                UltraTree types = Tree(dlg, "ultraTreeEntryType");
+                types.Nodes[((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI).ToString()].CheckedState = CheckState.Checked;
+                types.Nodes[((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY).ToString()].CheckedState = CheckState.Checked;
+                types.Nodes[((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY).ToString()].CheckedState = CheckState.Unchecked;
+                listed = Tree(dlg, "ultraTreeSelectedTypeEntries").Nodes.Cast<UltraTreeNode>().Select(n => n.Key).ToArray();
+                dlg.Close();
+            });
+            ClickTool(main, "EditEntryFarmako");
+
+            Assert.Equal(new[] { morfi.ToString() }, listed);
+        }
+
+        [Fact]
         public void InsertNewFarmakoStoresADrugInItsCategoryAndRefusesOneWithoutCategory()
         {
             int category = AddEntry("EntryLists2Tbl", (int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY, "Αντιαιμοπεταλιακά");
@@ -324,6 +345,30 @@ namespace CardioData.Tests
 
             Assert.Equal("Salospir 100", renamed);
             Assert.Empty(Rows("FarmakaTbl"));
+        }
+
+        [Fact]
+        public void EditFarmakaDoesNotSaveThePreviousDrugsTextIntoADrugWithoutIt()
+        {
+            int category = AddEntry("EntryLists2Tbl", (int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY, "Αντιαιμοπεταλιακά");
+            int first = AddDrug(category, "Salospir");
+            Exec("update FarmakaTbl set Comments = @p0 where ID = @p1", "Μετά το φαγητό", first);
+            Exec("insert into FarmakaTbl (CategoryID, Name, Periektikotita, IsActive) values (@p0, @p1, '75mg', 1)", category, "Plavix");
+            int second = Convert.ToInt32(Scalar("select max(ID) from FarmakaTbl"));
+            MainForm main = MainFormBehindLicence();
+            Answer<EditFarmako>(dlg =>
+            {
+                Tree(dlg, "utCategories").Nodes[category.ToString()].CheckedState = CheckState.Checked;
+                Tree(dlg, "utFarmaka").Nodes[first.ToString()].CheckedState = CheckState.Checked;
+                Tree(dlg, "utFarmaka").Nodes[second.ToString()].CheckedState = CheckState.Checked;
+                Answer<MessageBoxError>(box => box.Close());
+                Call(dlg, "ubInsertNewFarmako_Click", dlg, EventArgs.Empty);
+                dlg.Close();
+            });
+            ClickTool(main, "EditFarmaka");
+
+            Assert.Equal("Plavix", Rows("FarmakaTbl")[1]["Name"]);
+            Assert.Equal("", Rows("FarmakaTbl")[1]["Comments"]);
         }
 
         [Fact]
