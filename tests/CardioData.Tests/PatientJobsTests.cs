@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Data;
 using System.Data.SqlServerCe;
 using System.Drawing;
@@ -219,6 +220,41 @@ namespace CardioData.Tests
         }
 
         [Fact]
+        public void EditPatientCreatesTheImageFolderAfterTheKidneyListWasOpened()
+        {
+            AddPatient("Παπαδόπουλος", "Γεώργιος");
+            string shown = null;
+            using (EditPatient dlg = new EditPatient())
+            {
+                dlg.patientID = (int)Patients().Single()["ID"];
+                dlg.Show();
+                Call(dlg, "uceNEFRIKI_OtherEidos_BeforeDropDown", dlg, new CancelEventArgs());
+                Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
+                Call(dlg, "ubCreateImagesFolder_Click", dlg, EventArgs.Empty);
+            }
+            Assert.Contains("δημιουργήθηκε επιτυχώς", shown);
+        }
+
+        [Fact]
+        public void InsertNewPatientKeepsTheTickedAllergyWhenTheDrugListIsOpenedAgain()
+        {
+            Exec("insert into EntryLists2Tbl (EntryName, EntryType, EntryIsActive) values ('Αντιβιοτικά', @p0, 1)", (int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY);
+            int category = Convert.ToInt32(Scalar("select ID from EntryLists2Tbl where EntryName = 'Αντιβιοτικά'"));
+            Exec("insert into FarmakaTbl (CategoryID, Name) values (@p0, 'Αμοξυκιλλίνη')", category);
+            Exec("insert into FarmakaTbl (CategoryID, Name) values (@p0, 'Πενικιλίνη')", category);
+            AddPatient("Παπαδόπουλος", "Γεώργιος", dlg =>
+            {
+                Get<UltraCheckEditor>(dlg, "uceAllergies").Checked = true;
+                Infragistics.Win.UltraWinTree.UltraTree tree = Get<Infragistics.Win.UltraWinTree.UltraTree>(dlg, "utFarmakaGiaAllergies");
+                Call(dlg, "uddbALLERGIES_SelectFarmaka_DroppingDown", dlg, new CancelEventArgs());
+                tree.Nodes[category.ToString()].Nodes.Cast<Infragistics.Win.UltraWinTree.UltraTreeNode>().Single(n => n.Text == "Πενικιλίνη").CheckedState = CheckState.Checked;
+                Call(dlg, "uddbALLERGIES_SelectFarmaka_DroppingDown", dlg, new CancelEventArgs());
+            });
+            string drug = Convert.ToString(Scalar("select ID from FarmakaTbl where Name = 'Πενικιλίνη'"));
+            Assert.Equal(drug + Program.ID_DELIMETER, Patients().Single()["AllergiesFarmakaIDs"]);
+        }
+
+        [Fact]
         public void DeletePatientFromTheRibbonDeletesThePatientTheirRecordsAndFolder()
         {
             int id = AddPatient("Παπαδόπουλος", "Γεώργιος");
@@ -435,6 +471,29 @@ namespace CardioData.Tests
             Assert.Equal(3, row["AsfalistikoTameio"]);
             Assert.Equal("4455", row["KwdikosTameiou"]);
             Assert.Equal(kept, Convert.ToInt32(Scalar("select PatientID from ExetasisTbl")));
+        }
+
+        [Fact]
+        public void MergePatientsMergesAnImportedPatientWithoutAFund()
+        {
+            int kept = AddPatient("Παπαδόπουλος", "Γεώργιος");
+            int imported = AddPatient("ΠΑΠΑΔΟΠΟΥΛΟΣ", "ΓΕΩΡΓΙΟΣ");
+            Exec("update PatientsTbl set ImportedFromTameia = 1, AsfalistikoTameio = -1, KwdikosTameiou = null, KwdikosMelous = null where ID = @p0", imported);
+            MainForm main = LoadedMainForm();
+            string shown = null;
+            Answer<MergePatients>(dlg =>
+            {
+                Get<Infragistics.Win.UltraWinTree.UltraTree>(dlg, "utCardioDataPatients").Nodes[kept.ToString()].CheckedState = CheckState.Checked;
+                Get<Infragistics.Win.UltraWinTree.UltraTree>(dlg, "utTameiaPatients").Nodes[imported.ToString()].CheckedState = CheckState.Checked;
+                Answer<MessageBoxConfirmDelete>(box => box.DialogResult = DialogResult.Yes);
+                Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
+                Call(dlg, "ubMerge_Click", dlg, EventArgs.Empty);
+                dlg.Close();
+            });
+            ClickTool(main, "MergePatients");
+
+            Assert.Contains("ολοκληρώθηκε επιτυχώς", shown);
+            Assert.Equal(kept, (int)Patients().Single()["ID"]);
         }
 
         [Fact]
