@@ -47,6 +47,27 @@ namespace CardioData.Tests
                 Rows("select * from IatrikesPraxisTameiouTbl order by TameioID").Select(r => r["TameioID"] + " " + r["OnomaPraxis"] + " " + ((double)r["KostosPraxisTameiou"]).ToString(System.Globalization.CultureInfo.InvariantCulture)));
         }
 
+        /// <summary>After a save, choosing another fund lists every other fund as a copy target.</summary>
+        [Fact]
+        public void AfterASaveTheOtherFundsAreStillCopyTargets()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            int targets = 0;
+            Answer<InsertIatrikiPraxiTameiou>(dlg =>
+            {
+                Get<UltraComboEditor>(dlg, "ultraComboEditorTameio2").Value = OPAD;
+                Get<UltraTextEditor>(dlg, "ultraTextEditorOnomaPraxis").Text = "ΗΚΓ";
+                Get<UltraCurrencyEditor>(dlg, "ultraCurrencyEditorKostosPraxis").Value = 12.5M;
+                Call(dlg, "ultraButtonInserIatrikiPraxi_Click", dlg, EventArgs.Empty);
+                Get<UltraComboEditor>(dlg, "ultraComboEditorTameio2").Value = TYDKY;
+                targets = Get<UltraTree>(dlg, "ultraTreeAvailableTameia").Nodes.Count;
+                dlg.Close();
+            });
+            Click(form, "InsertNewPraxiTameiou");
+            Assert.Equal(16, targets);
+        }
+
         [Fact]
         public void CopyActsWritesTheCheckedActsToTheCheckedFunds()
         {
@@ -638,6 +659,27 @@ namespace CardioData.Tests
             Assert.True(System.IO.File.Exists(file));
         }
 
+        /// <summary>With the fund combo cleared, the results button asks for a fund instead of failing.</summary>
+        [Fact]
+        public void VisitAnalysisWithoutAFundAsksForOne()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            string shown = null;
+            Exception failure = null;
+            Answer<ExetasisAnalysis>(dlg =>
+            {
+                Get<UltraComboEditor>(dlg, "ultraComboEditorTameia").Value = null;
+                Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
+                try { Call(dlg, "ultraButtonGetResults_Click", dlg, EventArgs.Empty); }
+                catch (Exception e) { failure = e; }
+                dlg.Close();
+            });
+            Click(form, "EpiskepseisAnalisis");
+            Assert.Null(failure);
+            Assert.Equal("Επιλέξτε ταμείο και μήνα από τη λίστα!", shown);
+        }
+
         [Fact]
         public void VisitListOfTheFundAndMonthEndsInItsTotal()
         {
@@ -648,6 +690,61 @@ namespace CardioData.Tests
         public void ActListOfTheFundAndMonthEndsInItsTotal()
         {
             Assert.Equal(new[] { "1", "Γεωργίου", "A-3", "ΣΥΝΟΛΟ" }, FundListRows<ViewListOfIatrikesPraxeis2>("PrintPraxeis", r => new[] { r[0], r[2], r[6], r[r.Table.Columns.Count - 2] }));
+        }
+
+        /// <summary>A fund with no visit types configured can be checked in the visit list.</summary>
+        [Fact]
+        public void VisitListTakesAFundWithoutVisitTypes()
+        {
+            FreshDatabase();
+            Exec("delete from ExetasiTameiouTbl where TameioID=" + TYDKY);
+            Settings.Default.PAT_Tameio = OPAD;
+            MainForm form = MainFormBehindLicence();
+            Exception failure = null;
+            int types = -1;
+            Answer<ViewListOfIatrikesEpiskepsis2>(list =>
+            {
+                try { Get<UltraTree>(list, "ultraTreeTameia").Nodes[TYDKY.ToString()].CheckedState = CheckState.Checked; }
+                catch (Exception e) { failure = e; }
+                types = Get<UltraTree>(list, "ultraTreeTypeOfEpiskepsi").Nodes.Count;
+                list.Close();
+            });
+            Click(form, "PrintEpiskepsis");
+            Assert.Null(failure);
+            Assert.Equal(0, types);
+        }
+
+        /// <summary>
+        /// Both visit types unticked while Ο.Π.Α.Δ. is checked, then Τ.Υ.Δ.Κ.Υ. checked instead,
+        /// which turns the type tree off: its act list is still made.
+        /// </summary>
+        [Fact]
+        public void ActListOfAFundWithoutVisitTypeChoiceIsMade()
+        {
+            FreshDatabase();
+            int patient = AddPatient(TYDKY);
+            int act = AddAct(TYDKY, "ΗΚΓ", 10);
+            Insert("IatrikesPraxisExetasisTbl", "PatientID", patient, "TameioID", TYDKY, "OnomaPraxis", "ΗΚΓ", "ArithmosEntolis", "A-3", "PraxeisIds", act + "X1X",
+                "DateOfPraxi", new DateTime(DateTime.Today.Year, 3, 3), "KostosPraxis", 10.0, "KostosPraxisOriginal", 10.0, "IsActive", true, "Diagnosi", -1);
+            Settings.Default.PAT_Tameio = OPAD;
+            MainForm form = MainFormBehindLicence();
+            string shown = null;
+            DataTable listed = null;
+            Answer<ViewListOfIatrikesPraxeis2>(list =>
+            {
+                foreach (UltraTreeNode node in Get<UltraTree>(list, "ultraTreeTypeOfEpiskepsi").Nodes) node.CheckedState = CheckState.Unchecked;
+                UltraTree funds = Get<UltraTree>(list, "ultraTreeTameia");
+                funds.Nodes[OPAD.ToString()].CheckedState = CheckState.Unchecked;
+                funds.Nodes[TYDKY.ToString()].CheckedState = CheckState.Checked;
+                foreach (UltraTreeNode node in Get<UltraTree>(list, "ultraTreeMonths").Nodes) node.CheckedState = node.Key == "3" ? CheckState.Checked : CheckState.Unchecked;
+                Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
+                Call(list, "ultraButtonPrint_Click", list, EventArgs.Empty);
+                listed = (DataTable)Get<UltraGrid>(list, "ultraGrid1").DataSource;
+                list.Close();
+            });
+            Click(form, "PrintPraxeis");
+            Assert.Null(shown);
+            Assert.Equal("A-3", listed.Rows[0][6]);
         }
 
         [Fact]
