@@ -364,6 +364,41 @@ namespace CardioData.Tests
             Assert.False(window.Visible);
         }
 
+        private AppReminder TwoDueReminders()
+        {
+            db = FreshDatabase();
+            Stored(Monday.AddHours(10), "Πρώτο", reminder: true);
+            Stored(Monday.AddHours(10), "Δεύτερο", reminder: true);
+            Calendar();
+            Gesture(info, "CheckReminders", Monday.AddHours(9).AddMinutes(50));
+            return Application.OpenForms.OfType<AppReminder>().Single(f => f.Visible);
+        }
+
+        /// <summary>A row the user unticks stays unticked through the window's one-minute refresh, so it is not cancelled.</summary>
+        [Fact]
+        public void UntickedReminderIsKeptAfterTheMinuteRefresh()
+        {
+            AppReminder window = TwoDueReminders();
+            window.ugApps.Rows[1].Cells[0].Value = false;
+            int kept = (int)window.appsForReminder[1].DataKey;
+            Call(window, "timerRefresh_Tick", window, EventArgs.Empty);
+            Call(window, "ubCancelSelectedRemiders_Click", window, EventArgs.Empty);
+            Assert.True(StoredAppointment(kept).Reminder.Enabled);
+            Assert.False(StoredAppointment(3 - kept).Reminder.Enabled);
+        }
+
+        /// <summary>The row's own button cancels that reminder; the other row stays and its button cancels it too.</summary>
+        [Fact]
+        public void RowButtonsCancelTheRemindersOneByOne()
+        {
+            AppReminder window = TwoDueReminders();
+            Call(window, "ugApps_ClickCellButton", window.ugApps, new Infragistics.Win.UltraWinGrid.CellEventArgs(window.ugApps.Rows[0].Cells[3]));
+            Assert.Equal(1, window.ugApps.Rows.Count);
+            Call(window, "ugApps_ClickCellButton", window.ugApps, new Infragistics.Win.UltraWinGrid.CellEventArgs(window.ugApps.Rows[0].Cells[3]));
+            Assert.False(StoredAppointment(1).Reminder.Enabled);
+            Assert.False(StoredAppointment(2).Reminder.Enabled);
+        }
+
         [Fact]
         public void PrintPreviewAppliesTheChosenStyleAndHoursToTheCalendarsDocument()
         {
