@@ -654,13 +654,19 @@ namespace CardioData
                                 if (!CardioData.Properties.Settings.Default.ImageFolderIsChanged)
                                 {
                                     FileStream userLogoStream = new FileStream(Application.StartupPath + @"\" + CardioData.Properties.Settings.Default.ImageFolderName + @"\" + docLogoFilename, FileMode.Open, FileAccess.Read);
-                                    Program.USER_DOC_LOGO = Image.FromStream(userLogoStream);
+                                    using (Image logoImage = Image.FromStream(userLogoStream))
+                                    {
+                                        Program.USER_DOC_LOGO = new Bitmap(logoImage);
+                                    }
                                     userLogoStream.Close();
                                 }
                                 else
                                 {
                                     FileStream userLogoStream = new FileStream(CardioData.Properties.Settings.Default.ImageFolderName + @"\" + docLogoFilename, FileMode.Open, FileAccess.Read);
-                                    Program.USER_DOC_LOGO = Image.FromStream(userLogoStream);
+                                    using (Image logoImage = Image.FromStream(userLogoStream))
+                                    {
+                                        Program.USER_DOC_LOGO = new Bitmap(logoImage);
+                                    }
                                     userLogoStream.Close();
                                 }
 
