@@ -1501,20 +1501,18 @@ namespace CardioData.Classes
                         }
                         else
                         {
-                            // In list mode the row value is looked up across the whole
-                            // X_FiltersStartValues list, not only entry i, so a start value that
-                            // belongs to another filter can also let a row through.
-                            if (!X_FiltersStartValues.Contains((int)r[X_FiltersDataFields[i]]))
+                            // In list mode the row value is compared with entry i of
+                            // X_FiltersStartValues only.
+                            if (!object.Equals(X_FiltersStartValues[i], (int)r[X_FiltersDataFields[i]]))
                                 return false;
                         }
                         break;
                     case Program.DATA_TYPE.STRING:
                         string st = (string)r[X_FiltersDataFields[i]];
                         string stringstart = (string)X_FiltersStartValues[i];
-                        // The test is whether the filter text contains the row value, not the
-                        // other way round: with filter "ABC", the row values "AB" and "" both
-                        // pass, and "ABCD" fails.
-                        if (!stringstart.Contains(st))
+                        // The row value must contain the filter text: with filter "BC", the row
+                        // values "ABC" and "BCD" pass, while "B" and "" do not.
+                        if (!st.Contains(stringstart))
                             return false;
                         break;
                     case Program.DATA_TYPE.AGE:
@@ -1659,14 +1657,14 @@ namespace CardioData.Classes
                         }
                         else
                         {
-                            if (!Y_FiltersStartValues.Contains((int)r[Y_FiltersDataFields[i]]))
+                            if (!object.Equals(Y_FiltersStartValues[i], (int)r[Y_FiltersDataFields[i]]))
                                 return false;
                         }
                         break;
                     case Program.DATA_TYPE.STRING:
                         string st = (string)r[Y_FiltersDataFields[i]];
                         string stringstart = (string)Y_FiltersStartValues[i];
-                        if (!stringstart.Contains(st))
+                        if (!st.Contains(stringstart))
                             return false;
                         break;
                     case Program.DATA_TYPE.AGE:

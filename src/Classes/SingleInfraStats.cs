@@ -881,20 +881,18 @@ namespace CardioData.Classes
                         }
                         else
                         {
-                            // When FiltersAreInRange is false, the record value is looked up in
-                            // the whole FiltersStartValues list and not only in entry i. All of
-                            // the start values therefore act as one shared set of allowed
-                            // integers.
-                            if (!FiltersStartValues.Contains((int)r[FiltersDataFields[i]]))
+                            // When FiltersAreInRange is false, the record value is compared with
+                            // entry i of FiltersStartValues only.
+                            if (!object.Equals(FiltersStartValues[i], (int)r[FiltersDataFields[i]]))
                                 return false;
                         }
                         break;
                     case Program.DATA_TYPE.STRING:
                         string filterstring = (string)r[FiltersDataFields[i]];
-                        // The record string must be a substring of the filter string, not the
-                        // other way round. With a filter of "ABC", the records "A", "BC" and ""
-                        // all pass.
-                        if (!((string)FiltersStartValues[i]).Contains(filterstring))
+                        // The filter string must be a substring of the record string. With a
+                        // filter of "BC", the records "ABC" and "BCD" pass, while "B" and ""
+                        // do not.
+                        if (!filterstring.Contains((string)FiltersStartValues[i]))
                             return false;
                         break;
                     case Program.DATA_TYPE.AGE:

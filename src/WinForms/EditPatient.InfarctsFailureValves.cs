@@ -311,6 +311,11 @@ namespace CardioData.WinForms
                 emfragmaLabels[i].TabIndex = 64;
                 emfragmaLabels[i].Text = (i + 1).ToString() + ".";
                 emfragmaLabels[i].TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+
+                panelEmfragmata.Controls.Add(emfragmaLabels[i]);
+                panelEmfragmata.Controls.Add(emfragmaDateTimePickers[i]);
+                panelEmfragmata.Controls.Add(emfragmaCombos[i]);
+                panelEmfragmata.Controls.Add(emfragmaEntopisiCombos[i]);
             }
         }
 
@@ -357,7 +362,7 @@ namespace CardioData.WinForms
                     prev_value = (int)uceKA_Eidos.Value;
                 }
 
-                ds = new DataSet();
+                DataSet ds = new DataSet();
 
                 if (!Program.ApplicationIsOnSQL)
                 {
@@ -540,7 +545,7 @@ namespace CardioData.WinForms
 
                 prev_state = Functions.GetIDsStringFromTree(utValvidopatheia);
 
-                ds = new DataSet();
+                DataSet ds = new DataSet();
 
                 if (!Program.ApplicationIsOnSQL)
                 {                    

@@ -200,6 +200,26 @@ namespace CardioData.Tests
             Assert.True(Appointment.FromBytes((byte[])Sql("select AllProperties from AppointmentsTbl")).IsRecurringAppointmentRoot);
         }
 
+        [Fact]
+        public void NewAppointmentAroundAStoredOneIsReportedAsOverlapping()
+        {
+            db = FreshDatabase();
+            Stored(Monday.AddHours(10), "Παπάς");
+            Calendar();
+            string remark = null;
+            Answer<InsertNewAppointment>(dlg =>
+            {
+                // 9:45 to 11:00 holds the stored 10:00 to 10:30.
+                Get<UltraDateTimeEditor>(dlg, "udtStartDate").Value = Monday.AddHours(9).AddMinutes(45);
+                Get<UltraDateTimeEditor>(dlg, "udtEndDate").Value = Monday.AddHours(11);
+                Call(dlg, "udtStartDate_AfterExitEditMode", dlg, EventArgs.Empty);
+                remark = Get<Control>(dlg, "ulRemarks").Text;
+                dlg.Close();
+            });
+            Tool("InsertNewAppointment");
+            Assert.Equal("Το ραντεβού πέφτει επάνω \nσε άλλα καταχωρημένα ραντεβού!", remark);
+        }
+
         private static AppointmentRecurrence Daily(int occurrences)
         {
             AppointmentRecurrence r = new AppointmentRecurrence();
@@ -342,6 +362,41 @@ namespace CardioData.Tests
             Call(window, "ubSnooze_Click", window, EventArgs.Empty);
             Assert.True(StoredAppointment(3 - cancelled).Reminder.Snoozed);
             Assert.False(window.Visible);
+        }
+
+        private AppReminder TwoDueReminders()
+        {
+            db = FreshDatabase();
+            Stored(Monday.AddHours(10), "Πρώτο", reminder: true);
+            Stored(Monday.AddHours(10), "Δεύτερο", reminder: true);
+            Calendar();
+            Gesture(info, "CheckReminders", Monday.AddHours(9).AddMinutes(50));
+            return Application.OpenForms.OfType<AppReminder>().Single(f => f.Visible);
+        }
+
+        /// <summary>A row the user unticks stays unticked through the window's one-minute refresh, so it is not cancelled.</summary>
+        [Fact]
+        public void UntickedReminderIsKeptAfterTheMinuteRefresh()
+        {
+            AppReminder window = TwoDueReminders();
+            window.ugApps.Rows[1].Cells[0].Value = false;
+            int kept = (int)window.appsForReminder[1].DataKey;
+            Call(window, "timerRefresh_Tick", window, EventArgs.Empty);
+            Call(window, "ubCancelSelectedRemiders_Click", window, EventArgs.Empty);
+            Assert.True(StoredAppointment(kept).Reminder.Enabled);
+            Assert.False(StoredAppointment(3 - kept).Reminder.Enabled);
+        }
+
+        /// <summary>The row's own button cancels that reminder; the other row stays and its button cancels it too.</summary>
+        [Fact]
+        public void RowButtonsCancelTheRemindersOneByOne()
+        {
+            AppReminder window = TwoDueReminders();
+            Call(window, "ugApps_ClickCellButton", window.ugApps, new Infragistics.Win.UltraWinGrid.CellEventArgs(window.ugApps.Rows[0].Cells[3]));
+            Assert.Equal(1, window.ugApps.Rows.Count);
+            Call(window, "ugApps_ClickCellButton", window.ugApps, new Infragistics.Win.UltraWinGrid.CellEventArgs(window.ugApps.Rows[0].Cells[3]));
+            Assert.False(StoredAppointment(1).Reminder.Enabled);
+            Assert.False(StoredAppointment(2).Reminder.Enabled);
         }
 
         [Fact]

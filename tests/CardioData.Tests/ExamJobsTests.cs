@@ -368,6 +368,28 @@ namespace CardioData.Tests
         }
 
         [Fact]
+        public void DeleteExaminationRemovesTheMediaRowsOfEveryCheckedExam()
+        {
+            string db = FreshDatabase();
+            int patient = ExamJobs.InsertPatient(db);
+            int first = ExamJobs.InsertExam(db, patient, new DateTime(2021, 1, 10));
+            int second = ExamJobs.InsertExam(db, patient, new DateTime(2022, 1, 10));
+            ExamJobs.InsertRow(db, "ExamImagesTbl", "ExamID", first, "ImgFileName", "a.png");
+            ExamJobs.InsertRow(db, "ExamImagesTbl", "ExamID", second, "ImgFileName", "b.png");
+            ExamJobs.InsertRow(db, "ExamVideosTbl", "ExamID", second, "VideoFileName", "b.avi");
+            ExamJobs.InsertRow(db, "ExamFilesTbl", "ExamID", second, "FileFileName", "b.pdf");
+            MainForm form = ExamJobs.Select(patient);
+            ExamJobs.CheckDates(form, "utExaminations", first, second);
+
+            ExamJobs.AnswerYesToDelete();
+            ExamJobs.Tool(form, "DeleteExamination");
+
+            Assert.Equal("0", ExamJobs.Text(db, "select count(*) from [ExamImagesTbl]"));
+            Assert.Equal("0", ExamJobs.Text(db, "select count(*) from [ExamVideosTbl]"));
+            Assert.Equal("0", ExamJobs.Text(db, "select count(*) from [ExamFilesTbl]"));
+        }
+
+        [Fact]
         public void CheckedExamDatesFillTheGridsShowFilledRowsAndStepThePulses()
         {
             string db = FreshDatabase();
@@ -449,6 +471,29 @@ namespace CardioData.Tests
             UltraTreeNode node = Get<UltraTree>(form, "utExetasisAimatos").Nodes.Cast<UltraTreeNode>().Single();
             Assert.Equal(id, node.Key);
             Assert.Equal(new DateTime(2023, 2, 3).ToShortDateString(), node.Text);
+        }
+
+        [Fact]
+        public void InsertNewBloodTestSavesAClearedValueAsEmpty()
+        {
+            string db = FreshDatabase();
+            int patient = ExamJobs.InsertPatient(db);
+            int extra = ExamJobs.BloodFields(db);
+            MainForm form = ExamJobs.Select(patient);
+
+            ExamJobs.Reply<InsertNewExetasiAimatos>(dlg =>
+            {
+                Get<UltraGrid>(dlg, "ugGenikiAimatos").Rows[0].Cells[3].Value = DBNull.Value;
+                Get<UltraGrid>(dlg, "ugLipidaimiko").Rows[0].Cells[3].Value = "210";
+                ExamJobs.AnswerDone();
+                Call(dlg, "ubInsertNewExetasi_Click", dlg, EventArgs.Empty);
+                if (!dlg.IsDisposed) dlg.Close();
+            });
+            Assert.Empty(ExamJobs.Tool(form, "InsertNewExetasiAimatos"));
+            ExamJobs.Rethrow();
+
+            string id = ExamJobs.Text(db, "select [ID] from [ExetasisAimatosTbl] where [PatientID]=@p0 and [FieldHb]=''", patient);
+            Assert.Equal("210", ExamJobs.Text(db, "select [FieldValue] from [ExtraFieldsValuesTbl] where [ExamID]=@p0 and [FieldExaminationID]=@p1", id, extra));
         }
 
         [Fact]

@@ -102,6 +102,35 @@ namespace CardioData.Tests
         }
 
         [Fact]
+        public void MergeOfAVesselLeavesTheAngioplastiesOfOtherVesselsAsTheyWere()
+        {
+            int type = (int)Program.TYPE_OF_ENTRY_LISTS.AGGEIA;
+            // Vessels 1 to 11; an angioplasty of vessel 11 without a stent ("-1").
+            int[] vessels = Enumerable.Range(1, 11).Select(i => AddEntry("EntryListsTbl", type, "Αγγείο " + i)).ToArray();
+            int patient = AddPatient("Παπαδόπουλος", "Γεώργιος");
+            AddRecord(Program.StefaniografiesTable_Name, patient, DateTime.Today);
+            string stored = vessels[10] + "X-1X";
+            Exec("update StefaniografiesTbl set Aggeioplastiki = @p0", stored);
+            MainForm main = MainFormBehindLicence();
+            Answer<MergeEntryLists>(dlg =>
+            {
+                Infragistics.Win.UltraWinExplorerBar.UltraExplorerBar bar = Get<Infragistics.Win.UltraWinExplorerBar.UltraExplorerBar>(dlg, "uebEntryCategories");
+                bar.SelectedGroup = bar.Groups["STEFS_EPEMBASEIS_TK_EXETASI"];
+                ((UltraTree)bar.SelectedGroup.Container.Controls[0]).Nodes[type.ToString()].CheckedState = CheckState.Checked;
+                Tree(dlg, "utEntries").Nodes[vessels[0].ToString()].CheckedState = CheckState.Checked;
+                Tree(dlg, "utMaster").Nodes[vessels[1].ToString()].CheckedState = CheckState.Checked;
+                Answer<MessageBoxConfirmDelete>(box => box.DialogResult = DialogResult.Yes);
+                Answer<MessageBoxError>(box => box.Close());
+                Call(dlg, "ubMerge_Click", dlg, EventArgs.Empty);
+                dlg.Close();
+            });
+            ClickTool(main, "MergeEntryLists");
+
+            Assert.DoesNotContain(vessels[0], Rows("EntryListsTbl").Select(r => (int)r["ID"]));
+            Assert.Equal(stored, Rows("StefaniografiesTbl").Single()["Aggeioplastiki"]);
+        }
+
+        [Fact]
         public void PlusButtonOfThePatientDialogAddsARiskFactorItsListThenOffers()
         {
             using (InsertNewPatient form = new InsertNewPatient())
@@ -167,6 +196,27 @@ namespace CardioData.Tests
 
             Assert.Equal("Δισκία", renamed);
             Assert.Empty(Rows("EntryLists2Tbl"));
+        }
+
+        [Fact]
+        public void EditEntryFarmakoListsTheStillCheckedTypeWhenAnotherIsUnchecked()
+        {
+            int morfi = AddEntry("EntryLists2Tbl", (int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI, "Δισκία");
+            AddEntry("EntryLists2Tbl", (int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY, "Στατίνες");
+            MainForm main = MainFormBehindLicence();
+            string[] listed = null;
+            Answer<EditEntry2>(dlg =>
+            {
+                UltraTree types = Tree(dlg, "ultraTreeEntryType");
+                types.Nodes[((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI).ToString()].CheckedState = CheckState.Checked;
+                types.Nodes[((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY).ToString()].CheckedState = CheckState.Checked;
+                types.Nodes[((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY).ToString()].CheckedState = CheckState.Unchecked;
+                listed = Tree(dlg, "ultraTreeSelectedTypeEntries").Nodes.Cast<UltraTreeNode>().Select(n => n.Key).ToArray();
+                dlg.Close();
+            });
+            ClickTool(main, "EditEntryFarmako");
+
+            Assert.Equal(new[] { morfi.ToString() }, listed);
         }
 
         [Fact]
@@ -295,6 +345,30 @@ namespace CardioData.Tests
 
             Assert.Equal("Salospir 100", renamed);
             Assert.Empty(Rows("FarmakaTbl"));
+        }
+
+        [Fact]
+        public void EditFarmakaDoesNotSaveThePreviousDrugsTextIntoADrugWithoutIt()
+        {
+            int category = AddEntry("EntryLists2Tbl", (int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY, "Αντιαιμοπεταλιακά");
+            int first = AddDrug(category, "Salospir");
+            Exec("update FarmakaTbl set Comments = @p0 where ID = @p1", "Μετά το φαγητό", first);
+            Exec("insert into FarmakaTbl (CategoryID, Name, Periektikotita, IsActive) values (@p0, @p1, '75mg', 1)", category, "Plavix");
+            int second = Convert.ToInt32(Scalar("select max(ID) from FarmakaTbl"));
+            MainForm main = MainFormBehindLicence();
+            Answer<EditFarmako>(dlg =>
+            {
+                Tree(dlg, "utCategories").Nodes[category.ToString()].CheckedState = CheckState.Checked;
+                Tree(dlg, "utFarmaka").Nodes[first.ToString()].CheckedState = CheckState.Checked;
+                Tree(dlg, "utFarmaka").Nodes[second.ToString()].CheckedState = CheckState.Checked;
+                Answer<MessageBoxError>(box => box.Close());
+                Call(dlg, "ubInsertNewFarmako_Click", dlg, EventArgs.Empty);
+                dlg.Close();
+            });
+            ClickTool(main, "EditFarmaka");
+
+            Assert.Equal("Plavix", Rows("FarmakaTbl")[1]["Name"]);
+            Assert.Equal("", Rows("FarmakaTbl")[1]["Comments"]);
         }
 
         [Fact]

@@ -279,8 +279,8 @@ namespace CardioData.WinForms.GaldaTor
 			//megethos font tou footer
 			ultraGridPrintDocument1.Footer.Appearance.FontData.SizeInPoints = (int)uneFooter.Value;
 
-			System.Drawing.Size paperSize = new System.Drawing.Size(ultraGridPrintDocument1.DefaultPageSettings.PaperSize.Width,
-				ultraGridPrintDocument1.DefaultPageSettings.PaperSize.Height);
+			System.Drawing.Size paperSize = new System.Drawing.Size(ultraGridPrintDocument1.DefaultPageSettings.Bounds.Width,
+				ultraGridPrintDocument1.DefaultPageSettings.Bounds.Height);
 
 			// The usable width is taken from this freshly created document's default paper size,
 			// before margins are subtracted below.
@@ -406,7 +406,7 @@ namespace CardioData.WinForms.GaldaTor
 				// margins, the 120-wide image column and 2.
 				float portion = (section.PageSize.Width - (int)uneMarginLeft.Value - (int)uneMarginRight.Value -120-2);
 
-				for(int i=0; i<ugStefs.DisplayLayout.Bands[0].Columns.Count; i++)
+				for(int i=1; i<ugStefs.DisplayLayout.Bands[0].Columns.Count; i++)
 				{
 					IGridColumn temp = grid.AddColumn();
 					// This reads the column count from allGrid, so CreateReport must already have
