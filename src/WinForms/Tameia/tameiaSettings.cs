@@ -53,18 +53,18 @@ namespace CardioData.WinForms.Tameia
             // adapter that fills the table here must be the one that updates it there, or the
             // generated commands will not match.
             if (!Program.ApplicationIsOnSQL) {
-                // Only this branch orders by ID. Every later step indexes rows by position, so the
+                // Each branch orders by ID. Every later step indexes rows by position, so the
                 // row order decides which fund each editor edits.
                 oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.TameiaTable_Name + " order by ID", Program.oleConn);
                 olecb = new System.Data.OleDb.OleDbCommandBuilder(oleda);
                 oleda.Fill(ds, "tameia");
             } else {
                 if (!Program.ApplicationIsOnCESQL) {
-                    sqlda = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.TameiaTable_Name, Program.sqlConn);
+                    sqlda = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.TameiaTable_Name + " order by ID", Program.sqlConn);
                     sqlcb = new System.Data.SqlClient.SqlCommandBuilder(sqlda);
                     sqlda.Fill(ds, "tameia");
                 } else {
-                    sqlCeda = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.TameiaTable_Name, Program.sqlCeConn);
+                    sqlCeda = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.TameiaTable_Name + " order by ID", Program.sqlCeConn);
                     sqlCecb = new System.Data.SqlServerCe.SqlCeCommandBuilder(sqlCeda);
                     sqlCeda.Fill(ds, "tameia");
                 }
