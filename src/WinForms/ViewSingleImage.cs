@@ -51,7 +51,11 @@ namespace CardioData.WinForms
                 // Selected image FileStream 
                 FileStream imageFS = new FileStream(selectedImageFI.FullName, FileMode.Open, FileAccess.Read);
                 // Selected image Image
-                Image selectedImage = Image.FromStream(imageFS);
+                Image selectedImage;
+                using (Image streamImage = Image.FromStream(imageFS))
+                {
+                    selectedImage = new Bitmap(streamImage);
+                }
 
                 ulImageInfo.Text = "Όνομα αρχείου: " + selectedImageFI.Name + "\n"
                     + "Ημερομηνία αποθήκευσης: " + selectedImageFI.CreationTime.ToLongDateString() + " "
