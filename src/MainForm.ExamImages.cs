@@ -721,11 +721,14 @@ namespace CardioData
 				if (this.spImageSlideShowCurrentIndexForExams < this.imageFilesOfPatientForExams.Length)
 				{
 					this.spImageSlideShowCurrentIndexForExams--;
-					// The stream is closed after Image.FromStream, and the image is still shown
-					// afterwards. The guard only checks the upper bound; the Previous button is
-					// disabled at index 0 to keep the index from going negative.
+					// The guard only checks the upper bound; the Previous button is disabled at
+					// index 0 to keep the index from going negative.
 					FileStream fileStream = new FileStream(this.imageFilesOfPatientForExams[this.spImageSlideShowCurrentIndexForExams].FullName, FileMode.Open, FileAccess.Read);
-					Image upbImage = Image.FromStream(fileStream);
+					Image upbImage;
+					using (Image loadedImage = Image.FromStream(fileStream))
+					{
+						upbImage = new Bitmap(loadedImage);
+					}
 					fileStream.Close();
 					this.upbImageForExam.Image = upbImage;
 					// The size is divided by 1000, not 1024, and rounded down: 2,500 bytes shows
@@ -773,7 +776,11 @@ namespace CardioData
 				{
 					this.spImageSlideShowCurrentIndexForExams++;
 					FileStream fileStream = new FileStream(this.imageFilesOfPatientForExams[this.spImageSlideShowCurrentIndexForExams].FullName, FileMode.Open, FileAccess.Read);
-					Image upbImage = Image.FromStream(fileStream);
+					Image upbImage;
+					using (Image loadedImage = Image.FromStream(fileStream))
+					{
+						upbImage = new Bitmap(loadedImage);
+					}
 					fileStream.Close();
 					this.upbImageForExam.Image = upbImage;
 					string infoText = "Όνομα αρχείου: " + this.imageFilesOfPatientForExams[this.spImageSlideShowCurrentIndexForExams].Name + "\nΗμερομηνία αποθήκευσης: " + this.imageFilesOfPatientForExams[this.spImageSlideShowCurrentIndexForExams].CreationTime.ToShortDateString() + "\nΜέγεθος: " + (this.imageFilesOfPatientForExams[this.spImageSlideShowCurrentIndexForExams].Length / 1000L).ToString() + " Kb" + string.Concat(new string[]

@@ -105,7 +105,11 @@ namespace CardioData
                 {
                     spImageSlideShowCurrentIndex++;
                     System.IO.FileStream fs = new System.IO.FileStream(imageFilesOfPatient[spImageSlideShowCurrentIndex].FullName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                    System.Drawing.Image img = System.Drawing.Image.FromStream(fs);
+                    System.Drawing.Image img;
+                    using (System.Drawing.Image loadedImage = System.Drawing.Image.FromStream(fs))
+                    {
+                        img = new System.Drawing.Bitmap(loadedImage);
+                    }
                     fs.Close();
 
                     upbOneImage.Image = img;
@@ -139,7 +143,11 @@ namespace CardioData
                 {
                     spImageSlideShowCurrentIndex--;
                     System.IO.FileStream fs = new System.IO.FileStream(imageFilesOfPatient[spImageSlideShowCurrentIndex].FullName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                    System.Drawing.Image img = System.Drawing.Image.FromStream(fs);
+                    System.Drawing.Image img;
+                    using (System.Drawing.Image loadedImage = System.Drawing.Image.FromStream(fs))
+                    {
+                        img = new System.Drawing.Bitmap(loadedImage);
+                    }
                     fs.Close();
 
                     upbOneImage.Image = img;
