@@ -9,9 +9,10 @@ dotnet build CardioData.sln -c Release -clp:ErrorsOnly -v q
 runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 tests=tests/CardioData.Tests/bin/Release/net48/CardioData.Tests.dll
 export ALSA_CONFIG_PATH="$PWD/tests/alsa-null.conf" MONO_IOMAP=all
-# The tests save the program's settings: Mono keeps user.config under XDG_DATA_HOME, a fresh one per run,
-# so a run starts from the settings' defaults and leaves the user's own settings alone.
-XDG_DATA_HOME=$(mktemp -d); export XDG_DATA_HOME
+# The tests save the program's settings: Mono keeps user.config under XDG_DATA_HOME, and its file
+# dialogs' last folder under HOME (.mono/mwf_config); a fresh one of each per run, so a run starts
+# from the settings' defaults and leaves the user's own settings alone.
+XDG_DATA_HOME=$(mktemp -d); HOME=$(mktemp -d); export XDG_DATA_HOME HOME
 failed=0
 for class in $(grep -ho "public class [A-Za-z]*Tests\b" tests/CardioData.Tests/*.cs | awk '{print $3}' | sort); do
   for try in 1 2; do
