@@ -23,7 +23,7 @@ namespace CardioData
 						this.Cursor = Cursors.WaitCursor;
 
 						//dx
-						CardioData.WinForms.GaldaTor.StefaniografiesReport2 stef_rep = new CardioData.WinForms.GaldaTor.StefaniografiesReport2();
+						CardioData.WinForms.ReportForms.StefaniografiesReport2 stef_rep = new CardioData.WinForms.ReportForms.StefaniografiesReport2();
 						stef_rep.patientIsMale = this.spIsMale;
 						stef_rep.patientFullName = (string)this.spRow["lName"] + " " + (string)this.spRow["fName"];
 						stef_rep.noofdates = noOfSelectedNodes;
@@ -559,7 +559,7 @@ namespace CardioData
 						this.Cursor = Cursors.WaitCursor;
 
 						//dx
-						CardioData.WinForms.GaldaTor.AggeioplastikesReport2 stef_rep = new CardioData.WinForms.GaldaTor.AggeioplastikesReport2();
+						CardioData.WinForms.ReportForms.AggeioplastikesReport2 stef_rep = new CardioData.WinForms.ReportForms.AggeioplastikesReport2();
 						stef_rep.patientIsMale = this.spIsMale;
 						stef_rep.patientFullName = (string)this.spRow["lName"] + " " + (string)this.spRow["fName"];
 						stef_rep.noofdates = noOfSelectedNodes;

@@ -143,7 +143,7 @@ namespace CardioData
                     {
                         this.Cursor = Cursors.WaitCursor;
                         
-                        WinForms.GaldaTor.AimatosReport2 aimatosReport = new WinForms.GaldaTor.AimatosReport2();
+                        WinForms.ReportForms.AimatosReport2 aimatosReport = new WinForms.ReportForms.AimatosReport2();
                         aimatosReport.patientIsMale = spIsMale;
                         aimatosReport.patientFullName = (string)spRow["lName"] + " " + (string)spRow["fName"];
                         // This must equal the number of DateN column pairs added below, since both

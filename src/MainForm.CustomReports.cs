@@ -168,7 +168,7 @@ namespace CardioData
                     {
                         // The cursor is put back after the dialog closes, or in the catch on failure.
                         this.Cursor = Cursors.WaitCursor;
-                        WinForms.GaldaTor.CustomReport form = new WinForms.GaldaTor.CustomReport();
+                        WinForms.ReportForms.CustomReport form = new WinForms.ReportForms.CustomReport();
                         form.reportTitle = customReportTitles[toolindex];
                         form.reportFileName = customReportFileNames[toolindex];
                         form.reportDataTable = InitializeCustomReportTable(tableindex);

@@ -8,7 +8,7 @@ using System.Drawing;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Data.SqlServerCe;
-using CardioData.WinForms.GaldaTor;
+using CardioData.WinForms.ReportForms;
 using Infragistics.Win.UltraWinTree;
 using CardioData.WinForms.Examinations;
 namespace CardioData

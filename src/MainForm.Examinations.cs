@@ -129,7 +129,7 @@ namespace CardioData
                     {
                         this.Cursor = Cursors.WaitCursor;
 
-                        WinForms.GaldaTor.ExaminationReport2 examinationReport = new WinForms.GaldaTor.ExaminationReport2();
+                        WinForms.ReportForms.ExaminationReport2 examinationReport = new WinForms.ReportForms.ExaminationReport2();
                         examinationReport.patientIsMale = spIsMale;
                         examinationReport.patientFullName = (string)spRow["lName"] + " " + (string)spRow["fName"];
                         examinationReport.noofdates = howManyCheckedNodes;

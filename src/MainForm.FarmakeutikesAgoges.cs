@@ -341,7 +341,7 @@ namespace CardioData
 
                     // The report gets the selected lines and the patient row spRow, so the patient
                     // details print along with the drugs.
-                    WinForms.GaldaTor.PrintSyntagi2 cf = new CardioData.WinForms.GaldaTor.PrintSyntagi2();
+                    WinForms.ReportForms.PrintSyntagi2 cf = new CardioData.WinForms.ReportForms.PrintSyntagi2();
                     cf.tblSelectedAgoges = tblSelectedAgoges;
                     cf.patientRow = spRow;
                     cf.ShowDialog();

@@ -29,7 +29,7 @@ namespace CardioData
                     try
                     {
                         this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-                        CardioData.WinForms.GaldaTor.HxokardiografikesReport2 rep = new WinForms.GaldaTor.HxokardiografikesReport2();
+                        CardioData.WinForms.ReportForms.HxokardiografikesReport2 rep = new WinForms.ReportForms.HxokardiografikesReport2();
                         rep.patientIsMale = spIsMale;
                         rep.patientFullName = (string)spRow["lName"] + " " + (string)spRow["fName"];
                         rep.noofdates = fd;

@@ -212,7 +212,7 @@ namespace CardioData
 						examsTbl.Rows.Add(dr);						
 					}					
 					//////////////////////////////////////////////////////////////////////////////////////
-					WinForms.GaldaTor.PatientReport2	cdr	= new CardioData.WinForms.GaldaTor.PatientReport2();
+					WinForms.ReportForms.PatientReport2	cdr	= new CardioData.WinForms.ReportForms.PatientReport2();
 					cdr.examsTbl = examsTbl;					
 					cdr.patientIsMale = spIsMale;
 					cdr.photoIsRegistered = spImageIsRegistered;

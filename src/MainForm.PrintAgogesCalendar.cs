@@ -118,7 +118,7 @@ namespace CardioData
 					dataSet.Tables["farmakasyskeuasies"].PrimaryKey = parentColumns5;
                     
                     // η φόρμα που εκτυπώνει τα αγωγά
-                    WinForms.GaldaTor.FarAgogesReport2 agogesReport = new CardioData.WinForms.GaldaTor.FarAgogesReport2();
+                    WinForms.ReportForms.FarAgogesReport2 agogesReport = new CardioData.WinForms.ReportForms.FarAgogesReport2();
                     agogesReport.patientIsMale = spIsMale;
                     agogesReport.patientFullName = (string) spRow["lName"] + " " +(string) spRow["fName"]; // παίρνω το όνομα του ασθενούς
                     // This counts the drug history rows for the patient. It excludes the title row

@@ -49,7 +49,7 @@ namespace CardioData
                 // The wait cursor is set back to the default after the dialog closes, or in the
                 // catch if showing it fails.
                 Cursor = Cursors.WaitCursor;
-                CardioData.WinForms.GaldaTor.SinopsiReport test = new CardioData.WinForms.GaldaTor.SinopsiReport();
+                CardioData.WinForms.ReportForms.SinopsiReport test = new CardioData.WinForms.ReportForms.SinopsiReport();
                 test.patientTbl = tblPatientForSinopsi;
                 test.examsTbl = tblExamsForSinopsi;
                 

@@ -154,7 +154,7 @@ namespace CardioData
 					try
 					{
 						this.Cursor = Cursors.WaitCursor;
-						WinForms.GaldaTor.TKReport2 tkrTest = new CardioData.WinForms.GaldaTor.TKReport2();
+						WinForms.ReportForms.TKReport2 tkrTest = new CardioData.WinForms.ReportForms.TKReport2();
 						tkrTest.patientIsMale = spIsMale;
 						tkrTest.patientFullName = (string)spRow["lName"] + " " + (string)spRow["fName"];
 						// noofdates is greater than zero here and equals the number of DateN

@@ -29,8 +29,8 @@ using Infragistics.Win.UltraWinStatusBar;
 
 using CardioData.WinForms;
 using CardioData.WinForms.DataBaseManagment;
-using CardioData.WinForms.GaldaTor;
-using CardioData.WinForms.GaldaTor.BlankReports;
+using CardioData.WinForms.ReportForms;
+using CardioData.WinForms.ReportForms.BlankReports;
 using CardioData.WinForms.Examinations;
 using CardioData.WinForms.InnAppointments;
 using CardioData.WinForms.EvriDor;
@@ -3702,7 +3702,7 @@ namespace CardioData
 
                 case "PatientBlank": // #97
 
-                    WinForms.GaldaTor.BlankReports.PatientReport2 patientReportForm = new WinForms.GaldaTor.BlankReports.PatientReport2();
+                    WinForms.ReportForms.BlankReports.PatientReport2 patientReportForm = new WinForms.ReportForms.BlankReports.PatientReport2();
                     patientReportForm.ShowDialog();
 
                     break;

@@ -9,7 +9,7 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Data.SqlServerCe;
 using CardioData.WinForms.Examinations;
-using CardioData.WinForms.GaldaTor;
+using CardioData.WinForms.ReportForms;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;

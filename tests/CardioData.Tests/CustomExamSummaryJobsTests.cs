@@ -176,7 +176,7 @@ namespace CardioData.Tests
             Call(form, "customExamsTree_AfterCheck", tree, new NodeEventArgs(tree.Nodes[actual.ToString()]));
             DataTable printed = null;
             object report = null;
-            AnswerReport<CardioData.WinForms.GaldaTor.CustomExamReport>("customExamReport", (r, x) => { printed = r.examsTbl; report = x; });
+            AnswerReport<CardioData.WinForms.ReportForms.CustomExamReport>("customExamReport", (r, x) => { printed = r.examsTbl; report = x; });
             List<string> errors = Errors();
             Call(form, "ubPrintCustomExams_Click", Button(form, exam, "customExamPrintButton"), EventArgs.Empty);
             Assert.Equal(new string[0], errors);
@@ -271,7 +271,7 @@ namespace CardioData.Tests
 
             DataTable printed = null;
             object report = null;
-            AnswerReport<CardioData.WinForms.GaldaTor.SinopsiReport>("sinopsireport", (r, x) => { printed = r.examsTbl; report = x; });
+            AnswerReport<CardioData.WinForms.ReportForms.SinopsiReport>("sinopsireport", (r, x) => { printed = r.examsTbl; report = x; });
             List<string> errors = Errors();
             Call(form, "ubPrintSinopsi_Click", form, EventArgs.Empty);
             Assert.Equal(new string[0], errors);
@@ -298,7 +298,7 @@ namespace CardioData.Tests
                 string title = null;
                 DataTable data = null;
                 object report = null;
-                AnswerReport<CardioData.WinForms.GaldaTor.CustomReport>("cr", (r, x) => { title = r.reportTitle; data = r.reportDataTable; report = x; });
+                AnswerReport<CardioData.WinForms.ReportForms.CustomReport>("cr", (r, x) => { title = r.reportTitle; data = r.reportDataTable; report = x; });
                 List<string> errors = Errors();
                 Tool(form, "customReport2");
                 Assert.Equal(new string[0], errors);

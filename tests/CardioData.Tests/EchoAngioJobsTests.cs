@@ -211,7 +211,7 @@ namespace CardioData.Tests
             ExamJobs.CheckDates(form, "utHxokardiografikes", echo);
 
             IList<string> printed = null;
-            ExamJobs.Reply<CardioData.WinForms.GaldaTor.HxokardiografikesReport2>(report =>
+            ExamJobs.Reply<CardioData.WinForms.ReportForms.HxokardiografikesReport2>(report =>
             {
                 printed = Get<CardioData.SelreRia.xrHxo>(report, "hxoreport").PrintingSystem.Document;
                 report.Close();
@@ -335,7 +335,7 @@ namespace CardioData.Tests
             ExamJobs.CheckDates(form, "utStefaniografies", stef);
 
             IList<string> printed = null;
-            ExamJobs.Reply<CardioData.WinForms.GaldaTor.StefaniografiesReport2>(report =>
+            ExamJobs.Reply<CardioData.WinForms.ReportForms.StefaniografiesReport2>(report =>
             {
                 printed = Get<CardioData.SelreRia.xrStefaniografia>(report, "stefreport").PrintingSystem.Document;
                 report.Close();
@@ -485,7 +485,7 @@ namespace CardioData.Tests
             ExamJobs.CheckDates(form, "utAggeioplastikes", agg);
 
             IList<string> printed = null;
-            ExamJobs.Reply<CardioData.WinForms.GaldaTor.AggeioplastikesReport2>(report =>
+            ExamJobs.Reply<CardioData.WinForms.ReportForms.AggeioplastikesReport2>(report =>
             {
                 printed = Get<CardioData.SelreRia.xrAggeioplastiki>(report, "aggreport").PrintingSystem.Document;
                 report.Close();

@@ -433,7 +433,7 @@ namespace CardioData.Tests
             ExamJobs.CheckDates(form, "utExaminations", exam);
 
             IList<string> printed = null;
-            ExamJobs.Reply<CardioData.WinForms.GaldaTor.ExaminationReport2>(report =>
+            ExamJobs.Reply<CardioData.WinForms.ReportForms.ExaminationReport2>(report =>
             {
                 printed = Get<CardioData.SelreRia.xrAima>(report, "aimareport").PrintingSystem.Document;
                 report.Close();
@@ -579,7 +579,7 @@ namespace CardioData.Tests
             ExamJobs.CheckDates(form, "utExetasisAimatos", test);
 
             IList<string> printed = null;
-            ExamJobs.Reply<CardioData.WinForms.GaldaTor.AimatosReport2>(report =>
+            ExamJobs.Reply<CardioData.WinForms.ReportForms.AimatosReport2>(report =>
             {
                 printed = Get<CardioData.SelreRia.xrAima>(report, "aimareport").PrintingSystem.Document;
                 report.Close();

@@ -402,7 +402,7 @@ namespace CardioData.Tests
             MainForm main = LoadedMainForm();
             Select(main, Program.LETTER.PI, id);
             string shown = null;
-            Answer<WinForms.GaldaTor.PatientReport2>(dlg =>
+            Answer<WinForms.ReportForms.PatientReport2>(dlg =>
             {
                 shown = Get<DevExpress.XtraPrinting.Control.PrintControl>(dlg, "printControl1").DocumentText;
                 dlg.Close();

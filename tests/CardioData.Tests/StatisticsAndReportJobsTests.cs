@@ -261,7 +261,7 @@ namespace CardioData.Tests
         [Fact]
         public void BlankPatientPrintoutShowsThePatientCardSections()
         {
-            string shown = BlankPrintout<CardioData.WinForms.GaldaTor.BlankReports.PatientReport2>("PatientBlank");
+            string shown = BlankPrintout<CardioData.WinForms.ReportForms.BlankReports.PatientReport2>("PatientBlank");
             Assert.Contains("ΚΑΡΤΕΛΑ ΑΣΘΕΝΟΥΣ", shown);
             Assert.Contains("ΠΑΡΑΓΟΝΤΕΣ ΚΙΝΔΥΝΟΥ", shown);
         }
@@ -269,7 +269,7 @@ namespace CardioData.Tests
         [Fact]
         public void BlankExamPrintoutShowsTheExaminationSections()
         {
-            string shown = BlankPrintout<CardioData.WinForms.GaldaTor.BlankReports.ExamReport2>("ExamBlank");
+            string shown = BlankPrintout<CardioData.WinForms.ReportForms.BlankReports.ExamReport2>("ExamBlank");
             Assert.Contains("ΚΛΙΝΙΚΗ ΕΞΕΤΑΣΗ", shown);
             Assert.Contains("Καρδιακή εξέταση", shown);
         }
@@ -307,7 +307,7 @@ namespace CardioData.Tests
             new System.Data.SqlServerCe.SqlCeDataAdapter("select lName, fName from PatientsTbl", Program.sqlCeConn).Fill(rows);
             UltraGrid grid = new UltraGrid { BindingContext = new BindingContext() };
             grid.DataSource = rows;
-            Answer<CardioData.WinForms.GaldaTor.AggeioplastikesReport>(report =>
+            Answer<CardioData.WinForms.ReportForms.AggeioplastikesReport>(report =>
             {
                 AnswerFileDialog(Get<SaveFileDialog>(report, "sfdPdf"), pdf);
                 Answer<MessageBoxYesNo>(box => box.DialogResult = DialogResult.No);
@@ -316,7 +316,7 @@ namespace CardioData.Tests
             });
             List<string> errors = new List<string>();
             using (CloseErrors(errors))
-                new CardioData.WinForms.GaldaTor.AggeioplastikesReport { ugStefs = grid, patientFullName = "Π. Κ." }.ShowDialog();
+                new CardioData.WinForms.ReportForms.AggeioplastikesReport { ugStefs = grid, patientFullName = "Π. Κ." }.ShowDialog();
             Assert.Empty(errors);
             string text = File.ReadAllText(pdf);
             Assert.Contains("ΑΓΓΕΙΟΠΛΑΣΤΙΚΗ", text);

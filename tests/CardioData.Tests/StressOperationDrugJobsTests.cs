@@ -266,7 +266,7 @@ namespace CardioData.Tests
             CheckDate(form, "utTestKoposis", "utTestKoposis_AfterCheck", tk);
             DataTable printed = null;
             object report = null;
-            AnswerReport<CardioData.WinForms.GaldaTor.TKReport2>("tkreport", (r, x) => { printed = r.examsTbl; report = x; });
+            AnswerReport<CardioData.WinForms.ReportForms.TKReport2>("tkreport", (r, x) => { printed = r.examsTbl; report = x; });
             List<string> errors = Errors();
             Call(form, "ubPrintTK_Click", form, EventArgs.Empty);
             Assert.Equal(new string[0], errors);
@@ -346,7 +346,7 @@ namespace CardioData.Tests
             CheckDate(form, "utEpembaseis", "utEpembaseis_AfterCheck", op);
             DataTable printed = null;
             object report = null;
-            AnswerReport<CardioData.WinForms.GaldaTor.EpembaseisReport2>("epembaseisreport", (r, x) => { printed = r.examsTbl; report = x; });
+            AnswerReport<CardioData.WinForms.ReportForms.EpembaseisReport2>("epembaseisreport", (r, x) => { printed = r.examsTbl; report = x; });
             Call(form, "ubPrintEpembaseis_Click", form, EventArgs.Empty);
             Assert.IsType<CardioData.SelreRia.xrEpembaseis>(report);
             Assert.Contains(printed.Rows.Cast<DataRow>(), r => r.ItemArray.OfType<string[]>().Any(a => a.Contains("ΧΩΡΙΣ ΕΠΙΠΛΟΚΕΣ")));
@@ -449,14 +449,14 @@ namespace CardioData.Tests
             Course(db, patient, Drug(db));
             MainForm form = Selected(patient);
             DataTable courses = null;
-            AnswerReport<CardioData.WinForms.GaldaTor.FarAgogesReport2>("farreport", (r, x) => courses = r.examsTbl);
+            AnswerReport<CardioData.WinForms.ReportForms.FarAgogesReport2>("farreport", (r, x) => courses = r.examsTbl);
             Call(form, "ubPrintAgoges_Click", form, EventArgs.Empty);
             Assert.Contains(courses.Rows.Cast<DataRow>().SelectMany(r => r.ItemArray), v => Convert.ToString(v).Contains("ΑΜΛΟΔΙΠΙΝΗ"));
 
             Get<UltraGrid>(form, "ugFarmakeutikesAgoges").Rows[0].Cells[5].Value = true;
             DataTable script = null;
             object report = null;
-            AnswerReport<CardioData.WinForms.GaldaTor.PrintSyntagi2>("sintagiReport", (r, x) => { script = r.tblSelectedAgoges; report = x; });
+            AnswerReport<CardioData.WinForms.ReportForms.PrintSyntagi2>("sintagiReport", (r, x) => { script = r.tblSelectedAgoges; report = x; });
             List<string> errors = Errors();
             Call(form, "ubPrintSyntagi_Click", form, EventArgs.Empty);
             Assert.Empty(errors);
