@@ -33,7 +33,7 @@ using CardioData.WinForms.ReportForms;
 using CardioData.WinForms.ReportForms.BlankReports;
 using CardioData.WinForms.Examinations;
 using CardioData.WinForms.InnAppointments;
-using CardioData.WinForms.EvriDor;
+using CardioData.WinForms.Statistics;
 using CardioData.WinForms.Tameia;
 
 #endregion

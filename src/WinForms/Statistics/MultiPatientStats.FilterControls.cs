@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlServerCe;
 
-namespace CardioData.WinForms.EvriDor
+namespace CardioData.WinForms.Statistics
 {
     /// <summary>
     /// Συνοπτικά στατιστικά, που αφορούν το σύνολο των ασθενών που είναι καταχωρισμένοι στο κλινικό ιστορικό ενός ασθενούς. 

@@ -13,7 +13,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinChart;
 
-namespace CardioData.WinForms.EvriDor
+namespace CardioData.WinForms.Statistics
 {
 	public partial class PatientFarmakaStats : System.Windows.Forms.Form
 	{
@@ -90,7 +90,7 @@ namespace CardioData.WinForms.EvriDor
             Infragistics.Win.Appearance appearance19 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance20 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance21 = new Infragistics.Win.Appearance();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CardioData.WinForms.EvriDor.PatientFarmakaStats));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CardioData.WinForms.Statistics.PatientFarmakaStats));
             valueListItem1.DataValue = 0;
             valueListItem1.DisplayText = "ΝΑΙ";
             valueListItem2.DataValue = 1;

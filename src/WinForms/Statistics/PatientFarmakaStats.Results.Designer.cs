@@ -16,7 +16,7 @@ using Infragistics.Win.UltraWinChart;
 using Infragistics.Win;
 using Infragistics.UltraChart.Core;
 
-namespace CardioData.WinForms.EvriDor
+namespace CardioData.WinForms.Statistics
 {
     partial class PatientFarmakaStats
     {

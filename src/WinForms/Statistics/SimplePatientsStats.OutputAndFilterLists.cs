@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinGrid;
 using System.Data;
 using System.Data.SqlServerCe;
 
-namespace CardioData.WinForms.EvriDor
+namespace CardioData.WinForms.Statistics
 {
     public partial class SimplePatientsStats : Form
     {

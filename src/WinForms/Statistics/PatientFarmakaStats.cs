@@ -24,7 +24,7 @@ using Infragistics.UltraChart.Data.SQLServerADONET;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win;
 
-namespace CardioData.WinForms.EvriDor 
+namespace CardioData.WinForms.Statistics 
 {
 	public partial class PatientFarmakaStats : System.Windows.Forms.Form
 	{

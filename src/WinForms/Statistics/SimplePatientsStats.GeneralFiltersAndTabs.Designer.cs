@@ -19,7 +19,7 @@ using DataRowCollection = System.Data.DataRowCollection;
 using DataTable = System.Data.DataTable;
 using TextBox = System.Windows.Forms.TextBox;
 
-namespace CardioData.WinForms.EvriDor
+namespace CardioData.WinForms.Statistics
 {
     public partial class SimplePatientsStats : System.Windows.Forms.Form
     {

@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinToolbars;
 
 #endregion
 
-namespace CardioData.WinForms.EvriDor
+namespace CardioData.WinForms.Statistics
 {
 	/// <summary>
 	/// Summary description for MultiPatientStats.

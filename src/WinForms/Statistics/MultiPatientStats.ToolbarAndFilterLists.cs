@@ -12,7 +12,7 @@ using Infragistics.Win.UltraWinChart;
 using Infragistics.UltraChart.Shared.Styles;
 using Infragistics.UltraChart.Data;
 
-namespace CardioData.WinForms.EvriDor
+namespace CardioData.WinForms.Statistics
 {
     public partial class MultiPatientStats : Form
     {

@@ -1,5 +1,5 @@
 
-namespace CardioData.WinForms.EvriDor
+namespace CardioData.WinForms.Statistics
 {
     public partial class MultiPatientStats
     {

@@ -1,6 +1,6 @@
 using System;
 
-namespace CardioData.WinForms.EvriDor
+namespace CardioData.WinForms.Statistics
 {
     public partial class MultiPatientStats : System.Windows.Forms.Form
     {

@@ -1,14 +1,14 @@
 using System;
 using System.ComponentModel;
-using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinTree;
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
+using Infragistics.Win.UltraWinSchedule;
+using CardioData.WinForms;
 
-namespace CardioData.WinForms.EvriDor
+namespace CardioData.WinForms.Statistics
 {
-	public partial class SimplePatientsStats : System.Windows.Forms.Form
+	public partial class PatientFarmakaStats : System.Windows.Forms.Form
 	{
 		#region Event Handling
 
@@ -287,7 +287,7 @@ namespace CardioData.WinForms.EvriDor
 			activeFilterTree = utTyposAlloiParagontes;
 		}
 
-		private void uddbTyposKardiakis_DroppingDown(object sender, System.ComponentModel.CancelEventArgs e)
+		private void u_DroppingDown(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			activeFilterTree = utTyposKardiakeis;
 		}
@@ -366,144 +366,26 @@ namespace CardioData.WinForms.EvriDor
 			uceProstatis.Checked = false;
 			uceAllesEpembaseis.Checked = false;
 			uceFarmaka.Checked = false;
-			uceFarmakaDate.Checked = false;
 		}
 
-		private void uceFarmakaDate_CheckedChanged(object sender, System.EventArgs e)
-		{
-			ulFarmakaFrom.Enabled = uceFarmakaDate.Checked;
-			ulFarmakaTo.Enabled = uceFarmakaDate.Checked;
-			udtFarmakaFrom.Enabled = uceFarmakaDate.Checked;
-			udtFarmakaTo.Enabled = uceFarmakaDate.Checked;
-		}
-
-		private void utTypeOfStatistics_BeforeSelect(object sender, Infragistics.Win.UltraWinTree.BeforeSelectEventArgs e)
-		{
-			Functions.UltraTreeBeforeSelectFunction(sender, e);
-		}
-
-		private void ultraChart1_InvalidDataReceived(object sender, Infragistics.UltraChart.Shared.Events.ChartDataInvalidEventArgs e)
-		{
-			e.Text = "Δεν βρέθηκαν δεδομένα...";
-		}
+		#region Dispose
 
 		/// <summary>
-		/// Builds the statistic chosen in utTypeOfStatistics over the patients that pass the
-		/// filters. The node key indexes Program's parallel arrays of patient fields (field, type,
-		/// whether its values are entry IDs, name): yes/no kinds are drawn as a pie, the rest as
-		/// columns.
+		/// Clean up any resources being used.
 		/// </summary>
-		private void ubCreateStatistics_Click(object sender, System.EventArgs e)
+		protected override void Dispose(bool disposing)
 		{
-			if (Functions.CheckIfTreeHasCheckedNodes(utTypeOfStatistics))
+			// Releases designer-created components only on an explicit dispose. On the finalizer
+			// path, managed objects may already be gone.
+			if (disposing && (components != null))
 			{
-				try
-				{
-					this.Cursor = Cursors.WaitCursor;
-
-					ds = new DataSet();
-					if (!Program.ApplicationIsOnSQL)
-					{
-						oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.PatientsTable_Name, Program.oleConn);
-						oleda.Fill(ds, "patients");
-						oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryListsTable_Name, Program.oleConn);
-						oleda.Fill(ds, "entries");
-						oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.TameiaTable_Name, Program.oleConn);
-						oleda.Fill(ds, "tameia");
-					}
-					else if (!Program.ApplicationIsOnCESQL)
-					{
-						sqlda = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.PatientsTable_Name, Program.sqlConn);
-						sqlda.Fill(ds, "patients");
-						sqlda = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.EntryListsTable_Name, Program.sqlConn);
-						sqlda.Fill(ds, "entries");
-						sqlda = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.TameiaTable_Name, Program.sqlConn);
-						sqlda.Fill(ds, "tameia");
-					}
-					else
-					{
-						sqlCeda = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.PatientsTable_Name, Program.sqlCeConn);
-						sqlCeda.Fill(ds, "patients");
-						sqlCeda = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name, Program.sqlCeConn);
-						sqlCeda.Fill(ds, "entries");
-						sqlCeda = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.TameiaTable_Name, Program.sqlCeConn);
-						sqlCeda.Fill(ds, "tameia");
-					}
-
-					DataColumn[] keyColumns = new DataColumn[1];
-					keyColumns[0] = ds.Tables["entries"].Columns["ID"];
-					ds.Tables["entries"].PrimaryKey = keyColumns;
-
-					DataColumn[] keyColumns2 = new DataColumn[1];
-					keyColumns2[0] = ds.Tables["tameia"].Columns["ID"];
-					ds.Tables["tameia"].PrimaryKey = keyColumns2;
-
-					int request = Functions.GetOptionKeyNodeFromTree(utTypeOfStatistics);
-
-					// A new stats object per click, so nothing of the previous run carries over.
-					sis = new CardioData.Classes.SingleInfraStats();
-					sis.DataName = "Ασθενείς ";
-					sis.LowerDataLimit = (int)uneLowerLimit.Value;
-					sis.RecordsDataTable = ds.Tables["patients"];
-					sis.EntriesDataTable = ds.Tables["entries"];
-					sis.TameiaDataTable = ds.Tables["tameia"];
-
-					InitializeFilters();
-
-					sis.X_AxisDataField = Program.PatientsAxisDataFields[request];
-					sis.X_AxisDataType = Program.PatientsAxisDataTypes[request];
-					sis.Y_AxisIsFromEntries = Program.PatientsAxisIsFromEntries[request];
-					sis.ExcludeValues = Functions.CreateExcludeValuesFromDataType(Program.PatientsAxisDataTypes[request]);
-					sis.Y_AxisName = Program.SimplePatientStatisticsStringsNoAna[request];
-					sis.X_AxisName = "Ασθενείς";
-
-					if (sis.X_AxisDataType == Program.DATA_TYPE.BOOL || sis.X_AxisDataType == Program.DATA_TYPE.SEX || sis.X_AxisDataType == Program.DATA_TYPE.TYPE)
-					{
-						ultraChart1.ChartType = Infragistics.UltraChart.Shared.Styles.ChartType.PieChart;
-						sis.CreatePieGraph(ultraChart1);
-					}
-					else
-					{
-						ultraChart1.ChartType = Infragistics.UltraChart.Shared.Styles.ChartType.ColumnChart;
-						sis.CreateColumnGraph(ultraChart1);
-					}
-
-					// The screen grid and the print grid each get their own table.
-					ugStats.DataSource = sis.GetTableWithData();
-					ugPrint.DataSource = sis.GetTableWithData();
-
-					ugStats.DisplayLayout.Bands[0].Columns[1].SortIndicator = SortIndicator.Ascending;
-					ugStats.DisplayLayout.Bands[0].Columns[1].Band.SortedColumns.RefreshSort(true);
-					ugPrint.DisplayLayout.Bands[0].Columns[1].SortIndicator = SortIndicator.Ascending;
-					ugPrint.DisplayLayout.Bands[0].Columns[1].Band.SortedColumns.RefreshSort(true);
-
-					ugStats.DisplayLayout.Bands[0].Columns[0].Width = 150;
-					ugStats.DisplayLayout.Bands[0].Columns[1].Width = 68;
-					ugStats.DisplayLayout.Bands[0].Columns[2].Width = 85;
-
-					ugStats.DisplayLayout.Override.SelectTypeCell = Infragistics.Win.UltraWinGrid.SelectType.None;
-					ugStats.DisplayLayout.Override.SelectTypeCol = Infragistics.Win.UltraWinGrid.SelectType.None;
-					ugStats.DisplayLayout.Override.SelectTypeRow = Infragistics.Win.UltraWinGrid.SelectType.None;
-					ugStats.DisplayLayout.Override.CellClickAction = CellClickAction.RowSelect;
-					ugStats.ActiveRow = null;
-
-					ulTotal.Visible = true;
-					ulTotal.Text = "Σύνολο ασθενών: " + sis.Total_Records;
-					ulFilters.Visible = true;
-					ulFilters.Text = "Ασθενείς στα φίλτρα: " + sis.Total_Filtered;
-
-					this.Cursor = Cursors.Default;
-				}
-				catch (Exception ex)
-				{
-					this.Cursor = Cursors.Default;
-					Functions.ShowCustomMessageBox("ΣΦΑΛΜΑ: " + ex.Message);
-				}
+				components.Dispose();
 			}
-			else
-			{
-				Functions.ShowCustomMessageBox("Δεν έχετε επιλέξει κάποια στατιστική ανάλυση...");
-			}
+			base.Dispose(disposing);
 		}
+
+		#endregion
+
 	}
+
 }

@@ -11,7 +11,7 @@ using System.Diagnostics;
 using Infragistics.Win.Printing;
 using CardioData.Classes;
 
-namespace CardioData.WinForms.EvriDor {
+namespace CardioData.WinForms.Statistics {
     public partial class PatientFarmakaStats : Form {
         #region FUNCTIONS
 

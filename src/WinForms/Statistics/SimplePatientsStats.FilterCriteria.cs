@@ -8,7 +8,7 @@ using System.Drawing.Printing;
 using System.Data.SqlServerCe;
 using Microsoft.Reporting.WinForms;
 
-namespace CardioData.WinForms.EvriDor
+namespace CardioData.WinForms.Statistics
 {
     public partial class SimplePatientsStats : Form
     {

@@ -1,4 +1,4 @@
-namespace CardioData.WinForms.EvriDor {
+namespace CardioData.WinForms.Statistics {
     #region Using Directives
 
     using System;

@@ -30,7 +30,7 @@ using Infragistics.Documents.Report.Section;
 using Infragistics.Documents.Report.Table;
 using Infragistics.Documents.Report.Text;
 
-namespace CardioData.WinForms.EvriDor
+namespace CardioData.WinForms.Statistics
 {
     public partial class SimplePatientsStats : Form
     {

@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using System;
 
-namespace CardioData.WinForms.EvriDor
+namespace CardioData.WinForms.Statistics
 {
 	/// <summary>
 	/// Summary description for PatientFarmakaStats.

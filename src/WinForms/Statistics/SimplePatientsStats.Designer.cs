@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.UltraChart.Shared.Events;
 
-namespace CardioData.WinForms.EvriDor {
+namespace CardioData.WinForms.Statistics {
     public partial class SimplePatientsStats : System.Windows.Forms.Form
     {
         private void InitializeComponent() {

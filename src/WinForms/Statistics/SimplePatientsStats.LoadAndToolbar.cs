@@ -19,7 +19,7 @@ using Infragistics.UltraChart.Core.Primitives;
 using CardioData;
 
 
-namespace CardioData.WinForms.EvriDor
+namespace CardioData.WinForms.Statistics
 {
 	/// <summary>
 	/// Σύνοψη για την SimplePatientsStats.

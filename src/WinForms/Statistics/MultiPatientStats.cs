@@ -1,4 +1,4 @@
-namespace CardioData.WinForms.EvriDor
+namespace CardioData.WinForms.Statistics
 {
 	using System;
 	using System.ComponentModel;

@@ -17,7 +17,7 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.Misc;
 
 
-namespace CardioData.WinForms.EvriDor
+namespace CardioData.WinForms.Statistics
 {
 	public partial class MultiPatientStats : System.Windows.Forms.Form
 	{

@@ -3,7 +3,7 @@ using System.Data.SqlServerCe;
 using System.Drawing.Printing;
 using Infragistics.Win.UltraWinGrid;
 
-namespace CardioData.WinForms.EvriDor
+namespace CardioData.WinForms.Statistics
 {
     public partial class SimplePatientsStats : System.Windows.Forms.Form
     {
