@@ -11,7 +11,7 @@ using System.IO;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using CardioData.SelreRia;
+using CardioData.XtraReports;
 using CardioData.Properties;
 using CardioData.WinForms;
 using DevExpress.XtraEditors;

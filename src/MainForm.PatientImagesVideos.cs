@@ -450,7 +450,7 @@ namespace CardioData
                     {
                         if (CheckIfAnyImageIsSelected() == true)
                         {
-                            CardioData.SelreRia.xrImages images = new SelreRia.xrImages();
+                            CardioData.XtraReports.xrImages images = new XtraReports.xrImages();
 
                             switch (uosPrintImagesHow.CheckedIndex)
                             {

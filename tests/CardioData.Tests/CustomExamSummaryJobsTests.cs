@@ -180,7 +180,7 @@ namespace CardioData.Tests
             List<string> errors = Errors();
             Call(form, "ubPrintCustomExams_Click", Button(form, exam, "customExamPrintButton"), EventArgs.Empty);
             Assert.Equal(new string[0], errors);
-            Assert.IsType<CardioData.SelreRia.xrCustomExam>(report);
+            Assert.IsType<CardioData.XtraReports.xrCustomExam>(report);
             Assert.Contains(printed.Rows.Cast<DataRow>(), r => r.ItemArray.OfType<string[]>().Any(a => a.Contains("92%")));
         }
 
@@ -275,7 +275,7 @@ namespace CardioData.Tests
             List<string> errors = Errors();
             Call(form, "ubPrintSinopsi_Click", form, EventArgs.Empty);
             Assert.Equal(new string[0], errors);
-            Assert.IsType<CardioData.SelreRia.xrSinopsi>(report);
+            Assert.IsType<CardioData.XtraReports.xrSinopsi>(report);
             Assert.Same(Get<UltraGrid>(form, "ugSinopsiExetasis").DataSource, printed);
         }
 
@@ -303,7 +303,7 @@ namespace CardioData.Tests
                 Tool(form, "customReport2");
                 Assert.Equal(new string[0], errors);
                 Assert.Equal("ΚΑΡΤΕΛΑ ΑΣΘΕΝΟΥΣ", title);
-                Assert.IsType<CardioData.SelreRia.xrCustomReport>(report);
+                Assert.IsType<CardioData.XtraReports.xrCustomReport>(report);
                 Assert.Contains(data.Rows[0].ItemArray, v => Convert.ToString(v) == "ΠΑΠΑΔΟΠΟΥΛΟΣ ΓΙΩΡΓΟΣ");
             }
             finally

@@ -213,7 +213,7 @@ namespace CardioData.Tests
             IList<string> printed = null;
             ExamJobs.Reply<CardioData.WinForms.ReportForms.HxokardiografikesReport2>(report =>
             {
-                printed = Get<CardioData.SelreRia.xrHxo>(report, "hxoreport").PrintingSystem.Document;
+                printed = Get<CardioData.XtraReports.xrHxo>(report, "hxoreport").PrintingSystem.Document;
                 report.Close();
             });
             Assert.Empty(ExamJobs.Run(() => Call(form, "ubPrintHxokardiografikes_Click", form, EventArgs.Empty)));
@@ -337,7 +337,7 @@ namespace CardioData.Tests
             IList<string> printed = null;
             ExamJobs.Reply<CardioData.WinForms.ReportForms.StefaniografiesReport2>(report =>
             {
-                printed = Get<CardioData.SelreRia.xrStefaniografia>(report, "stefreport").PrintingSystem.Document;
+                printed = Get<CardioData.XtraReports.xrStefaniografia>(report, "stefreport").PrintingSystem.Document;
                 report.Close();
             });
             Assert.Empty(ExamJobs.Run(() => Call(form, "ubPrintStefaniografies_Click", form, EventArgs.Empty)));
@@ -487,7 +487,7 @@ namespace CardioData.Tests
             IList<string> printed = null;
             ExamJobs.Reply<CardioData.WinForms.ReportForms.AggeioplastikesReport2>(report =>
             {
-                printed = Get<CardioData.SelreRia.xrAggeioplastiki>(report, "aggreport").PrintingSystem.Document;
+                printed = Get<CardioData.XtraReports.xrAggeioplastiki>(report, "aggreport").PrintingSystem.Document;
                 report.Close();
             });
             Assert.Empty(ExamJobs.Run(() => Call(form, "ubPrintAggeioplastikes_Click", form, EventArgs.Empty)));

@@ -435,7 +435,7 @@ namespace CardioData.Tests
             IList<string> printed = null;
             ExamJobs.Reply<CardioData.WinForms.ReportForms.ExaminationReport2>(report =>
             {
-                printed = Get<CardioData.SelreRia.xrAima>(report, "aimareport").PrintingSystem.Document;
+                printed = Get<CardioData.XtraReports.xrAima>(report, "aimareport").PrintingSystem.Document;
                 report.Close();
             });
             Assert.Empty(ExamJobs.Run(() => Call(form, "ubPrintExaminations_Click", form, EventArgs.Empty)));
@@ -581,7 +581,7 @@ namespace CardioData.Tests
             IList<string> printed = null;
             ExamJobs.Reply<CardioData.WinForms.ReportForms.AimatosReport2>(report =>
             {
-                printed = Get<CardioData.SelreRia.xrAima>(report, "aimareport").PrintingSystem.Document;
+                printed = Get<CardioData.XtraReports.xrAima>(report, "aimareport").PrintingSystem.Document;
                 report.Close();
             });
             Assert.Empty(ExamJobs.Run(() => Call(form, "ubPrintExetasisAimatos_Click", form, EventArgs.Empty)));

@@ -270,7 +270,7 @@ namespace CardioData.Tests
             List<string> errors = Errors();
             Call(form, "ubPrintTK_Click", form, EventArgs.Empty);
             Assert.Equal(new string[0], errors);
-            Assert.IsType<CardioData.SelreRia.xrTestKoposis>(report);
+            Assert.IsType<CardioData.XtraReports.xrTestKoposis>(report);
             Assert.Contains(printed.Rows.Cast<DataRow>(), r => ((string[])r["Date0"]).Contains("ΑΡΝΗΤΙΚΟ"));
         }
 
@@ -348,7 +348,7 @@ namespace CardioData.Tests
             object report = null;
             AnswerReport<CardioData.WinForms.ReportForms.EpembaseisReport2>("epembaseisreport", (r, x) => { printed = r.examsTbl; report = x; });
             Call(form, "ubPrintEpembaseis_Click", form, EventArgs.Empty);
-            Assert.IsType<CardioData.SelreRia.xrEpembaseis>(report);
+            Assert.IsType<CardioData.XtraReports.xrEpembaseis>(report);
             Assert.Contains(printed.Rows.Cast<DataRow>(), r => r.ItemArray.OfType<string[]>().Any(a => a.Contains("ΧΩΡΙΣ ΕΠΙΠΛΟΚΕΣ")));
         }
 
@@ -461,7 +461,7 @@ namespace CardioData.Tests
             Call(form, "ubPrintSyntagi_Click", form, EventArgs.Empty);
             Assert.Empty(errors);
             Assert.StartsWith(" ΑΜΛΟΔΙΠΙΝΗ 5MG", (string)script.Rows[0][0]);
-            Assert.IsType<CardioData.SelreRia.xrSintagi>(report);
+            Assert.IsType<CardioData.XtraReports.xrSintagi>(report);
         }
 
         [Fact]

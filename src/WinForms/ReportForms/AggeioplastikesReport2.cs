@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using CardioData.SelreRia;
+using CardioData.XtraReports;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using Infragistics.Win;
@@ -53,7 +53,7 @@ namespace CardioData.WinForms.ReportForms
 		}
 
 #region Windows Form Designer generated code
-        CardioData.SelreRia.xrAggeioplastiki aggreport;
+        CardioData.XtraReports.xrAggeioplastiki aggreport;
         public DataTable examsTbl;
         public  string patientFullName = "";
 
@@ -365,7 +365,7 @@ namespace CardioData.WinForms.ReportForms
         /// </summary>
         private void LoadReport()
         {
-            aggreport = new CardioData.SelreRia.xrAggeioplastiki();
+            aggreport = new CardioData.XtraReports.xrAggeioplastiki();
 
             aggreport.noofdates = noofdates;
             aggreport.tblReport = examsTbl;

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using System.Data.SqlServerCe;
-using CardioData.SelreRia;
+using CardioData.XtraReports;
 
 namespace CardioData.WinForms.ReportForms {
     public partial class AimatosReport2 : System.Windows.Forms.Form {
@@ -21,7 +21,7 @@ namespace CardioData.WinForms.ReportForms {
         public System.Data.DataTable examsTbl;
         #endregion
         #region Private Fields
-        private SelreRia.xrAima aimareport;
+        private XtraReports.xrAima aimareport;
         #endregion
         #region Form Functions
         public AimatosReport2() {

@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 
-using CardioData.SelreRia;
+using CardioData.XtraReports;
 
 namespace CardioData.WinForms.ReportForms {
     /// <summary>

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using CardioData.SelreRia;
+using CardioData.XtraReports;
 using System.Data;
 using DevExpress.XtraPrinting;
 

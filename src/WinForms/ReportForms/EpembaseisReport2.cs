@@ -22,7 +22,7 @@ namespace CardioData.WinForms.ReportForms {
         public string patientFullName = "";
         public bool patientIsMale = false;
 
-        private CardioData.SelreRia.xrEpembaseis epembaseisreport;
+        private CardioData.XtraReports.xrEpembaseis epembaseisreport;
         private System.ComponentModel.IContainer components;
 
         private UltraGroupBox ugbReport;
@@ -50,7 +50,7 @@ namespace CardioData.WinForms.ReportForms {
         private void LoadReport() {
             // A new report is built on every call, so options set on an earlier instance never
             // carry over.
-            epembaseisreport = new CardioData.SelreRia.xrEpembaseis();
+            epembaseisreport = new CardioData.XtraReports.xrEpembaseis();
             epembaseisreport.noofdates = this.noofdates;
             epembaseisreport.tblReport = this.examsTbl;
             epembaseisreport.fontName = (string)this.ultraFontNameEditor1.Value;

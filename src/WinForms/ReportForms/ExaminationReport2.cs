@@ -7,7 +7,7 @@ using Infragistics.Win;
 using DevExpress.Utils;
 using DevExpress.XtraReports.UI;
 using Infragistics.Win.UltraWinTabControl;
-using CardioData.SelreRia;
+using CardioData.XtraReports;
 
 namespace CardioData.WinForms.ReportForms
 {

@@ -21,7 +21,7 @@ namespace CardioData.WinForms.ReportForms
 			public bool patientIsMale = false;
 			public string patientFullName="";
 		#endregion
-		CardioData.SelreRia.xrFarmakeutikes farreport;
+		CardioData.XtraReports.xrFarmakeutikes farreport;
         public System.Data.DataTable examsTbl;
 	
 		private System.ComponentModel.IContainer components;
@@ -51,7 +51,7 @@ namespace CardioData.WinForms.ReportForms
 		{
 			// A fresh report is built on every call, so each rebuild reads the current editor
 			// values.
-			farreport = new CardioData.SelreRia.xrFarmakeutikes();
+			farreport = new CardioData.XtraReports.xrFarmakeutikes();
 			farreport.noofdates = noofdates;
 			farreport.tblReport=examsTbl;
 			farreport.fontName=(string)ultraFontNameEditor1.Value;

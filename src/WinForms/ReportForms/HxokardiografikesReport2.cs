@@ -18,7 +18,7 @@ namespace CardioData.WinForms.ReportForms
 		public int noofdates;
 		public bool patientIsMale;
 		public string patientFullName = "";
-		private CardioData.SelreRia.xrHxo hxoreport;
+		private CardioData.XtraReports.xrHxo hxoreport;
 		public DataTable examsTbl;
 		private System.ComponentModel.IContainer components;
 		private Infragistics.Win.Misc.UltraGroupBox ugbReport;
@@ -51,7 +51,7 @@ namespace CardioData.WinForms.ReportForms
 		private void LoadReport()
 		{
 			
-			this.hxoreport = new CardioData.SelreRia.xrHxo();
+			this.hxoreport = new CardioData.XtraReports.xrHxo();
 
 			this.hxoreport.noofdates = this.noofdates;
 			this.hxoreport.tblReport = this.examsTbl;

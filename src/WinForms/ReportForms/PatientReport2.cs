@@ -63,7 +63,7 @@ namespace CardioData.WinForms.ReportForms
     public bool hasPhoto = true;
 
 
-		private SelreRia.xrPatient patientreport;
+		private XtraReports.xrPatient patientreport;
 
     public DataTable examsTbl;
 
@@ -434,7 +434,7 @@ namespace CardioData.WinForms.ReportForms
 		/// </summary>
 		private void LoadReport()
 		{
-      patientreport = new SelreRia.xrPatient();
+      patientreport = new XtraReports.xrPatient();
       
       patientreport.photo = this.photo;
       patientreport.photoIsRegistered = this.photoIsRegistered;

@@ -6,7 +6,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlServerCe;
 using CardioData;
-using CardioData.SelreRia;
+using CardioData.XtraReports;
 using CardioData.Properties;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Control;

@@ -12,7 +12,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTree;
 
-using CardioData.SelreRia;
+using CardioData.XtraReports;
 
 #endregion
 

@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using CardioData.SelreRia;
+using CardioData.XtraReports;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using Infragistics.Win;
@@ -53,7 +53,7 @@ namespace CardioData.WinForms.ReportForms
 		}
 
 #region Windows Form Designer generated code
-        CardioData.SelreRia.xrStefaniografia stefreport;
+        CardioData.XtraReports.xrStefaniografia stefreport;
         public DataTable examsTbl;
         public  string patientFullName = "";
 
@@ -367,7 +367,7 @@ namespace CardioData.WinForms.ReportForms
         /// </summary>
         private void LoadReport()
         {
-            stefreport = new CardioData.SelreRia.xrStefaniografia();
+            stefreport = new CardioData.XtraReports.xrStefaniografia();
 
             stefreport.noofdates = noofdates;
             stefreport.tblReport = examsTbl;

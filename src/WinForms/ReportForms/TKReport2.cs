@@ -34,7 +34,7 @@ namespace CardioData.WinForms.ReportForms
         public int noofdates;
         public string patientFullName = "";
         public bool patientIsMale = false;
-        CardioData.SelreRia.xrTestKoposis tkreport;
+        CardioData.XtraReports.xrTestKoposis tkreport;
         public System.Data.DataTable examsTbl;
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace CardioData.WinForms.ReportForms
         /// </summary>
         private void LoadReport()
         {
-            tkreport = new CardioData.SelreRia.xrTestKoposis();
+            tkreport = new CardioData.XtraReports.xrTestKoposis();
             tkreport.noofdates = noofdates;
             tkreport.tblReport = examsTbl;
 

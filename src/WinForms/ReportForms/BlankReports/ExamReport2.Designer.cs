@@ -204,7 +204,7 @@ namespace CardioData.WinForms.ReportForms.BlankReports
         private Infragistics.Win.Misc.UltraButton ubCancel;
         private Infragistics.Win.Misc.UltraButton ubPrintPreview;
         public int noofdates;
-        private CardioData.SelreRia.BlankReports.xrExam examreport;
+        private CardioData.XtraReports.BlankReports.xrExam examreport;
         public System.Data.DataTable examsTbl;
     }
 }

@@ -15,7 +15,7 @@ namespace CardioData.WinForms.ReportForms.BlankReports
         {
             // A new report is built on every call, and its three flags are set before
             // CreateDocument so the generated pages follow the checkboxes.
-            examreport = new SelreRia.BlankReports.xrExam();
+            examreport = new XtraReports.BlankReports.xrExam();
             examreport.hasDocData = uceUseDocData.Checked;
             examreport.hasLogo = uceUseLogo.Checked;
             examreport.hasPageNumbers = ucePageInfo.Checked;

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using CardioData.SelreRia.BlankReports;
+using CardioData.XtraReports.BlankReports;
 
 namespace CardioData.WinForms.ReportForms.BlankReports
 {

@@ -10,7 +10,7 @@ using DevExpress.XtraReports.UI;
 using System.IO;
 using CardioData.Properties;
 
-namespace CardioData.SelreRia
+namespace CardioData.XtraReports
 {
 	 public class xrImages : DevExpress.XtraReports.UI.XtraReport
 	  {

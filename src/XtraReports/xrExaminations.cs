@@ -8,7 +8,7 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using System.Drawing.Printing;
 
-namespace CardioData.SelreRia
+namespace CardioData.XtraReports
 {
     /// <summary>
     /// Report layout is driven by the public fields below, which must be set before printing.

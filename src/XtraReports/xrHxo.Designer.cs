@@ -1,4 +1,4 @@
-namespace CardioData.SelreRia {
+namespace CardioData.XtraReports {
     using System;
     using System.ComponentModel;
     using System.Drawing;

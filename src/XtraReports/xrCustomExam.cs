@@ -7,7 +7,7 @@ using DevExpress.XtraReports.UI;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 
-namespace CardioData.SelreRia
+namespace CardioData.XtraReports
 {
     public partial class xrCustomExam : DevExpress.XtraReports.UI.XtraReport
     {

@@ -1,16 +1,18 @@
-using DevExpress.XtraReports.UI;
-
-namespace CardioData.SelreRia.BlankReports
+namespace CardioData.XtraReports
 {
-    partial class BlankReport
+    partial class xrEpembaseis
     {
-        private System.ComponentModel.IContainer components = null;
+        /// <summary>
+        /// Erforderlich für die Designerunterstützung.
+        /// </summary>
+        private System.ComponentModel.IContainer components;
+
         private DevExpress.XtraReports.UI.DetailBand Detail;
         private DevExpress.XtraReports.UI.TopMarginBand TopMargin;
         private DevExpress.XtraReports.UI.BottomMarginBand BottomMargin;
-        private XRPageInfo xrPageInfo;
-        private XRLabel xrlCopyrightInfo;
-        private XRRichText xrrtDocData;
+        private DevExpress.XtraReports.UI.XRPageInfo xrPageInfo;
+        private DevExpress.XtraReports.UI.XRLabel xrlCopyrightInfo;
+        private DevExpress.XtraReports.UI.XRRichText xrrtDocData;
 
         protected override void Dispose(bool disposing)
         {
@@ -23,6 +25,7 @@ namespace CardioData.SelreRia.BlankReports
 
         private void InitializeComponent()
         {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(xrHxo));
             this.Detail = new DevExpress.XtraReports.UI.DetailBand();
             this.TopMargin = new DevExpress.XtraReports.UI.TopMarginBand();
             this.BottomMargin = new DevExpress.XtraReports.UI.BottomMarginBand();
@@ -84,6 +87,7 @@ namespace CardioData.SelreRia.BlankReports
             this.xrlCopyrightInfo.StylePriority.UseFont = false;
             this.xrlCopyrightInfo.StylePriority.UseForeColor = false;
             this.xrlCopyrightInfo.StylePriority.UseTextAlignment = false;
+            this.xrlCopyrightInfo.Text = "Πηγή: Exemplar Software CardioData 31/12/2010 Url: heartrecords.example";
             this.xrlCopyrightInfo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 
             // xrrtDocData
@@ -93,11 +97,12 @@ namespace CardioData.SelreRia.BlankReports
             this.xrrtDocData.ForeColor = System.Drawing.Color.Black;
             this.xrrtDocData.LocationFloat = new DevExpress.Utils.PointFloat(12.5F, 0F);
             this.xrrtDocData.Name = "xrrtDocData";
+            this.xrrtDocData.SerializableRtfString = resources.GetString("xrrtDocData.SerializableRtfString");
             this.xrrtDocData.SizeF = new System.Drawing.SizeF(346.6667F, 60.49998F);
             this.xrrtDocData.StylePriority.UseFont = false;
             this.xrrtDocData.StylePriority.UseForeColor = false;
             // 
-            // BlankReport
+            // xrEpembaseis
             // 
             this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
             this.Detail,
@@ -105,7 +110,7 @@ namespace CardioData.SelreRia.BlankReports
             this.BottomMargin});
             this.Margins = new System.Drawing.Printing.Margins(100, 100, 100, 102);
             this.Version = "9.3";
-            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.BlankReport_BeforePrint);
+            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrSinopsi_BeforePrint);
             ((System.ComponentModel.ISupportInitialize)(this.xrrtDocData)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
         }

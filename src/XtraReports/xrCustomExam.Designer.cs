@@ -7,7 +7,7 @@ using System.Drawing.Printing;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 
-namespace CardioData.SelreRia
+namespace CardioData.XtraReports
 {
     partial class xrCustomExam
     {

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 
-namespace CardioData.SelreRia
+namespace CardioData.XtraReports
 {
     public partial class xrFarmakeutikes : DevExpress.XtraReports.UI.XtraReport
     {

@@ -1,4 +1,4 @@
-namespace CardioData.SelreRia {
+namespace CardioData.XtraReports {
 public partial class xrAima : DevExpress.XtraReports.UI.XtraReport {
 
     public xrAima() {

@@ -20,7 +20,7 @@ using System.Drawing;
 //
 using System.Drawing.Printing;
 
-namespace CardioData.SelreRia
+namespace CardioData.XtraReports
 {
     /// <summary>
     /// Report that lays tblReport out as one table row per data row: a field-name column followed

@@ -8,7 +8,7 @@ using System.Text;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 
-namespace CardioData.SelreRia
+namespace CardioData.XtraReports
 {
     /// <summary>
     /// Report with one table row per data row of tblReport and one column per exam date. The whole

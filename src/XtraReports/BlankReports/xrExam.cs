@@ -1,4 +1,4 @@
-namespace CardioData.SelreRia.BlankReports
+namespace CardioData.XtraReports.BlankReports
 {
     /// <summary>
     /// Κενό έντυπο κλινικής εξέτασης, με τις ενότητες της εξέτασης στη σειρά της φόρμας

@@ -2,7 +2,7 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 using System.Drawing.Printing;
 
-namespace CardioData.SelreRia
+namespace CardioData.XtraReports
 {
     public partial class xrPatient : DevExpress.XtraReports.UI.XtraReport
     {

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 
-namespace CardioData.SelreRia
+namespace CardioData.XtraReports
 {
     public partial class xrEpembaseis : DevExpress.XtraReports.UI.XtraReport
     {

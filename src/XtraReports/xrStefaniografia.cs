@@ -8,7 +8,7 @@ using System.Drawing.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 
-namespace CardioData.SelreRia
+namespace CardioData.XtraReports
 {
     /// <summary>
     /// Report that lays out each table row as one examined field, with one column per examination

@@ -1,4 +1,4 @@
-namespace CardioData.SelreRia.BlankReports
+namespace CardioData.XtraReports.BlankReports
 {
     /// <summary>
     /// Κενή καρτέλα ασθενούς, με τις ενότητες της εκτύπωσης ασθενούς (στοιχεία επικοινωνίας,

@@ -1,4 +1,4 @@
-namespace CardioData.SelreRia
+namespace CardioData.XtraReports
 {
     partial class xrFarmakeutikes
     {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using DevExpress.XtraReports.UI;
 
-namespace CardioData.SelreRia
+namespace CardioData.XtraReports
 {
     /// <summary>
     /// Prescription report. The top margin band is rebuilt on each print with an optional logo and

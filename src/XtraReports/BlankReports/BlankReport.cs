@@ -4,7 +4,7 @@ using System.Drawing.Printing;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 
-namespace CardioData.SelreRia.BlankReports
+namespace CardioData.XtraReports.BlankReports
 {
     /// <summary>
     /// Κοινή βάση των κενών εντύπων (ασθενούς, εξέτασης): τίτλος, γραμμές στοιχείων ασθενούς

@@ -4,7 +4,7 @@ using System.Drawing.Printing;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 
-namespace CardioData.SelreRia
+namespace CardioData.XtraReports
 {
     /// <summary>
     /// Η αναφορά των προσαρμοσμένων εκτυπώσεων. Η διάταξή της φορτώνεται από το αρχείο που
