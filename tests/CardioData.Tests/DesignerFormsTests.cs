@@ -108,26 +108,5 @@ namespace CardioData.Tests
             Assert.Equal("ΥΠΟ ΑΓΩΓΗ", Get<Infragistics.Win.UltraWinEditors.UltraTextEditor>(edit, "uteAY_Remarks").Text);
             edit.Close();
         }
-
-        /// <summary>
-        /// Closes the error boxes the code shows until stopped, keeping their texts; the returned
-        /// timer is stopped when the step is over, so no later test's box is taken.
-        /// </summary>
-        private static Timer CloseErrors(List<string> shown)
-        {
-            Timer timer = TestSupport.Tracked(new Timer());
-            timer.Interval = 50;
-            timer.Tick += delegate
-            {
-                MessageBoxError box = Application.OpenForms.OfType<MessageBoxError>().FirstOrDefault(f => f.Visible);
-                if (box != null)
-                {
-                    shown.Add(box.ultraLabelMessage.Text);
-                    box.Close();
-                }
-            };
-            timer.Start();
-            return timer;
-        }
     }
 }

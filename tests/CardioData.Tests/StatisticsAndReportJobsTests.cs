@@ -15,6 +15,7 @@ using Infragistics.UltraChart.Shared.Styles;
 using Mono.Data.Sqlite;
 using NPOI.HSSF.UserModel;
 using Xunit;
+using static CardioData.Tests.ExamJobs;
 using static CardioData.Tests.TestSupport;
 
 namespace CardioData.Tests
@@ -321,21 +322,6 @@ namespace CardioData.Tests
             string text = File.ReadAllText(pdf);
             Assert.Contains("ΑΓΓΕΙΟΠΛΑΣΤΙΚΗ", text);
             Assert.Contains("ΑΣΘΕΝΗΣ", text);
-        }
-
-        /// <summary>Closes every error box the code shows until disposed, keeping its text (so a failure fails, not hangs).</summary>
-        private static Timer CloseErrors(List<string> shown)
-        {
-            Timer timer = TestSupport.Tracked(new Timer { Interval = 50 });
-            timer.Tick += delegate
-            {
-                MessageBoxError box = Application.OpenForms.OfType<MessageBoxError>().FirstOrDefault(f => f.Visible);
-                if (box == null) return;
-                shown.Add(box.ultraLabelMessage.Text);
-                box.Close();
-            };
-            timer.Start();
-            return timer;
         }
 
         private static void Tool(MainForm form, string key)
