@@ -61,17 +61,17 @@ namespace CardioData
 
                     #region Group Tools Database
 
-                        case "Backup": // #1
+                        case "Backup":
 
                             BackupData frmBackupData = new BackupData();
                             frmBackupData.ShowDialog();
                             break;
 
-                        case "Restore": // #2
+                        case "Restore":
 
                             break;
 
-                        case "SelectDB": // #3
+                        case "SelectDB":
 
                             if (Program.ApplicationIsOnCESQL)
                             {
@@ -87,25 +87,25 @@ namespace CardioData
 
                         #region Group Tools Admin Users
 
-                        case "NewUser": // #4
+                        case "NewUser":
 
                             WinForms.InsertNewAppUser frmNewUser = new CardioData.WinForms.InsertNewAppUser();
                             frmNewUser.ShowDialog();
                             break;
 
-                        case "EditUsers": // #5
+                        case "EditUsers":
 
                             WinForms.EditAppUsers frmEdit = new CardioData.WinForms.EditAppUsers();
                             frmEdit.ShowDialog();
                             break;
 
-                        case "DeleteUser": // #6
+                        case "DeleteUser":
 
                             WinForms.DeleteAppUsers frmDelUsers = new CardioData.WinForms.DeleteAppUsers();
                             frmDelUsers.ShowDialog();
                             break;
 
-                        case "LoginUser": // #7
+                        case "LoginUser":
 
                             WinForms.UserLogin frmLogin = new CardioData.WinForms.UserLogin();
                             frmLogin.ShowDialog();
@@ -187,7 +187,7 @@ namespace CardioData
 
                             break;
 
-                        case "LogoutUser": // #8
+                        case "LogoutUser":
 
                             ultraStatusBar1.Panels["User"].Text = "Κανένας χρήστης συνδεδεμένος";
 
@@ -335,7 +335,7 @@ namespace CardioData
 
                 #region Group Tools Patients
 
-                case "InsertNewPatient": // #12
+                case "InsertNewPatient":
 
                     WinForms.InsertNewPatient insertNewPatientForm2 = new CardioData.WinForms.InsertNewPatient();
                     insertNewPatientForm2.ShowDialog();
@@ -586,7 +586,7 @@ namespace CardioData
 
                 #region Tab New Entries
 
-                case "InsertNewEntry": // #13
+                case "InsertNewEntry":
 
                     
                     InsertNewEntry forNewEntry1 = new InsertNewEntry();
@@ -594,19 +594,19 @@ namespace CardioData
 
                     break;
 
-                case "InsertNewFarmako": // #14
+                case "InsertNewFarmako":
 
                     InsertNewFarmako forNewFarmako = new InsertNewFarmako();
                     forNewFarmako.ShowDialog();
                     break;
 
-                case "NewEntryFarmaka": // #15
+                case "NewEntryFarmaka":
 
                     InsertNewEntry2 forNewEntry2 = new InsertNewEntry2();
                     forNewEntry2.ShowDialog();
                     break;
 
-                case "EditUserDocData": // #16
+                case "EditUserDocData":
 
                     UserDocData userDocDataForm = new UserDocData();
                     userDocDataForm.ShowDialog();
@@ -690,7 +690,7 @@ namespace CardioData
 
                 #region Tab Examinations
 
-                case "InsertNewExam": // #17
+                case "InsertNewExam":
 
                     // A spID of -1 means no patient is selected. Every examination action checks
                     // it before opening its dialog.
@@ -776,7 +776,7 @@ namespace CardioData
 
                 #region EXETASIS_AIMATOS //
 
-                case "InsertNewExetasiAimatos": // #18
+                case "InsertNewExetasiAimatos":
 
                     if (this.spID != -1)
                     {
@@ -874,7 +874,7 @@ namespace CardioData
 
         #endregion
 
-                case "InsertNewHKG": // #19
+                case "InsertNewHKG":
 
                     if (this.spID != -1)
                     {
@@ -966,7 +966,7 @@ namespace CardioData
 
                     break;
 
-                case "InsertNewStefaniografia": // #20
+                case "InsertNewStefaniografia":
 
                     if (this.spID != -1)
                     {
@@ -1030,7 +1030,7 @@ namespace CardioData
 
                     break;
 
-                case "InsertNewAggeioplastiki": // #21
+                case "InsertNewAggeioplastiki":
 
                     if (this.spID != -1)
                     {
@@ -1096,7 +1096,7 @@ namespace CardioData
 
                     break;
 
-                case "InsertNewTestKoposis": // #22
+                case "InsertNewTestKoposis":
 
                     if (this.spID != -1)
                     {
@@ -1160,7 +1160,7 @@ namespace CardioData
 
                     break;
 
-                case "InsertNewFarmakeutikiAgogi": // #23
+                case "InsertNewFarmakeutikiAgogi":
 
                     if (this.spID != -1)
                     {
@@ -1294,7 +1294,7 @@ namespace CardioData
 
                     break;
 
-                case "InsertNewEpembasi": // #24
+                case "InsertNewEpembasi":
 
                     if (this.spID != -1)
                     {
@@ -1362,7 +1362,7 @@ namespace CardioData
 
                 #region Tab Custom Exams
 
-                case "InsertNewField": // #25
+                case "InsertNewField":
 
                     InsertNewField frmInsNewFld = new InsertNewField();
                     frmInsNewFld.ShowDialog();
@@ -1373,7 +1373,7 @@ namespace CardioData
 
                 #region Tab Patients
 
-                case "EditPatient": // #26
+                case "EditPatient":
 
                     if (this.spID != -1)
                     {
@@ -1453,7 +1453,7 @@ namespace CardioData
 
                     break;
 
-                case "CreatePatientsFolders": // #27
+                case "CreatePatientsFolders":
 
                     CreatePatientFolders forCreateFolders = new CreatePatientFolders();
                     forCreateFolders.ShowDialog();
@@ -1463,7 +1463,7 @@ namespace CardioData
 
                 #region Tab Exetaseis
 
-                case "EditExamination": // #28
+                case "EditExamination":
 
                     ubEditExamination_Click(sender, e);
 
@@ -1471,38 +1471,38 @@ namespace CardioData
 
                 #region EXETASIS_AIMATOS //
 
-                case "EditExetasiAimatos": // #29
+                case "EditExetasiAimatos":
 
                     ubEditExetasisAimatos_Click(sender, e);
 
                     break;
         #endregion
 
-                case "EditHxokardiografiki": // #30
+                case "EditHxokardiografiki":
 
                     ubEditHxokardiografikes_Click(sender, e);
 
                     break;
 
-                case "EditStefaniografia": // #31
+                case "EditStefaniografia":
 
                     ubEditStefaniografia_Click(sender, e);
 
                     break;
 
-                case "EditAggeioplastiki": // #32
+                case "EditAggeioplastiki":
 
                     ubEditAggeioplastiki_Click(sender, e);
 
                     break;
 
-                case "EditEpembasi": // #33
+                case "EditEpembasi":
 
                     ubEditEpembaseis_Click(sender, e);
 
                     break;
 
-                case "EditTestKoposis": // #34
+                case "EditTestKoposis":
 
                     ubEditTK_Click(sender, e);
 
@@ -1522,7 +1522,7 @@ namespace CardioData
 
                     break;
 
-                case "DeleteExamination": // #35
+                case "DeleteExamination":
 
                     if (this.spID != -1)
                     {
@@ -1921,7 +1921,7 @@ namespace CardioData
 
                 #region EXETASIS_AIMATOS
 
-                case "DeleteExetasiAimatos": // #36
+                case "DeleteExetasiAimatos":
 
                     if (this.spID != -1)
                     {
@@ -2144,7 +2144,7 @@ namespace CardioData
                     break;
         #endregion
 
-                case "DeleteHxokardiografikes": // #37
+                case "DeleteHxokardiografikes":
 
                     if (this.spID != -1)
                     {
@@ -2356,7 +2356,7 @@ namespace CardioData
 
                     break;
 
-                case "DeletePatient": // #38
+                case "DeletePatient":
 
                     if (this.spID != -1)
                     {
@@ -2367,7 +2367,7 @@ namespace CardioData
 
                     break;
 
-                case "DeleteStefaniografies": // #39
+                case "DeleteStefaniografies":
 
                     if (this.spID != -1)
                     {
@@ -2518,7 +2518,7 @@ namespace CardioData
 
                     break;
 
-                case "DeleteAggeioplastiki": // #40
+                case "DeleteAggeioplastiki":
 
                     if (this.spID != -1)
                     {
@@ -2749,7 +2749,7 @@ namespace CardioData
 
                     break;
 
-                case "DeleteEpembasis": // #41
+                case "DeleteEpembasis":
 
                     if (this.spID != -1)
                     {
@@ -2898,7 +2898,7 @@ namespace CardioData
 
                     break;
 
-                case "DeleteTestKoposis": // #42
+                case "DeleteTestKoposis":
 
                     if (this.spID != -1)
                     {
@@ -3054,25 +3054,25 @@ namespace CardioData
 
                 #region Tab Settings Custom Lists
 
-                case "EditEntries": // #43
+                case "EditEntries":
 
                     EditEntry forEditEntry1 = new EditEntry();
                     forEditEntry1.ShowDialog();
                     break;
 
-                case "EditEntryFarmako": // #44
+                case "EditEntryFarmako":
 
                     EditEntry2 forEditEntry2 = new EditEntry2();
                     forEditEntry2.ShowDialog();
                     break;
 
-                case "EditFarmaka": // #45
+                case "EditFarmaka":
 
                     EditFarmako frmEF = new EditFarmako();
                     frmEF.ShowDialog();
                     break;
 
-                case "CopyFarmaka": // #46
+                case "CopyFarmaka":
 
                     CopyFarmaka copyFormFarmaka = new CopyFarmaka();
                     copyFormFarmaka.ShowDialog();
@@ -3081,25 +3081,25 @@ namespace CardioData
 
                 #region Tab Settings Custom Exams
 
-                case "EditFields": // #47
+                case "EditFields":
 
                     EditField edFi = new EditField();
                     edFi.ShowDialog();
                     break;
 
-                case "MergeEntryLists": // #48
+                case "MergeEntryLists":
 
                     MergeEntryLists mergeFrm = new MergeEntryLists();
                     mergeFrm.ShowDialog();
                     break;
 
-                case "MergePatients": // #49
+                case "MergePatients":
 
                     MergePatients mergePatientsForm = new MergePatients();
                     mergePatientsForm.ShowDialog();
                     break;
 
-                case "EditFisiologikesTimes": // #50
+                case "EditFisiologikesTimes":
 
                     EditFisiologikesTimes editPhyFrm = new EditFisiologikesTimes();
                     editPhyFrm.ShowDialog();
@@ -3109,7 +3109,7 @@ namespace CardioData
 
                 #region Tab Settings SQL Server
 
-                case "SQLSettings": // #51
+                case "SQLSettings":
 
                     SQLSettings frmSQLSettings = new SQLSettings();
                     frmSQLSettings.ShowDialog();
@@ -3119,7 +3119,7 @@ namespace CardioData
 
                 #region Tab Settings Options
 
-                case "AppSettings": // #52
+                case "AppSettings":
 
                     AppSettings frmAppSettings = new AppSettings();
                     frmAppSettings.ShowDialog();
@@ -3147,7 +3147,7 @@ namespace CardioData
 
                     break;
 
-                case "SettingsSave": // #53
+                case "SettingsSave":
 
                     // The default file name only pre-fills the dialog; the user can change it.
                     sfdSaveSettings.FileName = "Ρυθμίσεις CardioData";
@@ -3163,7 +3163,7 @@ namespace CardioData
 
                     break;
 
-                case "LoadSettings": // #54
+                case "LoadSettings":
 
                     if (ofdLoadSettings.ShowDialog() == DialogResult.OK)
                     {
@@ -3174,7 +3174,7 @@ namespace CardioData
                     }
                     break;
 
-                case "CustomExamsSettings": // #55
+                case "CustomExamsSettings":
 
                     CustomExamsSettings frmCustomExamsSettings = new CustomExamsSettings();
                     frmCustomExamsSettings.ShowDialog();
@@ -3190,30 +3190,30 @@ namespace CardioData
 
                 #region Tab Calendar
 
-                case "CalendarDayView": // #56
+                case "CalendarDayView":
 
                     ShowScheduleControl(uDayView);
 
                     break; 
 
-                case "CalendarMonthView": // #57
+                case "CalendarMonthView":
 
                     ShowScheduleControl(uMonthViewSingle);
 
                     break; 
 
-                case "CalendarWeekView": // #58
+                case "CalendarWeekView":
 
                     ShowScheduleControl(uWeekView);
 
                     break; 
 
-                case "RefreshCalendar": // #59
+                case "RefreshCalendar":
 
                     LoadAppointmentsFromDataBase();
                     break; 
 
-                case "ActivateToday": // #60
+                case "ActivateToday":
 
                     // The selection is replaced by today alone, and the active day is taken from
                     // it.
@@ -3224,7 +3224,7 @@ namespace CardioData
 
                     break; 
 
-                case "DeleteSelectedAppointments": // #61
+                case "DeleteSelectedAppointments":
 
                     if (ucInfo.SelectedAppointments.Count > 0)
                     {
@@ -3237,7 +3237,7 @@ namespace CardioData
 
                     break; 
 
-                case "EditAppointments": // #62
+                case "EditAppointments":
 
                     // Exactly one selected appointment is required. Zero and several each get
                     // their own message.
@@ -3264,7 +3264,7 @@ namespace CardioData
 
                     break; 
 
-                case "InsertNewAppointment": // #63
+                case "InsertNewAppointment":
 
                     if (this.uDayView.Visible)
                     {
@@ -3307,7 +3307,7 @@ namespace CardioData
                                 ,false));
                     break; 
 
-                case "InsertNewHoliday": // #64
+                case "InsertNewHoliday":
 
                     InsertNewHoliday frmIH = new InsertNewHoliday();
                     frmIH.ShowDialog();
@@ -3324,7 +3324,7 @@ namespace CardioData
                     }
                     break; 
 
-                case "EditHolidays": // #65
+                case "EditHolidays":
 
                     EditHolidays frmEH = new EditHolidays();
                     frmEH.ShowDialog();
@@ -3345,7 +3345,7 @@ namespace CardioData
                 #endregion
 
                 #region Tab Images
-                case "SelectAllImages": // #66
+                case "SelectAllImages":
 
                     // These image actions apply to whichever tab is active: patient images or exam
                     // images. With any other tab active they do nothing.
@@ -3375,7 +3375,7 @@ namespace CardioData
 
                     break;
 
-                case "UnselectAllImages": // #67
+                case "UnselectAllImages":
 
                     if (this.utbMain.Tabs["tpImagesVideos"].Active)
                     {
@@ -3402,7 +3402,7 @@ namespace CardioData
 
                     break;
 
-                case "RefreshImagesPanel": // #68
+                case "RefreshImagesPanel":
 
                     // Refresh, delete, file import and scanner import all dispatch to the patient
                     // or exam handler by the active tab, and do nothing on other tabs.
@@ -3413,7 +3413,7 @@ namespace CardioData
 
                     break;
 
-                case "DeleteSelectedImages": // #69
+                case "DeleteSelectedImages":
 
                     if (this.utbMain.Tabs["tpImagesVideos"].Active)
                         ubDeleteSelectedImages_Click(sender, e);
@@ -3422,7 +3422,7 @@ namespace CardioData
 
                     break; 
 
-                case "InsertImagesFromFile": // #70
+                case "InsertImagesFromFile":
 
                     if (this.utbMain.Tabs["tpImagesVideos"].Active)
                         ubInsertImages_Click(sender, e);
@@ -3431,7 +3431,7 @@ namespace CardioData
 
                     break;
 
-                case "InsertImageFromScanner":// #71
+                case "InsertImageFromScanner":
 
                     if (this.utbMain.Tabs["tpImagesVideos"].Active)
                         ubInsertImagesFromScanner_Click(sender, e);
@@ -3444,32 +3444,32 @@ namespace CardioData
 
                 #region Tab Print
 
-                case "PrintEpiskepsis": // #72
+                case "PrintEpiskepsis":
 
                     ViewListOfIatrikesEpiskepsis2 forPrint1 = new ViewListOfIatrikesEpiskepsis2();
                     forPrint1.ShowDialog();
                     break; 
 
-                case "PrintPraxeis": // #73
+                case "PrintPraxeis":
 
                     ViewListOfIatrikesPraxeis2 forPrint2 = new ViewListOfIatrikesPraxeis2();
                     forPrint2.ShowDialog();
                     break;
 
-                case "PrintSygentrotiko": // #74
+                case "PrintSygentrotiko":
 
                     ViewSygentrotiko2 forPrint3 = new ViewSygentrotiko2();
                     forPrint3.ShowDialog();
                     break; 
 
-                case "PrintOAEEList": // #75
+                case "PrintOAEEList":
 
                     ViewPraxeisOAEEForPrint formPrintPraxeisOAEE = new ViewPraxeisOAEEForPrint();
                     formPrintPraxeisOAEE.ShowDialog();
 
                     break; 
 
-                case "PrintAitisi": // #76
+                case "PrintAitisi":
 
                     PrintAitisi frmAitisi = new PrintAitisi();
                     frmAitisi.ShowDialog();
@@ -3480,7 +3480,7 @@ namespace CardioData
 
                 #region Tab Tameia
 
-                case "InsertNewPraxiTameiou": // #77
+                case "InsertNewPraxiTameiou":
 
                     InsertIatrikiPraxiTameiou frmIIPT = new InsertIatrikiPraxiTameiou();
                     frmIIPT.ShowDialog();
@@ -3494,7 +3494,7 @@ namespace CardioData
 
                     break;
 
-                case "InsertNewTameiaEggrafes": // #78
+                case "InsertNewTameiaEggrafes":
 
                     InsertNewTameiaEntry frmNTE = new InsertNewTameiaEntry();
                     frmNTE.ShowDialog();
@@ -3506,21 +3506,21 @@ namespace CardioData
 
                     break;
 
-                case "NewTameiaDoctor": // #79
+                case "NewTameiaDoctor":
 
                     InsertNewDoctorForOAEE forNewDocsForOAEEPraxis = new InsertNewDoctorForOAEE();
                     forNewDocsForOAEEPraxis.ShowDialog();
 
                     break;
 
-                case "NewOAEEPraxi": // #80
+                case "NewOAEEPraxi":
 
                     InsertOAEEPraxi frmIOAEEPraxi = new InsertOAEEPraxi();
                     frmIOAEEPraxi.ShowDialog();
 
                     break;
 
-                case "EditPraxeisTameiwn": // #81
+                case "EditPraxeisTameiwn":
 
                     EditPraxiTameiou frmEPT = new EditPraxiTameiou();
                     frmEPT.ShowDialog();
@@ -3532,7 +3532,7 @@ namespace CardioData
 
                     break;
 
-                case "EditEggrafesTameiwn": // #82
+                case "EditEggrafesTameiwn":
 
                     EditEntryTameiou frmEET = new EditEntryTameiou();
                     frmEET.ShowDialog();
@@ -3544,21 +3544,21 @@ namespace CardioData
 
                     break;
 
-                case "EditTameiDoctors": // #83
+                case "EditTameiDoctors":
 
                     EditDoctorForOAEE eDFO = new EditDoctorForOAEE();
                     eDFO.ShowDialog();
 
                     break;
 
-                case "EditOAEEPraxeis": // #84
+                case "EditOAEEPraxeis":
 
                     ViewPraxeisOAEE ePO = new ViewPraxeisOAEE();
                     ePO.ShowDialog();
 
                     break;
 
-                case "CopyPraxeisTameiwn": // #85
+                case "CopyPraxeisTameiwn":
 
                     CopyIatrikesPraxeisTameiwn frmCopyTameiaOAEE = new CopyIatrikesPraxeisTameiwn();
                     frmCopyTameiaOAEE.ShowDialog();
@@ -3570,7 +3570,7 @@ namespace CardioData
 
                     break;
 
-                case "SwapTameia": // #86
+                case "SwapTameia":
 
                     SwapTameia frmSwapTameia = new SwapTameia();
                     frmSwapTameia.ShowDialog();
@@ -3586,7 +3586,7 @@ namespace CardioData
 
                     break;
 
-                case "EpistrofesEpiskepsewn": // #87
+                case "EpistrofesEpiskepsewn":
 
                     EpistrofesTameiouPopUp frmEpist = new EpistrofesTameiouPopUp();
                     // One form serves both refund views. The flag picks visits (true) or acts
@@ -3601,7 +3601,7 @@ namespace CardioData
 
                     break;
 
-                case "EpistrofesPraxewn": // #88
+                case "EpistrofesPraxewn":
 
                     EpistrofesTameiouPopUp frmEpist2 = new EpistrofesTameiouPopUp();
                     frmEpist2.viewexetasis = false;
@@ -3614,21 +3614,21 @@ namespace CardioData
 
                     break;
 
-                case "TameiaSettings": // #89
+                case "TameiaSettings":
 
                     TameiaSettings frmTSettings = new TameiaSettings();
                     frmTSettings.ShowDialog();
 
                     break;
 
-                case "TameiaStringSettings": // #90
+                case "TameiaStringSettings":
 
                     TameiaStringSettings frmTStringSettings = new TameiaStringSettings();
                     frmTStringSettings.ShowDialog();
 
                     break;
 
-                case "TameiaAitisisSettings": // #91
+                case "TameiaAitisisSettings":
 
                     AitisiSettings frmAitisiSettings = new AitisiSettings();
                     frmAitisiSettings.ShowDialog();
@@ -3639,7 +3639,7 @@ namespace CardioData
 
                 #region Tab Statistics
 
-                case "EpiskepseisAnalisis": // #92
+                case "EpiskepseisAnalisis":
 
                     ExetasisAnalysis forExam = new ExetasisAnalysis();
                     forExam.ShowDialog();
@@ -3650,7 +3650,7 @@ namespace CardioData
 
                 #region Tab Reports
 
-                case "SimplePatientsStats": // #93
+                case "SimplePatientsStats":
 
                     SimplePatientsStats simpleStats = new SimplePatientsStats();
                     simpleStats.ShowDialog();
@@ -3661,7 +3661,7 @@ namespace CardioData
 
                 #region Tab Patients Statistics
 
-                case "PatientByPatientStats": // #94
+                case "PatientByPatientStats":
 
                     MultiPatientStats multiStats = new MultiPatientStats();
                     multiStats.ShowDialog();
@@ -3672,7 +3672,7 @@ namespace CardioData
 
                 #region Tab About
 
-                case "AboutCardioData": // #95
+                case "AboutCardioData":
 
                     AboutCardioData aboutForm = new AboutCardioData();
                     // The about form is given the current license object to display.
@@ -3681,7 +3681,7 @@ namespace CardioData
 
                     break;
 
-                case "RegisterCardioData": // #96
+                case "RegisterCardioData":
 
                     // Registration is offered only when a license object exists. A non-null result
                     // means registration went through the form, so the visible buttons are
@@ -3700,14 +3700,14 @@ namespace CardioData
 
                 #region Blanks
 
-                case "PatientBlank": // #97
+                case "PatientBlank":
 
                     WinForms.ReportForms.BlankReports.PatientReport2 patientReportForm = new WinForms.ReportForms.BlankReports.PatientReport2();
                     patientReportForm.ShowDialog();
 
                     break;
 
-                case "ExamBlank": // #98
+                case "ExamBlank":
 
                     ExamReport2 examReportForm = new ExamReport2();
                     examReportForm.ShowDialog();
@@ -3715,34 +3715,34 @@ namespace CardioData
                     break;
 
 
-                case "AimatosBlank": // #99
+                case "AimatosBlank":
 
                     System.Windows.Forms.MessageBox.Show(e.Tool.Key);
                     break;
 
-                case "HxoBlnak": // #100
-
-                    System.Windows.Forms.MessageBox.Show(e.Tool.Key);
-                    break;
-
-
-                case "StefBlank": // #101
-
-                    System.Windows.Forms.MessageBox.Show(e.Tool.Key);
-                    break;
-
-                case "AggeioBlank": // #102
+                case "HxoBlnak":
 
                     System.Windows.Forms.MessageBox.Show(e.Tool.Key);
                     break;
 
 
-                case "TKBlank": // #103
+                case "StefBlank":
 
                     System.Windows.Forms.MessageBox.Show(e.Tool.Key);
                     break;
 
-                case "EpembasiBlank": // #104
+                case "AggeioBlank":
+
+                    System.Windows.Forms.MessageBox.Show(e.Tool.Key);
+                    break;
+
+
+                case "TKBlank":
+
+                    System.Windows.Forms.MessageBox.Show(e.Tool.Key);
+                    break;
+
+                case "EpembasiBlank":
 
                     System.Windows.Forms.MessageBox.Show(e.Tool.Key);
                     break;
