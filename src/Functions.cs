@@ -5923,7 +5923,7 @@ namespace CardioData
             }
 
             // 0 in AgogiIsRunning marks a stopped treatment.
-            if ((int)agogiRow["AgogiIsRunning"] == 0)
+            if ((int)agogiRow["AgogiIsRunning"] == (int)Program.AGOGI_IS_RUNNING.IS_STOPPED)
             {
                 farmName += " (ΔΙΕΚΟΠΗ)";
             }

@@ -224,7 +224,7 @@ namespace CardioData
 					    row["ColStyle3"] = Program.DX_STYLE_NAMES[3];
                         // A value of 0 means the treatment was stopped. Any other value is shown
                         // as OK.
-                        if ((int) d1["AgogiIsRunning"] == 0) // αν η αγωγή έχει διακοπεί τότε...
+                        if ((int) d1["AgogiIsRunning"] == (int)Program.AGOGI_IS_RUNNING.IS_STOPPED) // αν η αγωγή έχει διακοπεί τότε...
                             row["Col4"] = "Διεκόπη"; // η κατάσταση της αγωγής
                         else
                             row["Col4"] = "OK";

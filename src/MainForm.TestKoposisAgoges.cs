@@ -326,7 +326,7 @@ namespace CardioData
 				row[9] = (string)dRow["Syxnotita"];
 				// A value of 0 means the treatment is not running and shows the breakpoint icon;
 				// any other value shows OK.
-				if ((int)dRow["AgogiIsRunning"] == 0)
+				if ((int)dRow["AgogiIsRunning"] == (int)Program.AGOGI_IS_RUNNING.IS_STOPPED)
 				{
 					row[10] = Resources.CodeBreakpoint16;
 				}
