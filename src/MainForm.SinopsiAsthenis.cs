@@ -95,13 +95,13 @@ namespace CardioData
                 oleAdapter = new OleDbDataAdapter(@"select * from " + Program.FarmakaTable_Name, Program.oleConn);
                 oleAdapter.Fill(ds, "farmaka");
                 //  farmaka categories
-                oleAdapter = new OleDbDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + 0 + @" order by EntryName", Program.oleConn);
+                oleAdapter = new OleDbDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY) + @" order by EntryName", Program.oleConn);
                 oleAdapter.Fill(ds, "farmakacategories");
                 //  farmaka morfes
-                oleAdapter = new OleDbDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + 1 + @" order by EntryName", Program.oleConn);
+                oleAdapter = new OleDbDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI) + @" order by EntryName", Program.oleConn);
                 oleAdapter.Fill(ds, "farmakamorfes");
                 //  farmaka syskevasies
-                oleAdapter = new OleDbDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + 2 + " order by EntryName", Program.oleConn);
+                oleAdapter = new OleDbDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_SYSKEUASIA) + " order by EntryName", Program.oleConn);
                 oleAdapter.Fill(ds, "farmakasyskeuasies");
                 //  custom exams on actual
                 oleAdapter = new OleDbDataAdapter(@"select * from CustomExamsActual where PatientID=" + id.ToString() + @" order by ExamDate", Program.oleConn);
@@ -170,13 +170,13 @@ namespace CardioData
                 sqlAdapter = new SqlDataAdapter(@"select * from " + Program.FarmakaTable_Name, Program.sqlConn);
                 sqlAdapter.Fill(ds, "farmaka");
                 //  farmaka categories
-                sqlAdapter = new SqlDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + 0 + @" order by EntryName", Program.sqlConn);
+                sqlAdapter = new SqlDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY) + @" order by EntryName", Program.sqlConn);
                 sqlAdapter.Fill(ds, "farmakacategories");
                 //  farmaka morfes
-                sqlAdapter = new SqlDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + 1 + @" order by EntryName", Program.sqlConn);
+                sqlAdapter = new SqlDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI) + @" order by EntryName", Program.sqlConn);
                 sqlAdapter.Fill(ds, "farmakamorfes");
                 //  farmaka syskevasies
-                sqlAdapter = new SqlDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + 2 + " order by EntryName", Program.sqlConn);
+                sqlAdapter = new SqlDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_SYSKEUASIA) + " order by EntryName", Program.sqlConn);
                 sqlAdapter.Fill(ds, "farmakasyskeuasies");
                 //  custom exams on actual
                 sqlAdapter = new SqlDataAdapter(@"select * from CustomExamsActual where PatientID=" + id.ToString() + @" order by ExamDate", Program.sqlConn);
@@ -246,13 +246,13 @@ namespace CardioData
                 sqlCeAdapter = new SqlCeDataAdapter(@"select * from " + Program.FarmakaTable_Name, Program.sqlCeConn);
                 sqlCeAdapter.Fill(ds, "farmaka");
                 //  farmaka categories
-                sqlCeAdapter = new SqlCeDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + 0 + @" order by EntryName", Program.sqlCeConn);
+                sqlCeAdapter = new SqlCeDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY) + @" order by EntryName", Program.sqlCeConn);
                 sqlCeAdapter.Fill(ds, "farmakacategories");
                 //  farmaka morfes
-                sqlCeAdapter = new SqlCeDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + 1 + @" order by EntryName", Program.sqlCeConn);
+                sqlCeAdapter = new SqlCeDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI) + @" order by EntryName", Program.sqlCeConn);
                 sqlCeAdapter.Fill(ds, "farmakamorfes");
                 //  farmaka syskevasies
-                sqlCeAdapter = new SqlCeDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + 2 + " order by EntryName", Program.sqlCeConn);
+                sqlCeAdapter = new SqlCeDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_SYSKEUASIA) + " order by EntryName", Program.sqlCeConn);
                 sqlCeAdapter.Fill(ds, "farmakasyskeuasies");
                 //  custom exams on actual
                 sqlCeAdapter = new SqlCeDataAdapter(@"select * from CustomExamsActual where PatientID=" + id.ToString() + @" order by ExamDate", Program.sqlCeConn);

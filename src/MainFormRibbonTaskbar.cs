@@ -1202,13 +1202,13 @@ namespace CardioData
                                     // same table, loaded as farmakacategories, farmakamorfes and
                                     // farmakasyskeuasies. Changing these numbers changes which
                                     // list fills which table.
-                                    oda1 = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + 0 + " order by EntryName", Program.oleConn);
+                                    oda1 = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY) + " order by EntryName", Program.oleConn);
                                     oda1.Fill(dsLoad, "farmakacategories");
 
-                                    oda1 = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + 1 + " order by EntryName", Program.oleConn);
+                                    oda1 = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI) + " order by EntryName", Program.oleConn);
                                     oda1.Fill(dsLoad, "farmakamorfes");
 
-                                    oda1 = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + 2 + " order by EntryName", Program.oleConn);
+                                    oda1 = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_SYSKEUASIA) + " order by EntryName", Program.oleConn);
                                     oda1.Fill(dsLoad, "farmakasyskeuasies");
 
                                 }
@@ -1223,13 +1223,13 @@ namespace CardioData
                                         oda2 = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.FarmakaTable_Name, Program.sqlConn);
                                         oda2.Fill(dsLoad, "farmaka");
 
-                                        oda2 = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + 0 + " order by EntryName", Program.sqlConn);
+                                        oda2 = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY) + " order by EntryName", Program.sqlConn);
                                         oda2.Fill(dsLoad, "farmakacategories");
 
-                                        oda2 = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + 1 + " order by EntryName", Program.sqlConn);
+                                        oda2 = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI) + " order by EntryName", Program.sqlConn);
                                         oda2.Fill(dsLoad, "farmakamorfes");
 
-                                        oda2 = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + 2 + " order by EntryName", Program.sqlConn);
+                                        oda2 = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_SYSKEUASIA) + " order by EntryName", Program.sqlConn);
                                         oda2.Fill(dsLoad, "farmakasyskeuasies");
                                     }
                                     else
@@ -1241,13 +1241,13 @@ namespace CardioData
                                         oda3 = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.FarmakaTable_Name, Program.sqlCeConn);
                                         oda3.Fill(dsLoad, "farmaka");
 
-                                        oda3 = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + 0 + " order by EntryName", Program.sqlCeConn);
+                                        oda3 = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY) + " order by EntryName", Program.sqlCeConn);
                                         oda3.Fill(dsLoad, "farmakacategories");
 
-                                        oda3 = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + 1 + " order by EntryName", Program.sqlCeConn);
+                                        oda3 = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI) + " order by EntryName", Program.sqlCeConn);
                                         oda3.Fill(dsLoad, "farmakamorfes");
 
-                                        oda3 = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + 2 + " order by EntryName", Program.sqlCeConn);
+                                        oda3 = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_SYSKEUASIA) + " order by EntryName", Program.sqlCeConn);
                                         oda3.Fill(dsLoad, "farmakasyskeuasies");
                                     }
 
