@@ -83,7 +83,7 @@ namespace CardioData
                 oleAdapter = new OleDbDataAdapter(@"select * from " + Program.StadiaTKTable_Name + @" order by StadioOrder", Program.oleConn);
                 oleAdapter.Fill(ds, "stadia");
                 //  stadia after
-                oleAdapter = new OleDbDataAdapter(@"select * from " + Program.EntryListsTable_Name + @" where EntryType=" + 40 + " order by EntryName", Program.oleConn);
+                oleAdapter = new OleDbDataAdapter(@"select * from " + Program.EntryListsTable_Name + @" where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.STADIA_AFTER_TEST_KOPWSHS) + " order by EntryName", Program.oleConn);
                 oleAdapter.Fill(ds, "stadiaAfter");
                 //  epempvaseis
                 oleAdapter = new OleDbDataAdapter(@"select * from " + Program.EpembaseisTable_Name + @" where PatientID=" + id.ToString(), Program.oleConn);
@@ -158,7 +158,7 @@ namespace CardioData
                 sqlAdapter = new SqlDataAdapter(@"select * from " + Program.StadiaTKTable_Name + @" order by StadioOrder", Program.sqlConn);
                 sqlAdapter.Fill(ds, "stadia");
                 //  stadia after
-                sqlAdapter = new SqlDataAdapter(@"select * from " + Program.EntryListsTable_Name + @" where EntryType=" + 40 + " order by EntryName", Program.sqlConn);
+                sqlAdapter = new SqlDataAdapter(@"select * from " + Program.EntryListsTable_Name + @" where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.STADIA_AFTER_TEST_KOPWSHS) + " order by EntryName", Program.sqlConn);
                 sqlAdapter.Fill(ds, "stadiaAfter");
                 //  epempvaseis
                 sqlAdapter = new SqlDataAdapter(@"select * from " + Program.EpembaseisTable_Name + @" where PatientID=" + id.ToString(), Program.sqlConn);
@@ -234,7 +234,7 @@ namespace CardioData
                 sqlCeAdapter = new SqlCeDataAdapter(@"select * from " + Program.StadiaTKTable_Name + @" order by StadioOrder", Program.sqlCeConn);
                 sqlCeAdapter.Fill(ds, "stadia");
                 //  stadia after
-                sqlCeAdapter = new SqlCeDataAdapter(@"select * from " + Program.EntryListsTable_Name + @" where EntryType=" + 40 + " order by EntryName", Program.sqlCeConn);
+                sqlCeAdapter = new SqlCeDataAdapter(@"select * from " + Program.EntryListsTable_Name + @" where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.STADIA_AFTER_TEST_KOPWSHS) + " order by EntryName", Program.sqlCeConn);
                 sqlCeAdapter.Fill(ds, "stadiaAfter");
                 //  epempvaseis
                 sqlCeAdapter = new SqlCeDataAdapter(@"select * from " + Program.EpembaseisTable_Name + @" where PatientID=" + id.ToString(), Program.sqlCeConn);

@@ -40,7 +40,7 @@ namespace CardioData
                 oleDa = new OleDbDataAdapter("select * from " + Program.StadiaTKTable_Name + " order by StadioOrder", Program.oleConn);
                 oleDa.Fill(ds, "stadia");
 
-                oleDa = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + 40 + " order by EntryName", Program.oleConn);
+                oleDa = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.STADIA_AFTER_TEST_KOPWSHS) + " order by EntryName", Program.oleConn);
                 oleDa.Fill(ds, "stadiaAfter");
             }
             else
@@ -55,7 +55,7 @@ namespace CardioData
                     sqlDa = new SqlDataAdapter("select * from " + Program.StadiaTKTable_Name + " order by StadioOrder", Program.sqlConn);
                     sqlDa.Fill(ds, "stadia");
 
-                    sqlDa = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + 40 + " order by EntryName", Program.sqlConn);
+                    sqlDa = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.STADIA_AFTER_TEST_KOPWSHS) + " order by EntryName", Program.sqlConn);
                     sqlDa.Fill(ds, "stadiaAfter");
                 }
                 else
@@ -69,7 +69,7 @@ namespace CardioData
                     sqlCeDa = new SqlCeDataAdapter("select * from " + Program.StadiaTKTable_Name + " order by StadioOrder", Program.sqlCeConn);
                     sqlCeDa.Fill(ds, "stadia");
 
-                    sqlCeDa = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + 40 + " order by EntryName", Program.sqlCeConn);
+                    sqlCeDa = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.STADIA_AFTER_TEST_KOPWSHS) + " order by EntryName", Program.sqlCeConn);
                     sqlCeDa.Fill(ds, "stadiaAfter");
                 }
 
