@@ -355,7 +355,7 @@ namespace CardioData
                 {
                     // A Sex value of 0 gets the male placeholder and any other value the female
                     // one. The same 0 test sets spIsMale further down.
-                    if ((int)spRow["Sex"] == 0)//Άνδρας
+                    if ((int)spRow["Sex"] == (int)Program.SEX.MALE)//Άνδρας
                         pbPatientImage.Image = CardioData.Properties.Resources.Patient128;
                     else//Γυναίκα
                         pbPatientImage.Image = CardioData.Properties.Resources.PatientFemale128;
@@ -409,7 +409,7 @@ namespace CardioData
                 dr3[1] = Program.Sex[(int)spRow["Sex"]];
                 dt.Rows.Add(dr3);
                 currentRow++;
-                if ((int)spRow["Sex"] == 0)
+                if ((int)spRow["Sex"] == (int)Program.SEX.MALE)
                     spIsMale = true;
                 else
                     spIsMale = false;
