@@ -13,7 +13,7 @@ using static CardioData.Tests.TestSupport;
 namespace CardioData.Tests
 {
     /// <summary>
-    /// Jobs H: the appointments calendar on the main window behind the licence, loaded by
+    /// The appointments calendar on the main window behind the licence, loaded by
     /// MainForm's own load steps, with appointments and holidays in the database.
     /// </summary>
     public class CalendarJobsTests : IDisposable

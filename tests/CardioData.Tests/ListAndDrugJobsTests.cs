@@ -14,7 +14,7 @@ using static CardioData.Tests.TestSupport;
 
 namespace CardioData.Tests
 {
-    /// <summary>Section D of the jobs: entry lists, stored texts and drugs.</summary>
+    /// <summary>Entry lists, stored texts and drugs.</summary>
     public class ListAndDrugJobsTests : IDisposable
     {
         private readonly FreshData data = new FreshData();

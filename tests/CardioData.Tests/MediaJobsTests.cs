@@ -17,7 +17,7 @@ using static CardioData.Tests.TestSupport;
 namespace CardioData.Tests
 {
     /// <summary>
-    /// Jobs G: the patient's and the exam's images, videos and files, in the folders the settings
+    /// The patient's and the exam's images, videos and files, in the folders the settings
     /// name, on the main window behind the licence.
     /// </summary>
     public class MediaJobsTests : IDisposable

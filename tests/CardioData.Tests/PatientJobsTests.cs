@@ -16,7 +16,7 @@ using static CardioData.Tests.TestSupport;
 
 namespace CardioData.Tests
 {
-    /// <summary>Section C of the jobs: patients, through MainForm's own code behind the licence.</summary>
+    /// <summary>Patients, through MainForm's own code behind the licence.</summary>
     public class PatientJobsTests : IDisposable
     {
         private readonly FreshData data = new FreshData();
