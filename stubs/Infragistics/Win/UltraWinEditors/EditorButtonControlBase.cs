@@ -91,8 +91,7 @@ namespace Infragistics.Win.UltraWinEditors
             b.Enabled = eb.Enabled;
             EditorButton plain = eb as EditorButton;
             b.Text = plain != null && plain.Text != null ? plain.Text : string.Empty;
-            Image img = AppearanceHelper.ImageOf(eb.Appearance);
-            b.Image = img;
+            b.Image = AppearanceHelper.ImageOf(eb.Appearance);
         }
 
         // ---- looks ----

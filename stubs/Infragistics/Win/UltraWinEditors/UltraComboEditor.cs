@@ -118,8 +118,7 @@ namespace Infragistics.Win.UltraWinEditors
             set
             {
                 if (value == null) { SelectIndex(-1, null); return; }
-                int index = Items.IndexOf(value);
-                SelectIndex(index, null);
+                SelectIndex(Items.IndexOf(value), null);
             }
         }
 
