@@ -121,8 +121,7 @@ namespace System.Data.SqlServerCe
                 string name = p.ParameterName;
                 if (name.Length > 0 && name[0] != '@' && name[0] != ':' && name[0] != '$')
                     name = "@" + name;
-                SqliteParameter sp = new SqliteParameter(name, SqlCeDialect.ToStorage(p.Value));
-                cmd.Parameters.Add(sp);
+                cmd.Parameters.Add(new SqliteParameter(name, SqlCeDialect.ToStorage(p.Value)));
             }
             return cmd;
         }
