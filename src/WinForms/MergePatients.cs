@@ -239,7 +239,7 @@ namespace CardioData.WinForms
 
                 //Get subject types
                 oledaEntries = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)(Program.TYPE_OF_ENTRY_LISTS.ASFALISTOIKOI_FOREIS)).ToString() + " order by EntryName", Program.oleConn);
-                // Holds only the entries of the etAmesaAsfalismeno type. A negative fund value
+                // Holds only the entries of the ASFALISTOIKOI_FOREIS type. A negative fund value
                 // whose entry is not here simply gets no suffix.
                 oledaEntries.Fill(ds, "nonTameia");
                 //Get tamia
