@@ -32,10 +32,10 @@ namespace CardioData.WinForms
 
         private void ubAllesEpembaseis_Click(object sender, EventArgs e)
         {
-            InsertNewEntryOnDemand z1f = new InsertNewEntryOnDemand();
-            z1f.SELECTED_TYPE = Program.TYPE_OF_ENTRY_LISTS.ALLES_EPEMBASEIS;
+            InsertNewEntryOnDemand demand = new InsertNewEntryOnDemand();
+            demand.SELECTED_TYPE = Program.TYPE_OF_ENTRY_LISTS.ALLES_EPEMBASEIS;
 
-            z1f.ShowDialog();
+            demand.ShowDialog();
         }
 
         private void utAllesEpembaseis_BeforeSelect(object sender, BeforeSelectEventArgs e)
