@@ -37,21 +37,21 @@ namespace CardioData.WinForms
                 // true, in which case it uses SQL Server Compact.
                 if (!Program.ApplicationIsOnSQL)
                 {
-                    // The entry type code picks which pick list is loaded. 0x19 here must match
-                    // the value the entry lists are stored under.
-                    this.oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int) 0x19).ToString() + " order by EntryName", Program.oleConn);
+                    // The entry type code picks which pick list is loaded. ALLH_NEFRIKH_NOSOS here
+                    // must match the value the entry lists are stored under.
+                    this.oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.ALLH_NEFRIKH_NOSOS).ToString() + " order by EntryName", Program.oleConn);
                     this.olecb = new System.Data.OleDb.OleDbCommandBuilder(this.oleda);
                     this.oleda.Fill(ds, "EntryLists");
                 }
                 else if (!Program.ApplicationIsOnCESQL)
                 {
-                    this.sqlda = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int) 0x19).ToString() + " order by EntryName", Program.sqlConn);
+                    this.sqlda = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.ALLH_NEFRIKH_NOSOS).ToString() + " order by EntryName", Program.sqlConn);
                     this.sqlcb = new System.Data.SqlClient.SqlCommandBuilder(this.sqlda);
                     this.sqlda.Fill(ds, "EntryLists");
                 }
                 else
                 {
-                    this.sqlCeda = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int) 0x19).ToString() + " order by EntryName", Program.sqlCeConn);
+                    this.sqlCeda = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.ALLH_NEFRIKH_NOSOS).ToString() + " order by EntryName", Program.sqlCeConn);
                     this.sqlCecb = new System.Data.SqlServerCe.SqlCeCommandBuilder(this.sqlCeda);
                     this.sqlCeda.Fill(ds, "EntryLists");
                 }
@@ -228,21 +228,21 @@ namespace CardioData.WinForms
                 DataSet ds = new DataSet();
                 if (!Program.ApplicationIsOnSQL)
                 {
-                    // 0x1a selects the other-procedures list, the one InsertNewEntryOnDemand adds
-                    // to with ALLES_EPEMBASEIS.
-                    this.oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int) 0x1a).ToString() + " order by EntryName", Program.oleConn);
+                    // ALLES_EPEMBASEIS selects the other-procedures list, the one
+                    // InsertNewEntryOnDemand adds to.
+                    this.oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.ALLES_EPEMBASEIS).ToString() + " order by EntryName", Program.oleConn);
                     this.olecb = new System.Data.OleDb.OleDbCommandBuilder(this.oleda);
                     this.oleda.Fill(ds, "EntryLists");
                 }
                 else if (!Program.ApplicationIsOnCESQL)
                 {
-                    this.sqlda = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int) 0x1a).ToString() + " order by EntryName", Program.sqlConn);
+                    this.sqlda = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.ALLES_EPEMBASEIS).ToString() + " order by EntryName", Program.sqlConn);
                     this.sqlcb = new System.Data.SqlClient.SqlCommandBuilder(this.sqlda);
                     this.sqlda.Fill(ds, "EntryLists");
                 }
                 else
                 {
-                    this.sqlCeda = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int) 0x1a).ToString() + " order by EntryName", Program.sqlCeConn);
+                    this.sqlCeda = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.ALLES_EPEMBASEIS).ToString() + " order by EntryName", Program.sqlCeConn);
                     this.sqlCecb = new System.Data.SqlServerCe.SqlCeCommandBuilder(this.sqlCeda);
                     this.sqlCeda.Fill(ds, "EntryLists");
                 }
