@@ -777,19 +777,19 @@ namespace CardioData.WinForms.InnAppointments
                 this.ds = new DataSet();
                 if (!Program.ApplicationIsOnSQL)
                 {
-                    this.oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + 0x1c.ToString() + " order by EntryName", Program.oleConn);
+                    this.oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.APPOINTMENT_ACTIONS).ToString() + " order by EntryName", Program.oleConn);
                     this.olecb = new OleDbCommandBuilder(this.oleda);
                     this.oleda.Fill(this.ds, "EntryLists");
                 }
                 else if (!Program.ApplicationIsOnCESQL)
                 {
-                    this.sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + 0x1c.ToString() + " order by EntryName", Program.sqlConn);
+                    this.sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.APPOINTMENT_ACTIONS).ToString() + " order by EntryName", Program.sqlConn);
                     this.sqlcb = new SqlCommandBuilder(this.sqlda);
                     this.sqlda.Fill(this.ds, "EntryLists");
                 }
                 else
                 {
-                    this.sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + 0x1c.ToString() + " order by EntryName", Program.sqlCeConn);
+                    this.sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.APPOINTMENT_ACTIONS).ToString() + " order by EntryName", Program.sqlCeConn);
                     this.sqlCecb = new SqlCeCommandBuilder(this.sqlCeda);
                     this.sqlCeda.Fill(this.ds, "EntryLists");
                 }
