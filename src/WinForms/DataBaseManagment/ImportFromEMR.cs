@@ -75,7 +75,7 @@ namespace CardioData.WinForms.DataBaseManagment
 
             //Insurance
             DataSet insurances = new DataSet();
-            string qrstr1 = "select * from " + Program.EntryListsTable_Name + " where EntryType=" + 8.ToString();
+            string qrstr1 = "select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.ASFALISTOIKOI_FOREIS).ToString();
             DbDataAdapter sqlceda = CreateAdapter(qrstr1);
             DbCommandBuilder scb = CreateCommandBuilder(sqlceda);
             sqlceda.Fill(insurances, "tameia");
@@ -100,7 +100,7 @@ namespace CardioData.WinForms.DataBaseManagment
             foreach (string insurance in newInsurances)
             {
                 DataRow ndr = insurances.Tables["tameia"].NewRow();
-                ndr["EntryType"] = 8;
+                ndr["EntryType"] = (int)Program.TYPE_OF_ENTRY_LISTS.ASFALISTOIKOI_FOREIS;
                 ndr["EntryName"] = insurance;
                 ndr["EntryIsActive"] = true;
                 insurances.Tables["tameia"].Rows.Add(ndr);
@@ -112,7 +112,7 @@ namespace CardioData.WinForms.DataBaseManagment
                 insurances.AcceptChanges();
             }
             DataSet sinsurances = new DataSet();
-            string qrstr2 = "select * from " + Program.EntryListsTable_Name + " where EntryType=" + 8.ToString();
+            string qrstr2 = "select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.ASFALISTOIKOI_FOREIS).ToString();
             DbDataAdapter ssqlceda = CreateAdapter(qrstr2);
             ssqlceda.Fill(sinsurances, "tameia");
 
