@@ -309,18 +309,18 @@ namespace CardioData.WinForms
             }
             if (!Program.ApplicationIsOnSQL)
             {
-                // Only entries with EntryType 0 are listed, sorted by EntryName.
-                oleda = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + 0.ToString() + " order by EntryName", Program.oleConn);
+                // Only entries of type FARMAKO_CATEGORY are listed, sorted by EntryName.
+                oleda = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY).ToString() + " order by EntryName", Program.oleConn);
                 oleda.Fill(ds, "FarmakaCategories");
             }
             else if (!Program.ApplicationIsOnCESQL)
             {
-                sqlda = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + 0.ToString() + " order by EntryName", Program.sqlConn);
+                sqlda = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY).ToString() + " order by EntryName", Program.sqlConn);
                 sqlda.Fill(ds, "FarmakaCategories");
             }
             else
             {
-                sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + 0.ToString() + " order by EntryName", Program.sqlCeConn);
+                sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY).ToString() + " order by EntryName", Program.sqlCeConn);
                 sqlCeda.Fill(ds, "FarmakaCategories");
             }
             this.utCategories.Nodes.Clear();
