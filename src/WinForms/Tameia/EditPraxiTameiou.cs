@@ -442,20 +442,20 @@ namespace CardioData.WinForms.Tameia
                 {
                     // This query must stay the same as the one in ucePraxiCategory_BeforeDropDown,
                     // since both fill the same combo.
-                    oledaEntries = new OleDbDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + 2 + " order by EntryName", Program.oleConn);
+                    oledaEntries = new OleDbDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.KATIGORIA_PRAXIS).ToString() + " order by EntryName", Program.oleConn);
                     olecbEntries = new OleDbCommandBuilder(oledaEntries);
                     oledaEntries.Fill(ds2, "EntryLists");
                 }
                 else
                     if (!Program.ApplicationIsOnCESQL)
                     {
-                        sqldaEntries = new SqlDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + 2 + " order by EntryName", Program.sqlConn);
+                        sqldaEntries = new SqlDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.KATIGORIA_PRAXIS).ToString() + " order by EntryName", Program.sqlConn);
                         sqlcbEntries = new SqlCommandBuilder(sqldaEntries);
                         sqldaEntries.Fill(ds2, "EntryLists");
                     }
                     else
                     {
-                        sqlCedaEntries = new SqlCeDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + 2 + " order by EntryName", Program.sqlCeConn);
+                        sqlCedaEntries = new SqlCeDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.KATIGORIA_PRAXIS).ToString() + " order by EntryName", Program.sqlCeConn);
                         sqlCecbEntries = new SqlCeCommandBuilder(sqlCedaEntries);
                         sqlCedaEntries.Fill(ds2, "EntryLists");
                     }
@@ -508,20 +508,20 @@ namespace CardioData.WinForms.Tameia
                 DataSet ds2 = new DataSet();
                 if (!Program.ApplicationIsOnSQL)
                 {
-                    oledaEntries = new OleDbDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + 2 + " order by EntryName", Program.oleConn);
+                    oledaEntries = new OleDbDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.KATIGORIA_PRAXIS).ToString() + " order by EntryName", Program.oleConn);
                     olecbEntries = new OleDbCommandBuilder(oledaEntries);
                     oledaEntries.Fill(ds2, "EntryLists");
                 }
                 else
                     if (!Program.ApplicationIsOnCESQL)
                     {
-                        sqldaEntries = new SqlDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + 2 + " order by EntryName", Program.sqlConn);
+                        sqldaEntries = new SqlDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.KATIGORIA_PRAXIS).ToString() + " order by EntryName", Program.sqlConn);
                         sqlcbEntries = new SqlCommandBuilder(sqldaEntries);
                         sqldaEntries.Fill(ds2, "EntryLists");
                     }
                     else
                     {
-                        sqlCedaEntries = new SqlCeDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + 2 + " order by EntryName", Program.sqlCeConn);
+                        sqlCedaEntries = new SqlCeDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.KATIGORIA_PRAXIS).ToString() + " order by EntryName", Program.sqlCeConn);
                         sqlCecbEntries = new SqlCeCommandBuilder(sqlCedaEntries);
                         sqlCedaEntries.Fill(ds2, "EntryLists");
                     }

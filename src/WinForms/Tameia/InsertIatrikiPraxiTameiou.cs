@@ -381,19 +381,19 @@ namespace CardioData.WinForms.Tameia
                 DataSet dataSet = new DataSet();
                 if (!Program.ApplicationIsOnSQL)
                 {
-                    this.oledaEntries = new OleDbDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + 2.ToString() + " order by EntryName", Program.oleConn);
+                    this.oledaEntries = new OleDbDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.KATIGORIA_PRAXIS).ToString() + " order by EntryName", Program.oleConn);
                     this.olecbEntries = new OleDbCommandBuilder(this.oledaEntries);
                     this.oledaEntries.Fill(dataSet, "EntryLists");
                 }
                 else if (!Program.ApplicationIsOnCESQL)
                 {
-                    this.sqldaEntries = new SqlDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + 2.ToString() + " order by EntryName", Program.sqlConn);
+                    this.sqldaEntries = new SqlDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.KATIGORIA_PRAXIS).ToString() + " order by EntryName", Program.sqlConn);
                     this.sqlcbEntries = new SqlCommandBuilder(this.sqldaEntries);
                     this.sqldaEntries.Fill(dataSet, "EntryLists");
                 }
                 else
                 {
-                    this.sqlCedaEntries = new SqlCeDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + 2.ToString() + " order by EntryName", Program.sqlCeConn);
+                    this.sqlCedaEntries = new SqlCeDataAdapter("select * from " + Program.TameiaEntries_Name + " where EntryType=" + ((int)Program.TYPE_OF_TAMEIA_ENTRIES.KATIGORIA_PRAXIS).ToString() + " order by EntryName", Program.sqlCeConn);
                     this.sqlCecbEntries = new SqlCeCommandBuilder(this.sqlCedaEntries);
                     this.sqlCedaEntries.Fill(dataSet, "EntryLists");
                 }
