@@ -202,7 +202,7 @@ namespace CardioData.WinForms.Tameia
 
                 // An unboxing cast must name the exact stored type, so the cost column has to hold
                 // a double. It is then converted to decimal to match the grid column.
-                nr[10] = (decimal)(double)(double)r["KostosExetasis"];
+                nr[10] = (decimal)(double)r["KostosExetasis"];
                 
                 dt.Rows.Add(nr);
             }
@@ -322,7 +322,7 @@ namespace CardioData.WinForms.Tameia
                                 nr[9] = "";
                             }
 
-                            nr[10] = (decimal)(double)(double)r["KostosExetasis"];
+                            nr[10] = (decimal)(double)r["KostosExetasis"];
 
                             dt.Rows.Add(nr);
                         }
@@ -378,7 +378,7 @@ namespace CardioData.WinForms.Tameia
                                 nr[9] = "";
                             }
 
-                            nr[10] = (decimal)(double)(double)r["KostosExetasis"];
+                            nr[10] = (decimal)(double)r["KostosExetasis"];
 
                             dt.Rows.Add(nr);
                         }
@@ -437,7 +437,7 @@ namespace CardioData.WinForms.Tameia
                                 nr[9] = "";
                             }
 
-                            nr[10] = (decimal)(double)(double)r["KostosExetasis"];
+                            nr[10] = (decimal)(double)r["KostosExetasis"];
 
                             dt.Rows.Add(nr);
                         }
@@ -491,7 +491,7 @@ namespace CardioData.WinForms.Tameia
                             nr[9] = "";
                         }
 
-                        nr[10] = (decimal)(double)(double)r["KostosExetasis"];
+                        nr[10] = (decimal)(double)r["KostosExetasis"];
 
                         dt.Rows.Add(nr);
                     }
@@ -648,7 +648,7 @@ namespace CardioData.WinForms.Tameia
                 }
 
                 // The stored procedure cost must be a double for this unboxing cast to succeed.
-                nr[10] = (decimal)(double)(double)r["KostosPraxis"];
+                nr[10] = (decimal)(double)r["KostosPraxis"];
 
                 dt.Rows.Add(nr);
             }
@@ -760,7 +760,7 @@ namespace CardioData.WinForms.Tameia
                                 nr[9] = "";
                             }
 
-                            nr[10] = (decimal)(double)(double)r["KostosPraxis"];
+                            nr[10] = (decimal)(double)r["KostosPraxis"];
 
                             dt.Rows.Add(nr);
                         }
@@ -816,7 +816,7 @@ namespace CardioData.WinForms.Tameia
                                 nr[9] = "";
                             }
 
-                            nr[10] = (decimal)(double)(double)r["KostosPraxis"];
+                            nr[10] = (decimal)(double)r["KostosPraxis"];
 
                             dt.Rows.Add(nr);
                         }
@@ -875,7 +875,7 @@ namespace CardioData.WinForms.Tameia
                                 nr[9] = "";
                             }
 
-                            nr[10] = (decimal)(double)(double)r["KostosPraxis"];
+                            nr[10] = (decimal)(double)r["KostosPraxis"];
 
                             dt.Rows.Add(nr);
                         }
@@ -929,7 +929,7 @@ namespace CardioData.WinForms.Tameia
                             nr[9] = "";
                         }
 
-                        nr[10] = (decimal)(double)(double)r["KostosPraxis"];
+                        nr[10] = (decimal)(double)r["KostosPraxis"];
 
                         dt.Rows.Add(nr);
                     }

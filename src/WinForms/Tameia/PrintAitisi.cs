@@ -574,7 +574,7 @@ namespace CardioData.WinForms.Tameia
                                 // The column must hold a double, since unboxing to another type
                                 // throws. Summing in decimal keeps amounts such as three visits of
                                 // 33.3 at exactly 99.9.
-                                amount += (decimal)(double)(double)item["KostosExetasis"];
+                                amount += (decimal)(double)item["KostosExetasis"];
                             }
                         }
                     }
@@ -589,7 +589,7 @@ namespace CardioData.WinForms.Tameia
                     {
                         if ((string)item["TypeOfExetasi"] == "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ")
                         {
-                            amount += (decimal)(double)(double)item["KostosExetasis"];
+                            amount += (decimal)(double)item["KostosExetasis"];
                         }
                     }
                 }
@@ -618,7 +618,7 @@ namespace CardioData.WinForms.Tameia
                         {
                             if ((string)item["TypeOfExetasi"] == "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ")
                             {
-                                amount += (decimal)(double)(double)item["KostosExetasis"];
+                                amount += (decimal)(double)item["KostosExetasis"];
                             }
                         }
                     }
@@ -632,7 +632,7 @@ namespace CardioData.WinForms.Tameia
                     {
                         if ((string)item["TypeOfExetasi"] == "1η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ")
                         {
-                            amount += (decimal)(double)(double)item["KostosExetasis"];
+                            amount += (decimal)(double)item["KostosExetasis"];
                         }
                     }
                 }
@@ -665,7 +665,7 @@ namespace CardioData.WinForms.Tameia
                         {
                             if ((string)item["TypeOfExetasi"] == "2η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ")
                             {
-                                amount += (decimal)(double)(double)item["KostosExetasis"];
+                                amount += (decimal)(double)item["KostosExetasis"];
                             }
                         }
                     }
@@ -679,7 +679,7 @@ namespace CardioData.WinForms.Tameia
                     {
                         if ((string)item["TypeOfExetasi"] == "2η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ")
                         {
-                            amount += (decimal)(double)(double)item["KostosExetasis"];
+                            amount += (decimal)(double)item["KostosExetasis"];
                         }
                     }
                 }
@@ -707,7 +707,7 @@ namespace CardioData.WinForms.Tameia
                         {
                             if ((string)item["TypeOfExetasi"] == "2η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ")
                             {
-                                amount += (decimal)(double)(double)item["KostosExetasis"];
+                                amount += (decimal)(double)item["KostosExetasis"];
                             }
                         }
                     }
@@ -721,7 +721,7 @@ namespace CardioData.WinForms.Tameia
                     {
                         if ((string)item["TypeOfExetasi"] == "2η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ")
                         {
-                            amount += (decimal)(double)(double)item["KostosExetasis"];
+                            amount += (decimal)(double)item["KostosExetasis"];
                         }
                     }
                 }
@@ -753,7 +753,7 @@ namespace CardioData.WinForms.Tameia
                         {
                             if ((string)item["TypeOfExetasi"] == "ΕΠΙΣΚΕΨΗ ΜΕΤΑ ΤΗΝ 2η ΣΤΟ ΙΑΤΡΕΙΟ")
                             {
-                                amount += (decimal)(double)(double)item["KostosExetasis"];
+                                amount += (decimal)(double)item["KostosExetasis"];
                             }
                         }
                     }
@@ -768,7 +768,7 @@ namespace CardioData.WinForms.Tameia
                     {
                         if ((string)item["TypeOfExetasi"] == "ΕΠΙΣΚΕΨΗ ΜΕΤΑ ΤΗΝ 2η ΣΤΟ ΙΑΤΡΕΙΟ")
                         {
-                            amount += (decimal)(double)(double)item["KostosExetasis"];
+                            amount += (decimal)(double)item["KostosExetasis"];
                         }
                     }
                 }
@@ -797,7 +797,7 @@ namespace CardioData.WinForms.Tameia
                         {
                             if ((string)item["TypeOfExetasi"] == "ΕΠΙΣΚΕΨΗ ΜΕΤΑ ΤΗΝ 2η ΣΤΟ ΙΑΤΡΕΙΟ")
                             {
-                                amount += (decimal)(double)(double)item["KostosExetasis"];
+                                amount += (decimal)(double)item["KostosExetasis"];
                             }
                         }
                     }
@@ -811,7 +811,7 @@ namespace CardioData.WinForms.Tameia
                     {
                         if ((string)item["TypeOfExetasi"] == "ΕΠΙΣΚΕΨΗ ΜΕΤΑ ΤΗΝ 2η ΣΤΟ ΙΑΤΡΕΙΟ")
                         {
-                            amount += (decimal)(double)(double)item["KostosExetasis"];
+                            amount += (decimal)(double)item["KostosExetasis"];
                         }
                     }
                 }
@@ -845,7 +845,7 @@ namespace CardioData.WinForms.Tameia
                         {
                             if ((string)item["TypeOfExetasi"] == "3η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ")
                             {
-                                amount += (decimal)(double)(double)item["KostosExetasis"];
+                                amount += (decimal)(double)item["KostosExetasis"];
                             }
                         }
                     }
@@ -860,7 +860,7 @@ namespace CardioData.WinForms.Tameia
                     {
                         if ((string)item["TypeOfExetasi"] == "3η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ")
                         {
-                            amount += (decimal)(double)(double)item["KostosExetasis"];
+                            amount += (decimal)(double)item["KostosExetasis"];
                         }
                     }
                 }
@@ -888,7 +888,7 @@ namespace CardioData.WinForms.Tameia
                         {
                             if ((string)item["TypeOfExetasi"] == "3η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ")
                             {
-                                amount += (decimal)(double)(double)item["KostosExetasis"];
+                                amount += (decimal)(double)item["KostosExetasis"];
                             }
                         }
                     }
@@ -902,7 +902,7 @@ namespace CardioData.WinForms.Tameia
                     {
                         if ((string)item["TypeOfExetasi"] == "3η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ")
                         {
-                            amount += (decimal)(double)(double)item["KostosExetasis"];
+                            amount += (decimal)(double)item["KostosExetasis"];
                         }
                     }
                 }
@@ -934,7 +934,7 @@ namespace CardioData.WinForms.Tameia
                         {
                             if ((string)item["TypeOfExetasi"] == "4η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ")
                             {
-                                amount += (decimal)(double)(double)item["KostosExetasis"];
+                                amount += (decimal)(double)item["KostosExetasis"];
                             }
                         }
                     }
@@ -949,7 +949,7 @@ namespace CardioData.WinForms.Tameia
                     {
                         if ((string)item["TypeOfExetasi"] == "4η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ")
                         {
-                            amount += (decimal)(double)(double)item["KostosExetasis"];
+                            amount += (decimal)(double)item["KostosExetasis"];
                         }
                     }
                 }
@@ -978,7 +978,7 @@ namespace CardioData.WinForms.Tameia
                         {
                             if ((string)item["TypeOfExetasi"] == "4η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ")
                             {
-                                amount += (decimal)(double)(double)item["KostosExetasis"];
+                                amount += (decimal)(double)item["KostosExetasis"];
                             }
                         }
                     }
@@ -992,7 +992,7 @@ namespace CardioData.WinForms.Tameia
                     {
                         if ((string)item["TypeOfExetasi"] == "4η ΕΠΙΣΚΕΨΗ ΣΤΟ ΙΑΤΡΕΙΟ")
                         {
-                            amount += (decimal)(double)(double)item["KostosExetasis"];
+                            amount += (decimal)(double)item["KostosExetasis"];
                         }
                     }
                 }
@@ -1025,7 +1025,7 @@ namespace CardioData.WinForms.Tameia
                         {
                             if ((string)item["TypeOfExetasi"] == "1η ΕΠΙΣΚΕΨΗ ΚΑΤ ΟΙΚΟΝ")
                             {
-                                amount += (decimal)(double)(double)item["KostosExetasis"];
+                                amount += (decimal)(double)item["KostosExetasis"];
                             }
                         }
                     }
@@ -1040,7 +1040,7 @@ namespace CardioData.WinForms.Tameia
                     {
                         if ((string)item["TypeOfExetasi"] == "1η ΕΠΙΣΚΕΨΗ ΚΑΤ ΟΙΚΟΝ")
                         {
-                            amount += (decimal)(double)(double)item["KostosExetasis"];
+                            amount += (decimal)(double)item["KostosExetasis"];
                         }
                     }
                 }
@@ -1068,7 +1068,7 @@ namespace CardioData.WinForms.Tameia
                         {
                             if ((string)item["TypeOfExetasi"] == "1η ΕΠΙΣΚΕΨΗ ΚΑΤ ΟΙΚΟΝ")
                             {
-                                amount += (decimal)(double)(double)item["KostosExetasis"];
+                                amount += (decimal)(double)item["KostosExetasis"];
                             }
                         }
                     }
@@ -1082,7 +1082,7 @@ namespace CardioData.WinForms.Tameia
                     {
                         if ((string)item["TypeOfExetasi"] == "1η ΕΠΙΣΚΕΨΗ ΚΑΤ ΟΙΚΟΝ")
                         {
-                            amount += (decimal)(double)(double)item["KostosExetasis"];
+                            amount += (decimal)(double)item["KostosExetasis"];
                         }
                     }
                 }
@@ -1114,7 +1114,7 @@ namespace CardioData.WinForms.Tameia
                         {
                             if ((string)item["TypeOfExetasi"] == "2η ΕΠΙΣΚΕΨΗ ΚΑΤ ΟΙΚΟΝ")
                             {
-                                amount += (decimal)(double)(double)item["KostosExetasis"];
+                                amount += (decimal)(double)item["KostosExetasis"];
                             }
                         }
                     }
@@ -1128,7 +1128,7 @@ namespace CardioData.WinForms.Tameia
                     {
                         if ((string)item["TypeOfExetasi"] == "2η ΕΠΙΣΚΕΨΗ ΚΑΤ ΟΙΚΟΝ")
                         {
-                            amount += (decimal)(double)(double)item["KostosExetasis"];
+                            amount += (decimal)(double)item["KostosExetasis"];
                         }
                     }
                 }
@@ -1156,7 +1156,7 @@ namespace CardioData.WinForms.Tameia
                         {
                             if ((string)item["TypeOfExetasi"] == "2η ΕΠΙΣΚΕΨΗ ΚΑΤ ΟΙΚΟΝ")
                             {
-                                amount += (decimal)(double)(double)item["KostosExetasis"];
+                                amount += (decimal)(double)item["KostosExetasis"];
                             }
                         }
                     }
@@ -1170,7 +1170,7 @@ namespace CardioData.WinForms.Tameia
                     {
                         if ((string)item["TypeOfExetasi"] == "2η ΕΠΙΣΚΕΨΗ ΚΑΤ ΟΙΚΟΝ")
                         {
-                            amount += (decimal)(double)(double)item["KostosExetasis"];
+                            amount += (decimal)(double)item["KostosExetasis"];
                         }
                     }
                 }
@@ -1202,7 +1202,7 @@ namespace CardioData.WinForms.Tameia
                         {
                             if ((string)item["TypeOfExetasi"] == "ΕΠΙΣΚΕΨΗ ΜΕΤΑ ΤΗΝ 2η ΚΑΤ ΟΙΚΟΝ")
                             {
-                                amount += (decimal)(double)(double)item["KostosExetasis"];
+                                amount += (decimal)(double)item["KostosExetasis"];
                             }
                         }
                     }
@@ -1216,7 +1216,7 @@ namespace CardioData.WinForms.Tameia
                     {
                         if ((string)item["TypeOfExetasi"] == "ΕΠΙΣΚΕΨΗ ΜΕΤΑ ΤΗΝ 2η ΚΑΤ ΟΙΚΟΝ")
                         {
-                            amount += (decimal)(double)(double)item["KostosExetasis"];
+                            amount += (decimal)(double)item["KostosExetasis"];
                         }
                     }
                 }
@@ -1244,7 +1244,7 @@ namespace CardioData.WinForms.Tameia
                         {
                             if ((string)item["TypeOfExetasi"] == "ΕΠΙΣΚΕΨΗ ΜΕΤΑ ΤΗΝ 2η ΚΑΤ ΟΙΚΟΝ")
                             {
-                                amount += (decimal)(double)(double)item["KostosExetasis"];
+                                amount += (decimal)(double)item["KostosExetasis"];
                             }
                         }
                     }
@@ -1258,7 +1258,7 @@ namespace CardioData.WinForms.Tameia
                     {
                         if ((string)item["TypeOfExetasi"] == "ΕΠΙΣΚΕΨΗ ΜΕΤΑ ΤΗΝ 2η ΚΑΤ ΟΙΚΟΝ")
                         {
-                            amount += (decimal)(double)(double)item["KostosExetasis"];
+                            amount += (decimal)(double)item["KostosExetasis"];
                         }
                     }
                 }
@@ -1295,7 +1295,7 @@ namespace CardioData.WinForms.Tameia
                             DataRow row = this.ds.Tables["patients"].Rows.Find((int)item["PatientID"]);
                             if ((bool)row["IsAmesaAsfalismenos"])
                             {
-                                amount += (decimal)(double)(double)item["KostosPraxis"];
+                                amount += (decimal)(double)item["KostosPraxis"];
                             }
                         }
                     }
@@ -1310,7 +1310,7 @@ namespace CardioData.WinForms.Tameia
                         DataRow row = this.ds.Tables["patients"].Rows.Find((int)item["PatientID"]);
                         if ((bool)row["IsAmesaAsfalismenos"])
                         {
-                            amount += (decimal)(double)(double)item["KostosPraxis"];
+                            amount += (decimal)(double)item["KostosPraxis"];
                         }
                     }
                 }
@@ -1340,7 +1340,7 @@ namespace CardioData.WinForms.Tameia
                             DataRow row = this.ds.Tables["patients"].Rows.Find((int)item["PatientID"]);
                             if ((bool)row["IsAmesaAsfalismenos"])
                             {
-                                amount += (decimal)(double)(double)item["KostosPraxis"];
+                                amount += (decimal)(double)item["KostosPraxis"];
                             }
                         }
                     }
@@ -1355,7 +1355,7 @@ namespace CardioData.WinForms.Tameia
                         DataRow row = this.ds.Tables["patients"].Rows.Find((int)item["PatientID"]);
                         if ((bool)row["IsAmesaAsfalismenos"])
                         {
-                            amount += (decimal)(double)(double)item["KostosPraxis"];
+                            amount += (decimal)(double)item["KostosPraxis"];
                         }
                     }
                 }
@@ -1389,7 +1389,7 @@ namespace CardioData.WinForms.Tameia
                             DataRow row = this.ds.Tables["patients"].Rows.Find((int)item["PatientID"]);
                             if (!(bool)row["IsAmesaAsfalismenos"])
                             {
-                                amount += (decimal)(double)(double)item["KostosPraxis"];
+                                amount += (decimal)(double)item["KostosPraxis"];
                             }
                         }
                     }
@@ -1404,7 +1404,7 @@ namespace CardioData.WinForms.Tameia
                         DataRow row = this.ds.Tables["patients"].Rows.Find((int)item["PatientID"]);
                         if (!(bool)row["IsAmesaAsfalismenos"])
                         {
-                            amount += (decimal)(double)(double)item["KostosPraxis"];
+                            amount += (decimal)(double)item["KostosPraxis"];
                         }
                     }
                 }
@@ -1433,7 +1433,7 @@ namespace CardioData.WinForms.Tameia
                             DataRow row = this.ds.Tables["patients"].Rows.Find((int)item["PatientID"]);
                             if (!(bool)row["IsAmesaAsfalismenos"])
                             {
-                                amount += (decimal)(double)(double)item["KostosPraxis"];
+                                amount += (decimal)(double)item["KostosPraxis"];
                             }
                         }
                     }
@@ -1448,7 +1448,7 @@ namespace CardioData.WinForms.Tameia
                         DataRow row = this.ds.Tables["patients"].Rows.Find((int)item["PatientID"]);
                         if (!(bool)row["IsAmesaAsfalismenos"])
                         {
-                            amount += (decimal)(double)(double)item["KostosPraxis"];
+                            amount += (decimal)(double)item["KostosPraxis"];
                         }
                     }
                 }

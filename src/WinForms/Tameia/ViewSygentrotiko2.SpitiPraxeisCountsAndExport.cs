@@ -334,7 +334,7 @@ namespace CardioData.WinForms.Tameia
 				// The cost column holds a double, and the cast to decimal keeps at most 15
 				// significant digits. For example, 45.5 becomes 45.5M, and three such rows total
 				// 136.5M. Summing in decimal adds no further rounding across rows.
-				total +=(decimal)(double)(double)drExetasi["KostosExetasis"];
+				total +=(decimal)(double)drExetasi["KostosExetasis"];
 			}
 			if(epistrofesAreSelected==true)
 			{
@@ -354,7 +354,7 @@ namespace CardioData.WinForms.Tameia
 					}
 					// Returned claims add their full cost here too, not a negative amount.
 					// Including returns can only raise the total.
-					total +=(decimal)(double)(double)drExetasi["KostosExetasis"];
+					total +=(decimal)(double)drExetasi["KostosExetasis"];
 				}
 			}
 			return total;
@@ -390,7 +390,7 @@ namespace CardioData.WinForms.Tameia
 				{
 					continue;
 				}
-				total +=(decimal)(double)(double)drExetasi["KostosExetasis"];
+				total +=(decimal)(double)drExetasi["KostosExetasis"];
 			}
 			if(epistrofesAreSelected==true)
 			{
@@ -408,7 +408,7 @@ namespace CardioData.WinForms.Tameia
 					{
 						continue;
 					}
-					total +=(decimal)(double)(double)drExetasi["KostosExetasis"];
+					total +=(decimal)(double)drExetasi["KostosExetasis"];
 				}
 			}
 			return total;
@@ -445,7 +445,7 @@ namespace CardioData.WinForms.Tameia
 				{
 					continue;
 				}
-				total +=(decimal)(double)(double)drExetasi["KostosExetasis"];
+				total +=(decimal)(double)drExetasi["KostosExetasis"];
 			}
 			if(epistrofesAreSelected==true)
 			{
@@ -463,7 +463,7 @@ namespace CardioData.WinForms.Tameia
 					{
 						continue;
 					}
-					total +=(decimal)(double)(double)drExetasi["KostosExetasis"];
+					total +=(decimal)(double)drExetasi["KostosExetasis"];
 				}
 			}
 			return total;
@@ -500,7 +500,7 @@ namespace CardioData.WinForms.Tameia
 				{
 					continue;
 				}
-				total +=(decimal)(double)(double)drExetasi["KostosExetasis"];
+				total +=(decimal)(double)drExetasi["KostosExetasis"];
 			}
 			if(epistrofesAreSelected==true)
 			{
@@ -518,7 +518,7 @@ namespace CardioData.WinForms.Tameia
 					{
 						continue;
 					}
-					total +=(decimal)(double)(double)drExetasi["KostosExetasis"];
+					total +=(decimal)(double)drExetasi["KostosExetasis"];
 				}
 			}
 			return total;
@@ -555,7 +555,7 @@ namespace CardioData.WinForms.Tameia
 				{
 					continue;
 				}
-				total +=(decimal)(double)(double)drExetasi["KostosExetasis"];
+				total +=(decimal)(double)drExetasi["KostosExetasis"];
 			}
 			if(epistrofesAreSelected==true)
 			{
@@ -573,7 +573,7 @@ namespace CardioData.WinForms.Tameia
 					{
 						continue;
 					}
-					total +=(decimal)(double)(double)drExetasi["KostosExetasis"];
+					total +=(decimal)(double)drExetasi["KostosExetasis"];
 				}
 			}
 			return total;
@@ -609,7 +609,7 @@ namespace CardioData.WinForms.Tameia
 				{
 					continue;
 				}
-				total +=(decimal)(double)(double)drExetasi["KostosExetasis"];
+				total +=(decimal)(double)drExetasi["KostosExetasis"];
 			}
 			if(epistrofesAreSelected==true)
 			{
@@ -627,7 +627,7 @@ namespace CardioData.WinForms.Tameia
 					{
 						continue;
 					}
-					total +=(decimal)(double)(double)drExetasi["KostosExetasis"];
+					total +=(decimal)(double)drExetasi["KostosExetasis"];
 				}
 			}
 			return total;
@@ -900,7 +900,7 @@ namespace CardioData.WinForms.Tameia
 				{
 					continue;
 				}
-				total += (decimal)(double)(double)drPraxi["KostosPraxis"];
+				total += (decimal)(double)drPraxi["KostosPraxis"];
 			}
 			if(epistrofesAreSelected==true)
 			{
@@ -919,7 +919,7 @@ namespace CardioData.WinForms.Tameia
 					{
 						continue;
 					}
-					total += (decimal)(double)(double)drPraxi["KostosPraxis"];
+					total += (decimal)(double)drPraxi["KostosPraxis"];
 				}
 			}
 			return total;
@@ -956,7 +956,7 @@ namespace CardioData.WinForms.Tameia
 				{
 					continue;
 				}
-				total += (decimal)(double)(double)drPraxi["KostosPraxis"];
+				total += (decimal)(double)drPraxi["KostosPraxis"];
 			}
 			if(epistrofesAreSelected==true)
 			{
@@ -975,7 +975,7 @@ namespace CardioData.WinForms.Tameia
 					{
 						continue;
 					}
-					total += (decimal)(double)(double)drPraxi["KostosPraxis"];
+					total += (decimal)(double)drPraxi["KostosPraxis"];
 				}
 			}
 			return total;
@@ -1013,7 +1013,7 @@ namespace CardioData.WinForms.Tameia
 				{
 					continue;
 				}
-				total += (decimal)(double)(double)drPraxi["KostosPraxis"];
+				total += (decimal)(double)drPraxi["KostosPraxis"];
 			}
 			if(epistrofesAreSelected==true)
 			{
@@ -1032,7 +1032,7 @@ namespace CardioData.WinForms.Tameia
 					{
 						continue;
 					}
-					total += (decimal)(double)(double)drPraxi["KostosPraxis"];
+					total += (decimal)(double)drPraxi["KostosPraxis"];
 				}
 			}
 			return total;
@@ -1070,7 +1070,7 @@ namespace CardioData.WinForms.Tameia
 				{
 					continue;
 				}
-				total += (decimal)(double)(double)drPraxi["KostosPraxis"];
+				total += (decimal)(double)drPraxi["KostosPraxis"];
 			}
 			if(epistrofesAreSelected==true)
 			{
@@ -1089,7 +1089,7 @@ namespace CardioData.WinForms.Tameia
 					{
 						continue;
 					}
-					total += (decimal)(double)(double)drPraxi["KostosPraxis"];
+					total += (decimal)(double)drPraxi["KostosPraxis"];
 				}
 			}
 			return total;
