@@ -3035,7 +3035,7 @@ namespace CardioData.WinForms.DataBaseManagment
 					drl[ "Syxnotita" ] = "";
 					drl[ "AgogiDate" ] = dr[ "PrwtiLipsiDate" ];
 					drl[ "Remarks" ] = "";
-					drl[ "AgogiIsRunning" ] = 1;
+					drl[ "AgogiIsRunning" ] = (int)Program.AGOGI_IS_RUNNING.IS_RUNNING;
 					dsDestinationAgoges.Tables[ Program.FarmakeutikesAgogesTable_Name ].Rows.Add( drl );
 
 					this.Invoke( (MethodInvoker) delegate
