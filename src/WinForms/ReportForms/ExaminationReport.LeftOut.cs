@@ -1,6 +1,7 @@
 // Left out of the build (see the Compile Remove list in CardioData.csproj): these members
-// repeat members of ExaminationReport that stand in the built parts (.cs, .Designer.cs, .3-.5,
-// TalmeTor) or call names that exist nowhere in the project (configDb, utilities,
+// repeat members of ExaminationReport that stand in the built parts (ExaminationReport.cs,
+// .Designer.cs, .Load.cs, .PrintSettings.cs, .CreateReport.cs, .CreatePDFReport.cs,
+// .ExportPrintAndTrees.cs) or call names that exist nowhere in the project (configDb, utilities,
 // SystemMessages, prepareShowPreview, findMaxColumnsPerPage, findRowsPerPage).
 using System;
 using System.Collections.Generic;
