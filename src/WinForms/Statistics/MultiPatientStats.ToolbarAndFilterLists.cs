@@ -272,14 +272,14 @@ namespace CardioData.WinForms.Statistics
                 foreach (DataRow drCat in this.dsFilters.Tables["categories"].Rows)
                 {
                     farmaka.Clear();
-                    int schedString = (int)drCat["ID"];
+                    int categoryID = (int)drCat["ID"];
                     foreach (DataRow drFar in this.dsFilters.Tables["farmaka"].Rows)
                     {
                         int catID = (int)drFar["CategoryID"];
                         // A medicine listed more than once under the same category gets a single
                         // node. The list is cleared for each category, so duplicates across
                         // categories are kept.
-                        if ((catID == schedString) && !(farmaka.Contains((string)drFar["Name"])))
+                        if ((catID == categoryID) && !(farmaka.Contains((string)drFar["Name"])))
                         {
                             farmaka.Add((string)drFar["Name"]);
                         }
