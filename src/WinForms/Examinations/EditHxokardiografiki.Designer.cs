@@ -90,7 +90,7 @@ namespace CardioData.WinForms.Examinations
             System.Data.DataRow row1;
             foreach (System.Data.DataRow row in ds.Tables["defaultFields"].Rows)
             {
-                if ((int)row["FieldCategory"] == 0)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.MMODE2)
                 {
                     row1 = excelTable.NewRow();
                     row1[0] = true;
@@ -110,7 +110,7 @@ namespace CardioData.WinForms.Examinations
             System.Data.DataRow row2;
             foreach (System.Data.DataRow row in ds.Tables["extraFields"].Rows)
             {
-                if ((int)row["FieldCategory"] == 0)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.MMODE2)
                 {
                     row2 = excelTable.NewRow();
                     row2[0] = false;
@@ -162,7 +162,7 @@ namespace CardioData.WinForms.Examinations
             System.Data.DataRow row1;
             foreach (System.Data.DataRow row in ds.Tables["defaultFields"].Rows)
             {
-                if ((int)row["FieldCategory"] == 1)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.ANEPARKEIES)
                 {
                     row1 = excelTable.NewRow();
                     row1[0] = true;
@@ -182,7 +182,7 @@ namespace CardioData.WinForms.Examinations
             System.Data.DataRow row2;
             foreach (System.Data.DataRow row in ds.Tables["extraFields"].Rows)
             {
-                if ((int)row["FieldCategory"] == 1)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.ANEPARKEIES)
                 {
                     row2 = excelTable.NewRow();
                     row2[0] = false;
@@ -234,7 +234,7 @@ namespace CardioData.WinForms.Examinations
             System.Data.DataRow row1;
             foreach (System.Data.DataRow row in ds.Tables["defaultFields"].Rows)
             {
-                if ((int)row["FieldCategory"] == 2)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.DEXIA_KOILIA)
                 {
                     row1 = excelTable.NewRow();
                     row1[0] = true;
@@ -254,7 +254,7 @@ namespace CardioData.WinForms.Examinations
             System.Data.DataRow row2;
             foreach (System.Data.DataRow row in ds.Tables["extraFields"].Rows)
             {
-                if ((int)row["FieldCategory"] == 2)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.DEXIA_KOILIA)
                 {
                     row2 = excelTable.NewRow();
                     row2[0] = false;
@@ -306,7 +306,7 @@ namespace CardioData.WinForms.Examinations
             System.Data.DataRow row1;
             foreach (System.Data.DataRow row in ds.Tables["defaultFields"].Rows)
             {
-                if ((int)row["FieldCategory"] == 3)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.AORTH)
                 {
                     row1 = excelTable.NewRow();
                     row1[0] = true;
@@ -326,7 +326,7 @@ namespace CardioData.WinForms.Examinations
             System.Data.DataRow row2;
             foreach (System.Data.DataRow row in ds.Tables["extraFields"].Rows)
             {
-                if ((int)row["FieldCategory"] == 3)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.AORTH)
                 {
                     row2 = excelTable.NewRow();
                     row2[0] = false;
@@ -378,7 +378,7 @@ namespace CardioData.WinForms.Examinations
             System.Data.DataRow row1;
             foreach (System.Data.DataRow row in ds.Tables["defaultFields"].Rows)
             {
-                if ((int)row["FieldCategory"] == 4)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.MITROEIDIS)
                 {
                     row1 = excelTable.NewRow();
                     row1[0] = true;
@@ -398,7 +398,7 @@ namespace CardioData.WinForms.Examinations
             System.Data.DataRow row2;
             foreach (System.Data.DataRow row in ds.Tables["extraFields"].Rows)
             {
-                if ((int)row["FieldCategory"] == 4)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.MITROEIDIS)
                 {
                     row2 = excelTable.NewRow();
                     row2[0] = false;
@@ -450,7 +450,7 @@ namespace CardioData.WinForms.Examinations
             System.Data.DataRow row1;
             foreach (System.Data.DataRow row in ds.Tables["defaultFields"].Rows)
             {
-                if ((int)row["FieldCategory"] == 5)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.OLIKH_METATOPISH)
                 {
                     row1 = excelTable.NewRow();
                     row1[0] = true;
@@ -470,7 +470,7 @@ namespace CardioData.WinForms.Examinations
             System.Data.DataRow row2;
             foreach (System.Data.DataRow row in ds.Tables["extraFields"].Rows)
             {
-                if ((int)row["FieldCategory"] == 5)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.OLIKH_METATOPISH)
                 {
                     row2 = excelTable.NewRow();
                     row2[0] = false;
@@ -522,7 +522,7 @@ namespace CardioData.WinForms.Examinations
             System.Data.DataRow row1;
             foreach (System.Data.DataRow row in ds.Tables["defaultFields"].Rows)
             {
-                if ((int)row["FieldCategory"] == 6)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.METATOPISH_KYMATOS_A)
                 {
                     row1 = excelTable.NewRow();
                     row1[0] = true;
@@ -542,7 +542,7 @@ namespace CardioData.WinForms.Examinations
             System.Data.DataRow row2;
             foreach (System.Data.DataRow row in ds.Tables["extraFields"].Rows)
             {
-                if ((int)row["FieldCategory"] == 6)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.METATOPISH_KYMATOS_A)
                 {
                     row2 = excelTable.NewRow();
                     row2[0] = false;
@@ -594,7 +594,7 @@ namespace CardioData.WinForms.Examinations
             System.Data.DataRow row1;
             foreach (System.Data.DataRow row in ds.Tables["defaultFields"].Rows)
             {
-                if ((int)row["FieldCategory"] == 7)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.PNEYMONIKES_FLEVES)
                 {
                     row1 = excelTable.NewRow();
                     row1[0] = true;
@@ -614,7 +614,7 @@ namespace CardioData.WinForms.Examinations
             System.Data.DataRow row2;
             foreach (System.Data.DataRow row in ds.Tables["extraFields"].Rows)
             {
-                if ((int)row["FieldCategory"] == 7)
+                if ((int)row["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.PNEYMONIKES_FLEVES)
                 {
                     row2 = excelTable.NewRow();
                     row2[0] = false;

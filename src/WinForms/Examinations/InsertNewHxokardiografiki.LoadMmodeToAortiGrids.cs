@@ -219,7 +219,7 @@ namespace CardioData.WinForms.Examinations
                 // The explicit casts assume non-null values of these exact types. A DBNull in
                 // FieldCategory, FieldName, FieldClientName, FisiologikiTimi, ShowField or
                 // ArxikiTimi throws an InvalidCastException.
-                if ((int)mydrow["FieldCategory"] == 0)
+                if ((int)mydrow["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.MMODE2)
                 {
                     DataRow dr = dt.NewRow();
                     dr[0] = true;
@@ -247,7 +247,7 @@ namespace CardioData.WinForms.Examinations
 
             foreach (DataRow mydrow in ds.Tables["extraFields"].Rows)
             {
-                if ((int)mydrow["FieldCategory"] == 0)
+                if ((int)mydrow["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.MMODE2)
                 {
                     DataRow dr = dt.NewRow();
                     dr[0] = false;
@@ -311,7 +311,7 @@ namespace CardioData.WinForms.Examinations
             dt.Columns.Add(new DataColumn("Χρώμα", typeof(int)));
             foreach (DataRow mydrow in ds.Tables["defaultFields"].Rows)
             {
-                if ((int)mydrow["FieldCategory"] == 1)
+                if ((int)mydrow["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.ANEPARKEIES)
                 {
                     DataRow dr = dt.NewRow();
                     dr[0] = true;
@@ -332,7 +332,7 @@ namespace CardioData.WinForms.Examinations
 
             foreach (DataRow mydrow in ds.Tables["extraFields"].Rows)
             {
-                if ((int)mydrow["FieldCategory"] == 1)
+                if ((int)mydrow["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.ANEPARKEIES)
                 {
                     DataRow dr = dt.NewRow();
                     dr[0] = false;
@@ -386,7 +386,7 @@ namespace CardioData.WinForms.Examinations
             dt.Columns.Add(new DataColumn("Χρώμα", typeof(int)));
             foreach (DataRow mydrow in ds.Tables["defaultFields"].Rows)
             {
-                if ((int)mydrow["FieldCategory"] == 2)
+                if ((int)mydrow["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.DEXIA_KOILIA)
                 {
                     DataRow dr = dt.NewRow();
                     dr[0] = true;
@@ -407,7 +407,7 @@ namespace CardioData.WinForms.Examinations
 
             foreach (DataRow mydrow in ds.Tables["extraFields"].Rows)
             {
-                if ((int)mydrow["FieldCategory"] == 2)
+                if ((int)mydrow["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.DEXIA_KOILIA)
                 {
                     DataRow dr = dt.NewRow();
                     dr[0] = false;
@@ -463,7 +463,7 @@ namespace CardioData.WinForms.Examinations
             {
                 // The category number is the only link between a field and its grid. A field whose
                 // category matches no loader never appears on this form.
-                if ((int)mydrow["FieldCategory"] == 3)
+                if ((int)mydrow["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.AORTH)
                 {
                     DataRow dr = dt.NewRow();
                     dr[0] = true;
@@ -484,7 +484,7 @@ namespace CardioData.WinForms.Examinations
 
             foreach (DataRow mydrow in ds.Tables["extraFields"].Rows)
             {
-                if ((int)mydrow["FieldCategory"] == 3)
+                if ((int)mydrow["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.AORTH)
                 {
                     DataRow dr = dt.NewRow();
                     dr[0] = false;

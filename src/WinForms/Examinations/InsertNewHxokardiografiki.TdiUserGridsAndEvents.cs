@@ -24,7 +24,7 @@ namespace CardioData.WinForms.Examinations
             {
                 // Only category 13 rows go into this grid. A default field is identified by its
                 // FieldName string, held in the ID column, and is marked with Type true.
-                if ((int)dr["FieldCategory"] == 13)
+                if ((int)dr["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PROSTHIOY_LV)
                 {
                     DataRow row = dt.NewRow();
                     // Type true marks a row built from defaultFields; extra-field rows set it to
@@ -68,7 +68,7 @@ namespace CardioData.WinForms.Examinations
             // rows, the extra rows get indexes 3 and 4.
             foreach (DataRow dr in ds.Tables["extraFields"].Rows)
             {
-                if ((int)dr["FieldCategory"] == 13)
+                if ((int)dr["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PROSTHIOY_LV)
                 {
                     DataRow row = dt.NewRow();
                     row[0] = false;
@@ -141,7 +141,7 @@ namespace CardioData.WinForms.Examinations
 
             foreach (DataRow dr in ds.Tables["defaultFields"].Rows)
             {
-                if ((int)dr["FieldCategory"] == 14)
+                if ((int)dr["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_OPISTHIOY_LV)
                 {
                     DataRow row = dt.NewRow();
                     row[0] = true;
@@ -165,7 +165,7 @@ namespace CardioData.WinForms.Examinations
 
             foreach (DataRow dr in ds.Tables["extraFields"].Rows)
             {
-                if ((int)dr["FieldCategory"] == 14)
+                if ((int)dr["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_OPISTHIOY_LV)
                 {
                     DataRow row = dt.NewRow();
                     row[0] = false;
@@ -221,7 +221,7 @@ namespace CardioData.WinForms.Examinations
 
             foreach (DataRow dr in ds.Tables["defaultFields"].Rows)
             {
-                if ((int)dr["FieldCategory"] == 15)
+                if ((int)dr["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.AR_KOLPOS)
                 {
                     DataRow row = dt.NewRow();
                     row[0] = true;
@@ -245,7 +245,7 @@ namespace CardioData.WinForms.Examinations
 
             foreach (DataRow dr in ds.Tables["extraFields"].Rows)
             {
-                if ((int)dr["FieldCategory"] == 15)
+                if ((int)dr["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.AR_KOLPOS)
                 {
                     DataRow row = dt.NewRow();
                     row[0] = false;
@@ -302,7 +302,7 @@ namespace CardioData.WinForms.Examinations
 
             foreach (DataRow dr in ds.Tables["extraFields"].Rows)
             {
-                if ((int)dr["FieldCategory"] == 16)
+                if ((int)dr["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.OTHER)
                 {
                     DataRow row = dt.NewRow();
                     row[0] = false;
@@ -359,7 +359,7 @@ namespace CardioData.WinForms.Examinations
 
             foreach (DataRow dr in ds.Tables["extraFields"].Rows)
             {
-                if ((int)dr["FieldCategory"] == 18)
+                if ((int)dr["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.USER1)
                 {
                     DataRow row = dt.NewRow();
                     row[0] = false;
@@ -412,7 +412,7 @@ namespace CardioData.WinForms.Examinations
 
             foreach (DataRow dr in ds.Tables["extraFields"].Rows)
             {
-                if ((int)dr["FieldCategory"] == 19)
+                if ((int)dr["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.USER2)
                 {
                     DataRow row = dt.NewRow();
                     row[0] = false;
@@ -465,7 +465,7 @@ namespace CardioData.WinForms.Examinations
 
             foreach (DataRow dr in ds.Tables["extraFields"].Rows)
             {
-                if ((int)dr["FieldCategory"] == 20)
+                if ((int)dr["FieldCategory"] == (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.USER3)
                 {
                     DataRow row = dt.NewRow();
                     row[0] = false;
