@@ -169,19 +169,19 @@ namespace CardioData.WinForms.Examinations
                 {
                     // Only rows whose EntryType equals this value are loaded, ordered by
                     // EntryName, so nodes appear in that order.
-                    oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType="+10.ToString()+" order by EntryName", Program.oleConn);
+                    oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType="+((int)Program.TYPE_OF_ENTRY_LISTS.AITIES_PROSELEUSIS).ToString()+" order by EntryName", Program.oleConn);
                     olecb = new System.Data.OleDb.OleDbCommandBuilder(oleda);
                     oleda.Fill(ds, "EntryLists");
                 }
                 else if (!Program.ApplicationIsOnCESQL)
                 {
-                    sqlda = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + 10.ToString() + " order by EntryName", Program.sqlConn);
+                    sqlda = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.AITIES_PROSELEUSIS).ToString() + " order by EntryName", Program.sqlConn);
                     sqlcb = new System.Data.SqlClient.SqlCommandBuilder(sqlda);
                     sqlda.Fill(ds, "EntryLists");
                 }
                 else
                 {
-                    sqlCeda = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + 10.ToString() + " order by EntryName", Program.sqlCeConn);
+                    sqlCeda = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.AITIES_PROSELEUSIS).ToString() + " order by EntryName", Program.sqlCeConn);
                     sqlCecb = new System.Data.SqlServerCe.SqlCeCommandBuilder(sqlCeda);
                     sqlCeda.Fill(ds, "EntryLists");
                 }
@@ -391,19 +391,19 @@ namespace CardioData.WinForms.Examinations
 
                 if (!Program.ApplicationIsOnSQL)
                 {
-                    oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + 11.ToString() + " order by EntryName", Program.oleConn);
+                    oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.GENIKH_EMFANISH).ToString() + " order by EntryName", Program.oleConn);
                     olecb = new System.Data.OleDb.OleDbCommandBuilder(oleda);
                     oleda.Fill(ds, "EntryLists");
                 }
                 else if (!Program.ApplicationIsOnCESQL)
                 {
-                    sqlda = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + 11.ToString() + " order by EntryName", Program.sqlConn);
+                    sqlda = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.GENIKH_EMFANISH).ToString() + " order by EntryName", Program.sqlConn);
                     sqlcb = new System.Data.SqlClient.SqlCommandBuilder(sqlda);
                     sqlda.Fill(ds, "EntryLists");
                 }
                 else
                 {
-                    sqlCeda = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + 11.ToString() + " order by EntryName", Program.sqlCeConn);
+                    sqlCeda = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.GENIKH_EMFANISH).ToString() + " order by EntryName", Program.sqlCeConn);
                     sqlCecb = new System.Data.SqlServerCe.SqlCeCommandBuilder(sqlCeda);
                     sqlCeda.Fill(ds, "EntryLists");
                 }
@@ -450,19 +450,19 @@ namespace CardioData.WinForms.Examinations
 
                 if (!Program.ApplicationIsOnSQL)
                 {
-                    oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + 15.ToString() + " order by EntryName", Program.oleConn);
+                    oleda = new System.Data.OleDb.OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.POIOTHTA_ARTHRIAKOY_SFIGMOY).ToString() + " order by EntryName", Program.oleConn);
                     olecb = new System.Data.OleDb.OleDbCommandBuilder(oleda);
                     oleda.Fill(ds, "EntryLists");
                 }
                 else if (!Program.ApplicationIsOnCESQL)
                 {
-                    sqlda = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + 15.ToString() + " order by EntryName", Program.sqlConn);
+                    sqlda = new System.Data.SqlClient.SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.POIOTHTA_ARTHRIAKOY_SFIGMOY).ToString() + " order by EntryName", Program.sqlConn);
                     sqlcb = new System.Data.SqlClient.SqlCommandBuilder(sqlda);
                     sqlda.Fill(ds, "EntryLists");
                 }
                 else
                 {
-                    sqlCeda = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + 15.ToString() + " order by EntryName", Program.sqlCeConn);
+                    sqlCeda = new System.Data.SqlServerCe.SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.POIOTHTA_ARTHRIAKOY_SFIGMOY).ToString() + " order by EntryName", Program.sqlCeConn);
                     sqlCecb = new System.Data.SqlServerCe.SqlCeCommandBuilder(sqlCeda);
                     sqlCeda.Fill(ds, "EntryLists");
                 }

@@ -494,20 +494,20 @@ namespace CardioData.WinForms.Examinations
                 {
                     // EntryType 12 picks this list's rows. Ordering by EntryName sets the order of
                     // the nodes in the tree.
-                    this.oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + "12" + " order by EntryName", Program.oleConn);
+                    this.oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.DERMA_KAI_BLENNOGONOI).ToString() + " order by EntryName", Program.oleConn);
                     this.olecb = new OleDbCommandBuilder(oleda);
                     // The table name "EntryLists" must match the lookup in the loop below.
                     oleda.Fill(ds, "EntryLists");
                 }
                 else if (!Program.ApplicationIsOnCESQL)
                 {
-                    this.sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + "12" + " order by EntryName", Program.sqlConn);
+                    this.sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.DERMA_KAI_BLENNOGONOI).ToString() + " order by EntryName", Program.sqlConn);
                     this.sqlcb = new SqlCommandBuilder(sqlda);
                     sqlda.Fill(ds, "EntryLists");
                 }
                 else
                 {
-                    this.sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + "12" + " order by EntryName", Program.sqlCeConn);
+                    this.sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.DERMA_KAI_BLENNOGONOI).ToString() + " order by EntryName", Program.sqlCeConn);
                     this.sqlCecb = new SqlCeCommandBuilder(sqlCeda);
                     sqlCeda.Fill(ds, "EntryLists");
                 }
@@ -579,19 +579,19 @@ namespace CardioData.WinForms.Examinations
                 {
                     // Only the EntryType value differs from the other drop-downs. All three
                     // provider branches must use the same value.
-                    this.oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + "13" + " order by EntryName", Program.oleConn);
+                    this.oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.AKRA).ToString() + " order by EntryName", Program.oleConn);
                     this.olecb = new OleDbCommandBuilder(oleda);
                     oleda.Fill(ds, "EntryLists");
                 }
                 else if (!Program.ApplicationIsOnCESQL)
                 {
-                    this.sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + "13" + " order by EntryName", Program.sqlConn);
+                    this.sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.AKRA).ToString() + " order by EntryName", Program.sqlConn);
                     this.sqlcb = new SqlCommandBuilder(sqlda);
                     sqlda.Fill(ds, "EntryLists");
                 }
                 else
                 {
-                    this.sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + "13" + " order by EntryName", Program.sqlCeConn);
+                    this.sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.AKRA).ToString() + " order by EntryName", Program.sqlCeConn);
                     this.sqlCecb = new SqlCeCommandBuilder(sqlCeda);
                     sqlCeda.Fill(ds, "EntryLists");
                 }
@@ -651,19 +651,19 @@ namespace CardioData.WinForms.Examinations
                 if (!Program.ApplicationIsOnSQL)
                 {
                     // All three provider branches must use the same EntryType.
-                    this.oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + "14" + " order by EntryName", Program.oleConn);
+                    this.oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.OIDHMA).ToString() + " order by EntryName", Program.oleConn);
                     this.olecb = new OleDbCommandBuilder(oleda);
                     oleda.Fill(ds, "EntryLists");
                 }
                 else if (!Program.ApplicationIsOnCESQL)
                 {
-                    this.sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + "14" + " order by EntryName", Program.sqlConn);
+                    this.sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.OIDHMA).ToString() + " order by EntryName", Program.sqlConn);
                     this.sqlcb = new SqlCommandBuilder(sqlda);
                     sqlda.Fill(ds, "EntryLists");
                 }
                 else
                 {
-                    this.sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + "14" + " order by EntryName", Program.sqlCeConn);
+                    this.sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.OIDHMA).ToString() + " order by EntryName", Program.sqlCeConn);
                     this.sqlCecb = new SqlCeCommandBuilder(sqlCeda);
                     sqlCeda.Fill(ds, "EntryLists");
                 }
@@ -774,19 +774,19 @@ namespace CardioData.WinForms.Examinations
                 if (!Program.ApplicationIsOnSQL)
                 {
                     // All three provider branches must use the same EntryType.
-                    this.oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + "16" + " order by EntryName", Program.oleConn);
+                    this.oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.DYSPNOIA).ToString() + " order by EntryName", Program.oleConn);
                     this.olecb = new OleDbCommandBuilder(oleda);
                     oleda.Fill(ds, "EntryLists");
                 }
                 else if (!Program.ApplicationIsOnCESQL)
                 {
-                    this.sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + "16" + " order by EntryName", Program.sqlConn);
+                    this.sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.DYSPNOIA).ToString() + " order by EntryName", Program.sqlConn);
                     this.sqlcb = new SqlCommandBuilder(sqlda);
                     sqlda.Fill(ds, "EntryLists");
                 }
                 else
                 {
-                    this.sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + "16" + " order by EntryName", Program.sqlCeConn);
+                    this.sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.DYSPNOIA).ToString() + " order by EntryName", Program.sqlCeConn);
                     this.sqlCecb = new SqlCeCommandBuilder(sqlCeda);
                     sqlCeda.Fill(ds, "EntryLists");
                 }
