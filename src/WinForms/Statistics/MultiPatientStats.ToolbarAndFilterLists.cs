@@ -335,7 +335,7 @@ namespace CardioData.WinForms.Statistics
             {
                 // Entry rows of one table feed several trees; EntryType selects which tree a row
                 // belongs to.
-                if ((int)drEn["EntryType"] == 8)
+                if ((int)drEn["EntryType"] == (int)Program.TYPE_OF_ENTRY_LISTS.ASFALISTOIKOI_FOREIS)
                 {
                     // Fund rows are keyed by the negated entry ID so they cannot collide with the
                     // positive keys of the fund rows added above; a duplicate key would make
@@ -355,7 +355,7 @@ namespace CardioData.WinForms.Statistics
 
             foreach (DataRow drEn in this.dsFilters.Tables["entries"].Rows)
             {
-                if ((int)drEn["EntryType"] == 23)
+                if ((int)drEn["EntryType"] == (int)Program.TYPE_OF_ENTRY_LISTS.PROFFESSION)
                 {
                     this.utProfessions.Nodes.Add(((int)drEn["ID"]).ToString(), (string)drEn["EntryName"]);
                     this.utProfessions.Nodes[((int)drEn["ID"]).ToString()].CheckedState = System.Windows.Forms.CheckState.Checked;
@@ -369,7 +369,7 @@ namespace CardioData.WinForms.Statistics
 
             foreach (DataRow drEn in this.dsFilters.Tables["entries"].Rows)
             {
-                if ((int)drEn["EntryType"] == 0)
+                if ((int)drEn["EntryType"] == (int)Program.TYPE_OF_ENTRY_LISTS.SMOKER_CATEGORY)
                 {
                     this.utSmokerHow.Nodes.Add(((int)drEn["ID"]).ToString(), (string)drEn["EntryName"]);
                     this.utSmokerHow.Nodes[((int)drEn["ID"]).ToString()].CheckedState = System.Windows.Forms.CheckState.Checked;
@@ -383,7 +383,7 @@ namespace CardioData.WinForms.Statistics
 
             foreach (DataRow drEn in this.dsFilters.Tables["entries"].Rows)
             {
-                if ((int)drEn["EntryType"] == 1)
+                if ((int)drEn["EntryType"] == (int)Program.TYPE_OF_ENTRY_LISTS.PARAGONTES_KINDYNOU)
                 {
                     this.utTyposAlloiParagontes.Nodes.Add(((int)drEn["ID"]).ToString(), (string)drEn["EntryName"]);
                     this.utTyposAlloiParagontes.Nodes[((int)drEn["ID"]).ToString()].CheckedState = System.Windows.Forms.CheckState.Checked;
@@ -397,7 +397,7 @@ namespace CardioData.WinForms.Statistics
 
             foreach (DataRow drEn in this.dsFilters.Tables["entries"].Rows)
             {
-                if ((int)drEn["EntryType"] == 3)
+                if ((int)drEn["EntryType"] == (int)Program.TYPE_OF_ENTRY_LISTS.TYPOS_KARDIAKHS_ANEPARKEIAS)
                 {
                     this.utTyposKardiakeis.Nodes.Add(((int)drEn["ID"]).ToString(), (string)drEn["EntryName"]);
                     this.utTyposKardiakeis.Nodes[((int)drEn["ID"]).ToString()].CheckedState = System.Windows.Forms.CheckState.Checked;
@@ -411,7 +411,7 @@ namespace CardioData.WinForms.Statistics
 
             foreach (DataRow drEn in this.dsFilters.Tables["entries"].Rows)
             {
-                if ((int)drEn["EntryType"] == 4)
+                if ((int)drEn["EntryType"] == (int)Program.TYPE_OF_ENTRY_LISTS.VALVIDOPATHEIES)
                 {
                     this.utEidosValvidopatheias.Nodes.Add(((int)drEn["ID"]).ToString(), (string)drEn["EntryName"]);
                     this.utEidosValvidopatheias.Nodes[((int)drEn["ID"]).ToString()].CheckedState = System.Windows.Forms.CheckState.Checked;
@@ -425,7 +425,7 @@ namespace CardioData.WinForms.Statistics
 
             foreach (DataRow drEn in this.dsFilters.Tables["entries"].Rows)
             {
-                if ((int)drEn["EntryType"] == 5)
+                if ((int)drEn["EntryType"] == (int)Program.TYPE_OF_ENTRY_LISTS.ARITHMIOLOGIKO_ISTORIKO)
                 {
                     this.utEidosArrythmiologikou.Nodes.Add(((int)drEn["ID"]).ToString(), (string)drEn["EntryName"]);
                     this.utEidosArrythmiologikou.Nodes[((int)drEn["ID"]).ToString()].CheckedState = System.Windows.Forms.CheckState.Checked;
@@ -439,7 +439,7 @@ namespace CardioData.WinForms.Statistics
 
             foreach (DataRow drEn in this.dsFilters.Tables["entries"].Rows)
             {
-                if ((int)drEn["EntryType"] == 9)
+                if ((int)drEn["EntryType"] == (int)Program.TYPE_OF_ENTRY_LISTS.ISTORIKO_SYGGENOUS_KARDIOPATHEIAS)
                 {
                     this.utTyposSiggenis.Nodes.Add(((int)drEn["ID"]).ToString(), (string)drEn["EntryName"]);
                     this.utTyposSiggenis.Nodes[((int)drEn["ID"]).ToString()].CheckedState = System.Windows.Forms.CheckState.Checked;

@@ -98,7 +98,7 @@ namespace CardioData.WinForms.Statistics
                 oledaFilters.Fill(dsFilters, "tameia");
                 // Only rows with EntryType 0 are loaded as categories. The number is joined into
                 // the SQL text, so the query is the same across all three providers.
-                oledaFilters = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + 0 + " order by EntryName", Program.oleConn);
+                oledaFilters = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY).ToString() + " order by EntryName", Program.oleConn);
                 oledaFilters.Fill(dsFilters, "categories");
                 oledaFilters = new OleDbDataAdapter("select * from " + Program.FarmakaTable_Name + " order by Name", Program.oleConn);
                 oledaFilters.Fill(dsFilters, "farmaka");
@@ -111,7 +111,7 @@ namespace CardioData.WinForms.Statistics
                 sqldaFilters.Fill(dsFilters, "entries");
                 sqldaFilters = new SqlDataAdapter("select * from " + Program.TameiaTable_Name, Program.sqlConn);
                 sqldaFilters.Fill(dsFilters, "tameia");
-                sqldaFilters = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + 0 + " order by EntryName", Program.sqlConn);
+                sqldaFilters = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY).ToString() + " order by EntryName", Program.sqlConn);
                 sqldaFilters.Fill(dsFilters, "categories");
                 sqldaFilters = new SqlDataAdapter("select * from " + Program.FarmakaTable_Name + " order by Name", Program.sqlConn);
                 sqldaFilters.Fill(dsFilters, "farmaka");
@@ -124,7 +124,7 @@ namespace CardioData.WinForms.Statistics
                 sqlCedaFilters.Fill(dsFilters, "entries");
                 sqlCedaFilters = new SqlCeDataAdapter("select * from " + Program.TameiaTable_Name, Program.sqlCeConn);
                 sqlCedaFilters.Fill(dsFilters, "tameia");
-                sqlCedaFilters = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + 0 + " order by EntryName", Program.sqlCeConn);
+                sqlCedaFilters = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY).ToString() + " order by EntryName", Program.sqlCeConn);
                 sqlCedaFilters.Fill(dsFilters, "categories");
                 sqlCedaFilters = new SqlCeDataAdapter("select * from " + Program.FarmakaTable_Name + " order by Name", Program.sqlCeConn);
                 sqlCedaFilters.Fill(dsFilters, "farmaka");

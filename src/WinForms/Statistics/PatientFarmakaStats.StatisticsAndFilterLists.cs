@@ -430,7 +430,7 @@ namespace CardioData.WinForms.Statistics {
                 utTameia.Nodes.Add(((int)tameioRow["ID"]).ToString(), (string)tameioRow["ArxikaTameiou"]);
             }
             foreach (DataRow EntryRow in dsFilters.Tables["entries"].Rows) {
-                if ((int)EntryRow["EntryType"] == 8) {
+                if ((int)EntryRow["EntryType"] == (int)Program.TYPE_OF_ENTRY_LISTS.ASFALISTOIKOI_FOREIS) {
                     utTameia.Nodes.Add((-(int)EntryRow["ID"]).ToString(), (string)EntryRow["EntryName"]);
                     // Entry nodes start checked, so by default every entry passes the filter,
                     // while fund nodes keep the tree's default state.
@@ -447,7 +447,7 @@ namespace CardioData.WinForms.Statistics {
         private void LoadProfessions() {
               utProfessions.Nodes.Clear();
               foreach (DataRow EntryRow in dsFilters.Tables["entries"].Rows) {
-                  if ((int)EntryRow["EntryType"] == 23) {
+                  if ((int)EntryRow["EntryType"] == (int)Program.TYPE_OF_ENTRY_LISTS.PROFFESSION) {
                       utProfessions.Nodes.Add(((int)EntryRow["ID"]).ToString(), (string)EntryRow["EntryName"]);
                       utProfessions.Nodes[((int)EntryRow["ID"]).ToString()].CheckedState = CheckState.Checked;
                   }
@@ -457,7 +457,7 @@ namespace CardioData.WinForms.Statistics {
           private void LoadSmokerHow() {
               utSmokerHow.Nodes.Clear();
               foreach (DataRow EntryRow in dsFilters.Tables["entries"].Rows) {
-                  if ((int)EntryRow["EntryType"] == 0) {
+                  if ((int)EntryRow["EntryType"] == (int)Program.TYPE_OF_ENTRY_LISTS.SMOKER_CATEGORY) {
                       utSmokerHow.Nodes.Add(((int)EntryRow["ID"]).ToString(), (string)EntryRow["EntryName"]);
                       utSmokerHow.Nodes[((int)EntryRow["ID"]).ToString()].CheckedState = CheckState.Checked;
                   }
@@ -467,7 +467,7 @@ namespace CardioData.WinForms.Statistics {
           private void LoadAlloiParagontesKindynou() {
               utTyposAlloiParagontes.Nodes.Clear();
               foreach (DataRow EntryRow in dsFilters.Tables["entries"].Rows) {
-                  if ((int)EntryRow["EntryType"] == 1) {
+                  if ((int)EntryRow["EntryType"] == (int)Program.TYPE_OF_ENTRY_LISTS.PARAGONTES_KINDYNOU) {
                       utTyposAlloiParagontes.Nodes.Add(((int)EntryRow["ID"]).ToString(), (string)EntryRow["EntryName"]);
                       utTyposAlloiParagontes.Nodes[((int)EntryRow["ID"]).ToString()].CheckedState = CheckState.Checked;
                   }
@@ -477,7 +477,7 @@ namespace CardioData.WinForms.Statistics {
           private void LoadKardiakiesAneparkeies() {
               utTyposKardiakeis.Nodes.Clear();
               foreach (DataRow EntryRow in dsFilters.Tables["entries"].Rows) {
-                  if ((int)EntryRow["EntryType"] == 3) {
+                  if ((int)EntryRow["EntryType"] == (int)Program.TYPE_OF_ENTRY_LISTS.TYPOS_KARDIAKHS_ANEPARKEIAS) {
                       utTyposKardiakeis.Nodes.Add(((int)EntryRow["ID"]).ToString(), (string)EntryRow["EntryName"]);
                       utTyposKardiakeis.Nodes[((int)EntryRow["ID"]).ToString()].CheckedState = CheckState.Checked;
                   }
@@ -487,7 +487,7 @@ namespace CardioData.WinForms.Statistics {
           private void LoadValvidopatheies() {
               utEidosValvidopatheias.Nodes.Clear();
               foreach (DataRow EntryRow in dsFilters.Tables["entries"].Rows) {
-                  if ((int)EntryRow["EntryType"] == 4) {
+                  if ((int)EntryRow["EntryType"] == (int)Program.TYPE_OF_ENTRY_LISTS.VALVIDOPATHEIES) {
                       utEidosValvidopatheias.Nodes.Add(((int)EntryRow["ID"]).ToString(), (string)EntryRow["EntryName"]);
                       utEidosValvidopatheias.Nodes[((int)EntryRow["ID"]).ToString()].CheckedState = CheckState.Checked;
                   }
@@ -497,7 +497,7 @@ namespace CardioData.WinForms.Statistics {
           private void LoadArrythmiologikoIstoriko() {
               utEidosArrythmiologikou.Nodes.Clear();
               foreach (DataRow EntryRow in dsFilters.Tables["entries"].Rows) {
-                  if ((int)EntryRow["EntryType"] == 5) {
+                  if ((int)EntryRow["EntryType"] == (int)Program.TYPE_OF_ENTRY_LISTS.ARITHMIOLOGIKO_ISTORIKO) {
                       utEidosArrythmiologikou.Nodes.Add(((int)EntryRow["ID"]).ToString(), (string)EntryRow["EntryName"]);
                       utEidosArrythmiologikou.Nodes[((int)EntryRow["ID"]).ToString()].CheckedState = CheckState.Checked;
                   }
@@ -507,7 +507,7 @@ namespace CardioData.WinForms.Statistics {
           private void LoadSiggenisKardiopatheies() {
               utTyposSiggenis.Nodes.Clear();
               foreach (DataRow EntryRow in dsFilters.Tables["entries"].Rows) {
-                  if ((int)EntryRow["EntryType"] == 9) {
+                  if ((int)EntryRow["EntryType"] == (int)Program.TYPE_OF_ENTRY_LISTS.ISTORIKO_SYGGENOUS_KARDIOPATHEIAS) {
                       utTyposSiggenis.Nodes.Add(((int)EntryRow["ID"]).ToString(), (string)EntryRow["EntryName"]);
                       utTyposSiggenis.Nodes[((int)EntryRow["ID"]).ToString()].CheckedState = CheckState.Checked;
                   }

@@ -237,9 +237,9 @@ namespace CardioData.WinForms.Statistics
 				oledaFilters = new OleDbDataAdapter("select * from "+ Program.TameiaTable_Name, Program.oleConn);
 				oledaFilters.Fill(dsFilters, "tameia");
 
-				// The literal 0 is joined into the SQL text, so categories are limited to rows
-				// whose EntryType is zero. The result is the same on all three engines.
-				oledaFilters = new OleDbDataAdapter("select * from "+ Program.EntryLists2Table_Name +" where EntryType="+0+" order by EntryName", Program.oleConn);
+				// The number of FARMAKO_CATEGORY, 0, is joined into the SQL text, so categories are
+				// limited to rows whose EntryType is zero. The result is the same on all three engines.
+				oledaFilters = new OleDbDataAdapter("select * from "+ Program.EntryLists2Table_Name +" where EntryType="+((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY).ToString()+" order by EntryName", Program.oleConn);
 				oledaFilters.Fill(dsFilters, "categories");
 				//Νέα προσθήκη για τα φάρμακα
 				oledaFilters = new OleDbDataAdapter("select * from "+Program.FarmakaTable_Name+" order by Name", Program.oleConn);
@@ -255,7 +255,7 @@ namespace CardioData.WinForms.Statistics
 				sqldaFilters = new SqlDataAdapter("select * from "+ Program.TameiaTable_Name, Program.sqlConn);
 				sqldaFilters.Fill(dsFilters, "tameia");
 
-				sqldaFilters = new SqlDataAdapter("select * from "+ Program.EntryLists2Table_Name +" where EntryType="+0+" order by EntryName", Program.sqlConn);
+				sqldaFilters = new SqlDataAdapter("select * from "+ Program.EntryLists2Table_Name +" where EntryType="+((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY).ToString()+" order by EntryName", Program.sqlConn);
 				sqldaFilters.Fill(dsFilters, "categories");
 				//Νέα προσθήκη για τα φάρμακα
 				sqldaFilters = new SqlDataAdapter("select * from "+Program.FarmakaTable_Name+" order by Name", Program.sqlConn);
@@ -271,7 +271,7 @@ namespace CardioData.WinForms.Statistics
 				sqlCedaFilters = new SqlCeDataAdapter("select * from "+ Program.TameiaTable_Name, Program.sqlCeConn);
 				sqlCedaFilters.Fill(dsFilters, "tameia");
 
-				sqlCedaFilters = new SqlCeDataAdapter("select * from "+ Program.EntryLists2Table_Name +" where EntryType="+0+" order by EntryName", Program.sqlCeConn);
+				sqlCedaFilters = new SqlCeDataAdapter("select * from "+ Program.EntryLists2Table_Name +" where EntryType="+((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY).ToString()+" order by EntryName", Program.sqlCeConn);
 				sqlCedaFilters.Fill(dsFilters, "categories");
 				//Νέα προσθήκη για τα φάρμακα
 				sqlCedaFilters = new SqlCeDataAdapter("select * from "+Program.FarmakaTable_Name+" order by Name", Program.sqlCeConn);
