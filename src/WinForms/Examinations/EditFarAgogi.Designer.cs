@@ -657,7 +657,7 @@ namespace CardioData.WinForms.Examinations
                 uteDosologia.Text = (string)(agogiRow["Dosologia"]);
                 uteRemarks.Text = (string)(agogiRow["Remarks"]);
                 uteSixnotita.Text = (string)(agogiRow["Syxnotita"]);
-                uceIsRunning.Checked = ((Int32)(agogiRow["AgogiIsRunning"]) == 1 ? false : true);
+                uceIsRunning.Checked = ((Int32)(agogiRow["AgogiIsRunning"]) == (int)Program.AGOGI_IS_RUNNING.IS_RUNNING ? false : true);
 
                 DataRow farmakosCategoryRow;
                 try
@@ -1060,7 +1060,7 @@ namespace CardioData.WinForms.Examinations
                     currdr["Dosologia"] = uteDosologia.Text;
                     currdr["Syxnotita"] = uteSixnotita.Text;
                     currdr["Remarks"] = uteRemarks.Text;
-                    currdr["AgogiIsRunning"] = (uceIsRunning.Checked ? 0 : 1);
+                    currdr["AgogiIsRunning"] = (uceIsRunning.Checked ? (int)Program.AGOGI_IS_RUNNING.IS_STOPPED : (int)Program.AGOGI_IS_RUNNING.IS_RUNNING);
 
                     DataSet dsn = ds.GetChanges();
 
