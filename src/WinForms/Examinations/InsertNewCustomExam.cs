@@ -234,7 +234,7 @@ namespace CardioData.WinForms.Examinations
 
                 // The whole CustomExamsFieldValues table is loaded so the command builder has a
                 // schema to build its insert command from.
-                DataSet notUsed = new DataSet();
+                DataSet dsValues = new DataSet();
                 OleDbDataAdapter adap = new OleDbDataAdapter();
                 OleDbCommandBuilder oleCommBuilder = new OleDbCommandBuilder();
                 
@@ -254,7 +254,7 @@ namespace CardioData.WinForms.Examinations
 
                     adap = new OleDbDataAdapter("select * from CustomExamsFieldValues", Program.oleConn);
                     oleCommBuilder = new OleDbCommandBuilder(adap);
-                    adap.Fill(notUsed, "values");
+                    adap.Fill(dsValues, "values");
                 }
                 else
                 {
@@ -266,13 +266,13 @@ namespace CardioData.WinForms.Examinations
                     {
                         sqladap = new SqlDataAdapter("select * from CustomExamsFieldValues", Program.sqlConn);
                         sqlCommBuilder = new SqlCommandBuilder(sqladap);
-                        sqladap.Fill(notUsed, "values");
+                        sqladap.Fill(dsValues, "values");
                     }
                     else
                     {
                         sqlceAdap = new SqlCeDataAdapter("select * from CustomExamsFieldValues", Program.sqlCeConn);
                         sqlceCommBuilder = new SqlCeCommandBuilder(sqlceAdap);
-                        sqlceAdap.Fill(notUsed, "values");
+                        sqlceAdap.Fill(dsValues, "values");
                     }
                 }
 
@@ -283,7 +283,7 @@ namespace CardioData.WinForms.Examinations
                     // new exam's ID is known.
                     foreach (UltraGridRow r in ug.DisplayLayout.Rows)
                     {
-                        DataRow r1 = notUsed.Tables["values"].NewRow();
+                        DataRow r1 = dsValues.Tables["values"].NewRow();
                         r1["FieldID"] = (int)r.Cells[0].Value;
                         r1["FieldValue"] = (string)r.Cells[2].Value;
                         r1["FieldColor"] = (int)r.Cells[3].Value;
@@ -321,16 +321,16 @@ namespace CardioData.WinForms.Examinations
                             if ((string)r["FieldValue"] != "")
                             {
                                 r["ActualExamID"] = insertedExamID;
-                                notUsed.Tables["values"].Rows.Add(r);
+                                dsValues.Tables["values"].Rows.Add(r);
                             }
                         }
 
                         // GetChanges returns null when no row was added, so Update is skipped.
-                        DataSet changes = notUsed.GetChanges();
+                        DataSet changes = dsValues.GetChanges();
                         if (changes != null)
                         {
-                            adap.Update(notUsed, "values");
-                            notUsed.AcceptChanges();
+                            adap.Update(dsValues, "values");
+                            dsValues.AcceptChanges();
                         }
                     }
                 }
@@ -360,15 +360,15 @@ namespace CardioData.WinForms.Examinations
                             if ((string)r["FieldValue"] != "")
                             {
                                 r["ActualExamID"] = insertedExamID;
-                                notUsed.Tables["values"].Rows.Add(r);
+                                dsValues.Tables["values"].Rows.Add(r);
                             }
                         }
 
-                        DataSet changes = notUsed.GetChanges();
+                        DataSet changes = dsValues.GetChanges();
                         if (changes != null)
                         {
-                            sqladap.Update(notUsed, "values");
-                            notUsed.AcceptChanges();
+                            sqladap.Update(dsValues, "values");
+                            dsValues.AcceptChanges();
                         }
                     }
                 }
@@ -399,15 +399,15 @@ namespace CardioData.WinForms.Examinations
                             if ((string)r["FieldValue"] != "")
                             {
                                 r["ActualExamID"] = insertedExamID;
-                                notUsed.Tables["values"].Rows.Add(r);
+                                dsValues.Tables["values"].Rows.Add(r);
                             }
                         }
 
-                        DataSet changes = notUsed.GetChanges();
+                        DataSet changes = dsValues.GetChanges();
                         if (changes != null)
                         {
-                            sqlceAdap.Update(notUsed, "values");
-                            notUsed.AcceptChanges();
+                            sqlceAdap.Update(dsValues, "values");
+                            dsValues.AcceptChanges();
                         }
                     }
                 }
