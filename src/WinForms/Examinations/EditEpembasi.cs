@@ -343,8 +343,7 @@ namespace CardioData.WinForms.Examinations
 
                 // GetChanges is null when nothing changed; then nothing is written and the main
                 // form is not asked to reload.
-                DataSet changes = ds.GetChanges();
-                if (changes != null)
+                if (ds.GetChanges() != null)
                 {
                     if (!Program.ApplicationIsOnSQL)
                     {
