@@ -259,9 +259,9 @@ namespace CardioData.WinForms.ReportForms
             {
                 for (int i = 1; i < allGrid.DisplayLayout.Bands[0].Columns.Count; i++)
                 {
-                    decimal dolt = (decimal)allGrid.DisplayLayout.Bands[0].Columns[i].Width * (int)uneReducePercentage.Value / 100;
-                    dolt = Decimal.Round(dolt, 0, MidpointRounding.AwayFromZero);
-                    allGrid.DisplayLayout.Bands[0].Columns[i].Width = (int)dolt;
+                    decimal columnSize = (decimal)allGrid.DisplayLayout.Bands[0].Columns[i].Width * (int)uneReducePercentage.Value / 100;
+                    columnSize = Decimal.Round(columnSize, 0, MidpointRounding.AwayFromZero);
+                    allGrid.DisplayLayout.Bands[0].Columns[i].Width = (int)columnSize;
                 }
             }
 
