@@ -83,7 +83,7 @@ namespace CardioData
                 oleAdapter = new OleDbDataAdapter(@"select * from " + Program.StadiaTKTable_Name + @" order by StadioOrder", Program.oleConn);
                 oleAdapter.Fill(ds, "stadia");
                 //  stadia after
-                oleAdapter = new OleDbDataAdapter(@"select * from " + Program.EntryListsTable_Name + @" where EntryType=" + 40 + " order by EntryName", Program.oleConn);
+                oleAdapter = new OleDbDataAdapter(@"select * from " + Program.EntryListsTable_Name + @" where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.STADIA_AFTER_TEST_KOPWSHS) + " order by EntryName", Program.oleConn);
                 oleAdapter.Fill(ds, "stadiaAfter");
                 //  epempvaseis
                 oleAdapter = new OleDbDataAdapter(@"select * from " + Program.EpembaseisTable_Name + @" where PatientID=" + id.ToString(), Program.oleConn);
@@ -95,13 +95,13 @@ namespace CardioData
                 oleAdapter = new OleDbDataAdapter(@"select * from " + Program.FarmakaTable_Name, Program.oleConn);
                 oleAdapter.Fill(ds, "farmaka");
                 //  farmaka categories
-                oleAdapter = new OleDbDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + 0 + @" order by EntryName", Program.oleConn);
+                oleAdapter = new OleDbDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY) + @" order by EntryName", Program.oleConn);
                 oleAdapter.Fill(ds, "farmakacategories");
                 //  farmaka morfes
-                oleAdapter = new OleDbDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + 1 + @" order by EntryName", Program.oleConn);
+                oleAdapter = new OleDbDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI) + @" order by EntryName", Program.oleConn);
                 oleAdapter.Fill(ds, "farmakamorfes");
                 //  farmaka syskevasies
-                oleAdapter = new OleDbDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + 2 + " order by EntryName", Program.oleConn);
+                oleAdapter = new OleDbDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_SYSKEUASIA) + " order by EntryName", Program.oleConn);
                 oleAdapter.Fill(ds, "farmakasyskeuasies");
                 //  custom exams on actual
                 oleAdapter = new OleDbDataAdapter(@"select * from CustomExamsActual where PatientID=" + id.ToString() + @" order by ExamDate", Program.oleConn);
@@ -158,7 +158,7 @@ namespace CardioData
                 sqlAdapter = new SqlDataAdapter(@"select * from " + Program.StadiaTKTable_Name + @" order by StadioOrder", Program.sqlConn);
                 sqlAdapter.Fill(ds, "stadia");
                 //  stadia after
-                sqlAdapter = new SqlDataAdapter(@"select * from " + Program.EntryListsTable_Name + @" where EntryType=" + 40 + " order by EntryName", Program.sqlConn);
+                sqlAdapter = new SqlDataAdapter(@"select * from " + Program.EntryListsTable_Name + @" where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.STADIA_AFTER_TEST_KOPWSHS) + " order by EntryName", Program.sqlConn);
                 sqlAdapter.Fill(ds, "stadiaAfter");
                 //  epempvaseis
                 sqlAdapter = new SqlDataAdapter(@"select * from " + Program.EpembaseisTable_Name + @" where PatientID=" + id.ToString(), Program.sqlConn);
@@ -170,13 +170,13 @@ namespace CardioData
                 sqlAdapter = new SqlDataAdapter(@"select * from " + Program.FarmakaTable_Name, Program.sqlConn);
                 sqlAdapter.Fill(ds, "farmaka");
                 //  farmaka categories
-                sqlAdapter = new SqlDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + 0 + @" order by EntryName", Program.sqlConn);
+                sqlAdapter = new SqlDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY) + @" order by EntryName", Program.sqlConn);
                 sqlAdapter.Fill(ds, "farmakacategories");
                 //  farmaka morfes
-                sqlAdapter = new SqlDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + 1 + @" order by EntryName", Program.sqlConn);
+                sqlAdapter = new SqlDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI) + @" order by EntryName", Program.sqlConn);
                 sqlAdapter.Fill(ds, "farmakamorfes");
                 //  farmaka syskevasies
-                sqlAdapter = new SqlDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + 2 + " order by EntryName", Program.sqlConn);
+                sqlAdapter = new SqlDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_SYSKEUASIA) + " order by EntryName", Program.sqlConn);
                 sqlAdapter.Fill(ds, "farmakasyskeuasies");
                 //  custom exams on actual
                 sqlAdapter = new SqlDataAdapter(@"select * from CustomExamsActual where PatientID=" + id.ToString() + @" order by ExamDate", Program.sqlConn);
@@ -234,7 +234,7 @@ namespace CardioData
                 sqlCeAdapter = new SqlCeDataAdapter(@"select * from " + Program.StadiaTKTable_Name + @" order by StadioOrder", Program.sqlCeConn);
                 sqlCeAdapter.Fill(ds, "stadia");
                 //  stadia after
-                sqlCeAdapter = new SqlCeDataAdapter(@"select * from " + Program.EntryListsTable_Name + @" where EntryType=" + 40 + " order by EntryName", Program.sqlCeConn);
+                sqlCeAdapter = new SqlCeDataAdapter(@"select * from " + Program.EntryListsTable_Name + @" where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS.STADIA_AFTER_TEST_KOPWSHS) + " order by EntryName", Program.sqlCeConn);
                 sqlCeAdapter.Fill(ds, "stadiaAfter");
                 //  epempvaseis
                 sqlCeAdapter = new SqlCeDataAdapter(@"select * from " + Program.EpembaseisTable_Name + @" where PatientID=" + id.ToString(), Program.sqlCeConn);
@@ -246,13 +246,13 @@ namespace CardioData
                 sqlCeAdapter = new SqlCeDataAdapter(@"select * from " + Program.FarmakaTable_Name, Program.sqlCeConn);
                 sqlCeAdapter.Fill(ds, "farmaka");
                 //  farmaka categories
-                sqlCeAdapter = new SqlCeDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + 0 + @" order by EntryName", Program.sqlCeConn);
+                sqlCeAdapter = new SqlCeDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY) + @" order by EntryName", Program.sqlCeConn);
                 sqlCeAdapter.Fill(ds, "farmakacategories");
                 //  farmaka morfes
-                sqlCeAdapter = new SqlCeDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + 1 + @" order by EntryName", Program.sqlCeConn);
+                sqlCeAdapter = new SqlCeDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_MORFI) + @" order by EntryName", Program.sqlCeConn);
                 sqlCeAdapter.Fill(ds, "farmakamorfes");
                 //  farmaka syskevasies
-                sqlCeAdapter = new SqlCeDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + 2 + " order by EntryName", Program.sqlCeConn);
+                sqlCeAdapter = new SqlCeDataAdapter(@"select * from " + Program.EntryLists2Table_Name + @" where EntryType=" + ((int)Program.TYPE_OF_ENTRY_LISTS_2.FAR_SYSKEUASIA) + " order by EntryName", Program.sqlCeConn);
                 sqlCeAdapter.Fill(ds, "farmakasyskeuasies");
                 //  custom exams on actual
                 sqlCeAdapter = new SqlCeDataAdapter(@"select * from CustomExamsActual where PatientID=" + id.ToString() + @" order by ExamDate", Program.sqlCeConn);

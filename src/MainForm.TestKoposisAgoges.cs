@@ -154,7 +154,7 @@ namespace CardioData
 					try
 					{
 						this.Cursor = Cursors.WaitCursor;
-						WinForms.GaldaTor.TKReport2 tkrTest = new CardioData.WinForms.GaldaTor.TKReport2();
+						WinForms.ReportForms.TKReport2 tkrTest = new CardioData.WinForms.ReportForms.TKReport2();
 						tkrTest.patientIsMale = spIsMale;
 						tkrTest.patientFullName = (string)spRow["lName"] + " " + (string)spRow["fName"];
 						// noofdates is greater than zero here and equals the number of DateN
@@ -326,7 +326,7 @@ namespace CardioData
 				row[9] = (string)dRow["Syxnotita"];
 				// A value of 0 means the treatment is not running and shows the breakpoint icon;
 				// any other value shows OK.
-				if ((int)dRow["AgogiIsRunning"] == 0)
+				if ((int)dRow["AgogiIsRunning"] == (int)Program.AGOGI_IS_RUNNING.IS_STOPPED)
 				{
 					row[10] = Resources.CodeBreakpoint16;
 				}

@@ -176,11 +176,11 @@ namespace CardioData.Tests
             Call(form, "customExamsTree_AfterCheck", tree, new NodeEventArgs(tree.Nodes[actual.ToString()]));
             DataTable printed = null;
             object report = null;
-            AnswerReport<CardioData.WinForms.GaldaTor.CustomExamReport>("customExamReport", (r, x) => { printed = r.examsTbl; report = x; });
+            AnswerReport<CardioData.WinForms.ReportForms.CustomExamReport>("customExamReport", (r, x) => { printed = r.examsTbl; report = x; });
             List<string> errors = Errors();
             Call(form, "ubPrintCustomExams_Click", Button(form, exam, "customExamPrintButton"), EventArgs.Empty);
             Assert.Equal(new string[0], errors);
-            Assert.IsType<CardioData.SelreRia.xrCustomExam>(report);
+            Assert.IsType<CardioData.XtraReports.xrCustomExam>(report);
             Assert.Contains(printed.Rows.Cast<DataRow>(), r => r.ItemArray.OfType<string[]>().Any(a => a.Contains("92%")));
         }
 
@@ -271,11 +271,11 @@ namespace CardioData.Tests
 
             DataTable printed = null;
             object report = null;
-            AnswerReport<CardioData.WinForms.GaldaTor.SinopsiReport>("sinopsireport", (r, x) => { printed = r.examsTbl; report = x; });
+            AnswerReport<CardioData.WinForms.ReportForms.SinopsiReport>("sinopsireport", (r, x) => { printed = r.examsTbl; report = x; });
             List<string> errors = Errors();
             Call(form, "ubPrintSinopsi_Click", form, EventArgs.Empty);
             Assert.Equal(new string[0], errors);
-            Assert.IsType<CardioData.SelreRia.xrSinopsi>(report);
+            Assert.IsType<CardioData.XtraReports.xrSinopsi>(report);
             Assert.Same(Get<UltraGrid>(form, "ugSinopsiExetasis").DataSource, printed);
         }
 
@@ -298,12 +298,12 @@ namespace CardioData.Tests
                 string title = null;
                 DataTable data = null;
                 object report = null;
-                AnswerReport<CardioData.WinForms.GaldaTor.CustomReport>("cr", (r, x) => { title = r.reportTitle; data = r.reportDataTable; report = x; });
+                AnswerReport<CardioData.WinForms.ReportForms.CustomReport>("cr", (r, x) => { title = r.reportTitle; data = r.reportDataTable; report = x; });
                 List<string> errors = Errors();
                 Tool(form, "customReport2");
                 Assert.Equal(new string[0], errors);
                 Assert.Equal("ΚΑΡΤΕΛΑ ΑΣΘΕΝΟΥΣ", title);
-                Assert.IsType<CardioData.SelreRia.xrCustomReport>(report);
+                Assert.IsType<CardioData.XtraReports.xrCustomReport>(report);
                 Assert.Contains(data.Rows[0].ItemArray, v => Convert.ToString(v) == "ΠΑΠΑΔΟΠΟΥΛΟΣ ΓΙΩΡΓΟΣ");
             }
             finally

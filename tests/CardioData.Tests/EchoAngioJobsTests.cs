@@ -211,9 +211,9 @@ namespace CardioData.Tests
             ExamJobs.CheckDates(form, "utHxokardiografikes", echo);
 
             IList<string> printed = null;
-            ExamJobs.Reply<CardioData.WinForms.GaldaTor.HxokardiografikesReport2>(report =>
+            ExamJobs.Reply<CardioData.WinForms.ReportForms.HxokardiografikesReport2>(report =>
             {
-                printed = Get<CardioData.SelreRia.xrHxo>(report, "hxoreport").PrintingSystem.Document;
+                printed = Get<CardioData.XtraReports.xrHxo>(report, "hxoreport").PrintingSystem.Document;
                 report.Close();
             });
             Assert.Empty(ExamJobs.Run(() => Call(form, "ubPrintHxokardiografikes_Click", form, EventArgs.Empty)));
@@ -335,9 +335,9 @@ namespace CardioData.Tests
             ExamJobs.CheckDates(form, "utStefaniografies", stef);
 
             IList<string> printed = null;
-            ExamJobs.Reply<CardioData.WinForms.GaldaTor.StefaniografiesReport2>(report =>
+            ExamJobs.Reply<CardioData.WinForms.ReportForms.StefaniografiesReport2>(report =>
             {
-                printed = Get<CardioData.SelreRia.xrStefaniografia>(report, "stefreport").PrintingSystem.Document;
+                printed = Get<CardioData.XtraReports.xrStefaniografia>(report, "stefreport").PrintingSystem.Document;
                 report.Close();
             });
             Assert.Empty(ExamJobs.Run(() => Call(form, "ubPrintStefaniografies_Click", form, EventArgs.Empty)));
@@ -485,9 +485,9 @@ namespace CardioData.Tests
             ExamJobs.CheckDates(form, "utAggeioplastikes", agg);
 
             IList<string> printed = null;
-            ExamJobs.Reply<CardioData.WinForms.GaldaTor.AggeioplastikesReport2>(report =>
+            ExamJobs.Reply<CardioData.WinForms.ReportForms.AggeioplastikesReport2>(report =>
             {
-                printed = Get<CardioData.SelreRia.xrAggeioplastiki>(report, "aggreport").PrintingSystem.Document;
+                printed = Get<CardioData.XtraReports.xrAggeioplastiki>(report, "aggreport").PrintingSystem.Document;
                 report.Close();
             });
             Assert.Empty(ExamJobs.Run(() => Call(form, "ubPrintAggeioplastikes_Click", form, EventArgs.Empty)));

@@ -433,9 +433,9 @@ namespace CardioData.Tests
             ExamJobs.CheckDates(form, "utExaminations", exam);
 
             IList<string> printed = null;
-            ExamJobs.Reply<CardioData.WinForms.GaldaTor.ExaminationReport2>(report =>
+            ExamJobs.Reply<CardioData.WinForms.ReportForms.ExaminationReport2>(report =>
             {
-                printed = Get<CardioData.SelreRia.xrAima>(report, "aimareport").PrintingSystem.Document;
+                printed = Get<CardioData.XtraReports.xrAima>(report, "aimareport").PrintingSystem.Document;
                 report.Close();
             });
             Assert.Empty(ExamJobs.Run(() => Call(form, "ubPrintExaminations_Click", form, EventArgs.Empty)));
@@ -579,9 +579,9 @@ namespace CardioData.Tests
             ExamJobs.CheckDates(form, "utExetasisAimatos", test);
 
             IList<string> printed = null;
-            ExamJobs.Reply<CardioData.WinForms.GaldaTor.AimatosReport2>(report =>
+            ExamJobs.Reply<CardioData.WinForms.ReportForms.AimatosReport2>(report =>
             {
-                printed = Get<CardioData.SelreRia.xrAima>(report, "aimareport").PrintingSystem.Document;
+                printed = Get<CardioData.XtraReports.xrAima>(report, "aimareport").PrintingSystem.Document;
                 report.Close();
             });
             Assert.Empty(ExamJobs.Run(() => Call(form, "ubPrintExetasisAimatos_Click", form, EventArgs.Empty)));

@@ -16,7 +16,7 @@ using static CardioData.Tests.TestSupport;
 
 namespace CardioData.Tests
 {
-    /// <summary>Section C of the jobs: patients, through MainForm's own code behind the licence.</summary>
+    /// <summary>Patients, through MainForm's own code behind the licence.</summary>
     public class PatientJobsTests : IDisposable
     {
         private readonly FreshData data = new FreshData();
@@ -402,7 +402,7 @@ namespace CardioData.Tests
             MainForm main = LoadedMainForm();
             Select(main, Program.LETTER.PI, id);
             string shown = null;
-            Answer<WinForms.GaldaTor.PatientReport2>(dlg =>
+            Answer<WinForms.ReportForms.PatientReport2>(dlg =>
             {
                 shown = Get<DevExpress.XtraPrinting.Control.PrintControl>(dlg, "printControl1").DocumentText;
                 dlg.Close();

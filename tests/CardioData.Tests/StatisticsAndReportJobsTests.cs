@@ -6,7 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CardioData.WinForms;
-using CardioData.WinForms.EvriDor;
+using CardioData.WinForms.Statistics;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
@@ -15,6 +15,7 @@ using Infragistics.UltraChart.Shared.Styles;
 using Mono.Data.Sqlite;
 using NPOI.HSSF.UserModel;
 using Xunit;
+using static CardioData.Tests.ExamJobs;
 using static CardioData.Tests.TestSupport;
 
 namespace CardioData.Tests
@@ -261,7 +262,7 @@ namespace CardioData.Tests
         [Fact]
         public void BlankPatientPrintoutShowsThePatientCardSections()
         {
-            string shown = BlankPrintout<CardioData.WinForms.GaldaTor.BlankReports.PatientReport2>("PatientBlank");
+            string shown = BlankPrintout<CardioData.WinForms.ReportForms.BlankReports.PatientReport2>("PatientBlank");
             Assert.Contains("ΚΑΡΤΕΛΑ ΑΣΘΕΝΟΥΣ", shown);
             Assert.Contains("ΠΑΡΑΓΟΝΤΕΣ ΚΙΝΔΥΝΟΥ", shown);
         }
@@ -269,7 +270,7 @@ namespace CardioData.Tests
         [Fact]
         public void BlankExamPrintoutShowsTheExaminationSections()
         {
-            string shown = BlankPrintout<CardioData.WinForms.GaldaTor.BlankReports.ExamReport2>("ExamBlank");
+            string shown = BlankPrintout<CardioData.WinForms.ReportForms.BlankReports.ExamReport2>("ExamBlank");
             Assert.Contains("ΚΛΙΝΙΚΗ ΕΞΕΤΑΣΗ", shown);
             Assert.Contains("Καρδιακή εξέταση", shown);
         }
@@ -307,7 +308,7 @@ namespace CardioData.Tests
             new System.Data.SqlServerCe.SqlCeDataAdapter("select lName, fName from PatientsTbl", Program.sqlCeConn).Fill(rows);
             UltraGrid grid = new UltraGrid { BindingContext = new BindingContext() };
             grid.DataSource = rows;
-            Answer<CardioData.WinForms.GaldaTor.AggeioplastikesReport>(report =>
+            Answer<CardioData.WinForms.ReportForms.AggeioplastikesReport>(report =>
             {
                 AnswerFileDialog(Get<SaveFileDialog>(report, "sfdPdf"), pdf);
                 Answer<MessageBoxYesNo>(box => box.DialogResult = DialogResult.No);
@@ -316,26 +317,11 @@ namespace CardioData.Tests
             });
             List<string> errors = new List<string>();
             using (CloseErrors(errors))
-                new CardioData.WinForms.GaldaTor.AggeioplastikesReport { ugStefs = grid, patientFullName = "Π. Κ." }.ShowDialog();
+                new CardioData.WinForms.ReportForms.AggeioplastikesReport { ugStefs = grid, patientFullName = "Π. Κ." }.ShowDialog();
             Assert.Empty(errors);
             string text = File.ReadAllText(pdf);
             Assert.Contains("ΑΓΓΕΙΟΠΛΑΣΤΙΚΗ", text);
             Assert.Contains("ΑΣΘΕΝΗΣ", text);
-        }
-
-        /// <summary>Closes every error box the code shows until disposed, keeping its text (so a failure fails, not hangs).</summary>
-        private static Timer CloseErrors(List<string> shown)
-        {
-            Timer timer = TestSupport.Tracked(new Timer { Interval = 50 });
-            timer.Tick += delegate
-            {
-                MessageBoxError box = Application.OpenForms.OfType<MessageBoxError>().FirstOrDefault(f => f.Visible);
-                if (box == null) return;
-                shown.Add(box.ultraLabelMessage.Text);
-                box.Close();
-            };
-            timer.Start();
-            return timer;
         }
 
         private static void Tool(MainForm form, string key)

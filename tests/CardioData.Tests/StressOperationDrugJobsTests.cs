@@ -266,11 +266,11 @@ namespace CardioData.Tests
             CheckDate(form, "utTestKoposis", "utTestKoposis_AfterCheck", tk);
             DataTable printed = null;
             object report = null;
-            AnswerReport<CardioData.WinForms.GaldaTor.TKReport2>("tkreport", (r, x) => { printed = r.examsTbl; report = x; });
+            AnswerReport<CardioData.WinForms.ReportForms.TKReport2>("tkreport", (r, x) => { printed = r.examsTbl; report = x; });
             List<string> errors = Errors();
             Call(form, "ubPrintTK_Click", form, EventArgs.Empty);
             Assert.Equal(new string[0], errors);
-            Assert.IsType<CardioData.SelreRia.xrTestKoposis>(report);
+            Assert.IsType<CardioData.XtraReports.xrTestKoposis>(report);
             Assert.Contains(printed.Rows.Cast<DataRow>(), r => ((string[])r["Date0"]).Contains("ΑΡΝΗΤΙΚΟ"));
         }
 
@@ -346,9 +346,9 @@ namespace CardioData.Tests
             CheckDate(form, "utEpembaseis", "utEpembaseis_AfterCheck", op);
             DataTable printed = null;
             object report = null;
-            AnswerReport<CardioData.WinForms.GaldaTor.EpembaseisReport2>("epembaseisreport", (r, x) => { printed = r.examsTbl; report = x; });
+            AnswerReport<CardioData.WinForms.ReportForms.EpembaseisReport2>("epembaseisreport", (r, x) => { printed = r.examsTbl; report = x; });
             Call(form, "ubPrintEpembaseis_Click", form, EventArgs.Empty);
-            Assert.IsType<CardioData.SelreRia.xrEpembaseis>(report);
+            Assert.IsType<CardioData.XtraReports.xrEpembaseis>(report);
             Assert.Contains(printed.Rows.Cast<DataRow>(), r => r.ItemArray.OfType<string[]>().Any(a => a.Contains("ΧΩΡΙΣ ΕΠΙΠΛΟΚΕΣ")));
         }
 
@@ -449,19 +449,19 @@ namespace CardioData.Tests
             Course(db, patient, Drug(db));
             MainForm form = Selected(patient);
             DataTable courses = null;
-            AnswerReport<CardioData.WinForms.GaldaTor.FarAgogesReport2>("farreport", (r, x) => courses = r.examsTbl);
+            AnswerReport<CardioData.WinForms.ReportForms.FarAgogesReport2>("farreport", (r, x) => courses = r.examsTbl);
             Call(form, "ubPrintAgoges_Click", form, EventArgs.Empty);
             Assert.Contains(courses.Rows.Cast<DataRow>().SelectMany(r => r.ItemArray), v => Convert.ToString(v).Contains("ΑΜΛΟΔΙΠΙΝΗ"));
 
             Get<UltraGrid>(form, "ugFarmakeutikesAgoges").Rows[0].Cells[5].Value = true;
             DataTable script = null;
             object report = null;
-            AnswerReport<CardioData.WinForms.GaldaTor.PrintSyntagi2>("sintagiReport", (r, x) => { script = r.tblSelectedAgoges; report = x; });
+            AnswerReport<CardioData.WinForms.ReportForms.PrintSyntagi2>("sintagiReport", (r, x) => { script = r.tblSelectedAgoges; report = x; });
             List<string> errors = Errors();
             Call(form, "ubPrintSyntagi_Click", form, EventArgs.Empty);
             Assert.Empty(errors);
             Assert.StartsWith(" ΑΜΛΟΔΙΠΙΝΗ 5MG", (string)script.Rows[0][0]);
-            Assert.IsType<CardioData.SelreRia.xrSintagi>(report);
+            Assert.IsType<CardioData.XtraReports.xrSintagi>(report);
         }
 
         [Fact]
