@@ -319,7 +319,7 @@ namespace CardioData.WinForms
 		{
 			if(Functions.CheckIfTreeHasCheckedNodes(ultraTreeEntryType)==true)
 			{
-				// The key is the category index given by LoadEntryCategories. When the last
+				// The index of the checked category (its node's place in the tree). When the last
 				// checked category is unchecked, the list is not reloaded and keeps the previous
 				// category's entries, but the name editor is still cleared.
 				int x=Functions.GetOptionNodeFromTree(ultraTreeEntryType);
@@ -830,7 +830,7 @@ namespace CardioData.WinForms
 		{
 			if(Functions.CheckIfTreeHasCheckedNodes(ultraTreeRecordsCategories)==true)
 			{
-				// The key is the record category index from LoadRecordCategories. As on the first
+				// The index of the checked record category (its node's place in the tree). As on the first
 				// tab, unchecking every category leaves the records list as it was and only clears
 				// the editors.
 				int x=Functions.GetOptionNodeFromTree(ultraTreeRecordsCategories);
