@@ -505,12 +505,12 @@ namespace CardioData.WinForms
                 mbyn.ultraLabelMessage.Text = "Οι ρυθμίσεις δεν είναι σωστές! \nΕίστε σίγουρος ότι θέλετε να τις αποθηκεύσετε;";
                 if (mbyn.ShowDialog() == DialogResult.Yes)
                 {
-                    // On this path SQLSettingsAreSet keeps its previous value, so the status shows
-                    // whatever an earlier save recorded.
+                    // The test has just failed, so the saved settings are not marked as set.
                     global::CardioData.Properties.Settings.Default.SQLDataBase = uteDataBaseName.Text;
                     global::CardioData.Properties.Settings.Default.SQLDataSource = uteDataSource.Text;
                     global::CardioData.Properties.Settings.Default.SQLUserLoginID = uteLoginName.Text;
                     global::CardioData.Properties.Settings.Default.SQLUserPassword = uteLoginPassword.Text;
+                    global::CardioData.Properties.Settings.Default.SQLSettingsAreSet = false;
                     global::CardioData.Properties.Settings.Default.Save();
                     // Save persists first and Reload rereads the stored values, so the refresh
                     // below sees what was just saved.

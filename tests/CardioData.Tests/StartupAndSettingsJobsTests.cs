@@ -387,6 +387,32 @@ namespace CardioData.Tests
         }
 
         [Fact]
+        public void SqlSettingsSavedDespiteAFailedTestAreNotMarkedSet()
+        {
+            FreshDatabase();
+            MainForm form = MainFormBehindLicence();
+            using (new KeptSettings())
+            {
+                // An earlier save had found the settings right.
+                Settings.Default.SQLSettingsAreSet = true;
+                string status = null;
+                Answer<SQLSettings>(dlg =>
+                {
+                    Get<UltraTextEditor>(dlg, "uteDataSource").Text = Source;
+                    Answer<MessageBoxYesNo>(yn => Get<Infragistics.Win.Misc.UltraButton>(yn, "ubYes").PerformClick());
+                    Get<Infragistics.Win.Misc.UltraButton>(dlg, "ubSaveSettings").PerformClick();
+                    status = Get<Infragistics.Win.Misc.UltraLabel>(dlg, "ulStatus").Text;
+                    dlg.Close();
+                });
+                Click(form, "SQLSettings");
+
+                Assert.Equal(Source, Settings.Default.SQLDataSource);
+                Assert.False(Settings.Default.SQLSettingsAreSet);
+                Assert.Equal("Οι ρυθμίσεις δεν είναι εντάξει", status);
+            }
+        }
+
+        [Fact]
         public void AboutShowsVersionAndSystemAndNoLicence()
         {
             FreshDatabase();
