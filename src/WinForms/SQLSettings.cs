@@ -167,6 +167,7 @@ namespace CardioData.WinForms
             // 
             this.uteLoginPassword.Location = new System.Drawing.Point(453, 49);
             this.uteLoginPassword.Name = "uteLoginPassword";
+            this.uteLoginPassword.PasswordChar = '*';
             this.uteLoginPassword.Size = new System.Drawing.Size(147, 22);
             this.uteLoginPassword.TabIndex = 7;
             this.uteLoginPassword.ValueChanged += new System.EventHandler(this.uteLoginPassword_ValueChanged);
