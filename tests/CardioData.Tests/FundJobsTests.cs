@@ -504,6 +504,40 @@ namespace CardioData.Tests
         }
 
         [Fact]
+        public void RepeatedOrderNumberWithActsUnderOneOrderNumberAsksForItBeforeWritingTheVisit()
+        {
+            FreshDatabase();
+            int patient = AddPatient(OPAD);
+            AddAct(OPAD, "ΗΚΓ", 10);
+            AddVisit(patient, "E-1", DateTime.Today.AddYears(-1));
+            MainForm form = PatientSelected(patient);
+            Get<UltraCheckEditor>(form, "ultraCheckEditorUseOneAE").Checked = true;
+            Get<Infragistics.Win.UltraWinEditors.UltraOptionSet>(form, "ultraOptionSetExetasi").CheckedIndex = 0;
+            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditorDateOfExetasi").Value = DateTime.Today;
+            Get<UltraTextEditor>(form, "ultraTextEditorArithmosEntolisExetasis").Text = "E-1";
+            Get<UltraGrid>(form, "ultraGridPraxisToSelect").Rows[0].Cells[1].Value = true;
+            List<string> shown = new List<string>();
+            Answer<MessageBoxConfirmDelete>(box => { shown.Add(box.ultraLabelTitle.Text); box.DialogResult = DialogResult.Yes; });
+            Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); });
+            Call(form, "ultraButtonInsertExetasi_Click", form, EventArgs.Empty);
+
+            // The acts' order number is asked for before anything is written or the cursor changes.
+            Assert.Equal(new[] { "Δεν έχετε εισάγει τον Αριθμό Εντολής για τις ιατρικές πράξεις." }, shown);
+            Assert.Single(Rows("select * from ExetasisTbl"));
+            Assert.Equal(Cursors.Default, form.Cursor);
+
+            Get<UltraTextEditor>(form, "ultraTextEditorOneAEForPraxis").Text = "A-1";
+            Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); });
+            Call(form, "ultraButtonInsertExetasi_Click", form, EventArgs.Empty);
+
+            Assert.Equal(new[] { "ΙΔΙΟΣ ΑΡΙΘΜΟΣ ΕΝΤΟΛΗΣ ΕΞΕΤΑΣΗΣ", "Η καταχώρηση ολοκληρώθηκε με επιτυχία" }, shown.Skip(1));
+            List<DataRow> visits = Rows("select * from ExetasisTbl order by ID");
+            DataRow act = Rows("select * from IatrikesPraxisExetasisTbl").Single();
+            Assert.Equal(2, visits.Count);
+            Assert.Equal(new object[] { "A-1", visits[1]["ID"] }, new[] { act["ArithmosEntolis"], act["ExetasiID"] });
+        }
+
+        [Fact]
         public void NewDiagnosisOnDemandIsWrittenAndOfferedInTheVisitDiagnoses()
         {
             FreshDatabase();
