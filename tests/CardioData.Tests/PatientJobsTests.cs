@@ -236,6 +236,22 @@ namespace CardioData.Tests
         }
 
         [Fact]
+        public void EditPatientCreatesTheVideoFolderAfterTheProceduresListWasOpened()
+        {
+            AddPatient("Παπαδόπουλος", "Γεώργιος");
+            string shown = null;
+            using (EditPatient dlg = new EditPatient())
+            {
+                dlg.patientID = (int)Patients().Single()["ID"];
+                dlg.Show();
+                Call(dlg, "uddbAllesEpembaseis_DroppingDown", dlg, new CancelEventArgs());
+                Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
+                Call(dlg, "ubCreateVideoFolder_Click", dlg, EventArgs.Empty);
+            }
+            Assert.Contains("δημιουργήθηκε επιτυχώς", shown);
+        }
+
+        [Fact]
         public void InsertNewPatientKeepsTheTickedAllergyWhenTheDrugListIsOpenedAgain()
         {
             Exec("insert into EntryLists2Tbl (EntryName, EntryType, EntryIsActive) values ('Αντιβιοτικά', @p0, 1)", (int)Program.TYPE_OF_ENTRY_LISTS_2.FARMAKO_CATEGORY);
