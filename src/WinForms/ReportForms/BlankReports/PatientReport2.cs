@@ -28,7 +28,7 @@ namespace CardioData.WinForms.ReportForms.BlankReports
             patientreport.hasPageNumbers = ucePageInfo.Checked;
 
             printControl1.PrintingSystem = patientreport.PrintingSystem;
-            printControl1.ExecCommand(DevExpress.XtraPrinting.PrintingSystemCommand.PageSetup);
+            printControl1.ExecCommand(DevExpress.XtraPrinting.PrintingSystemCommand.ZoomToggle);
 
             patientreport.CreateDocument();
   
