@@ -120,8 +120,9 @@ namespace CardioData.WinForms.ReportForms
 
         /// <summary>
         /// Called once per page with the same stringCounter field, so each page resumes at the
-        /// first item not yet drawn. Items are never split: an item that does not fit moves whole
-        /// to the next page.
+        /// first item not yet drawn; after the last page it is reset, so the next print starts at
+        /// the first item. Items are never split: an item that does not fit moves whole to the
+        /// next page.
         /// </summary>
         private void ultraPrintDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
@@ -275,6 +276,7 @@ namespace CardioData.WinForms.ReportForms
                     }
                 }
             }
+            stringCounter = 0;
         }
 
         private void ultraButton1_Click(object sender, EventArgs e)
