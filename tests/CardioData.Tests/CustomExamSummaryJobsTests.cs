@@ -147,6 +147,27 @@ namespace CardioData.Tests
         }
 
         [Fact]
+        public void CustomExamEditWithAnEmptyDateKeepsTheStoredValues()
+        {
+            string db = FreshDatabase();
+            int field;
+            int exam = CustomExam(db, out field);
+            int patient = Patient(db);
+            int actual = Actual(db, exam, field, patient);
+            MainForm form = Selected(patient);
+            Check(Tree(form, exam), actual);
+            Answer<EditCustomExam>(dialog =>
+            {
+                Get<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(dialog, "udtExamDate").Value = null;
+                Answer<MessageBoxError>(box => box.Close());
+                Call(dialog, "ubInsertNewExam_Click", dialog, EventArgs.Empty);
+                dialog.Close();
+            });
+            Call(form, "ubEditCustomExamns_Click", Button(form, exam, "customExamEditButton"), EventArgs.Empty);
+            Assert.Equal("92%", Text(db, "select FieldValue from CustomExamsFieldValues where ActualExamID=" + actual));
+        }
+
+        [Fact]
         public void CustomExamDeleteRemovesTheCheckedExamAndItsValues()
         {
             string db = FreshDatabase();

@@ -311,6 +311,10 @@ namespace CardioData.WinForms.Examinations
             {
                 this.Cursor = Cursors.WaitCursor;
 
+                // Read before anything is deleted: the cast throws if the date editor is empty,
+                // and the catch below then reports it with the stored values still in place.
+                DateTime examDate = (DateTime)udtExamDate.Value;
+
                 // Delete only marks a loaded row as Deleted. The row stays in Rows until
                 // AcceptChanges, so the loop can keep iterating.
                 foreach (DataRow dr in ds.Tables["values"].Rows)
@@ -345,9 +349,7 @@ namespace CardioData.WinForms.Examinations
                     ds.AcceptChanges();
                 }
 
-                // The cast throws if the date editor is empty. The catch below then reports it,
-                // after the old values have already been deleted.
-                ds.Tables["actualexams"].Rows[0]["ExamDate"] = (DateTime)udtExamDate.Value;
+                ds.Tables["actualexams"].Rows[0]["ExamDate"] = examDate;
                 ds.Tables["actualexams"].Rows[0]["Remarks"] = uteRemarks.Text;
 
                 changes = ds.GetChanges();
