@@ -737,15 +737,20 @@ namespace CardioData.WinForms.Examinations
 
                 // Execute Query
                 Program.oleConn.Open();
-                cmd.ExecuteNonQuery();
-                OleDbDataReader drLast = cmdLastIdIdentity.ExecuteReader();
-                inserted = true;
-                while (drLast.Read())
+                try
                 {
-                    lastID = Convert.ToInt32(drLast[0]);
+                    cmd.ExecuteNonQuery();
+                    OleDbDataReader drLast = cmdLastIdIdentity.ExecuteReader();
+                    inserted = true;
+                    while (drLast.Read())
+                    {
+                        lastID = Convert.ToInt32(drLast[0]);
+                    }
                 }
-
-                Program.oleConn.Close();
+                finally
+                {
+                    Program.oleConn.Close();
+                }
 
             }
             else
@@ -758,14 +763,19 @@ namespace CardioData.WinForms.Examinations
 
                     // Execute Query
                     Program.sqlConn.Open();
-                    SqlDataReader drLast = cmdLastIdentity.ExecuteReader();
-                    inserted = true;
-                    while (drLast.Read())
+                    try
                     {
-                        lastID = Convert.ToInt32(drLast[0]);
+                        SqlDataReader drLast = cmdLastIdentity.ExecuteReader();
+                        inserted = true;
+                        while (drLast.Read())
+                        {
+                            lastID = Convert.ToInt32(drLast[0]);
+                        }
                     }
-
-                    Program.sqlConn.Close();
+                    finally
+                    {
+                        Program.sqlConn.Close();
+                    }
 
                 }
                 else
@@ -776,16 +786,21 @@ namespace CardioData.WinForms.Examinations
 
                     // Execute Query
                     Program.sqlCeConn.Open();
-                    cmd.ExecuteNonQuery();
-
-                    SqlCeDataReader drLast = cmdLastIdentity.ExecuteReader();
-                    inserted = true;
-                    while (drLast.Read())
+                    try
                     {
-                        lastID = Convert.ToInt32(drLast[0]);
-                    }
+                        cmd.ExecuteNonQuery();
 
-                    Program.sqlCeConn.Close();  // Close the connection forcefuly
+                        SqlCeDataReader drLast = cmdLastIdentity.ExecuteReader();
+                        inserted = true;
+                        while (drLast.Read())
+                        {
+                            lastID = Convert.ToInt32(drLast[0]);
+                        }
+                    }
+                    finally
+                    {
+                        Program.sqlCeConn.Close();  // Close the connection forcefuly
+                    }
 
                 }
             }
