@@ -691,14 +691,20 @@ namespace CardioData.WinForms.Examinations
                 // right after the insert.
                 OleDbCommand cmd2 = new OleDbCommand("SELECT MAX(ID) FROM " + Program.AggeioplastikesTable_Name, Program.oleConn);
                 Program.oleConn.Open();
-                cmd.ExecuteNonQuery();
-                OleDbDataReader dataReader = cmd2.ExecuteReader();
-                inserted = true;
-                while (dataReader.Read())
+                try
                 {
-                    lastID = Convert.ToInt32(dataReader[0]);
+                    cmd.ExecuteNonQuery();
+                    OleDbDataReader dataReader = cmd2.ExecuteReader();
+                    inserted = true;
+                    while (dataReader.Read())
+                    {
+                        lastID = Convert.ToInt32(dataReader[0]);
+                    }
                 }
-                Program.oleConn.Close();
+                finally
+                {
+                    Program.oleConn.Close();
+                }
             }
             else
             {
@@ -710,13 +716,19 @@ namespace CardioData.WinForms.Examinations
                     SqlCommand cmd = new SqlCommand(query, Program.sqlConn);
                     AddAggeioplastikiParameters(cmd, dr);
                     Program.sqlConn.Open();
-                    SqlDataReader dataReader = cmd.ExecuteReader();
-                    inserted = true;
-                    while (dataReader.Read())
+                    try
                     {
-                        lastID = Convert.ToInt32(dataReader[0]);
+                        SqlDataReader dataReader = cmd.ExecuteReader();
+                        inserted = true;
+                        while (dataReader.Read())
+                        {
+                            lastID = Convert.ToInt32(dataReader[0]);
+                        }
                     }
-                    Program.sqlConn.Close();
+                    finally
+                    {
+                        Program.sqlConn.Close();
+                    }
                 }
                 else
                 {
@@ -726,14 +738,20 @@ namespace CardioData.WinForms.Examinations
                     SqlCeCommand cmd = new SqlCeCommand(query, Program.sqlCeConn);
                     AddAggeioplastikiParameters(cmd, dr);
                     Program.sqlCeConn.Open();
-                    cmd.ExecuteNonQuery();
-                    SqlCeDataReader dataReader = cmd2.ExecuteReader();
-                    inserted = true;
-                    while (dataReader.Read())
+                    try
                     {
-                        lastID = Convert.ToInt32(dataReader[0]);
+                        cmd.ExecuteNonQuery();
+                        SqlCeDataReader dataReader = cmd2.ExecuteReader();
+                        inserted = true;
+                        while (dataReader.Read())
+                        {
+                            lastID = Convert.ToInt32(dataReader[0]);
+                        }
                     }
-                    Program.sqlCeConn.Close();
+                    finally
+                    {
+                        Program.sqlCeConn.Close();
+                    }
                 }
             }
 
