@@ -160,6 +160,31 @@ namespace CardioData.Tests
         }
 
         [Fact]
+        public void EditEchoColourPickedInTheThirdUserGridColoursItsValue()
+        {
+            string db = FreshDatabase();
+            int patient = ExamJobs.InsertPatient(db);
+            int extra = ExamJobs.InsertRow(db, "ExtraFieldsTbl", "FieldOrder", 1, "FieldExamination", (int)Program.EXAMINATIONS.HXOKARDIOGRAFIKES,
+                "FieldCategory", (int)Program.HXOKARDIOGRAFIKH_CATEGORIES.USER3, "ShowField", 1, "FieldName", "Strain");
+            int echo = InsertEcho(db, patient, extra, new DateTime(2022, 2, 2), "50", "-20");
+            MainForm form = ExamJobs.Select(patient);
+            ExamJobs.CheckDates(form, "utHxokardiografikes", echo);
+
+            System.Drawing.Color shown = System.Drawing.Color.Empty;
+            ExamJobs.Reply<EditHxokardiografiki>(dlg =>
+            {
+                UltraGrid user3 = Get<UltraGrid>(dlg, "ugUser3");
+                Type(user3, 0, 4, "Κόκκινο");
+                shown = user3.Rows[0].Cells[3].Appearance.ForeColor;
+                dlg.Close();
+            });
+            ExamJobs.Tool(form, "EditHxokardiografiki");
+            ExamJobs.Rethrow();
+
+            Assert.Equal(Functions.GetColorFromValuelist(2), shown);
+        }
+
+        [Fact]
         public void DeleteEchosRemovesTheCheckedEchosAndTheirExtraValues()
         {
             string db = FreshDatabase();
