@@ -379,6 +379,7 @@ namespace CardioData
 
                                                             if (frm.ShowDialog() != DialogResult.Yes)
                                                             {
+                                                                this.Cursor = Cursors.Default;
                                                                 return;
                                                             }
                                                         }
@@ -648,6 +649,7 @@ namespace CardioData
 
                                                         if (frm.ShowDialog() != DialogResult.Yes)
                                                         {
+                                                            this.Cursor = Cursors.Default;
                                                             return;
                                                         }
                                                     }
@@ -1088,6 +1090,7 @@ namespace CardioData
 
                                                             if (frm.ShowDialog() != DialogResult.Yes)
                                                             {
+                                                                this.Cursor = Cursors.Default;
                                                                 return;
                                                             }
                                                         }
@@ -1372,6 +1375,7 @@ namespace CardioData
 
                                                         if (frm.ShowDialog() != DialogResult.Yes)
                                                         {
+                                                            this.Cursor = Cursors.Default;
                                                             return;
                                                         }
                                                     }

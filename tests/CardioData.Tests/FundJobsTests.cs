@@ -450,6 +450,7 @@ namespace CardioData.Tests
             Answer<ExistingEpiskepsis>(dlg => { shown.Add("existing " + dlg.existingIDS.Count); dlg.DialogResult = DialogResult.No; });
             Call(form, "ultraButtonInsertExetasi_Click", form, EventArgs.Empty);
             Assert.Single(Rows("select * from ExetasisTbl"));
+            Assert.Equal(Cursors.Default, form.Cursor);
             Answer<ExistingEpiskepsis>(dlg => dlg.DialogResult = DialogResult.Yes);
             Answer<MessageBoxError>(box => { shown.Add(box.ultraLabelMessage.Text); box.Close(); });
             Call(form, "ultraButtonInsertExetasi_Click", form, EventArgs.Empty);
