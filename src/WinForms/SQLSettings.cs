@@ -167,6 +167,7 @@ namespace CardioData.WinForms
             // 
             this.uteLoginPassword.Location = new System.Drawing.Point(453, 49);
             this.uteLoginPassword.Name = "uteLoginPassword";
+            this.uteLoginPassword.PasswordChar = '*';
             this.uteLoginPassword.Size = new System.Drawing.Size(147, 22);
             this.uteLoginPassword.TabIndex = 7;
             this.uteLoginPassword.ValueChanged += new System.EventHandler(this.uteLoginPassword_ValueChanged);
@@ -505,12 +506,12 @@ namespace CardioData.WinForms
                 mbyn.ultraLabelMessage.Text = "Οι ρυθμίσεις δεν είναι σωστές! \nΕίστε σίγουρος ότι θέλετε να τις αποθηκεύσετε;";
                 if (mbyn.ShowDialog() == DialogResult.Yes)
                 {
-                    // On this path SQLSettingsAreSet keeps its previous value, so the status shows
-                    // whatever an earlier save recorded.
+                    // The test has just failed, so the saved settings are not marked as set.
                     global::CardioData.Properties.Settings.Default.SQLDataBase = uteDataBaseName.Text;
                     global::CardioData.Properties.Settings.Default.SQLDataSource = uteDataSource.Text;
                     global::CardioData.Properties.Settings.Default.SQLUserLoginID = uteLoginName.Text;
                     global::CardioData.Properties.Settings.Default.SQLUserPassword = uteLoginPassword.Text;
+                    global::CardioData.Properties.Settings.Default.SQLSettingsAreSet = false;
                     global::CardioData.Properties.Settings.Default.Save();
                     // Save persists first and Reload rereads the stored values, so the refresh
                     // below sees what was just saved.
