@@ -85,8 +85,6 @@ namespace CardioData.Tests
         /// <summary>The main window with the patient chosen in its list, as a click on the patient's group does.</summary>
         internal static MainForm Selected(int patient)
         {
-            // The empty reports folder shipped beside the program, which MainForm_Load lists.
-            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CDReports1"));
             MainForm form = MainFormBehindLicence();
             // The end of the program's load (after the splash and the login): settings, custom exams.
             Call(form, "LoadSettingsForMainForm");
