@@ -622,8 +622,8 @@ namespace CardioData
                             Functions.ShowCustomMessageBox("Δεν μπορείτε να έχετε 2 ραντεβού της ίδιας σειράς στην ίδια ακριβώς ημερομηνία...");
 
 
-                        // The drag state is reset here so that the next drag captures it again.
-                        // This reset only happens in this branch.
+                        // The drag state is cleared here; the next drag captures it again at its
+                        // start. This reset only happens in this branch.
                         isVariance = false;
                         varianceCatched = false;
                         varianceAppointment = null;
@@ -776,15 +776,15 @@ namespace CardioData
         private void uDayView_AppointmentsDragging(object sender, AppointmentsDraggingEventArgs e)
         {
             // The Dragging event fires many times during one drag. The check runs each time, but
-            // the state below is captured only once, until the drop resets varianceCatched.
+            // the state below is captured at each drag's start, so the next drag or resize takes
+            // its own state even after a drag that ended without a drop.
             e.Cancel = CheckIfDragAndDropIsCanceled(e.Appointments);
 
-            if (!varianceCatched && !e.Cancel)
+            if (e.Phase == AppointmentDragPhase.BeginDrag && !e.Cancel)
             {
                 // The kind of the whole drag is taken from the first appointment;
                 // CheckIfDragAndDropIsCanceled has already refused mixed drags.
                 isVariance = e.Appointments[0].IsVariance;
-                varianceCatched = true;
 
                 if (isVariance)
                 {
@@ -813,10 +813,9 @@ namespace CardioData
         {
             e.Cancel = CheckIfDragAndDropIsCanceled(e.Appointments);
 
-            if (!varianceCatched && !e.Cancel)
+            if (e.Phase == AppointmentDragPhase.BeginDrag && !e.Cancel)
             {
                 isVariance = e.Appointments[0].IsVariance;
-                varianceCatched = true;
 
                 if (isVariance)
                 {
@@ -842,10 +841,9 @@ namespace CardioData
         {
             e.Cancel = CheckIfDragAndDropIsCanceled(e.Appointments);
 
-            if (!varianceCatched && !e.Cancel)
+            if (e.Phase == AppointmentDragPhase.BeginDrag && !e.Cancel)
             {
                 isVariance = e.Appointments[0].IsVariance;
-                varianceCatched = true;
 
                 if (isVariance)
                 {
