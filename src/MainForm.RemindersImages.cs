@@ -228,8 +228,8 @@ namespace CardioData
                     }
                     else
                     {
-                        // isVariance and varianceCatched are not cleared on this path, unlike the
-                        // other exits.
+                        // LoadAppointmentsFromDataBase clears isVariance and varianceCatched, as on
+                        // the other exits.
                         Functions.ShowCustomMessageBox("Το ραντεβού έχει ήδη διαγραφεί από τα δεδομένα!");
                         LoadAppointmentsFromDataBase();
                         return;
