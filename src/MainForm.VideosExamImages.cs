@@ -259,7 +259,9 @@ namespace CardioData
                     }
                 }
             }
+            System.Drawing.Image oldOneImage = upbImageForExam.Image as System.Drawing.Image;
             upbImageForExam.Image = null;
+            if (oldOneImage != null) oldOneImage.Dispose();
             ubNextImageForExam.Enabled = false;
             ubPreviousImageForExam.Enabled = false;
             // All state is reset first, so an invalid folder or an empty result leaves empty

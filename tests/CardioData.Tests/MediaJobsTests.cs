@@ -220,7 +220,9 @@ namespace CardioData.Tests
             Get<UltraCheckEditor[]>(form, "imageCheckEditors")[1].Checked = true;
             MakeImage(Folder(Program.PATIENT_IMAGE_FOLDER), "c.png", Color.Red);
             Tab(form, "tpImagesVideos");
+            Control[] shownBefore = Get<Infragistics.Win.Misc.UltraPanel>(form, "upImages").ClientArea.Controls.Cast<Control>().ToArray();
             Tool(form, "RefreshImagesPanel");
+            AssertDisposed(shownBefore);
             Assert.Equal(3, Get<FileInfo[]>(form, "imageFilesOfPatient").Length);
             Assert.Equal(new[] { false, true, false }, Get<UltraCheckEditor[]>(form, "imageCheckEditors").Select(c => c.Checked));
 
@@ -233,8 +235,21 @@ namespace CardioData.Tests
             MakeImage(Folder(Program.PATIENT_EXAM_IMAGE_FOLDER), "e2.png", Color.Red);
             Sql("insert into ExamImagesTbl (ExamID, ImgFileName) values (1, 'e2.png')");
             Tab(form, "tpExams");
+            Image examImageBefore = (Image)Get<UltraPictureBox>(form, "upbImageForExam").Image;
+            Control[] examShownBefore = Get<UltraPictureBox[]>(form, "imageThumbnailsForExams").Cast<Control>()
+                .Concat(Get<UltraCheckEditor[]>(form, "imageCheckEditorsForExams")).ToArray();
             Tool(form, "RefreshImagesPanel");
+            AssertDisposed(examShownBefore);
+            Assert.Throws<ArgumentException>(() => examImageBefore.Width);
             Assert.Equal(new[] { "e1.png", "e2.png" }, Get<FileInfo[]>(form, "imageFilesOfPatientForExams").Select(f => f.Name).OrderBy(n => n));
+        }
+
+        /// <summary>The thumbnails and check boxes a reload took away are disposed, and the thumbnails' images too.</summary>
+        private static void AssertDisposed(Control[] removed)
+        {
+            Assert.NotEmpty(removed);
+            Assert.All(removed, c => Assert.True(c.IsDisposed));
+            Assert.All(removed.OfType<UltraPictureBox>(), t => Assert.Throws<ArgumentException>(() => ((Image)t.Image).Width));
         }
 
         [Fact]
