@@ -377,6 +377,56 @@ namespace CardioData.Tests
             Assert.Equal("b.avi", list.Items.Cast<UltraListViewItem>().Single().Text);
         }
 
+        /// <summary>
+        /// The listed file a.* is refused on delete. As root no permission stops a delete here and Mono
+        /// locks no open file, so a folder another program left under that name stands in: it is
+        /// refused alike ("access denied").
+        /// </summary>
+        private string RefusedOnDelete(string sub, string name)
+        {
+            string path = Path.Combine(Folder(sub), name);
+            File.Delete(path);
+            Directory.CreateDirectory(path);
+            return path;
+        }
+
+        [Fact]
+        public void AVideoThatCannotBeDeletedIsToldAndTheOtherSelectedOnesAreStillDeleted()
+        {
+            MainForm form = PatientWithFolders("vids/a.avi", "vids/b.avi");
+            UltraListView list = Get<UltraListView>(form, "ulvVideosOfPatient");
+            RefusedOnDelete(Program.PATIENT_VIDEO_FOLDER, "a.avi");
+            foreach (UltraListViewItem item in list.Items) item.Selected = true;
+            string shown = null;
+            Answer<MessageBoxConfirmDelete>(dlg => Get<Button>(dlg, "ubYes").PerformClick());
+            Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
+            Call(form, "ubDeleteSelectedVideos_Click", form, EventArgs.Empty);
+            Assert.StartsWith("ΣΦΑΛΜΑ: ", shown);
+            Assert.False(File.Exists(Path.Combine(Folder(Program.PATIENT_VIDEO_FOLDER), "b.avi")));
+            Assert.Empty(list.Items);
+        }
+
+        [Fact]
+        public void AnExamFileThatCannotBeDeletedIsToldKeepsItsRowAndTheOtherSelectedOnesAreStillDeleted()
+        {
+            MainForm form = PatientWithFolders("ex_files/a.pdf", "ex_files/b.pdf");
+            Sql("insert into ExamFilesTbl (FileFileName, ExamID) values ('a.pdf', 1)");
+            Sql("insert into ExamFilesTbl (FileFileName, ExamID) values ('b.pdf', 1)");
+            Get<UltraTree>(form, "utExaminations").Nodes[0].CheckedState = CheckState.Checked;
+            UltraListView list = Get<UltraListView>(form, "ulvFilesForExams");
+            Call(form, "ubRefreshFilesForExams_Click", form, EventArgs.Empty);
+            RefusedOnDelete(Program.PATIENT_EXAM_FILES_FOLDER, "a.pdf");
+            foreach (UltraListViewItem item in list.Items) item.Selected = true;
+            string shown = null;
+            Answer<MessageBoxConfirmDelete>(dlg => Get<Button>(dlg, "ubYes").PerformClick());
+            Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
+            Call(form, "ubDeleteFilesForExams_Click", form, EventArgs.Empty);
+            Assert.StartsWith("ΣΦΑΛΜΑ: ", shown);
+            Assert.False(File.Exists(Path.Combine(Folder(Program.PATIENT_EXAM_FILES_FOLDER), "b.pdf")));
+            Assert.Equal("a.pdf", Sql("select FileFileName from ExamFilesTbl"));
+            Assert.Empty(list.Items);
+        }
+
         [Fact]
         public void DoubleClickedVideoOrFileGoesToTheSystemOpenerAndItsRefusalIsShown()
         {
