@@ -390,18 +390,21 @@ namespace CardioData
 
                                 if (messageForm.ShowDialog() == System.Windows.Forms.DialogResult.Yes)
                                 {
-                                    try
+                                    for (int i = 0; i < imageCheckEditors.Length; i++)
                                     {
-                                        for (int i = 0; i < imageCheckEditors.Length; i++)
+                                        if (imageCheckEditors[i].Checked == true)
                                         {
-                                            if (imageCheckEditors[i].Checked == true)
+                                            try
                                             {
                                                 System.IO.FileInfo delFileInfo = imageFilesOfPatient[i];
                                                 delFileInfo.Delete();
                                             }
+                                            catch (System.Exception exc)
+                                            {
+                                                Functions.ShowCustomMessageBox("ΣΦΑΛΜΑ: " + exc.Message);
+                                            }
                                         }
                                     }
-                                    catch { }
 
                                     LoadImageControls(spImageFolderIsValid);
                                 }
@@ -424,7 +427,10 @@ namespace CardioData
                                     System.IO.FileInfo delFileInfo = imageFilesOfPatient[spImageSlideShowCurrentIndex];
                                     delFileInfo.Delete();
                                 }
-                                catch { }
+                                catch (System.Exception exc)
+                                {
+                                    Functions.ShowCustomMessageBox("ΣΦΑΛΜΑ: " + exc.Message);
+                                }
 
                                 LoadImageControls(spImageFolderIsValid);
                             }

@@ -283,6 +283,21 @@ namespace CardioData.Tests
         }
 
         [Fact]
+        public void AnImageThatCannotBeDeletedIsToldAndTheOtherCheckedOnesAreStillDeleted()
+        {
+            MainForm form = PatientWithFolders("imgs/a.png", "imgs/b.png");
+            Tab(form, "tpImagesVideos");
+            RefusedOnDelete(Program.PATIENT_IMAGE_FOLDER, "a.png");
+            foreach (UltraCheckEditor check in Get<UltraCheckEditor[]>(form, "imageCheckEditors")) check.Checked = true;
+            string shown = null;
+            Answer<MessageBoxConfirmDelete>(dlg => Get<Button>(dlg, "ubYes").PerformClick());
+            Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
+            Tool(form, "DeleteSelectedImages");
+            Assert.StartsWith("ΣΦΑΛΜΑ: ", shown);
+            Assert.False(File.Exists(Path.Combine(Folder(Program.PATIENT_IMAGE_FOLDER), "b.png")));
+        }
+
+        [Fact]
         public void SelectAndUnselectAllImages()
         {
             MainForm form = PatientWithFolders("imgs/a.png", "imgs/b.png");
