@@ -122,7 +122,7 @@ namespace CardioData.WinForms.ReportForms
         /// Called once per page with the same stringCounter field, so each page resumes at the
         /// first item not yet drawn; after the last page it is reset, so the next print starts at
         /// the first item. Items are never split: an item that does not fit moves whole to the
-        /// next page.
+        /// next page, unless it is the first on its page.
         /// </summary>
         private void ultraPrintDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
@@ -175,8 +175,9 @@ namespace CardioData.WinForms.ReportForms
                 int currentHeight = (int)MyStringMeasurements.Height;
                 // The whole item's measured height plus one spare line must stay within
                 // heightToChangePage. Otherwise the page ends and stringCounter is left unchanged,
-                // so the same item opens the next page.
-                if (topMargin + currentHeight + lines_height > heightToChangePage)
+                // so the same item opens the next page. The first item of a page is drawn even
+                // when it does not fit, since a fresh page would not hold it either.
+                if (alreadyPrintSpaces && topMargin + currentHeight + lines_height > heightToChangePage)
                 {
                     e.HasMorePages = true;
                     return;
