@@ -887,12 +887,21 @@ namespace CardioData.Tests
             Assert.Contains("lastname: Ιατρίδης", report);
         }
 
+        /// <summary>A visit of the chosen months saved without its cost: the application says so and opens no preview with the other month's amount alone.</summary>
+        [Fact]
+        public void ApplicationWithAVisitWithoutItsCostWarnsAndOpensNoPreview()
+        {
+            List<string> errors = new List<string>();
+            Assert.Null(Aitisi<CardioData.Reports.AitisiOPADPreview>(OPAD, "update ExetasisTbl set KostosExetasis=NULL where ArithmosEntolis='E-2'", errors));
+            Assert.Single(errors, e => e.StartsWith("ΣΦΑΛΜΑ: "));
+        }
+
         /// <summary>
         /// A visit of the fund in March and one in April: the application (from its ribbon tool,
         /// enabled by the licence, here behind it) for both months with the amount, handed to the
         /// fund's own preview.
         /// </summary>
-        private static string Aitisi<TPreview>(int tameio, string docData = null) where TPreview : Form
+        private static string Aitisi<TPreview>(int tameio, string docData = null, List<string> errors = null) where TPreview : Form
         {
             FreshDatabase();
             int patient = AddPatient(tameio);
@@ -909,6 +918,7 @@ namespace CardioData.Tests
                 Get<UltraNumericEditor>(dlg, "ultraNumericEditorYear").Value = DateTime.Today.Year;
                 Get<UltraCheckEditor>(dlg, "uceUseAmount").Checked = true;
                 Answer<TPreview>(preview => { report = Get<Microsoft.Reporting.WinForms.ReportViewer>(preview, "reportViewer1").ReportText; preview.Close(); });
+                if (errors != null) Answer<MessageBoxError>(box => { errors.Add(box.ultraLabelMessage.Text); box.Close(); });
                 Call(dlg, "ultraButtonPrintAitisi_Click", dlg, EventArgs.Empty);
                 dlg.Close();
             });

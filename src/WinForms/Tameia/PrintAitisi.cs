@@ -285,14 +285,16 @@ namespace CardioData.WinForms.Tameia
                     amountPerMonth += GetPosoPraxeisEmesa(monthNumber, (int)this.ultraNumericEditorYear.Value, (int)tameiaRow["ID"]);
                     calculatedAmount += amountPerMonth;
                 }
-                // The cursor is restored on both paths. If an exception is thrown,
-                // calculatedAmount keeps the months summed before it, and the preview below still
-                // opens with that figure.
+                // The cursor is restored on both paths. If an exception is thrown, the error is
+                // shown and no preview opens, since the amount would hold only the rows summed
+                // before it.
                 this.Cursor = Cursors.Default;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 this.Cursor = Cursors.Default;
+                Functions.ShowCustomMessageBox("ΣΦΑΛΜΑ: " + ex.Message);
+                return;
             }
 
             #region Open the right reports depending on Tameio type
