@@ -220,7 +220,9 @@ namespace CardioData.Tests
             Get<UltraCheckEditor[]>(form, "imageCheckEditors")[1].Checked = true;
             MakeImage(Folder(Program.PATIENT_IMAGE_FOLDER), "c.png", Color.Red);
             Tab(form, "tpImagesVideos");
+            Control[] shownBefore = Get<Infragistics.Win.Misc.UltraPanel>(form, "upImages").ClientArea.Controls.Cast<Control>().ToArray();
             Tool(form, "RefreshImagesPanel");
+            AssertDisposed(shownBefore);
             Assert.Equal(3, Get<FileInfo[]>(form, "imageFilesOfPatient").Length);
             Assert.Equal(new[] { false, true, false }, Get<UltraCheckEditor[]>(form, "imageCheckEditors").Select(c => c.Checked));
 
@@ -233,8 +235,21 @@ namespace CardioData.Tests
             MakeImage(Folder(Program.PATIENT_EXAM_IMAGE_FOLDER), "e2.png", Color.Red);
             Sql("insert into ExamImagesTbl (ExamID, ImgFileName) values (1, 'e2.png')");
             Tab(form, "tpExams");
+            Image examImageBefore = (Image)Get<UltraPictureBox>(form, "upbImageForExam").Image;
+            Control[] examShownBefore = Get<UltraPictureBox[]>(form, "imageThumbnailsForExams").Cast<Control>()
+                .Concat(Get<UltraCheckEditor[]>(form, "imageCheckEditorsForExams")).ToArray();
             Tool(form, "RefreshImagesPanel");
+            AssertDisposed(examShownBefore);
+            Assert.Throws<ArgumentException>(() => examImageBefore.Width);
             Assert.Equal(new[] { "e1.png", "e2.png" }, Get<FileInfo[]>(form, "imageFilesOfPatientForExams").Select(f => f.Name).OrderBy(n => n));
+        }
+
+        /// <summary>The thumbnails and check boxes a reload took away are disposed, and the thumbnails' images too.</summary>
+        private static void AssertDisposed(Control[] removed)
+        {
+            Assert.NotEmpty(removed);
+            Assert.All(removed, c => Assert.True(c.IsDisposed));
+            Assert.All(removed.OfType<UltraPictureBox>(), t => Assert.Throws<ArgumentException>(() => ((Image)t.Image).Width));
         }
 
         [Fact]
@@ -265,6 +280,21 @@ namespace CardioData.Tests
             Tool(form, "DeleteSelectedImages");
             Assert.False(File.Exists(Path.Combine(Folder(Program.PATIENT_EXAM_IMAGE_FOLDER), "e1.png")));
             Assert.Equal(0L, Sql("select count(*) from ExamImagesTbl"));
+        }
+
+        [Fact]
+        public void AnImageThatCannotBeDeletedIsToldAndTheOtherCheckedOnesAreStillDeleted()
+        {
+            MainForm form = PatientWithFolders("imgs/a.png", "imgs/b.png");
+            Tab(form, "tpImagesVideos");
+            RefusedOnDelete(Program.PATIENT_IMAGE_FOLDER, "a.png");
+            foreach (UltraCheckEditor check in Get<UltraCheckEditor[]>(form, "imageCheckEditors")) check.Checked = true;
+            string shown = null;
+            Answer<MessageBoxConfirmDelete>(dlg => Get<Button>(dlg, "ubYes").PerformClick());
+            Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
+            Tool(form, "DeleteSelectedImages");
+            Assert.StartsWith("ΣΦΑΛΜΑ: ", shown);
+            Assert.False(File.Exists(Path.Combine(Folder(Program.PATIENT_IMAGE_FOLDER), "b.png")));
         }
 
         [Fact]
@@ -360,6 +390,56 @@ namespace CardioData.Tests
             Call(form, "ubDeleteSelectedVideos_Click", form, EventArgs.Empty);
             Assert.False(File.Exists(Path.Combine(Folder(Program.PATIENT_VIDEO_FOLDER), "a.avi")));
             Assert.Equal("b.avi", list.Items.Cast<UltraListViewItem>().Single().Text);
+        }
+
+        /// <summary>
+        /// The listed file a.* is refused on delete. As root no permission stops a delete here and Mono
+        /// locks no open file, so a folder another program left under that name stands in: it is
+        /// refused alike ("access denied").
+        /// </summary>
+        private string RefusedOnDelete(string sub, string name)
+        {
+            string path = Path.Combine(Folder(sub), name);
+            File.Delete(path);
+            Directory.CreateDirectory(path);
+            return path;
+        }
+
+        [Fact]
+        public void AVideoThatCannotBeDeletedIsToldAndTheOtherSelectedOnesAreStillDeleted()
+        {
+            MainForm form = PatientWithFolders("vids/a.avi", "vids/b.avi");
+            UltraListView list = Get<UltraListView>(form, "ulvVideosOfPatient");
+            RefusedOnDelete(Program.PATIENT_VIDEO_FOLDER, "a.avi");
+            foreach (UltraListViewItem item in list.Items) item.Selected = true;
+            string shown = null;
+            Answer<MessageBoxConfirmDelete>(dlg => Get<Button>(dlg, "ubYes").PerformClick());
+            Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
+            Call(form, "ubDeleteSelectedVideos_Click", form, EventArgs.Empty);
+            Assert.StartsWith("ΣΦΑΛΜΑ: ", shown);
+            Assert.False(File.Exists(Path.Combine(Folder(Program.PATIENT_VIDEO_FOLDER), "b.avi")));
+            Assert.Empty(list.Items);
+        }
+
+        [Fact]
+        public void AnExamFileThatCannotBeDeletedIsToldKeepsItsRowAndTheOtherSelectedOnesAreStillDeleted()
+        {
+            MainForm form = PatientWithFolders("ex_files/a.pdf", "ex_files/b.pdf");
+            Sql("insert into ExamFilesTbl (FileFileName, ExamID) values ('a.pdf', 1)");
+            Sql("insert into ExamFilesTbl (FileFileName, ExamID) values ('b.pdf', 1)");
+            Get<UltraTree>(form, "utExaminations").Nodes[0].CheckedState = CheckState.Checked;
+            UltraListView list = Get<UltraListView>(form, "ulvFilesForExams");
+            Call(form, "ubRefreshFilesForExams_Click", form, EventArgs.Empty);
+            RefusedOnDelete(Program.PATIENT_EXAM_FILES_FOLDER, "a.pdf");
+            foreach (UltraListViewItem item in list.Items) item.Selected = true;
+            string shown = null;
+            Answer<MessageBoxConfirmDelete>(dlg => Get<Button>(dlg, "ubYes").PerformClick());
+            Answer<MessageBoxError>(box => { shown = box.ultraLabelMessage.Text; box.Close(); });
+            Call(form, "ubDeleteFilesForExams_Click", form, EventArgs.Empty);
+            Assert.StartsWith("ΣΦΑΛΜΑ: ", shown);
+            Assert.False(File.Exists(Path.Combine(Folder(Program.PATIENT_EXAM_FILES_FOLDER), "b.pdf")));
+            Assert.Equal("a.pdf", Sql("select FileFileName from ExamFilesTbl"));
+            Assert.Empty(list.Items);
         }
 
         [Fact]
